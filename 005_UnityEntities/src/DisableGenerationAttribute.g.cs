@@ -1,0 +1,32 @@
+using System;
+using Unity.Entities;
+using Unity.Entities.LowLevel.Unsafe;
+using Unity.Mathematics;
+using UnityEngine;
+using UnityEngine.Bindings;
+using UnityEngine.Scripting;
+using Unity.Entities.Content;
+using Unity.Properties;
+using Unity.Serialization;
+using Unity.Serialization.Json;
+using Unity.Serialization.Binary;
+using Unity.Collections;
+using Unity.Collections.LowLevel.Unsafe;
+using UnityEngine.Scripting.APIUpdating;
+using il2cpp = Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Common;
+using Il2CppInterop.Runtime.InteropTypes.Fields;
+using Il2CppInterop.Runtime.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+namespace Unity.Entities {
+    public class DisableGenerationAttribute : Il2CppSystem.Attribute
+    {
+        public DisableGenerationAttribute(IntPtr pointer) : base(pointer) {}
+        static DisableGenerationAttribute()
+        {
+            Il2CppClassPointerStore<DisableGenerationAttribute>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Entities.dll", "Unity.Entities", "DisableGenerationAttribute");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DisableGenerationAttribute>.NativeClassPtr);
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Unity.Services.Wire.Protocol.Internal
+{
+    /// <summary>
+    /// Request sent to join a channel, carrying an access token and a flag asking to recover missed
+    /// messages.
+    /// </summary>
+    public class SubscribeRequest
+    {
+        public string token;
+
+        public bool recover;
+    }
+}

@@ -1,0 +1,9 @@
+namespace Unity.Services.Wire.Protocol.Internal
+{
+    /// <summary>
+    /// Message to leave a channel; it has no fields.
+    /// </summary>
+    public class Unsubscribe
+    {
+    }
+}

@@ -1,0 +1,112 @@
+using R3.Internal;
+using System;
+using System.Runtime.ExceptionServices;
+using System.Threading;
+using System.Threading.Channels;
+using System.Threading.Tasks;
+
+namespace R3
+{
+    public abstract partial class AwaitOperationSequentialParallelObserver<T, TTaskValue> : Observer<T>
+    {
+        CancellationTokenSource? cancellationTokenSource;
+        bool configureAwait;
+        bool cancelOnCompleted;
+        /// <summary>
+        /// Each entry pairs an item with its already started task, so reading in channel order
+        /// yields results in arrival order even when tasks finish out of order.
+        /// </summary>
+        Channel<(T Value, ValueTask<TTaskValue> Task)> channel;
+        bool completed;
+
+        protected override bool AutoDisposeOnCompleted => true;
+
+        protected override void OnCompletedCore(Result result)
+        {
+            if (result.IsFailure)
+            {
+                if (cancelOnCompleted)
+                {
+                    try
+                    {
+                        cancellationTokenSource?.Cancel();
+                    }
+                    catch (AggregateException ae)
+                    {
+                        foreach (var e in ae.InnerExceptions)
+                        {
+                            UnhandledExceptionHandler.Invoke(e);
+                        }
+                    }
+                }
+            }
+
+            // Completing the writer makes WaitToReadAsync return false once the queue is drained,
+            // which ends the worker loop.
+            channel.Writer.Complete();
+
+            RunQueueWorker();
+        }
+
+        protected override void DisposeCore()
+        {
+            try
+            {
+                // Cancel can throw an AggregateException from registered callbacks; each inner
+                // exception goes to the central handler instead of escaping Dispose.
+                cancellationTokenSource?.Cancel();
+            }
+            catch (AggregateException ae)
+            {
+                foreach (var e in ae.InnerExceptions)
+                {
+                    UnhandledExceptionHandler.Invoke(e);
+                }
+            }
+        }
+
+        protected abstract void PublishOnCompleted(Result result);
+
+        async void RunQueueWorker()
+        {
+            var reader = channel.Reader;
+            var token = cancellationTokenSource!.Token;
+
+            while (!token.IsCancellationRequested)
+            {
+                while (reader.TryRead(out var item))
+                {
+                    TTaskValue? taskResult;
+                    try
+                    {
+                        // Tasks are awaited in queue order, so a slow earlier task holds back
+                        // later results that are already finished.
+                        taskResult = await item.Task.ConfigureAwait(configureAwait);
+                    }
+                    catch (Exception ex)
+                    {
+                        try
+                        {
+                            // Rethrowing through ExceptionDispatchInfo keeps the original stack
+                            // trace for the handler.
+                            ExceptionDispatchInfo.Capture(ex).Throw();
+                        }
+                        catch (Exception exx)
+                        {
+                            UnhandledExceptionHandler.Invoke(exx);
+                        }
+                        // After one failed task the worker stops, and later queued items are never
+                        // published.
+                        return;
+                    }
+                    PublishOnNext(item.Value, taskResult!);
+                }
+
+                if (!await reader.WaitToReadAsync(token).ConfigureAwait(configureAwait))
+                {
+                    break;
+                }
+            }
+        }
+    }
+}

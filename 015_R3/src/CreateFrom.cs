@@ -1,0 +1,46 @@
+using System;
+using System.Collections.Generic;
+using System.Threading;
+
+namespace R3;
+
+internal sealed class CreateFrom<T>(Func<CancellationToken, IAsyncEnumerable<T>> factory) : Observable<T>
+{
+    protected override IDisposable SubscribeCore(Observer<T> observer)
+    {
+        var cancellationTokenSource = new CancellationTokenSource();
+
+        // Execute the asynchronous run operation.
+        RunAsync(observer, cancellationTokenSource.Token);
+
+        // Return a disposable that cancels the operation when disposed.
+        return Disposable.Create(cancellationTokenSource, static cts =>
+        {
+            // The source is cancelled but never disposed.
+            cts.Cancel();
+        });
+    }
+
+    /// <summary>
+    /// async void lets SubscribeCore return without awaiting, so every exception must be caught
+    /// here; an escaping one would not reach the caller.
+    /// </summary>
+    private async void RunAsync(Observer<T> observer, CancellationToken cancellationToken)
+    {
+        try
+        {
+            await foreach (var value in factory(cancellationToken))
+            {
+                observer.OnNext(value);
+            }
+
+            observer.OnCompleted();
+        }
+        catch (Exception ex)
+        {
+            // Errors, including cancellation after unsubscribe, go to OnErrorResume, so
+            // OnCompleted is never sent on failure.
+            observer.OnErrorResume(ex);
+        }
+    }
+}

@@ -1,0 +1,11 @@
+using System;
+using MemoryPack;
+
+namespace GameCore.HotUpdate
+{
+    [Serializable]
+    [MemoryPackable]
+    public partial class Action_CloseBT : BtNode
+    {
+    }
+}

@@ -1,0 +1,17 @@
+using ET;
+using GameCore.SubSystem.Effect.Effects_Fsm;
+using UnityEngine;
+
+namespace GameCore.HotUpdate.Battle.Logic
+{
+    public class AE_AddSurvivalPointNow : BtNode
+    {
+        public int IntValue { get; set; }
+        public virtual bool Run(EffectBtArgs args)
+        {
+            // Adds to survivalPoint directly, not the cached pool; negative values subtract.
+            Core.User.ActivateData.survivalPoint += IntValue;
+            return true;
+        }
+    }
+}

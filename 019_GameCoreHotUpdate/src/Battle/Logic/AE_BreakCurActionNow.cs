@@ -1,0 +1,22 @@
+using GameCore.HotUpdate.Data;
+using UnityEngine;
+using UnityEngine.Assertions;
+
+namespace GameCore.HotUpdate.Battle.Logic
+{
+    public class AE_BreakCurActionNow : BtNode
+    {
+        /// <summary>
+        /// Breaks the current action only for valid args; success is returned either way.
+        /// </summary>
+        public bool Run(EffectBtArgs args)
+        {
+            if (args.IsValid())
+            {
+                args.BreakCurActionNow();
+            }
+
+            return true;
+        }
+    }
+}

@@ -1,0 +1,23 @@
+using GameCore.HotUpdate.Data;
+using UnityEngine;
+using UnityEngine.Assertions;
+
+namespace GameCore.HotUpdate.Battle.Logic
+{
+    public class AE_DelImmuneBuffType : BtNode
+    {
+        public int IntValue;
+
+        public bool Run(EffectBtArgs args)
+        {
+            if (args.IsValid())
+            {
+                args.DelImmuneBuffType(this.IntValue);
+            }
+
+            // Always succeeds, including when invalid args skip the removal of immunity to this
+            // buff type.
+            return true;
+        }
+    }
+}

@@ -1,0 +1,34 @@
+using Archero;
+using GameCore.HotUpdate.Battle.AbilityEngineV2.Abstract;
+using GameCore.HotUpdate.Battle.AbilityEngineV2.BtRuntime;
+using GameCore.HotUpdate.Battle.AbilityEngineV2.SpecIds;
+using GameCore.HotUpdate.Battle.Attributes;
+using GameCore.HotUpdate.Battle.LProjectile;
+using GameCore.HotUpdate.Battle.Logic.Actions;
+using GameCore.HotUpdate.Battle.Logic.CommonCond;
+using GameCore.HotUpdate.Goods;
+using GameCore.HotUpdate.Hero;
+using GameCore.HotUpdate.Util;
+using Config.Static;
+using ET;
+using FP;
+using fixMath.NET;
+using UnityEngine;
+using Logger = Core.Lib.Log.Logger;
+
+namespace GameCore.HotUpdate.Battle.Logic;
+
+public class AE_PickupDropItem : BtNode
+{
+    public override bool Run(EffectBtArgs args)
+    {
+        // When a PickupComponent is present, its LastPickTF is multiplied by 1000 and passed with
+        // the target's orgEntity; otherwise the shorter call is used.
+        if(args.Source.TryGetComponent<PickupComponent>(out var pickup))
+            ActionHandlerHelper.PickUpDropItem(args.Source, (int)args.XParam.Body, false, pickup.LastPickTF*1000, args.Target?.orgEntity);
+        else
+            ActionHandlerHelper.PickUpDropItem(args.Source, (int)args.XParam.Body, false);
+        // Always succeeds, whichever branch ran.
+        return true;
+    }
+}

@@ -1,0 +1,18 @@
+using System.Collections.Concurrent;
+using UnityEngine;
+using MemoryPack;
+using Cysharp.Threading.Tasks;
+using R3;
+using GameCore.HotUpdate.UI;
+using GameCore.Audio;
+
+
+namespace GameCore.HotUpdate.Battle.Logic
+{
+    /// <summary>
+    /// Effect node that returns a furniture object to the bag; no fields.
+    /// </summary>
+    public class AE_ReturnBagFurniture : BtNode
+    {
+    }
+}

@@ -1,0 +1,20 @@
+using GameCore.HotUpdate.Data;
+using UnityEngine;
+using UnityEngine.Assertions;
+
+namespace GameCore.HotUpdate.Battle.Logic
+{
+    public class AE_SelectTargetAddOrDelBuff : BtNode
+    {
+        public bool Run(EffectBtArgs args)
+        {
+            // Invalid args skip the buff change, yet the node still reports success.
+            if (args.IsValid())
+            {
+                args.SelectTargetAddOrDelBuff();
+            }
+
+            return true;
+        }
+    }
+}

@@ -1,0 +1,14 @@
+namespace GameCore.HotUpdate.Battle.Logic;
+
+public class AE_TestBuff : BtNode
+{
+    public int IntValue { get; set; }
+    
+    public virtual bool Run(EffectBtArgs args)
+    {
+        var val = IntValue.ToString();
+        NUtils.Log("AE_TestBuff._" + val);
+        // Always reports failure, so the tree treats this node as not succeeding after logging.
+        return false;
+    }
+}

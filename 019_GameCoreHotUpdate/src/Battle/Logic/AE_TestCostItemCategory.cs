@@ -1,0 +1,24 @@
+using GameCore.HotUpdate.Data;
+using GameCore.Item;
+using GameCore.Item.Category;
+
+namespace GameCore.HotUpdate.Battle.Logic
+{
+
+/// <summary>
+/// Passes when the spent item's category matches; the subcategory is compared only when the
+/// category is ItemType and is otherwise ignored.
+/// </summary>
+public class AE_TestCostItemCategory : BtNode
+{
+    public ItemCategory ItemCategory;
+    public ItemSubCategory ItemSubCategory;
+
+    public bool Run(EffectBtArgs args)
+    {
+        return args.TriEffect.CurrentEffectTriggerInfo.CurrentCostItemCategory == ItemCategory &&
+               (ItemCategory != ItemCategory.ItemType || args.TriEffect.CurrentEffectTriggerInfo.CurrentCostItemSubCategory == ItemSubCategory);
+    }
+}
+
+}

@@ -1,0 +1,44 @@
+using Archero;
+using GameCore.HotUpdate.Battle.AbilityEngineV2.Abstract;
+using GameCore.HotUpdate.Battle.AbilityEngineV2.BtRuntime;
+using GameCore.HotUpdate.Battle.AbilityEngineV2.SpecIds;
+using GameCore.HotUpdate.Battle.Attributes;
+using GameCore.HotUpdate.Battle.LProjectile;
+using GameCore.HotUpdate.Battle.Logic.Actions;
+using GameCore.HotUpdate.Battle.Logic.CommonCond;
+using GameCore.HotUpdate.Goods;
+using GameCore.HotUpdate.Hero;
+using GameCore.HotUpdate.Util;
+using Config.Static;
+using ET;
+using FP;
+using fixMath.NET;
+using UnityEngine;
+using Logger = Core.Lib.Log.Logger;
+
+
+namespace GameCore.HotUpdate.Battle.Logic;
+
+/// <summary>
+/// count 达到某数值
+/// </summary>
+public class AE_TestCount : BtNode
+{
+    public int MaxCount;
+    public override bool Run(EffectBtArgs args)
+    {
+        // With no cache entry the counter was never bumped, so the test fails.
+        if (!Archero.Util.BuildCaches.TryGetValue(args.Source, out var cache))
+        {
+            return false;
+        }
+        // A missing key leaves count at 0.
+        cache.Ints.TryGetValue("countadd", out var count);
+        var result = count >= MaxCount;
+        // Reaching MaxCount clears the counter, so the next success needs MaxCount more bumps.
+        // With MaxCount 3, the third bump passes and the counter restarts at 0.
+        if (result)
+            cache.Ints["countadd"] = 0;
+        return result;
+    }
+}

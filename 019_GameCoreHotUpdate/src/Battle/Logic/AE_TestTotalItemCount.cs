@@ -1,0 +1,53 @@
+using Archero;
+using GameCore.HotUpdate.Battle.AbilityEngineV2.Abstract;
+using GameCore.HotUpdate.Battle.AbilityEngineV2.BtRuntime;
+using GameCore.HotUpdate.Battle.AbilityEngineV2.SpecIds;
+using GameCore.HotUpdate.Battle.Attributes;
+using GameCore.HotUpdate.Battle.LProjectile;
+using GameCore.HotUpdate.Battle.Logic.Actions;
+using GameCore.HotUpdate.Battle.Logic.CommonCond;
+using GameCore.HotUpdate.Goods;
+using GameCore.HotUpdate.Hero;
+using GameCore.HotUpdate.Util;
+using Config.Static;
+using ET;
+using FP;
+using fixMath.NET;
+using UnityEngine;
+using Logger = Core.Lib.Log.Logger;
+
+namespace GameCore.HotUpdate.Battle.Logic;
+
+public class AE_TestTotalItemCount : BtNode
+{
+    public ComparisonType CompareType;
+
+    public int IntValue;
+
+    public bool Result;
+
+    /// <summary>
+    /// These fields are static, so every instance of this node shares one cached total and one
+    /// timer, whichever unit runs it.
+    /// </summary>
+    static int _cachedTotal;
+    static int _lastCalcSeconds = -1;
+    static readonly int ThrottleSeconds = 30;
+
+    public override bool Run(EffectBtArgs args)
+    {
+        // Server milliseconds become whole seconds; for example 125400 ms gives 125.
+        var nowSeconds = (int)(ET.TimeHelper.ServerNow() / 1000);
+        // A negative timestamp means nothing has been computed yet. After that, recompute only
+        // once 30 or more seconds have passed; runs in between compare against the old total.
+        if (_lastCalcSeconds < 0 || nowSeconds - _lastCalcSeconds >= ThrottleSeconds)
+        {
+            _lastCalcSeconds = nowSeconds;
+            _cachedTotal = CommonConditionHelper.ComputeTotalItemNum(CommonConditionOwner.Projectile, null, args);
+        }
+        // IntValue is compared with the cached total every run, even when the total was not
+        // refreshed.
+        Result = CommonConditionHelper.CompareValue(_cachedTotal, IntValue, CompareType);
+        return Result;
+    }
+}

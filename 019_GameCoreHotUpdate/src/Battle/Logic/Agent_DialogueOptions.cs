@@ -1,0 +1,50 @@
+#region
+
+using Animancer;
+using GameCore.HotUpdate.GlobalData;
+using game.main.table;
+using Il2CppInterop.Common;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Injection;
+using Il2CppInterop.Runtime.Runtime;
+using Il2CppInterop.Runtime.XrefScans;
+using System;
+using Cysharp.Threading.Tasks;
+using GameCore.HotUpdate.Battle.Fsm;
+using GameCore.HotUpdate.Utils;
+using GameCore.HotUpdate.Utils.AssetsLoader;
+using R3;
+using Sentry;
+using UnityEngine;
+using UnityEngine.UI;
+using Il2CppSystem.Runtime.Remoting.Contexts;
+
+#endregion
+
+namespace GameCore.HotUpdate.Battle.Logic
+{
+    /// <summary>
+    /// Registered with the IL2CPP runtime so the dialogue options state is a native type the state
+    /// machine can create.
+    /// </summary>
+    [RegisterTypeInIl2Cpp(false)]
+    public class Agent_DialogueOptions : BaseState
+    {
+        /// <summary>
+        /// The derived pointer makes the native object's type this class, so native calls dispatch
+        /// to overrides here rather than to BaseState.
+        /// </summary>
+        public Agent_DialogueOptions() : base(ClassInjector.DerivedConstructorPointer<Agent_DialogueOptions>())
+        {
+            ClassInjector.DerivedConstructorBody(this);
+        }
+
+        /// <summary>
+        /// Wrapper over a native instance that already exists; it does no injection work.
+        /// </summary>
+        public Agent_DialogueOptions(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}

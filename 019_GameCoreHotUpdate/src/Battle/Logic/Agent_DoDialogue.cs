@@ -1,0 +1,50 @@
+#region
+
+using Animancer;
+using GameCore.HotUpdate.GlobalData;
+using game.main.table;
+using Il2CppInterop.Common;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Injection;
+using Il2CppInterop.Runtime.Runtime;
+using Il2CppInterop.Runtime.XrefScans;
+using System;
+using Cysharp.Threading.Tasks;
+using GameCore.HotUpdate.Battle.Fsm;
+using GameCore.HotUpdate.Utils;
+using GameCore.HotUpdate.Utils.AssetsLoader;
+using R3;
+using Sentry;
+using UnityEngine;
+using UnityEngine.UI;
+using Il2CppSystem.Runtime.Remoting.Contexts;
+
+#endregion
+
+namespace GameCore.HotUpdate.Battle.Logic
+{
+    /// <summary>
+    /// Registered with the IL2CPP runtime so the dialogue running state is a native type the state
+    /// machine can hold.
+    /// </summary>
+    [RegisterTypeInIl2Cpp(false)]
+    public class Agent_DoDialogue : BaseState
+    {
+        /// <summary>
+        /// Allocates the native object for this derived type; the body call that follows is what
+        /// completes its binding to this wrapper.
+        /// </summary>
+        public Agent_DoDialogue() : base(ClassInjector.DerivedConstructorPointer<Agent_DoDialogue>())
+        {
+            ClassInjector.DerivedConstructorBody(this);
+        }
+
+        /// <summary>
+        /// Wraps a pointer to a native instance that already exists; no new object is made.
+        /// </summary>
+        public Agent_DoDialogue(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}

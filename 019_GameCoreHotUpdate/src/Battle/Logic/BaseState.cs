@@ -1,0 +1,69 @@
+using System;
+using System.Collections.Generic;
+using GameCore.Battle.AI;
+using UnityEngine;
+
+namespace GameCore.HotUpdate.Battle.Logic
+{
+    /// <summary>
+    /// Subclasses supply Enter, Update and Exit; the shared helpers below take the battle context
+    /// from the FsmArgs passed in.
+    /// </summary>
+    [Serializable]
+    public abstract class BaseState: BaseNode
+    {
+        /// <summary>
+        /// 需要触发的事件
+        /// </summary>
+        public Dictionary<FsmEventMsg, int> EventMap;
+        /// <summary>
+        /// 进入状态，创建状态初始参数
+        /// </summary>
+        /// <param name="args">包含角色实体等创建状态的参数</param>
+        public abstract void Enter(FsmArgs args, FsmEventMsg fsmEventMsg);
+        /// <summary>
+        /// 状态每帧更新
+        /// </summary>
+        /// <param name="args">包含角色实体等创建状态的参数</param>
+        public abstract void Update(FsmArgs args, float deltaTime, float fixedDeltaTime);
+        /// <summary>
+        /// 退出状态
+        /// </summary>
+        /// <param name="args">包含角色实体等创建状态的参数</param>
+        public abstract void Exit(FsmArgs args, FsmEventMsg fsmEventMsg);
+
+        /// <summary>
+        /// 缓存字典
+        /// </summary>
+        public T1 GetCache<T1>(FsmArgs args) where T1 : BaseEntity, new()
+        {
+            // The cache lives on the battle's entity component, not on this state, so every state
+            // sharing the same battle gets the same entity instance for a given type.
+            return args.Battle.BattleEntityComponent.GetEntity<T1>();
+        }
+        
+        /// <summary>
+        /// This body is empty, so calling it leaves cached entities in place.
+        /// </summary>
+        public void ClearCache(FsmArgs args)
+        {
+
+        }
+
+        /// <summary>
+        /// 广播状态完成事件
+        /// </summary>
+        public void TriggerFinished(FsmArgs args)
+        {
+            
+        }
+        
+        public void TriggerEvent(FsmArgs args, FsmEventMsg eventMsg)
+        {
+        }
+
+        protected BaseState()
+        {
+        }
+    }
+}

@@ -1,0 +1,224 @@
+#nullable disable warnings
+#pragma warning disable CS0109
+#pragma warning disable CS8603
+
+using System.Collections.Generic;
+using Cinemachine;
+using Config;
+using LvControlNameSpace;
+using UI;
+using GameCore.Display;
+using GameCore.Display.MapObjects;
+using GameCore.HotUpdate.Actions;
+using GameCore.HotUpdate.ActionScript;
+using GameCore.HotUpdate.Battle;
+using GameCore.HotUpdate.Battle.Logic;
+using GameCore.HotUpdate.Battle.Logic.Adventure;
+using GameCore.HotUpdate.Battle.Logic.Performance;
+using GameCore.HotUpdate.Battle.Logic.SLock;
+using GameCore.Memorybook;
+using GameCore.Resource;
+using GameCore.Resource.HotResMgr;
+using GameCore.Terminal;
+using Newtonsoft.Json;
+using R3;
+using TcpSocket;
+using UnityEngine;
+using EventCustomResourceManager = GameCore.HotUpdate.Actions.EventCustomResourceManager;
+using UISkinManager = LvControlNameSpace.UISkinManager;
+using GameCore.HotUpdate.Battle.Logic.DynamicEvent;
+using GameCore.HotUpdate.UI.EventView;
+using Il2CppSystem.Collections.Generic;
+
+
+
+namespace GameCore.HotUpdate.Battle.Logic
+{
+    /// <summary>
+    /// 动态事件管理器：管理进入系统的动态事件存档、事件数据缓存
+    /// </summary>
+    public partial class DynamicEventManager : BaseEntity
+    {
+        /// <summary>
+        /// 标记常量：代表高亮哨兵值
+        /// </summary>
+        public static int HighlightSentinelKey { get; }
+        
+        /// <summary>
+        /// 标记常量：代表播种罐进度哨兵槽
+        /// </summary>
+        public static int PlantPotProgressSentinel { get; }
+        
+        /// <summary>
+        /// 标记常量：代表通用计数器进度哨兵槽
+        /// </summary>
+        public static int CounterProgressSentinel { get; }
+        
+        /// <summary>
+        /// 标记常量：代表物品存量进度哨兵槽
+        /// </summary>
+        public static int StockpileItemCountProgressSentinel { get; }
+        
+        /// <summary>
+        /// 标记常量：代表仓储容量进度哨兵槽
+        /// </summary>
+        public static int StockpileStorageProgressSentinel { get; }
+
+        /// <summary>
+        /// 标记常量：代表饱腹度进度哨兵槽
+        /// </summary>
+        public static int StockpileSatietyProgressSentinel { get; }
+        
+        /// <summary>
+        /// 标记常量：代表温房-花当前值哨兵槽
+        /// </summary>
+        public static int GreenhouseFlowerCurSentinel { get; }
+        
+        /// <summary>
+        /// 标记常量：代表温房-花目标值哨兵槽
+        /// </summary>
+        public static int GreenhouseFlowerGoalSentinel { get; }
+        
+        /// <summary>
+        /// 标记常量：代表温房-果蔬当前值哨兵槽
+        /// </summary>
+        public static int GreenhouseVegFruitCurSentinel { get; }
+        
+        /// <summary>
+        /// 标记常量：代表温房-果蔬目标值哨兵槽
+        /// </summary>
+        public static int GreenhouseVegFruitGoalSentinel { get; }
+        
+        /// <summary>
+        /// 标记常量：代表温房-舒适度当前值哨兵槽
+        /// </summary>
+        public static int GreenhouseComfortCurSentinel { get; }
+        
+        /// <summary>
+        /// 标记常量：代表温房-舒适度目标值哨兵槽
+        /// </summary>
+        public static int GreenhouseComfortGoalSentinel { get; }
+        
+        /// <summary>
+        /// 标记常量：代表静默刷新的哨兵值
+        /// </summary>
+        public static int UpdateOnlySentinel { get; }
+        
+        /// <summary>
+        /// 检查结束类事件ID集合
+        /// </summary>
+        public static Il2CppSystem.Collections.Generic.HashSet<int> DoorGuardianCheckEndEvents { get; set; } = new();
+        
+        /// <summary>
+        /// Backing field for the lock flag. It is a plain public field with no property wrapper
+        /// here, so writes to it run no checks or side effects.
+        /// </summary>
+        public bool _IsLocked_k__BackingField;
+        /// <summary>
+        /// Backing field for whether the choice UI is showing. Like the lock flag, it is a bare
+        /// bool that other code reads and writes directly, and it starts as false.
+        /// </summary>
+        public bool _IsChoiceUIShowing_k__BackingField;
+        /// <summary>
+        /// GM 自动确认开关（调试用）
+        /// </summary>
+        public bool _IsGmAutoConfirm_k__BackingField;
+        
+        /// <summary>
+        /// GM 自动完成开关（调试用）
+        /// </summary>
+        public bool _IsGmAutoComplete_k__BackingField;
+        
+        /// <summary>
+        /// GM 自动步骤延迟时间（秒）
+        /// </summary>
+        public static float GM_AUTO_STEP_DELAY { get; }
+        
+        /// <summary>
+        /// GM 自动确认/完成定时器字典（EventInstance.Key -> 剩余等待时间）
+        /// </summary>
+        public Il2CppSystem.Collections.Generic.Dictionary<long, float> _gmAutoTimers;
+        
+        /// <summary>
+        /// 动态事件配置字典：key=动态事件ID，value=动态事件配置数据
+        /// </summary>
+        public Il2CppSystem.Collections.Generic.Dictionary<int, DynamicEventConfig> _Configs_k__BackingField { get; set; } = new();
+        
+        /// <summary>
+        /// 当前动态事件存档实例
+        /// </summary>
+        public DynamicEventSave _DynamicEventSave_k__BackingField { get; set; }
+        
+        /// <summary>
+        /// 危机记录字典：key=危机事件ID，value=危机存档实例，快速查询危机状态
+        /// </summary>
+        public Il2CppSystem.Collections.Generic.Dictionary<int, CrisisPointSave> _CrisisPointMap_k__BackingField { get; set; } = new();
+
+        /// <summary>
+        /// 参数数据缓存池
+        /// </summary>
+        public Il2CppSystem.Collections.Generic.List<DynamicEventArgs> _CacheArgs_k__BackingField { get; set; } = new();
+        
+        /// <summary>
+        /// 当前有效参数数据字典：key=事件存档实例ID（Model.EventInstance.Key），value=参数数据
+        /// </summary>
+        public Il2CppSystem.Collections.Generic.Dictionary<long, DynamicEventArgs> _CurrentArgsDict_k__BackingField { get; set; } = new();
+
+        /// <summary>
+        /// 动态事件配置ID反向索引：缓存配置ID到当前实例ID的映射关系
+        /// </summary>
+        public Il2CppSystem.Collections.Generic.Dictionary<int, long> _EventIdToInstanceId_k__BackingField { get; set; } = new();
+        
+        /// <summary>
+        /// 运行中的动态事件ID集合
+        /// </summary>
+        public Il2CppSystem.Collections.Generic.HashSet<int> _runningEventIds_k__BackingField { get; set; } = new();
+
+        /// <summary>
+        /// 标记是否已触发过首日动态事件
+        /// </summary>
+        public bool _HasTriggeredFirstDayEvent_k__BackingField { get; set; } = false;
+        
+        /// <summary>
+        /// 排序后的危机列表
+        /// </summary>
+        public Il2CppSystem.Collections.Generic.List<CrisisPointSave> _SortedCrisisList_k__BackingField { get; set; } = new();
+        
+        /// <summary>
+        /// 当前危机提示索引
+        /// </summary>
+        public int _CrisisPointTipIndex_k__BackingField { get; set; }
+
+        /// <summary>
+        /// 当前正在触发的危机ID
+        /// </summary>
+        public int _CurrentTriggeringCrisisId_k__BackingField { get; set; }
+        
+        /// <summary>
+        /// UI事件队列
+        /// </summary>
+        public Il2CppSystem.Collections.Generic.Queue<UIEventArgs> _UIEventQueue_k__BackingField { get; set; } = new Il2CppSystem.Collections.Generic.Queue<UIEventArgs>();
+
+        /// <summary>
+        /// UI显示间隔累加器
+        /// </summary>
+        public float _UIIntervalAccumulator_k__BackingField { get; set; } = 0f;
+        
+        /// <summary>
+        /// UI显示间隔时间
+        /// </summary>
+        public static float UIShowInterval { get; }
+
+        /// <summary>
+        /// 每次结算获得的信念点数量
+        /// </summary>
+        public int _SettlementBeliefPoint_k__BackingField { get; set; }
+        
+        /// <summary>
+        /// 事件ID → 自动短信映射
+        /// </summary>
+        public Il2CppSystem.Collections.Generic.Dictionary<int, int> _eventAutoSmsMap { get; set; } = new();
+
+
+    }
+}

@@ -1,0 +1,47 @@
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using System;
+namespace GameCore.HotUpdate.Battle.Logic
+{
+    /// <summary>
+    /// Managed wrapper for the native DynamicEvent_AssignmentEvent state; each call is forwarded to
+    /// the native runtime and the wrapper holds no managed state.
+    /// </summary>
+    public class DynamicEvent_AssignmentEvent : BaseState
+    {
+        private static readonly IntPtr NativeMethodInfoPtr_Enter_Public_Virtual_Void_FsmArgs_FsmEventMsg_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Update_Public_Virtual_Void_FsmArgs_Single_Single_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Exit_Public_Virtual_Void_FsmArgs_FsmEventMsg_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        /// <summary>
+        /// Runs once per type, resolving the native class and looking up each method by token; the
+        /// tokens must match the loaded assembly.
+        /// </summary>
+        static DynamicEvent_AssignmentEvent()
+        {
+            Il2CppClassPointerStore<DynamicEvent_AssignmentEvent>.NativeClassPtr = IL2CPP.GetIl2CppClass("HotUpdate.dll", "GameCore.HotUpdate.Battle.Logic", "DynamicEvent_AssignmentEvent");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DynamicEvent_AssignmentEvent>.NativeClassPtr);
+            NativeMethodInfoPtr_Enter_Public_Virtual_Void_FsmArgs_FsmEventMsg_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DynamicEvent_AssignmentEvent>.NativeClassPtr, 100713773);
+            NativeMethodInfoPtr_Update_Public_Virtual_Void_FsmArgs_Single_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DynamicEvent_AssignmentEvent>.NativeClassPtr, 100713774);
+            NativeMethodInfoPtr_Exit_Public_Virtual_Void_FsmArgs_FsmEventMsg_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DynamicEvent_AssignmentEvent>.NativeClassPtr, 100713775);
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DynamicEvent_AssignmentEvent>.NativeClassPtr, 100713776);
+        }
+
+        [CallerCount(0)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        public unsafe DynamicEvent_AssignmentEvent() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DynamicEvent_AssignmentEvent>.NativeClassPtr))
+        {
+            IntPtr intPtr;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+            // A native exception reported in intPtr is rethrown here as a managed exception.
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        }
+
+        /// <summary>
+        /// Wraps an existing native object without running its native constructor.
+        /// </summary>
+        public DynamicEvent_AssignmentEvent(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}

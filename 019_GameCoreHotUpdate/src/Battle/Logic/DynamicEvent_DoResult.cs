@@ -1,0 +1,48 @@
+using HotUpdate.Scripts.Config.ArchiveConfig;
+using cfg.ArchiveConfig;
+using Cysharp.Threading.Tasks;
+using HotUpdate.Scripts.Tool.ArchiveTool.ArchiveEvents;
+using Cfg.vist_things;
+using GameCore.HotUpdate.Battle.Logic;
+using HotUpdate.Scripts.Archive;
+using HotUpdate.Scripts.Collector;
+using HotUpdate.Scripts.Config.JsonConfig;
+using HotUpdate.Scripts.Config.JsonEnum;
+using HotUpdate.Scripts.Config.Runtime;
+using HotUpdate.Scripts.FSM;
+using HotUpdate.Scripts.Network;
+using HotUpdate.Scripts.Tool.Battle.Pass;
+using HotUpdate.Scripts.Tool.GameEvent;
+using HotUpdate.Scripts.UI.UIInGame;
+using HotUpdate.Scripts.UI.UIInGame.BattleResult;
+using Newtonsoft.Json.Linq;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+using static HotUpdate.Scripts.Tool.FunnyMonoBehaviour.MonoTool;
+using RoundResult = HotUpdate.Scripts.Network.PROTO.RoundResult;
+
+namespace GameCore.HotUpdate.Battle.Logic
+{
+    /// <summary>
+    /// A pass-through state: it registers the failure transition, then moves straight on to DoTask.
+    /// </summary>
+    public class DynamicEvent_DoResult : BaseState
+    {
+        public override void Enter(FsmArgs parameter, FsmEventMsg eventMsg) {
+            base.Enter(parameter, eventMsg);
+            // Registered before switching, so the TriggerFailed handler exists while DoTask and
+            // later states run.
+            parameter.Context.AddEvent(FSMDynamicEventFlow.TriggerFailed, () => { parameter.CurrentState.SwitchState(FSMDynamicEventFlow.TriggerFailed); });
+            // Switching from inside Enter means this state never stays active for an Update.
+            parameter.CurrentState.SwitchState(FSMDynamicEventFlow.DoTask);
+        }
+
+        public override void Update(FsmArgs parameter, float deltaTime, float unscaledDeltaTime)
+        {
+            base.Update(parameter, deltaTime, unscaledDeltaTime);
+            
+        }
+        
+        
+    }
+}

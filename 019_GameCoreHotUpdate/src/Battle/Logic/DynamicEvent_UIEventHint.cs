@@ -1,0 +1,63 @@
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using System;
+
+namespace GameCore.HotUpdate.Battle.Logic
+{
+    /// <summary>
+    /// Managed proxy for a native state class; every call is forwarded to natively compiled code
+    /// through method pointers resolved once in the static constructor.
+    /// </summary>
+    public class DynamicEvent_UIEventHint : BaseState
+    {
+        /// <summary>
+        /// Enter, Update and Exit pointers are resolved here but no wrapper method in this class
+        /// invokes them.
+        /// </summary>
+        private static readonly nint NativeMethodInfoPtr_Enter_Public_Virtual_Void_FsmArgs_FsmEventMsg_0;
+
+        private static readonly nint NativeMethodInfoPtr_Update_Public_Virtual_Void_FsmArgs_Single_Single_0;
+
+        private static readonly nint NativeMethodInfoPtr_Exit_Public_Virtual_Void_FsmArgs_FsmEventMsg_0;
+
+        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
+        static DynamicEvent_UIEventHint()
+        {
+            // The class must be looked up before any method token below, since every token lookup
+            // is relative to this class pointer.
+            Il2CppClassPointerStore<DynamicEvent_UIEventHint>.NativeClassPtr = IL2CPP.GetIl2CppClass("HotUpdate.dll", "GameCore.HotUpdate.Battle.Logic", "DynamicEvent_UIEventHint");
+            // Runs the native static initializer so the native class is ready before any of its
+            // members are touched.
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DynamicEvent_UIEventHint>.NativeClassPtr);
+            // This class's tokens continue directly after the previous state's range, four per
+            // class.
+            NativeMethodInfoPtr_Enter_Public_Virtual_Void_FsmArgs_FsmEventMsg_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DynamicEvent_UIEventHint>.NativeClassPtr, 100713808);
+            NativeMethodInfoPtr_Update_Public_Virtual_Void_FsmArgs_Single_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DynamicEvent_UIEventHint>.NativeClassPtr, 100713809);
+            NativeMethodInfoPtr_Exit_Public_Virtual_Void_FsmArgs_FsmEventMsg_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DynamicEvent_UIEventHint>.NativeClassPtr, 100713810);
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DynamicEvent_UIEventHint>.NativeClassPtr, 100713811);
+        }
+
+        [CallerCount(0)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        public unsafe DynamicEvent_UIEventHint()
+            : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DynamicEvent_UIEventHint>.NativeClassPtr))
+        {
+            IntPtr exception;
+            // Creating the native object above only allocates it; this runs the native constructor
+            // on it, with no arguments.
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            // A native exception comes back through the out pointer and is rethrown as a managed
+            // exception here.
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+
+        /// <summary>
+        /// Wraps an existing native object without running any native constructor.
+        /// </summary>
+        public DynamicEvent_UIEventHint(IntPtr pointer)
+            : base(pointer)
+        {
+        }
+    }
+}

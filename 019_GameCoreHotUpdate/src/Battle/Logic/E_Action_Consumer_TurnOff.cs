@@ -1,0 +1,12 @@
+using GameCore.HotUpdate.Battle.Logic.BattleJsons;
+using GameCore.HotUpdate.Battle.Logic.Bt.Holder;
+
+namespace GameCore.HotUpdate.Battle.Logic
+{
+    /// <summary>
+    /// Empty subclass; all behaviour comes from BaseBtEffectHandMadeConfig.
+    /// </summary>
+    public class E_Action_Consumer_TurnOff : BaseBtEffectHandMadeConfig
+    {
+    }
+}

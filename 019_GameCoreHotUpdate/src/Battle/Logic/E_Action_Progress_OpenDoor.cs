@@ -1,0 +1,62 @@
+using Cfg;
+using Cfg.Battle;
+using Framework;
+using GameCore.HotUpdate.Audio.Logic;
+using GameCore.HotUpdate.Core;
+using GameCore.HotUpdate.Core.Logic;
+using GameCore.HotUpdate.Data;
+using GameCore.HotUpdate.Table;
+using MemoryPack;
+using UnityEngine;
+
+namespace GameCore.HotUpdate.Battle.Logic
+{
+    /// <summary>
+    /// Scripted door-opening effect; Build registers its steps in call order, so reordering the
+    /// calls changes the sequence the effect runs.
+    /// </summary>
+    public class E_Action_Progress_OpenDoor : BaseBtEffectHandMadeConfig
+    {
+        public override void Build()
+        {
+            // The unit is set Unable before the animation event so it cannot act while the door
+            // opens.
+            this.AddAgentState(n =>
+            {
+                n._AddAgentState = AgentState.Unable;
+            });
+            
+            this.TriggerFsm(n =>
+            {
+                n._AddFsmEvent = "PlayOpenDoorAnim";
+                n._TargetType = Target.E_BattleEntity;
+            });
+    
+            // Removes the same Unable state added above; dropping this leaves the unit unable to
+            // act.
+            this.DelAgentState(n =>
+            {
+                n._DelAgentState = AgentState.Unable;
+            });
+            
+            this.TriggerFsm(n =>
+            {
+                n._AddFsmEvent = "AddAgentState";
+                n._TargetType = Target.E_BattleEntity;
+            });
+            
+            this.TriggerDirectorFsm(n =>
+            {
+                n._AddFsmEvent = "Open";
+                // The director event is aimed at the object named "Root".
+                n._RemoteTargetGameObjectName = "Root";
+            });
+            
+            this.TriggerActionTargetFsm(n =>
+            {
+                n._AddFsmEvent = "Default";
+            });
+        }
+    }
+    
+}

@@ -1,0 +1,25 @@
+using Cinemachine;
+using cfg.skill;
+using cfg.PerformanceExamination;
+using GameCore.HotUpdate.Battle.AssetsReference;
+using GameCore.HotUpdate.Battle.GamePlayLogic;
+using GameCore.HotUpdate.Battle.View;
+using MemoryPack;
+using UnityEngine;
+
+namespace GameCore.HotUpdate.Battle.Logic
+{
+	/// <summary>
+	/// Flower-growth-speed buff; its configuration lives entirely in BaseBtEffectHandMadeConfig.
+	/// </summary>
+	public class E_Buff_AE_FlowerGrowthSpeed : BaseBtEffectHandMadeConfig
+	{
+		/// <summary>
+		/// Base Build is the whole setup here; extra steps should follow it, not precede it.
+		/// </summary>
+		public override void Build()
+		{
+			base.Build();
+		}
+	}
+}

@@ -1,0 +1,14 @@
+using Cysharp.Threading.Tasks;
+using GFrameWork;
+namespace GameCore.HotUpdate.Battle.Logic
+{
+    public class E_Buff_AE_FurnitureDiscount : BaseBtEffectHandMadeConfig
+    {
+        /// <summary>
+        /// Build registers nothing, so this effect adds no hooks to its chain.
+        /// </summary>
+        public override void Build()
+        {
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using GameConfigs;
+using GameCore.HotUpdate.Battle.Logic.Data;
+using Sirenix.OdinInspector;
+
+namespace GameCore.HotUpdate.Battle.Logic
+{
+    /// <summary>
+    /// Build adds nothing to the base; any per-effect setup must go after the base.Build call so
+    /// the base's setup is not skipped.
+    /// </summary>
+    public class E_Buff_AE_HarvestWindowExtend : BaseBtEffectHandMadeConfig
+    {
+        protected override void Build()
+        {
+            base.Build();
+        }
+    }
+}

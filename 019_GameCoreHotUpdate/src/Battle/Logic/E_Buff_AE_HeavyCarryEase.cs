@@ -1,0 +1,18 @@
+using GameConfigs;
+using GameCore.HotUpdate.Battle.Logic.Data;
+using Sirenix.OdinInspector;
+
+namespace GameCore.HotUpdate.Battle.Logic
+{
+    /// <summary>
+    /// Builds solely through BaseBtEffectHandMadeConfig; removing base.Build would leave the effect
+    /// unbuilt.
+    /// </summary>
+    public class E_Buff_AE_HeavyCarryEase : BaseBtEffectHandMadeConfig
+    {
+        protected override void Build()
+        {
+            base.Build();
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using GameConfigs;
+using GameCore.HotUpdate.Battle.Logic.Data;
+using Sirenix.OdinInspector;
+
+namespace GameCore.HotUpdate.Battle.Logic
+{
+    /// <summary>
+    /// Build only calls the base, so this effect's building is the base's.
+    /// </summary>
+    public class E_Buff_AE_HeavyLoad : BaseBtEffectHandMadeConfig
+    {
+        protected override void Build()
+        {
+            base.Build();
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using GameConfigs;
+using GameCore.HotUpdate.Battle.Logic.Data;
+using Sirenix.OdinInspector;
+
+namespace GameCore.HotUpdate.Battle.Logic
+{
+    /// <summary>
+    /// Build adds nothing beyond base.Build.
+    /// </summary>
+    public class E_Buff_AE_HomePackageMax : BaseBtEffectHandMadeConfig
+    {
+        protected override void Build()
+        {
+            base.Build();
+        }
+    }
+}

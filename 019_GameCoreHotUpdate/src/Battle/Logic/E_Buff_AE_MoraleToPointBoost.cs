@@ -1,0 +1,23 @@
+using Cysharp.Threading.Tasks;
+using MemoryPack;
+
+using UnityEngine;
+
+using GameCore.Manager;
+
+namespace GameCore.HotUpdate.Battle.Logic
+{
+	public class E_Buff_AE_MoraleToPointBoost : BaseBtEffectHandMadeConfig
+	{
+		/// <summary>
+		/// Build adds no setup here, so this effect keeps only the base configuration.
+		/// </summary>
+		protected override void Build()
+		{
+		}
+
+		public E_Buff_AE_MoraleToPointBoost()
+		{
+		}
+	}
+}

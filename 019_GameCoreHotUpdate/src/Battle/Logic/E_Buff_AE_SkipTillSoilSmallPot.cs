@@ -1,0 +1,57 @@
+using System;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+
+namespace GameCore.HotUpdate.Battle.Logic;
+
+/// <summary>
+/// Managed proxy for the native small-pot skip-till-soil buff effect; its state and behaviour live
+/// in the native runtime, and this class only forwards calls there.
+/// </summary>
+public class E_Buff_AE_SkipTillSoilSmallPot : BaseBtEffectHandMadeConfig
+{
+    private static readonly nint NativeMethodInfoPtr_Build_Protected_Virtual_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
+    static E_Buff_AE_SkipTillSoilSmallPot()
+    {
+        // The names must match the native metadata exactly, or the class handle will not resolve.
+        Il2CppClassPointerStore<E_Buff_AE_SkipTillSoilSmallPot>.NativeClassPtr = IL2CPP.GetIl2CppClass("HotUpdate.dll", "GameCore.HotUpdate.Battle.Logic", "E_Buff_AE_SkipTillSoilSmallPot");
+        // Runs the native static initialisation before any method is resolved or called.
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<E_Buff_AE_SkipTillSoilSmallPot>.NativeClassPtr);
+        NativeMethodInfoPtr_Build_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<E_Buff_AE_SkipTillSoilSmallPot>.NativeClassPtr, 100711078);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<E_Buff_AE_SkipTillSoilSmallPot>.NativeClassPtr, 100711079);
+    }
+
+    [CallerCount(17790)]
+    [CachedScanResults(RefRangeStart = 7790, RefRangeEnd = 25580, XrefRangeStart = 7790, XrefRangeEnd = 25580, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe override void Build()
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+        IntPtr exception = default(IntPtr);
+        // A virtual dispatch, so a subclass override on the native side takes precedence.
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_Build_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out exception);
+        // Rethrows the native exception, if any, as a managed exception.
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
+    [CallerCount(255)]
+    [CachedScanResults(RefRangeStart = 368442, RefRangeEnd = 368697, XrefRangeStart = 368442, XrefRangeEnd = 368697, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe E_Buff_AE_SkipTillSoilSmallPot()
+        : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<E_Buff_AE_SkipTillSoilSmallPot>.NativeClassPtr))
+    {
+        IntPtr exception = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
+    /// <summary>
+    /// Adopts an existing native pointer without constructing it.
+    /// </summary>
+    public E_Buff_AE_SkipTillSoilSmallPot(IntPtr pointer)
+        : base(pointer)
+    {
+    }
+}

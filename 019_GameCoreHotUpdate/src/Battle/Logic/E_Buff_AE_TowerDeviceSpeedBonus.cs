@@ -1,0 +1,20 @@
+using HotUpdate.Scripts.Common;
+using HotUpdate.Scripts.Config.ArrayConfig;
+using HotUpdate.Scripts.RedTideGame.Battle.Logic.Certificates;
+using HotUpdate.Scripts.Socket;
+using HotUpdate.Scripts.Tool.ReferencePool;
+using UnityEngine;
+
+namespace GameCore.HotUpdate.Battle.Logic
+{
+	/// <summary>
+	/// Holds no type-specific data; its Build runs the shared hand-made effect setup unchanged.
+	/// </summary>
+	public class E_Buff_AE_TowerDeviceSpeedBonus : BaseBtEffectHandMadeConfig
+	{
+		public override void Build()
+        {
+            base.Build();
+        }
+	}
+}

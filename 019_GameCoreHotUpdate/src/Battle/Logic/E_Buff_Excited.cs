@@ -1,0 +1,16 @@
+using ZenteRio.Config;
+using Ext;
+
+namespace GameCore.HotUpdate.Battle.Logic
+{
+    public class E_Buff_Excited : BaseBtEffectHandMadeConfig
+    {
+        protected override void Build()
+        {
+            // Attributes added when the buff is applied must be removed by the DelBuff handler
+            // below, or the boost outlives the effect.
+            AddTimelineHandler(LifeCycle.AddBuff, (AE_AddStrengtheningAttr_Int n) => AddStrengtheningAttr(n));
+            AddTimelineHandler(LifeCycle.DelBuff, (AE_DelAttr n) => DelAttr(n));
+        }
+    }
+}

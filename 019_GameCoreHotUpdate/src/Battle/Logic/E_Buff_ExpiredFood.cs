@@ -1,0 +1,16 @@
+using ZenteRio.Config;
+using Ext;
+
+namespace GameCore.HotUpdate.Battle.Logic
+{
+    public class E_Buff_ExpiredFood:BaseBtEffectHandMadeConfig
+    {
+        protected override void Build()
+        {
+            // Only AddBuff is handled, so the added symptom buff is not removed when this effect
+            // ends.
+            AddTimelineHandler(LifeCycle.AddBuff, 
+                (AE_AddExpiredSymptomBuff n) => AddExpiredSymptomBuff(n));
+        }
+    }
+}

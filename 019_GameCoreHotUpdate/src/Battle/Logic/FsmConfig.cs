@@ -1,0 +1,16 @@
+using System.Collections.Generic;
+using UnityEngine;
+
+namespace GameCore.HotUpdate.Battle.Logic
+{
+    /// <summary>
+    /// Fsm配置基类
+    /// </summary>
+    public class FsmConfig : NodeConfig
+    {
+        /// <summary>
+        /// 状态的字典
+        /// </summary>
+        public Dictionary<int, BaseState> StateMap;
+    }
+}

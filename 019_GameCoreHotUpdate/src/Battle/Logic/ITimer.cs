@@ -1,0 +1,22 @@
+using Cysharp.Threading.Tasks;
+using GameCore.Battle.GamePlay;
+using GameCore.Battle.GamePlay.Logic;
+using GameCore.Battle.GamePlay.Render;
+using GameCore.Battle.LockStep;
+
+namespace GameCore.HotUpdate.Battle.Logic
+{
+    /// <summary>
+    /// Game clock contract: current time plus the day and hour derived from it.
+    /// </summary>
+    public interface ITimer
+    {
+        void Initialize();
+        int GetTime();
+        void StartGameTime();
+        int GetDay();
+        int GetHour();
+        int GetHour24();
+
+    }
+}

@@ -1,0 +1,238 @@
+using System.Collections.Generic;
+using MemoryPack;
+using Cinemachine;
+using FMODUnity;
+using Il2CppInterop.Runtime.Injection;
+using ItemConfig;
+using ItemConfig_SpecialItem;
+using Newtonsoft.Json;
+using Sentry;
+using UnityEngine;
+using GameCore.HotUpdate.Battle.Core;
+using GameCore.HotUpdate.Battle.Enums;
+using GameCore.HotUpdate.Battle.Interfaces;
+using GameCore.HotUpdate.Battle.LevelObjects;
+using GameCore.HotUpdate.Battle.LevelObject.LevelTypes;
+using GameCore.HotUpdate.Battle.Networks.Events;
+using GameCore.HotUpdate.Battle.UI;
+using GameCore.HotUpdate.Battle.Utils;
+using GameCore.HotUpdate;
+using GameCore.HotUpdate.NPC;
+using GameCore.HotUpdate.NPC.Events.Data;
+using GameCore.HotUpdate.UI;
+using GameCore.HotUpdate.UI.Common;
+using GameCore.HotUpdate.UI.Common.Settlement;
+using UI.HomeTown;
+using GameData;
+using GameData.J_Config;
+using GameData.Network;
+using Vuplex.WebView;
+using MyDebug = GameCore.HotUpdate.MyDebug;
+using GameCore.HotUpdate.Battle.Logic.Npc;
+
+
+namespace GameCore.HotUpdate.Battle.Logic
+{
+    public class NeighborRescueManager : BaseEntity
+    {
+        private bool IsLocked { get; set; }
+
+        private static string CrisisTagOf(Config_NeighborRescueCrisis item, int idx, string gsKey) => default;
+
+        public void Initialize(GameSaveData gameSaveData, GameMode gameMode) { }
+
+        public void OnEventRegister(EventDispatcher eventDispatcher) { }
+
+        private void OnBasketWishRequest() { }
+
+        private void OnTagsChanged(List<string> tags) { }
+
+        private void TryActivateRescue(int rescueId) { }
+
+        private void OnBattleReady() { }
+
+        private void OnGameTimeStart(float normalizeTimeSpeed, int day, int hour) { }
+
+        public void SaveGame(SaveChildData autoSaveData) { }
+
+        public void LoadGame(GameSaveData gameSaveData) { }
+
+        private int GS_Int(string k, int d) => default;
+
+        private float GS_Float(string k, float d) => default;
+
+        private List<int> GS_IntList(string k) => default;
+
+        private int PickSms(string baseKey) => default;
+
+        private Config_NeighborRescue GetActiveRescueConfig() => default;
+
+        private List<int> SplitIntList(string s) => default;
+
+        private List<Config_NeighborRescueCrisis> GetActiveCrisisList() => default;
+
+        public int GetLineProgressTotal() => default;
+
+        public int GetLineProgressMax() => default;
+
+        private int GetProgressMax() => default;
+
+        private DynamicNpc GetGirl() => default;
+
+        private bool IsRescueActive() => default;
+
+        private void PushRescueUI() { }
+
+        private void PushBasketWishSync(bool broadcast) { }
+
+        public int GetSurvivalTier() => default;
+
+        private int ClampTier(int val) => default;
+
+        private int GetTierFloor() => default;
+
+        public bool IsInWeakState() => default;
+
+        public bool IsInDyingState() => default;
+
+        private void ApplyTierUpOnSend(int hour) { }
+
+        private void OnHourUpdate(int hour) { }
+
+        private void TryExpireCrisisByDeadline() { }
+
+        private void TryFlushPendingDeathEvent() { }
+
+        private bool CheckSurvivalTick() => default;
+
+        private int GetStruggleEventId(int struggleCount) => default;
+
+        private void BeginStruggle(int overflowHours) { }
+
+        private bool UpdateStruggle() => default;
+
+        private void OnStruggleChoiceRescue() { }
+
+        private void OnStruggleChoiceRefuse() { }
+
+        private void EnterStruggleDying() { }
+
+        private void ClearStruggle() { }
+
+        private float CalcBasketSatiety(List<ItemData> basketList) => default;
+
+        private bool ApplyStruggleRescue(float teamSatiety) => default;
+
+        private void TriggerDeath() { }
+
+        private void ForceCloseActiveRescueEvent() { }
+
+        private void EnsureGirlDeadOnReload() { }
+
+        private void ApplyHeartKnotBuff() { }
+
+        public void SettleHeartKnotBelief() { }
+
+        private bool IsRescueCompleted() => default;
+
+        public float GetAffinityValue() => default;
+
+        public int GetAffinityDisplayTier() => default;
+
+        private void TryProactiveGift(int hour) { }
+
+        private bool GiftsContainAny(Dictionary<int, int> giftDict, List<int> ids) => default;
+
+        private void TryCompanionDailySms(int hour) { }
+
+        private void ApplyWish() { }
+
+        private List<Config_NeighborRescueWish> GetActiveWishList() => default;
+
+        public void OnBasketSendSettle(long foodId) { }
+
+        public void OnBasketReturned() { }
+
+        private void SendWishRevealSms() { }
+
+        private bool CheckDislikeFood(List<ItemData> basket) => default;
+
+        private void TryGiftThanksSms(List<ItemData> gifts) { }
+
+        private void TryTriggerCrisisByNeglect() { }
+
+        private List<int> CollectEligibleCrisisIdx(List<Config_NeighborRescueCrisis> allCrisis) => default;
+
+        private bool TryResolveCrisis(List<int> catFoodIdList, List<int> allFoodIds) => default;
+
+        private void OnCrisisEventClosed(int triggeredIdx) { }
+
+        private void ClearCrisis() { }
+
+        public bool GmIsUnlocked() => default;
+
+        public void AddProgress(int delta) { }
+
+        private void OnRescueComplete() { }
+
+        private void TryAdvanceToNextRescueIfDue() { }
+
+        private void SwitchToNextRescue(Config_NeighborRescue next) { }
+
+        public void AddAffinity(int delta, long foodId = 0) { }
+
+        private void SyncAffinityMilestoneTags() { }
+
+        private static string AffinityMilestoneTag(int level) => default;
+
+        public void OnGiftReceived(long foodId) { }
+
+        public void OnPreDisasterMeet() { }
+
+        public int GmGetProgress() => default;
+
+        public int GmGetAffinity() => default;
+
+        public int GmGetProgressMax() => default;
+
+        public bool GmIsRescueCompleted() => default;
+
+        public int GmGetActiveCrisisIndex() => default;
+
+        public int GmGetCrisisRequiredCategory() => default;
+
+        public int GmGetActiveRescueId() => default;
+
+        public DynamicNpc GmGetGirl() => default;
+
+        public int GmGetSurvivalTier() => default;
+
+        public int GmGetTierAnchorSeconds() => default;
+
+        public bool GmGetWishPendingReveal() => default;
+
+        public int GmGetWishIndex() => default;
+
+        public int GmGetStruggleState() => default;
+
+        public int GmGetStruggleCount() => default;
+
+        public int GmGetStruggleDeadlineSeconds() => default;
+
+        public int GmGetConsecutiveSendDays() => default;
+
+        public int GmGetLastSendDay() => default;
+
+        public int GmGetNeglectAnchorSeconds() => default;
+
+        public void GmShiftNeglectAnchorHours(int hours) { }
+
+        public void GmShiftTierAnchorHours(int hours) { }
+
+        public void GmSetSurvivalTier(int tier) { }
+
+        public override void OnDestroy() { }
+
+        public NeighborRescueManager() { }
+    }
+}

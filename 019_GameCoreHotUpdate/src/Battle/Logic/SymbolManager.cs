@@ -1,0 +1,62 @@
+namespace GameCore.HotUpdate.Battle.Logic
+{
+    public partial class SymbolManager : BaseEntity
+    {
+        Il2CppSystem.Collections.Generic.Dictionary<string, bool> SymbolMap
+        {
+            get;
+            set;
+        }
+
+        public bool GetSymbol(string symbolName)
+        {
+            // A missing flag reads as off, so callers need not check HasSymbol first; use
+            // HasSymbol to tell "absent" from "present but off".
+            return this.SymbolMap.ContainsKey(symbolName) && this.SymbolMap[symbolName];
+        }
+
+        public bool HasSymbol(string symbolName)
+        {
+            return this.SymbolMap.ContainsKey(symbolName);
+        }
+
+        public void SaveGame(GameSaveData gameSave)
+        {
+            // A fresh list replaces any earlier one, and only flags that are on are stored, so off
+            // flags leave no trace in the save.
+            gameSave.SymbolList = new Il2CppSystem.Collections.Generic.List<string>();
+            foreach (var keyValuePair in this.SymbolMap)
+            {
+                if (keyValuePair.Value)
+                {
+                    gameSave.SymbolList.Add(keyValuePair.Key);
+                }
+            }
+        }
+
+        public void LoadGame(GameSaveData gameSave)
+        {
+            // Loading only switches flags on; flags already on stay on.
+            foreach (string symbolName in gameSave.SymbolList)
+            {
+                this.SetSymbol(symbolName, true);
+            }
+        }
+
+        public Il2CppSystem.Collections.Generic.List<string> GetSymbolKeys()
+        {
+            // Returns a copy, so callers can change it without touching SymbolMap.
+            var keys = new Il2CppSystem.Collections.Generic.List<string>();
+            foreach (string key in this.SymbolMap.Keys)
+            {
+                keys.Add(key);
+            }
+            return keys;
+        }
+
+        public override void OnDestroy()
+        {
+            base.OnDestroy();
+        }
+    }
+}

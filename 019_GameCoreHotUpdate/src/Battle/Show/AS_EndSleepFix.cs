@@ -1,0 +1,12 @@
+using BehaviorTree;
+using HotUpdate.GamePlay.SkillSystem;
+
+namespace GameCore.HotUpdate.Battle.Show
+{
+    /// <summary>
+    /// Marker node with no fields; its type alone identifies the step.
+    /// </summary>
+    public class AS_EndSleepFix : BtNode
+    {
+    }
+}

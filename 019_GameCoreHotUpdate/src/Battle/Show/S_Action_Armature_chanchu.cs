@@ -1,0 +1,15 @@
+using Sirenix.OdinInspector;
+using TaoTie;
+using UnityEngine;
+
+namespace GameCore.HotUpdate.Battle.Show
+{
+	/// <summary>
+	/// Empty subclass: behaviour and fields are inherited, so only the type and inspector label
+	/// distinguish it.
+	/// </summary>
+	[LabelText("片头动画")]
+	public class S_Action_Armature_chanchu : BaseBtShowHandMadeConfig
+	{
+	}
+}

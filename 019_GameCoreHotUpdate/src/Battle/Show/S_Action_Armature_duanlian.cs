@@ -1,0 +1,22 @@
+using Cysharp.Threading.Tasks;
+using GameCore.Battle;
+using UnityEngine;
+using R3;
+using GameCore.Models.SODataModel.Config.Battle;
+using GameCore.Models.SODataModel.Config.Battle.Show;
+using GameCore.Battle.Core;
+
+namespace GameCore.HotUpdate.Battle.Show
+{
+    public class S_Action_Armature_duanlian : BaseBtShowHandMadeConfig
+    {
+        /// <summary>
+        /// Only defers to base.Build, so any setup here comes entirely from the shared hand-made
+        /// config.
+        /// </summary>
+        public override void Build()
+        {
+            base.Build();
+        }
+    }
+}

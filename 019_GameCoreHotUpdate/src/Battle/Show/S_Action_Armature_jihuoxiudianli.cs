@@ -1,0 +1,17 @@
+using GameCore.HotUpdate.Battle.Configs;
+
+namespace GameCore.HotUpdate.Battle.Show
+{
+    public class S_Action_Armature_jihuoxiudianli : BaseBtShowHandMadeConfig
+    {
+        public override void Build()
+        {
+            // Registers exactly one action, on this config's own action list.
+            AddActionToSelfActionList(n0 =>
+            {
+            });
+        }
+    }
+
+
+}

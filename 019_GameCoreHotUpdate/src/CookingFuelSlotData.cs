@@ -1,0 +1,26 @@
+using Cysharp.Threading.Tasks;
+using UnityEngine.AddressableAssets;
+using UnityEngine;
+using TMPro;
+using MemoryPack;
+using R3;
+using UnityEngine.UI;
+using GameCore.Basics;
+
+namespace GameCore.HotUpdate
+{
+    /// <summary>
+    /// Plain mutable holder for one fuel slot. Nothing here keeps BurnProgress between
+    /// BurnProgressStart and BurnProgressEnd, so callers must.
+    /// </summary>
+    public class CookingFuelSlotData
+    {
+        public int ConfigId;
+        public int Count;
+        public int BurnValue;
+        public float BurnProgress;
+        public float BurnProgressStart;
+        public float BurnProgressEnd;
+        public float BurnDurationSeconds;
+    }
+}

@@ -1,0 +1,8 @@
+namespace GameCore.EditorFix;
+
+/// <summary>
+/// Declares no members, so instances carry no state or behaviour.
+/// </summary>
+public class EditorMainFix
+{
+}

@@ -1,0 +1,10 @@
+namespace GameCore.HotUpdate
+{
+    /// <summary>
+    /// Implementers use this hook to release a configuration object's resources.
+    /// </summary>
+    public interface IConfig
+    {
+        abstract void OnDestroy();
+    }
+}

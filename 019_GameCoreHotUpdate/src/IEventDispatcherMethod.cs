@@ -1,0 +1,31 @@
+using System;
+using System.Runtime.CompilerServices;
+using GameCore.Network;
+using Il2CppInterop.Common.Attributes;
+using UnityEngine;
+using UnityEngine.Events;
+using Utils;
+#if UNITY_5_3_OR_NEWER
+using UnityEngine.Scripting;
+#endif
+
+namespace GameCore.HotUpdate
+{
+    public static class IEventDispatcherMethod
+    {
+        [CallerCount(6)]
+        [CachedScanResults(RefRangeStart = 96641, RefRangeEnd = 96647, XrefRangeStart = 96635, XrefRangeEnd = 96641, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        public unsafe static void AddEventDispatcher(this IEventDispatcher iEventDispatcher)
+        {
+            var exception = default(IntPtr);
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(iEventDispatcher);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(IEventDispatcherMethod.NativeMethodInfoPtr_AddEventDispatcher_Public_Static_Void_IEventDispatcher_0, IntPtr.Zero, (void**)args, out exception);
+            if (exception != (IntPtr)0) Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+
+        private static readonly IntPtr NativeMethodInfoPtr_AddEventDispatcher_Public_Static_Void_IEventDispatcher_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_ClearEventDispatcher_Public_Static_Void_IEventDispatcher_Int64_0;
+    }
+}

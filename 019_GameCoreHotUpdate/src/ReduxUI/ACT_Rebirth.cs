@@ -1,0 +1,44 @@
+using GameCore.Audio;
+using GameCore.ReduxUI;
+using HotUpdate.Scripts.NetWork;
+using HotUpdate.Scripts.Tool.ResManager;
+using VALLAVAN.Map.RTS;
+using VALLAVAN.SkillSystem;
+using VALLAVAN.Audios;
+using MemoryPack;
+using R3;
+using ReduxUI;
+using Sentry;
+using UnityEngine;
+using UnityEngine.Serialization;
+
+namespace GameCore.HotUpdate.ReduxUI
+{
+    /// <summary>
+    /// Carries the data the rebirth screen opens with; both properties are settable and nothing
+    /// here checks them for null.
+    /// </summary>
+    public class Ac_Rebirth_OnInit:BaseReduxAction
+    {
+        public BattleResult Result { get; set; }
+        public string FileName { get; set; }
+    }
+
+    /// <summary>
+    /// Holds no fields, so the action's type alone is the message.
+    /// </summary>
+    public class Ac_Rebirth_ConfirmRebirth:BaseReduxAction
+    {
+        
+    }
+
+    public class Ac_RebirthChoice_Close:BaseReduxAction
+    {
+        
+    }
+
+    public class Ac_RebirthChoice_GuideClosed:BaseReduxAction
+    {
+        
+    }
+}

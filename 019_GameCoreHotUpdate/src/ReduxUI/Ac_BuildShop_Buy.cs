@@ -1,0 +1,32 @@
+using GameCore.ReduxUI;
+using Il2CppInterop.Runtime.Attributes;
+using Il2CppInterop.Runtime.Injection;
+using MemoryPack;
+using Newtonsoft.Json;
+using UnityEngine;
+namespace GameCore.HotUpdate.ReduxUI
+{
+    /// <summary>
+    /// Action sent when an item is bought. The tag string is what identifies it; renaming it
+    /// separates the action from its handler.
+    /// </summary>
+    [Preserve]
+    [ActionTag("Ac_BuildShop_Buy")]
+    public class Ac_BuildShop_Buy : BaseReduxAction
+    {
+        /// <summary>
+        /// Passed through unparsed; its contents are up to the sender and the handler.
+        /// </summary>
+        public string JsonData { get; set; }
+
+        [Preserve]
+        public Ac_BuildShop_Buy() : base() { }
+        [Preserve]
+        public static void SendAction(string JsonData)
+        {
+            UIReduxCore.Instance.SendAction(new Ac_BuildShop_Buy { JsonData = JsonData });
+        }
+
+    }
+
+}

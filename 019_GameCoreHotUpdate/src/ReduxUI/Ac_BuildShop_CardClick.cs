@@ -1,0 +1,31 @@
+using GameCore.ReduxUI;
+using Il2CppInterop.Runtime.Attributes;
+using Il2CppInterop.Runtime.Injection;
+using MemoryPack;
+using Newtonsoft.Json;
+using UnityEngine;
+namespace GameCore.HotUpdate.ReduxUI
+{
+    /// <summary>
+    /// Action sent when a shop card is clicked. The tag must stay exactly this string for the
+    /// handler to match it.
+    /// </summary>
+    [Preserve]
+    [ActionTag("Ac_BuildShop_CardClick")]
+    public class Ac_BuildShop_CardClick : BaseReduxAction
+    {
+        public string JsonData { get; set; }
+
+        [Preserve]
+        public Ac_BuildShop_CardClick() : base() { }
+        [Preserve]
+        public static void SendAction(string JsonData)
+        {
+            // Goes through the shared UIReduxCore instance, so that instance must exist before
+            // this is called.
+            UIReduxCore.Instance.SendAction(new Ac_BuildShop_CardClick { JsonData = JsonData });
+        }
+
+    }
+
+}

@@ -1,0 +1,57 @@
+using System;
+using System.Runtime.CompilerServices;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Attributes;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+
+namespace GameCore.HotUpdate.ReduxUI;
+
+/// <summary>
+/// Action with no payload; callers raise it through the static SendAction.
+/// </summary>
+public class Ac_Cooking_StopCook : BaseReduxAction
+{
+	private static readonly nint NativeMethodInfoPtr_SendAction_Public_Static_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
+	[CallerCount(687)]
+	[CachedScanResults(RefRangeStart = 1410, RefRangeEnd = 2097, XrefRangeStart = 1410, XrefRangeEnd = 2097, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public unsafe Ac_Cooking_StopCook()
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Ac_Cooking_StopCook>.NativeClassPtr))
+	{
+		// Runs the native constructor on the object the outer constructor allocated.
+		nint exc;
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public Ac_Cooking_StopCook(nint pointer)
+		: base(pointer)
+	{
+	}
+
+	[CallerCount(1)]
+	[CachedScanResults(RefRangeStart = 154108, RefRangeEnd = 154109, XrefRangeStart = 154093, XrefRangeEnd = 154108, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public unsafe static void SendAction()
+	{
+		nint exc;
+		// Static native method, so the instance pointer passed is zero; no arguments.
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SendAction_Public_Static_Void_0, 0, null, out exc);
+		// A native exception surfaces here as a managed one.
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	static Ac_Cooking_StopCook()
+	{
+		// The class handle must be set before the method tokens below can be resolved.
+		Il2CppClassPointerStore<Ac_Cooking_StopCook>.NativeClassPtr = IL2CPP.GetIl2CppClass("HotUpdate.dll", "GameCore.HotUpdate.ReduxUI", "Ac_Cooking_StopCook");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Ac_Cooking_StopCook>.NativeClassPtr);
+		// Tokens must match the loaded assembly's metadata exactly.
+		NativeMethodInfoPtr_SendAction_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_Cooking_StopCook>.NativeClassPtr, 100676418);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_Cooking_StopCook>.NativeClassPtr, 100676419);
+	}
+}

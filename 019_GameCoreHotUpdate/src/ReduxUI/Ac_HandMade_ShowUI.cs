@@ -1,0 +1,21 @@
+using System.Runtime.CompilerServices;
+using GameCore.HotUpdate.ReduxApp;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Injection;
+using Il2CppInterop.Runtime.Runtime;
+using ObservableCollections;
+using R3;
+using UnityEngine;
+
+namespace GameCore.HotUpdate.ReduxUI;
+
+/// <summary>
+/// Action with no payload; its type alone asks the interface to open the hand-crafting screen.
+/// </summary>
+public class Ac_HandMade_ShowUI : BaseReduxAction
+{
+	public static void SendAction()
+	{
+		Dispatcher.SendAction(new Ac_HandMade_ShowUI());
+	}
+}

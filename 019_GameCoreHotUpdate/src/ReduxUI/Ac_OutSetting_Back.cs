@@ -1,0 +1,58 @@
+using System;
+using Il2CppInterop.Common;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+
+namespace GameCore.HotUpdate.ReduxUI
+{
+    /// <summary>
+    /// Managed proxy for the native settings back action; all behaviour is native.
+    /// </summary>
+    public class Ac_OutSetting_Back : BaseReduxAction
+    {
+        private static readonly IntPtr NativeMethodInfoPtr_SendAction_Public_Static_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+        static Ac_OutSetting_Back()
+        {
+            // The class pointer must be stored before class init and the token lookups that read
+            // it.
+            Il2CppClassPointerStore<Ac_OutSetting_Back>.NativeClassPtr = IL2CPP.GetIl2CppClass("HotUpdate.dll", "GameCore.HotUpdate.ReduxUI", "Ac_OutSetting_Back");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Ac_OutSetting_Back>.NativeClassPtr);
+            // Tokens are tied to the loaded HotUpdate.dll and fail to resolve if it differs.
+            NativeMethodInfoPtr_SendAction_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_OutSetting_Back>.NativeClassPtr, 100678062);
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_OutSetting_Back>.NativeClassPtr, 100678063);
+        }
+
+        [Il2CppInterop.Common.Attributes.CallerCount(1)]
+        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 160389, RefRangeEnd = 160390, XrefRangeStart = 160374, XrefRangeEnd = 160389, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+        public static unsafe void SendAction()
+        {
+            IntPtr exception;
+            // Static call: zero instance pointer and no arguments.
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SendAction_Public_Static_Void_0, IntPtr.Zero, null, out exception);
+            // Rethrows any native exception as a managed one so failures are not lost.
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+
+        [Il2CppInterop.Common.Attributes.CallerCount(687)]
+        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 1410, RefRangeEnd = 2097, XrefRangeStart = 1410, XrefRangeEnd = 2097, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+        public unsafe Ac_OutSetting_Back() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Ac_OutSetting_Back>.NativeClassPtr))
+        {
+            IntPtr exception;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+
+        /// <summary>
+        /// Wraps an already existing native object without constructing it.
+        /// </summary>
+        public Ac_OutSetting_Back(IntPtr pointer) : base(pointer)
+        {
+
+        }
+    }
+}

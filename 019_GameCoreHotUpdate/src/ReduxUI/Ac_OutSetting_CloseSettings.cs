@@ -1,0 +1,26 @@
+using UnityEngine;
+using R3;
+using Newtonsoft.Json;
+using Cysharp.Threading.Tasks;
+using GameCore;
+using Zaldetix.Unity.Tmp;
+using ObservableCollections;
+using System.Diagnostics;
+using Debug = UnityEngine.Debug;
+using Zaldetix.Unity;
+namespace GameCore.HotUpdate.ReduxUI
+{
+    /// <summary>
+    /// Carries no fields; its type alone distinguishes it from the plain close action.
+    /// </summary>
+    public  class Ac_OutSetting_CloseSettings : BaseReduxAction
+    {
+        /// <summary>
+        /// Dispatches a fresh instance to the shared store on each call; no instance is reused.
+        /// </summary>
+        public static  void SendAction()
+        {
+            EditorStoreInstance.Instance.Dispatch(new Ac_OutSetting_CloseSettings());
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using UnityEngine;
+using Newtonsoft;
+using Newtonsoft.Json;
+using UnityEngine.UI;
+using Cysharp.Threading.Tasks;
+using R3;
+using GameCore.HotUpdate;
+using GameCore.HotUpdate.UI;
+
+namespace GameCore.HotUpdate.ReduxUI;
+
+/// <summary>
+/// Action that closes the planting details view; it has no fields, so the type is the whole
+/// message.
+/// </summary>
+public class Ac_PlantingDetails_Close : BaseReduxAction
+{
+}

@@ -1,0 +1,35 @@
+using UnityEngine;
+using Il2CppInterop.Runtime.Injection;
+using GameCore.HotUpdate.SCAssetBundle;
+using Cysharp.Threading.Tasks;
+using Il2CppInterop.Runtime;
+using UnityEngine.U2D;
+using Il2CppInterop.Runtime.Attributes;
+using ED;
+using GalleRia.SCAssetBundle;
+using Il2CppInterop.Runtime.InteropTypes;
+using Newtonsoft.Json;
+using Vector2 = Unity.Mathematics.float2;
+using Vector3 = Unity.Mathematics.float3;
+using Quaternion = Unity.Mathematics.quaternion;
+using R3;
+using GameCore.HotUpdate.Script.Util;
+
+namespace GameCore.HotUpdate.ReduxUI
+{
+    /// <summary>
+    /// Action that asks the tips popup to close. It carries no data, so each instance is
+    /// interchangeable and only its type matters to whoever handles it.
+    /// </summary>
+    public class Ac_TipsPopup_CloseUI : BaseReduxAction
+    {
+        /// <summary>
+        /// Builds a fresh action and hands it straight to Redux; nothing is returned or awaited
+        /// here.
+        /// </summary>
+        public static void SendAction()
+        {
+            Redux.SendAction(new Ac_TipsPopup_CloseUI());
+        }
+    }
+}

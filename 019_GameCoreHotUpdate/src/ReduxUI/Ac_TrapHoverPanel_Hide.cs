@@ -1,0 +1,63 @@
+using System;
+using MemoryPack;
+using UnityEngine;
+using UnityEngine.Android;
+using UniRx;
+using Unity;
+using Unity.Jobs;
+using UnityEngine.Analytics;
+using UnityEngine.Diagnostics;
+using UnityEngine.Events;
+using UnityEngine.Bindings;
+using UnityEngine.Pool;
+using UnityEngine.Scripting;
+using Object = UnityEngine.Object;
+using Unity.Collections;
+using Unity.Collections.LowLevel.Unsafe;
+using UnityEngine.U2D;
+using UnityEngine.UIElements;
+using UnityEngine.Rendering;
+using UnityEngine.Tilemaps;
+using UnityEngine.Playables;
+using UnityEngine.UI;
+using Color = UnityEngine.Color;
+using Debug = UnityEngine.Debug;
+using FMODUnity;
+using DG.Tweening;
+using Sirenix.OdinInspector;
+using UnityEditor;
+using AttributeTargets = System.AttributeTargets;
+using Random = UnityEngine.Random;
+using Void = System.Void;
+using Newtonsoft.Json;
+using GameCore.HotUpdate;
+using GameCore;
+using Candlelight.UI;
+using Cysharp.Threading.Tasks;
+using GameCore.HotUpdate.UI;
+using YooAsset;
+using UnityEngine.ResourceManagement.AsyncOperations;
+namespace  GameCore.HotUpdate.ReduxUI
+{
+    /// <summary>
+    /// 关闭陷阱备选界面
+    /// </summary>
+    public class Ac_TrapHoverPanel_Hide : BaseReduxAction
+    {
+        /// <summary>
+        /// 发送Action
+        /// </summary>
+        public static void SendAction()
+        {
+            // A new action is built on every call, so nothing is shared between dispatches and the
+            // class carries no payload; the type alone tells the store to hide the hover panel.
+            Ac_TrapHoverPanel_Hide action = new Ac_TrapHoverPanel_Hide();
+            // The store is looked up by key on each send rather than cached, so the call reaches
+            // whichever UI store is registered at that moment.
+            var store = ReduxManager.Instance.FindStore<ReduxUIStore>(ConstReduxStores.ReduxUIStore);
+            // If no UI store is registered, the action is dropped silently: no exception, no log
+            // and no retry, so the hide is lost.
+            if (store != null) store.Dispatch(action);
+        }
+    }
+}

@@ -1,0 +1,63 @@
+using System;
+using MemoryPack;
+using UnityEngine;
+using UnityEngine.Android;
+using UniRx;
+using Unity;
+using Unity.Jobs;
+using UnityEngine.Analytics;
+using UnityEngine.Diagnostics;
+using UnityEngine.Events;
+using UnityEngine.Bindings;
+using UnityEngine.Pool;
+using UnityEngine.Scripting;
+using Object = UnityEngine.Object;
+using Unity.Collections;
+using Unity.Collections.LowLevel.Unsafe;
+using UnityEngine.U2D;
+using UnityEngine.UIElements;
+using UnityEngine.Rendering;
+using UnityEngine.Tilemaps;
+using UnityEngine.Playables;
+using UnityEngine.UI;
+using Color = UnityEngine.Color;
+using Debug = UnityEngine.Debug;
+using FMODUnity;
+using DG.Tweening;
+using Sirenix.OdinInspector;
+using UnityEditor;
+using AttributeTargets = System.AttributeTargets;
+using Random = UnityEngine.Random;
+using Void = System.Void;
+using Newtonsoft.Json;
+using GameCore.HotUpdate;
+using GameCore;
+using Candlelight.UI;
+using Cysharp.Threading.Tasks;
+using GameCore.HotUpdate.UI;
+using YooAsset;
+using UnityEngine.ResourceManagement.AsyncOperations;
+namespace GameCore.HotUpdate.ReduxUI
+{
+    /// <summary>
+    /// 陷阱确定诱饵
+    /// </summary>
+    public class Ac_TrapPanel_ConfirmBait : BaseReduxAction
+    {
+        /// <summary>
+        /// 发送Action
+        /// </summary>
+        public static void SendAction()
+        {
+            // No bait identifier travels with this action, so the store must already hold the
+            // chosen bait when confirmation arrives.
+            Ac_TrapPanel_ConfirmBait action = new Ac_TrapPanel_ConfirmBait();
+            // The store is resolved per call through the singleton manager instead of being cached
+            // by the sender.
+            var store = ReduxManager.Instance.FindStore<ReduxUIStore>(ConstReduxStores.ReduxUIStore);
+            // If the store is absent, the confirmation is discarded silently and any bait choice
+            // is left unconfirmed.
+            if (store != null) store.Dispatch(action);
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using Cysharp.Threading.Tasks;
+using UnityEngine;
+
+namespace GameCore.HotUpdate.ReduxUI
+{
+    public partial class BaseReduxAction
+    {
+    }
+
+    /// <summary>
+    /// 初始化完成
+    /// </summary>
+    public partial class Action_Initialize
+    {
+    }
+
+
+}

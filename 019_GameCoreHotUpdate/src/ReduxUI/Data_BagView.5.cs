@@ -1,0 +1,32 @@
+using R3;
+using RedUxUI;
+using UnityEngine;
+
+namespace GameCore.HotUpdate.ReduxUI
+{
+    public partial class Data_BagView : BaseStateData
+    {
+        /// <summary>
+        /// Each property holds one value the bag view binds to. Setting a new value pushes it to
+        /// current subscribers, and a fresh subscriber gets the current value straight away.
+        /// </summary>
+        public ReactiveProperty<Vector2> Rect_HoverTips_Pos { get; set; }
+        /// <summary>
+        /// Carries no value and keeps no state, so a subscriber attached after an Execute call
+        /// never sees that rebuild request.
+        /// </summary>
+        public ReactiveCommand<Unit> MarkLayoutForRebuild_Content { get; set; }
+        public ReactiveProperty<string> Text_HoverTipsName { get; set; }
+        public ReactiveProperty<string> Text_AddAttr { get; set; }
+        public ReactiveProperty<string> Text_RemainingTime { get; set; }
+        public ReactiveProperty<bool> Active_WorkName { get; set; }
+        public ReactiveProperty<bool> Active_WorkResult { get; set; }
+        public ReactiveProperty<string> Text_WorkResult { get; set; }
+        public ReactiveProperty<Color> Color_WorkResult { get; set; }
+        public ReactiveProperty<bool> Active_WorlInfo { get; set; }
+        public ReactiveProperty<string> Text_WorlInfo { get; set; }
+        public ReactiveProperty<bool> Active_WorkStep { get; set; }
+        
+    }
+    
+}

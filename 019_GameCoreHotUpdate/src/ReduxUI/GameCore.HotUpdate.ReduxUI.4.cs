@@ -1,0 +1,142 @@
+namespace GameCore.HotUpdate.ReduxUI
+{
+    public partial class State_Web_Brew : BaseReduxState
+    {
+        /// <summary>
+        /// Static, so this value is shared by every instance of the state rather than held per
+        /// screen; any instance that assigns it changes what the others read.
+        /// </summary>
+        public static long CurrentFurnitureId { get; set; }
+
+        public static long PlayerBagOwnerId { get; set; }
+
+        public static long UsingItemId { get; set; }
+
+        /// <summary>
+        /// Static like the ids above, so the set is shared across instances. It is never assigned
+        /// here, so it stays null until something outside this class sets it.
+        /// </summary>
+        public static System.Collections.Generic.HashSet<long> QueuedUseItemIds { get; set; }
+
+        public R3.ReactiveProperty<int> BagCols { get; set; }
+
+        public R3.ReactiveProperty<int> BagRows { get; set; }
+
+        public R3.ReactiveProperty<long> BagOwnerId { get; set; }
+
+        /// <summary>
+        /// The bag grid is sized by BagCols and BagRows, and the barrel grid by BarrelCols and
+        /// BarrelRows, with each set of items kept in its own list.
+        /// </summary>
+        public ObservableCollections.ObservableList<Data.Web_Brew.Item> BagItems { get; set; }
+
+        public ObservableCollections.ObservableList<Data.Web_Brew.BagTab> BagTabs { get; set; }
+
+        public R3.ReactiveProperty<bool> BagIsFreezing { get; set; }
+
+        public R3.ReactiveProperty<bool> BagIsPowered { get; set; }
+
+        public R3.ReactiveProperty<int> BarrelCols { get; set; }
+
+        public R3.ReactiveProperty<int> BarrelRows { get; set; }
+
+        public R3.ReactiveProperty<long> BarrelOwnerId { get; set; }
+
+        public ObservableCollections.ObservableList<Data.Web_Brew.Item> BarrelItems { get; set; }
+
+        public R3.ReactiveProperty<string> FurnitureName { get; set; }
+
+        public R3.ReactiveProperty<int> BrewState { get; set; }
+
+        public R3.ReactiveProperty<int> MaterialCount { get; set; }
+
+        public R3.ReactiveProperty<float> TotalSatiety { get; set; }
+
+        public R3.ReactiveProperty<float> MoodDensity { get; set; }
+
+        public R3.ReactiveProperty<int> ResultItemId { get; set; }
+
+        public R3.ReactiveProperty<string> ResultIcon { get; set; }
+
+        public R3.ReactiveProperty<string> ResultName { get; set; }
+
+        public R3.ReactiveProperty<int> ResultCount { get; set; }
+
+        public R3.ReactiveProperty<int> TierIndex { get; set; }
+
+        public R3.ReactiveProperty<int> TotalHours { get; set; }
+
+        public R3.ReactiveProperty<int> RemainHours { get; set; }
+
+        public R3.ReactiveProperty<float> Progress { get; set; }
+
+        public R3.ReactiveProperty<bool> CanStart { get; set; }
+
+        public R3.ReactiveProperty<float> SatietyGap { get; set; }
+
+        public R3.ReactiveProperty<float> MinSatiety { get; set; }
+
+        public R3.ReactiveProperty<float> SatietyPerBottle { get; set; }
+
+        public R3.ReactiveProperty<int> MaxBottle { get; set; }
+
+        public R3.ReactiveProperty<float> TierP1 { get; set; }
+
+        public R3.ReactiveProperty<float> TierP2 { get; set; }
+
+        public R3.ReactiveProperty<bool> Locked { get; set; }
+
+        private System.Action<string> _Btn_Close;
+
+        private System.Action<string> _Btn_ItemMove;
+
+        private System.Action<string> _Btn_ItemClick;
+
+        private System.Action<string> _Btn_SwitchBag;
+
+        private System.Action<string> _Btn_BrewStart;
+
+        private System.Action<string> _Btn_BrewHarvest;
+
+        /// <summary>
+        /// Callbacks are plain fields behind properties and not reactive, so replacing one later
+        /// does not notify anyone already holding the old delegate. Each one is null until
+        /// assigned.
+        /// </summary>
+        public System.Action<string> Btn_Close
+        {
+            get => _Btn_Close;
+            set => _Btn_Close = value;
+        }
+
+        public System.Action<string> Btn_ItemMove
+        {
+            get => _Btn_ItemMove;
+            set => _Btn_ItemMove = value;
+        }
+
+        public System.Action<string> Btn_ItemClick
+        {
+            get => _Btn_ItemClick;
+            set => _Btn_ItemClick = value;
+        }
+
+        public System.Action<string> Btn_SwitchBag
+        {
+            get => _Btn_SwitchBag;
+            set => _Btn_SwitchBag = value;
+        }
+
+        public System.Action<string> Btn_BrewStart
+        {
+            get => _Btn_BrewStart;
+            set => _Btn_BrewStart = value;
+        }
+
+        public System.Action<string> Btn_BrewHarvest
+        {
+            get => _Btn_BrewHarvest;
+            set => _Btn_BrewHarvest = value;
+        }
+    }
+}

@@ -1,0 +1,21 @@
+using GameCore.HotUpdate.Kernel;
+using GameCore.HotUpdate.ReduxUI;
+using GameScripts.HotUpdate.Inventory;
+using R3;
+
+namespace GameCore.HotUpdate.ReduxUI
+{
+    /// <summary>
+    /// View for adding an item; derives from Item_AddItem_Vm.
+    /// </summary>
+    public class Item_AddItem : Item_AddItem_Vm
+    {
+        /// <summary>
+        /// Empty override: clearing binders does nothing here.
+        /// </summary>
+        public override void OnClearBinder()
+        {
+            
+        }
+    }
+}

@@ -1,0 +1,21 @@
+using FMODUnity;
+using GameCore;
+using GameCore.Constants;
+using GameCore.Excels;
+using GameCore.HotUpdate;
+using GameCore.HotUpdate.Redux;
+using GameCore.Log;
+using GameLogic;
+using Redux;
+using R3;
+using UnityEngine;
+
+namespace GameCore.HotUpdate.ReduxUI
+{
+    /// <summary>
+    /// Adds no members; all display and behaviour come from Item_DayRecord_Vm.
+    /// </summary>
+    public class Item_DayRecord : Item_DayRecord_Vm
+    {
+    }
+}

@@ -1,0 +1,34 @@
+using System;
+using ReduxUI;
+using Cysharp.Threading.Tasks;
+using GameCore;
+using GameCore.Base;
+using GameCore.Base.ResourceManager;
+using GameCore.HotUpdate;
+using GameCore.ObjectPool;
+using GameCore.UI;
+using GameCore.Utility;
+using TMPro;
+using HotUpdate.Scripts.Tool.DynamicText;
+using UnityEngine;
+using R3;
+using UnityEngine.UI;
+using ConditionType = GameCore.Enums.ConditionType;
+using ExcelData;
+using HotUpdate.Scripts.Game.Mail;
+using HotUpdate.Scripts.Game.UserSystem;
+using UnityEvent = UnityEngine.Events.UnityEvent;
+using ObservableCollections;
+using Object = UnityEngine.Object;
+
+
+namespace GameCore.HotUpdate.ReduxUI
+{
+    /// <summary>
+    /// Adds no members of its own, so every display state and behaviour of this guide child entry
+    /// comes from Item_GuideChild_Vm; change that class to change the entry.
+    /// </summary>
+    public class Item_GuideChild : Item_GuideChild_Vm
+    {
+    }
+}

@@ -1,0 +1,13 @@
+// 后台播报
+using GameCore.HotUpdate.Mortal;
+using GameCore.HotUpdate.Redux;
+namespace GameCore.HotUpdate.ReduxUI
+{
+    /// <summary>
+    /// Empty state; inherits all behaviour from BaseReduxState, adds no fields.
+    /// </summary>
+    public class State_UI_RunningTips : BaseReduxState
+    {
+
+    }
+}

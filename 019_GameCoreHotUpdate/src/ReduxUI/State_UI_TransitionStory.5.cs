@@ -1,0 +1,434 @@
+using GameCore.HotUpdate;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Attributes;
+using Il2CppInterop.Runtime.Runtime;
+using R3;
+using System;
+using System.Collections.Generic;
+using UnityEngine;
+using UnityEngine.Events;
+
+namespace GameCore.HotUpdate.ReduxUI
+{
+    /// <summary>
+    /// 转场剧情UI;打字结束允许点击下一句
+    /// </summary>
+    public partial class State_UI_TransitionStory : BaseReduxState
+    {
+        /// <summary>
+        /// Callback run when the bottom caption finishes typing. Per the class summary, this is the
+        /// point at which a click may advance to the next line.
+        /// </summary>
+        public unsafe UnityAction ButtomTypingFinishedCaller
+        {
+            [CallerCount(1)]
+            [CachedScanResults(RefRangeStart = 276240, RefRangeEnd = 276241, XrefRangeStart = 276224, XrefRangeEnd = 276240, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+            get
+            {
+                // This first call only asserts that the wrapper still holds a native object, and
+                // throws before any invoke if it does not.
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                nint* param = null;
+                nint exc;
+                // Getters pass a null argument array because the native method takes no
+                // parameters. Any managed exception thrown natively comes back through exc, not as
+                // a throw, so the next line must run before the result is used.
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ButtomTypingFinishedCaller_Public_get_UnityAction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
+                // This rethrows a native exception as a managed one. If this call is skipped, a
+                // failed getter would return whatever pointer came back and hide the error.
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                // A zero result means the native property is unset. It is returned as null, so
+                // callers must check before subscribing or invoking.
+                return (result != 0) ? Il2CppObjectPool.Get<UnityAction>(result) : null;
+            }
+            [CallerCount(0)]
+            [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+            set
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                // Setters pass exactly one argument slot holding the native pointer of the value.
+                // Passing null stores a zero pointer, which clears the native property rather than
+                // throwing.
+                nint* param = stackalloc nint[1];
+                *param = IL2CPP.Il2CppObjectBaseToPtr(value);
+                nint exc;
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ButtomTypingFinishedCaller_Public_set_Void_UnityAction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+            }
+        }
+        /// <summary>
+        /// Shown state of the bottom area, held as a reactive property so views subscribed to it
+        /// update when it changes. Replacing the property object itself does not move existing
+        /// subscriptions to the new one.
+        /// </summary>
+        public unsafe ReactiveProperty<bool> IsButtomActive
+        {
+            [CallerCount(0)]
+            get
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                nint* param = null;
+                nint exc;
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsButtomActive_Public_get_ReactiveProperty_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return (result != 0) ? Il2CppObjectPool.Get<ReactiveProperty<bool>>(result) : null;
+            }
+            [CallerCount(0)]
+            [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+            set
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                nint* param = stackalloc nint[1];
+                *param = IL2CPP.Il2CppObjectBaseToPtr(value);
+                nint exc;
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_IsButtomActive_Public_set_Void_ReactiveProperty_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+            }
+        }
+        /// <summary>
+        /// Shown state of the centre area, kept separately from the bottom flag so both can be
+        /// toggled independently.
+        /// </summary>
+        public unsafe ReactiveProperty<bool> IsCenterActive
+        {
+            [CallerCount(0)]
+            get
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                nint* param = null;
+                nint exc;
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsCenterActive_Public_get_ReactiveProperty_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return (result != 0) ? Il2CppObjectPool.Get<ReactiveProperty<bool>>(result) : null;
+            }
+            [CallerCount(0)]
+            [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+            set
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                nint* param = stackalloc nint[1];
+                *param = IL2CPP.Il2CppObjectBaseToPtr(value);
+                nint exc;
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_IsCenterActive_Public_set_Void_ReactiveProperty_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+            }
+        }
+        /// <summary>
+        /// Text of the bottom caption, observed by the view that types it out.
+        /// </summary>
+        public unsafe ReactiveProperty<string> Text_ContextButtom
+        {
+            [CallerCount(0)]
+            get
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                nint* param = null;
+                nint exc;
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Text_ContextButtom_Public_get_ReactiveProperty_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return (result != 0) ? Il2CppObjectPool.Get<ReactiveProperty<string>>(result) : null;
+            }
+            [CallerCount(0)]
+            [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+            set
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                nint* param = stackalloc nint[1];
+                *param = IL2CPP.Il2CppObjectBaseToPtr(value);
+                nint exc;
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Text_ContextButtom_Public_set_Void_ReactiveProperty_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+            }
+        }
+        /// <summary>
+        /// Click callback for the story screen. It returns null until something assigns it.
+        /// </summary>
+        public unsafe UnityAction BtnClickCaller
+        {
+            [CallerCount(1)]
+            [CachedScanResults(RefRangeStart = 276257, RefRangeEnd = 276258, XrefRangeStart = 276241, XrefRangeEnd = 276257, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+            get
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                nint* param = null;
+                nint exc;
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BtnClickCaller_Public_get_UnityAction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return (result != 0) ? Il2CppObjectPool.Get<UnityAction>(result) : null;
+            }
+            [CallerCount(0)]
+            [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+            set
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                nint* param = stackalloc nint[1];
+                *param = IL2CPP.Il2CppObjectBaseToPtr(value);
+                nint exc;
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_BtnClickCaller_Public_set_Void_UnityAction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+            }
+        }
+        /// <summary>
+        /// Shown state of the loading object.
+        /// </summary>
+        public unsafe ReactiveProperty<bool> Obj_LoadingActive
+        {
+            [CallerCount(0)]
+            get
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                nint* param = null;
+                nint exc;
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Obj_LoadingActive_Public_get_ReactiveProperty_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return (result != 0) ? Il2CppObjectPool.Get<ReactiveProperty<bool>>(result) : null;
+            }
+            [CallerCount(0)]
+            [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+            set
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                nint* param = stackalloc nint[1];
+                *param = IL2CPP.Il2CppObjectBaseToPtr(value);
+                nint exc;
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Obj_LoadingActive_Public_set_Void_ReactiveProperty_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+            }
+        }
+        /// <summary>
+        /// Command fired by the skip button. Subscribers attach to this instance, so swapping it
+        /// through the setter leaves them on the old command.
+        /// </summary>
+        public unsafe ReactiveCommand<Unit> Cmd_SkipButtom
+        {
+            [CallerCount(0)]
+            get
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                nint* param = null;
+                nint exc;
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Cmd_SkipButtom_Public_get_ReactiveCommand_1_Unit_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return (result != 0) ? Il2CppObjectPool.Get<ReactiveCommand<Unit>>(result) : null;
+            }
+            [CallerCount(0)]
+            [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+            set
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                nint* param = stackalloc nint[1];
+                *param = IL2CPP.Il2CppObjectBaseToPtr(value);
+                nint exc;
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Cmd_SkipButtom_Public_set_Void_ReactiveCommand_1_Unit_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+            }
+        }
+        /// <summary>
+        /// The parameterless constructor allocates a fresh native object first and wraps it. It
+        /// then runs the native constructor on it, so the reactive properties are set up natively
+        /// rather than by managed initializers.
+        /// </summary>
+        [CallerCount(1)]
+        [CachedScanResults(RefRangeStart = 276351, RefRangeEnd = 276352, XrefRangeStart = 276258, XrefRangeEnd = 276351, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        public unsafe State_UI_TransitionStory()
+            : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<State_UI_TransitionStory>.NativeClassPtr))
+        {
+            nint* param = null;
+            nint exc;
+            // A failure in the native constructor surfaces here as a managed exception. The
+            // wrapper is already bound to the allocated object at that point.
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+        /// <summary>
+        /// This constructor wraps an existing native object without running any constructor. The
+        /// object pool uses it to rebuild wrappers from pointers returned by getters.
+        /// </summary>
+        public State_UI_TransitionStory(nint pointer)
+            : base(pointer)
+        {
+        }
+        /// <summary>
+        /// Index of the current line within the config list. Nothing here checks it against the
+        /// list's bounds.
+        /// </summary>
+        public unsafe int _CurrentIndex_k__BackingField
+        {
+            get
+            {
+                // Value fields are read straight from native object memory at the offset the
+                // runtime reports for the field. No invoke happens, so no native exception can
+                // surface, and the read is only valid while this wrapper still points at a live
+                // object.
+                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CurrentIndex_k__BackingField);
+                return *(int*)num;
+            }
+            set
+            {
+                *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CurrentIndex_k__BackingField)) = value;
+            }
+        }
+        public unsafe bool _isCenter_k__BackingField
+        {
+            get
+            {
+                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__isCenter_k__BackingField);
+                // Native booleans occupy one byte at the field offset. Any nonzero byte reads as
+                // true, so a value written natively as something other than 1 still reads
+                // correctly here.
+                return *(byte*)num != 0;
+            }
+            set
+            {
+                *(sbyte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__isCenter_k__BackingField)) = (sbyte)(value ? 1 : 0);
+            }
+        }
+        public unsafe bool _IsCanClose_k__BackingField
+        {
+            get
+            {
+                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IsCanClose_k__BackingField);
+                return *(byte*)num != 0;
+            }
+            set
+            {
+                *(sbyte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IsCanClose_k__BackingField)) = (sbyte)(value ? 1 : 0);
+            }
+        }
+        /// <summary>
+        /// Set once the black screen's closing has been reported, so the report is not repeated.
+        /// </summary>
+        public unsafe bool _HasNotifiedBlackScreenClosed_k__BackingField
+        {
+            get
+            {
+                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__HasNotifiedBlackScreenClosed_k__BackingField);
+                return *(byte*)num != 0;
+            }
+            set
+            {
+                *(sbyte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__HasNotifiedBlackScreenClosed_k__BackingField)) = (sbyte)(value ? 1 : 0);
+            }
+        }
+        public unsafe bool _IsResourceHold_k__BackingField
+        {
+            get
+            {
+                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IsResourceHold_k__BackingField);
+                return *(byte*)num != 0;
+            }
+            set
+            {
+                *(sbyte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IsResourceHold_k__BackingField)) = (sbyte)(value ? 1 : 0);
+            }
+        }
+        public unsafe bool _HasTriggeredMinorRebirth_k__BackingField
+        {
+            get
+            {
+                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__HasTriggeredMinorRebirth_k__BackingField);
+                return *(byte*)num != 0;
+            }
+            set
+            {
+                *(sbyte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__HasTriggeredMinorRebirth_k__BackingField)) = (sbyte)(value ? 1 : 0);
+            }
+        }
+        public unsafe bool _HasOpenedBeliefSettle_k__BackingField
+        {
+            get
+            {
+                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__HasOpenedBeliefSettle_k__BackingField);
+                return *(byte*)num != 0;
+            }
+            set
+            {
+                *(sbyte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__HasOpenedBeliefSettle_k__BackingField)) = (sbyte)(value ? 1 : 0);
+            }
+        }
+        public unsafe bool _IsEndConfig_k__BackingField
+        {
+            get
+            {
+                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IsEndConfig_k__BackingField);
+                return *(byte*)num != 0;
+            }
+            set
+            {
+                *(sbyte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IsEndConfig_k__BackingField)) = (sbyte)(value ? 1 : 0);
+            }
+        }
+        /// <summary>
+        /// True once the current line has finished typing, which is when a click may move to the
+        /// next line.
+        /// </summary>
+        public unsafe bool _IsCurrentTypingFinished_k__BackingField
+        {
+            get
+            {
+                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IsCurrentTypingFinished_k__BackingField);
+                return *(byte*)num != 0;
+            }
+            set
+            {
+                *(sbyte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IsCurrentTypingFinished_k__BackingField)) = (sbyte)(value ? 1 : 0);
+            }
+        }
+        /// <summary>
+        /// When true, the screen closes by itself after the last line instead of waiting for input.
+        /// </summary>
+        public unsafe bool _IsAutoCloseOnFinished_k__BackingField
+        {
+            get
+            {
+                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IsAutoCloseOnFinished_k__BackingField);
+                return *(byte*)num != 0;
+            }
+            set
+            {
+                *(sbyte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IsAutoCloseOnFinished_k__BackingField)) = (sbyte)(value ? 1 : 0);
+            }
+        }
+        /// <summary>
+        /// Config ids for the lines of this transition, stored in a native list that must be
+        /// written through the barrier below.
+        /// </summary>
+        public unsafe Il2CppSystem.Collections.Generic.List<int> _ConfigList_k__BackingField
+        {
+            get
+            {
+                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ConfigList_k__BackingField);
+                // The field holds a native object pointer, not the list itself. A zero pointer
+                // means no list has been assigned and maps to null. Any other value goes through
+                // the object pool, so repeated reads of the same pointer share one wrapper.
+                nint num2 = *(nint*)num;
+                return (num2 != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<int>>(num2) : null;
+            }
+            set
+            {
+                nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                // Reference fields must be stored through the runtime write barrier rather than a
+                // raw pointer write. Otherwise the native garbage collector may not see the new
+                // list and can collect or move it while this state still points at it. A null
+                // value stores a zero pointer, which the getter reads back as null.
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ConfigList_k__BackingField), IL2CPP.Il2CppObjectBaseToPtr(value));
+            }
+        }
+        /// <summary>
+        /// Id of the black screen tied to this transition.
+        /// </summary>
+        public unsafe int _BlackID_k__BackingField
+        {
+            get
+            {
+                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__BlackID_k__BackingField);
+                return *(int*)num;
+            }
+            set
+            {
+                *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__BlackID_k__BackingField)) = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,589 @@
+using System;
+using MemoryPack;
+using UnityEngine;
+using UnityEngine.Playables;
+using ObservableCollections;
+using R3;
+using Cysharp.Threading.Tasks;
+using GameCore;
+using GameCore.HotUpdate;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Fields;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+namespace GameCore.HotUpdate.ReduxUI;
+
+public partial class State_Web_CoreUI1 : BaseReduxState
+{
+	/// <summary>
+	/// Callback the screen invokes with a string argument when the search request options button is
+	/// used; null when nothing is assigned.
+	/// </summary>
+	public unsafe Il2CppSystem.Action<string> _Btn_SearchRequestOptions
+	{
+		get
+		{
+			// Il2CppObjectBaseToPtrNotNull requires this wrapper to be bound to a live native
+			// object; every getter and setter here depends on that before touching the field.
+			global::System.IntPtr objectPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			// The field is read by adding the native offset reported by il2cpp_field_get_offset to
+			// the object's native address, so the slot is located at run time and follows the
+			// native class layout rather than any managed layout.
+			global::System.IntPtr valuePtr = *(IntPtr*)(void*)(objectPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Btn_SearchRequestOptions));
+			Il2CppSystem.Action<string> result;
+			// A zero slot means the native field holds no delegate; it is reported as null instead
+			// of being handed to the pool.
+			if (valuePtr != (IntPtr)0)
+			{
+				// Il2CppObjectPool.Get maps the native pointer to a managed wrapper, so repeated
+				// reads of the same native delegate resolve through the pool instead of each
+				// building an unrelated wrapper.
+				result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Action<string>>(valuePtr);
+			}
+			else
+			{
+				result = null;
+			}
+			return result;
+		}
+		set
+		{
+			// Assigning null stores a zero pointer, because Il2CppObjectBaseToPtr is used for the
+			// value here rather than the NotNull variant, which clears the callback.
+			global::System.IntPtr objectPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			// The store goes through il2cpp_gc_wbarrier_set_field rather than a plain pointer
+			// write so the native garbage collector sees the new reference; writing the slot
+			// directly could let the collector miss the object and free it while this field still
+			// points at it.
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (global::System.IntPtr)((byte*)(void*)objectPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Btn_SearchRequestOptions)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	/// <summary>
+	/// Callback for a click on an event entry, taking a string argument; read and written the same
+	/// way as the search options callback.
+	/// </summary>
+	public unsafe Il2CppSystem.Action<string> _Btn_EventClick
+	{
+		get
+		{
+			global::System.IntPtr objectPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			global::System.IntPtr valuePtr = *(IntPtr*)(void*)(objectPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Btn_EventClick));
+			Il2CppSystem.Action<string> result;
+			if (valuePtr != (IntPtr)0)
+			{
+				result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Action<string>>(valuePtr);
+			}
+			else
+			{
+				result = null;
+			}
+			return result;
+		}
+		set
+		{
+			global::System.IntPtr objectPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (global::System.IntPtr)((byte*)(void*)objectPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Btn_EventClick)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	/// <summary>
+	/// Callback for a click on a child entry under an event; same null and write-barrier rules as
+	/// the other button callbacks.
+	/// </summary>
+	public unsafe Il2CppSystem.Action<string> _Btn_EventChildClick
+	{
+		get
+		{
+			global::System.IntPtr objectPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			global::System.IntPtr valuePtr = *(IntPtr*)(void*)(objectPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Btn_EventChildClick));
+			Il2CppSystem.Action<string> result;
+			if (valuePtr != (IntPtr)0)
+			{
+				result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Action<string>>(valuePtr);
+			}
+			else
+			{
+				result = null;
+			}
+			return result;
+		}
+		set
+		{
+			global::System.IntPtr objectPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (global::System.IntPtr)((byte*)(void*)objectPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Btn_EventChildClick)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	/// <summary>
+	/// Callback for a click on an event's state control, taking a string argument.
+	/// </summary>
+	public unsafe Il2CppSystem.Action<string> _Btn_EventStateClick
+	{
+		get
+		{
+			global::System.IntPtr objectPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			global::System.IntPtr valuePtr = *(IntPtr*)(void*)(objectPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Btn_EventStateClick));
+			Il2CppSystem.Action<string> result;
+			if (valuePtr != (IntPtr)0)
+			{
+				result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Action<string>>(valuePtr);
+			}
+			else
+			{
+				result = null;
+			}
+			return result;
+		}
+		set
+		{
+			global::System.IntPtr objectPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (global::System.IntPtr)((byte*)(void*)objectPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Btn_EventStateClick)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	/// <summary>
+	/// Callback for a click on a mature plant entry, taking a string argument.
+	/// </summary>
+	public unsafe Il2CppSystem.Action<string> _Btn_PlantMatureClick
+	{
+		get
+		{
+			global::System.IntPtr objectPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			global::System.IntPtr valuePtr = *(IntPtr*)(void*)(objectPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Btn_PlantMatureClick));
+			Il2CppSystem.Action<string> result;
+			if (valuePtr != (IntPtr)0)
+			{
+				result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Action<string>>(valuePtr);
+			}
+			else
+			{
+				result = null;
+			}
+			return result;
+		}
+		set
+		{
+			global::System.IntPtr objectPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (global::System.IntPtr)((byte*)(void*)objectPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Btn_PlantMatureClick)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	/// <summary>
+	/// Callback for a click on a trap entry, taking a string argument.
+	/// </summary>
+	public unsafe Il2CppSystem.Action<string> _Btn_TrapClick
+	{
+		get
+		{
+			global::System.IntPtr objectPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			global::System.IntPtr valuePtr = *(IntPtr*)(void*)(objectPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Btn_TrapClick));
+			Il2CppSystem.Action<string> result;
+			if (valuePtr != (IntPtr)0)
+			{
+				result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Action<string>>(valuePtr);
+			}
+			else
+			{
+				result = null;
+			}
+			return result;
+		}
+		set
+		{
+			global::System.IntPtr objectPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (global::System.IntPtr)((byte*)(void*)objectPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Btn_TrapClick)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	/// <summary>
+	/// Callback that asks the screen to focus a power facility, taking a string argument.
+	/// </summary>
+	public unsafe Il2CppSystem.Action<string> _Btn_FocusPowerFacility
+	{
+		get
+		{
+			global::System.IntPtr objectPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			global::System.IntPtr valuePtr = *(IntPtr*)(void*)(objectPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Btn_FocusPowerFacility));
+			Il2CppSystem.Action<string> result;
+			if (valuePtr != (IntPtr)0)
+			{
+				result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Action<string>>(valuePtr);
+			}
+			else
+			{
+				result = null;
+			}
+			return result;
+		}
+		set
+		{
+			global::System.IntPtr objectPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (global::System.IntPtr)((byte*)(void*)objectPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Btn_FocusPowerFacility)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+	/// <summary>
+	/// Backing field of the auto-property that says whether the releasable buff container is
+	/// active. It holds the ReactiveProperty object itself, so replacing it through this setter
+	/// swaps the instance; subscribers bound to the old instance keep observing the old one.
+	/// </summary>
+	public unsafe R3.ReactiveProperty<bool> _ReleasableBuffContainerActive_k__BackingField
+	{
+		get
+		{
+			global::System.IntPtr objectPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			global::System.IntPtr valuePtr = *(IntPtr*)(void*)(objectPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ReleasableBuffContainerActive_k__BackingField));
+			R3.ReactiveProperty<bool> result;
+			if (valuePtr != (IntPtr)0)
+			{
+				// The wrapper comes from the object pool, so the same native ReactiveProperty
+				// resolves through it on each read.
+				result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<R3.ReactiveProperty<bool>>(valuePtr);
+			}
+			else
+			{
+				result = null;
+			}
+			return result;
+		}
+		set
+		{
+			global::System.IntPtr objectPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (global::System.IntPtr)((byte*)(void*)objectPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ReleasableBuffContainerActive_k__BackingField)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	/// <summary>
+	/// Backing field of the observable list of releasable buff items. Changing the list's contents
+	/// notifies its observers, while assigning a new list here replaces the instance those
+	/// observers would need to bind to again.
+	/// </summary>
+	public unsafe ObservableCollections.ObservableList<Data_CoreUI1_ReleasableBuffItem> _ReleasableBuffs_k__BackingField
+	{
+		get
+		{
+			global::System.IntPtr objectPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			global::System.IntPtr valuePtr = *(IntPtr*)(void*)(objectPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ReleasableBuffs_k__BackingField));
+			ObservableCollections.ObservableList<Data_CoreUI1_ReleasableBuffItem> result;
+			if (valuePtr != (IntPtr)0)
+			{
+				result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<ObservableCollections.ObservableList<Data_CoreUI1_ReleasableBuffItem>>(valuePtr);
+			}
+			else
+			{
+				// A null result means the native list was never created or was cleared; callers
+				// have to check before adding items.
+				result = null;
+			}
+			return result;
+		}
+		set
+		{
+			global::System.IntPtr objectPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (global::System.IntPtr)((byte*)(void*)objectPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ReleasableBuffs_k__BackingField)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	/// <summary>
+	/// Backing field of the reactive flag controlling whether the guide is shown.
+	/// </summary>
+	public unsafe R3.ReactiveProperty<bool> _GuideShow_k__BackingField
+	{
+		get
+		{
+			global::System.IntPtr objectPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			global::System.IntPtr valuePtr = *(IntPtr*)(void*)(objectPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__GuideShow_k__BackingField));
+			R3.ReactiveProperty<bool> result;
+			if (valuePtr != (IntPtr)0)
+			{
+				result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<R3.ReactiveProperty<bool>>(valuePtr);
+			}
+			else
+			{
+				result = null;
+			}
+			return result;
+		}
+		set
+		{
+			global::System.IntPtr objectPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (global::System.IntPtr)((byte*)(void*)objectPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__GuideShow_k__BackingField)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	/// <summary>
+	/// Backing field of the reactive flag controlling whether the control guide is shown, kept
+	/// apart from the general guide flag.
+	/// </summary>
+	public unsafe R3.ReactiveProperty<bool> _ControlGuideShow_k__BackingField
+	{
+		get
+		{
+			global::System.IntPtr objectPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			global::System.IntPtr valuePtr = *(IntPtr*)(void*)(objectPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ControlGuideShow_k__BackingField));
+			R3.ReactiveProperty<bool> result;
+			if (valuePtr != (IntPtr)0)
+			{
+				result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<R3.ReactiveProperty<bool>>(valuePtr);
+			}
+			else
+			{
+				result = null;
+			}
+			return result;
+		}
+		set
+		{
+			global::System.IntPtr objectPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (global::System.IntPtr)((byte*)(void*)objectPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ControlGuideShow_k__BackingField)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	/// <summary>
+	/// Backing field of the observable list of guide items; same replace-versus-mutate rule as the
+	/// releasable buff list.
+	/// </summary>
+	public unsafe ObservableCollections.ObservableList<Data_CoreUI1_GuideItem> _GuideList_k__BackingField
+	{
+		get
+		{
+			global::System.IntPtr objectPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			global::System.IntPtr valuePtr = *(IntPtr*)(void*)(objectPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__GuideList_k__BackingField));
+			ObservableCollections.ObservableList<Data_CoreUI1_GuideItem> result;
+			if (valuePtr != (IntPtr)0)
+			{
+				result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<ObservableCollections.ObservableList<Data_CoreUI1_GuideItem>>(valuePtr);
+			}
+			else
+			{
+				result = null;
+			}
+			return result;
+		}
+		set
+		{
+			global::System.IntPtr objectPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (global::System.IntPtr)((byte*)(void*)objectPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__GuideList_k__BackingField)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	/// <summary>
+	/// Backing field of the reactive integer holding the plan guide sequence value.
+	/// </summary>
+	public unsafe R3.ReactiveProperty<int> _PlanGuideSeq_k__BackingField
+	{
+		get
+		{
+			global::System.IntPtr objectPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			global::System.IntPtr valuePtr = *(IntPtr*)(void*)(objectPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PlanGuideSeq_k__BackingField));
+			R3.ReactiveProperty<int> result;
+			if (valuePtr != (IntPtr)0)
+			{
+				result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<R3.ReactiveProperty<int>>(valuePtr);
+			}
+			else
+			{
+				result = null;
+			}
+			return result;
+		}
+		set
+		{
+			global::System.IntPtr objectPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (global::System.IntPtr)((byte*)(void*)objectPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PlanGuideSeq_k__BackingField)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	/// <summary>
+	/// Backing field of the reactive flag that shows or hides the neighbour rescue panel.
+	/// </summary>
+	public unsafe R3.ReactiveProperty<bool> _NeighborRescueShow_k__BackingField
+	{
+		get
+		{
+			global::System.IntPtr objectPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			global::System.IntPtr valuePtr = *(IntPtr*)(void*)(objectPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__NeighborRescueShow_k__BackingField));
+			R3.ReactiveProperty<bool> result;
+			if (valuePtr != (IntPtr)0)
+			{
+				result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<R3.ReactiveProperty<bool>>(valuePtr);
+			}
+			else
+			{
+				result = null;
+			}
+			return result;
+		}
+		set
+		{
+			global::System.IntPtr objectPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (global::System.IntPtr)((byte*)(void*)objectPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__NeighborRescueShow_k__BackingField)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	/// <summary>
+	/// Backing field of the neighbour rescue current amount.
+	/// </summary>
+	public unsafe R3.ReactiveProperty<int> _NeighborRescueCurrent_k__BackingField
+	{
+		get
+		{
+			global::System.IntPtr objectPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			global::System.IntPtr valuePtr = *(IntPtr*)(void*)(objectPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__NeighborRescueCurrent_k__BackingField));
+			R3.ReactiveProperty<int> result;
+			if (valuePtr != (IntPtr)0)
+			{
+				result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<R3.ReactiveProperty<int>>(valuePtr);
+			}
+			else
+			{
+				result = null;
+			}
+			return result;
+		}
+		set
+		{
+			global::System.IntPtr objectPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (global::System.IntPtr)((byte*)(void*)objectPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__NeighborRescueCurrent_k__BackingField)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	/// <summary>
+	/// Backing field of the neighbour rescue maximum amount, shown alongside the current amount.
+	/// </summary>
+	public unsafe R3.ReactiveProperty<int> _NeighborRescueMax_k__BackingField
+	{
+		get
+		{
+			global::System.IntPtr objectPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			global::System.IntPtr valuePtr = *(IntPtr*)(void*)(objectPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__NeighborRescueMax_k__BackingField));
+			R3.ReactiveProperty<int> result;
+			if (valuePtr != (IntPtr)0)
+			{
+				result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<R3.ReactiveProperty<int>>(valuePtr);
+			}
+			else
+			{
+				result = null;
+			}
+			return result;
+		}
+		set
+		{
+			global::System.IntPtr objectPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (global::System.IntPtr)((byte*)(void*)objectPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__NeighborRescueMax_k__BackingField)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	/// <summary>
+	/// Backing field of the number of days left for the neighbour rescue.
+	/// </summary>
+	public unsafe R3.ReactiveProperty<int> _NeighborRescueRemainingDays_k__BackingField
+	{
+		get
+		{
+			global::System.IntPtr objectPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			global::System.IntPtr valuePtr = *(IntPtr*)(void*)(objectPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__NeighborRescueRemainingDays_k__BackingField));
+			R3.ReactiveProperty<int> result;
+			if (valuePtr != (IntPtr)0)
+			{
+				result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<R3.ReactiveProperty<int>>(valuePtr);
+			}
+			else
+			{
+				result = null;
+			}
+			return result;
+		}
+		set
+		{
+			global::System.IntPtr objectPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (global::System.IntPtr)((byte*)(void*)objectPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__NeighborRescueRemainingDays_k__BackingField)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	/// <summary>
+	/// Backing field of the per-day neighbour rescue amount.
+	/// </summary>
+	public unsafe R3.ReactiveProperty<int> _NeighborRescuePerDay_k__BackingField
+	{
+		get
+		{
+			global::System.IntPtr objectPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			global::System.IntPtr valuePtr = *(IntPtr*)(void*)(objectPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__NeighborRescuePerDay_k__BackingField));
+			R3.ReactiveProperty<int> result;
+			if (valuePtr != (IntPtr)0)
+			{
+				result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<R3.ReactiveProperty<int>>(valuePtr);
+			}
+			else
+			{
+				result = null;
+			}
+			return result;
+		}
+		set
+		{
+			global::System.IntPtr objectPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (global::System.IntPtr)((byte*)(void*)objectPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__NeighborRescuePerDay_k__BackingField)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	/// <summary>
+	/// Backing field of the numeric neighbour rescue tier.
+	/// </summary>
+	public unsafe R3.ReactiveProperty<int> _NeighborRescueTier_k__BackingField
+	{
+		get
+		{
+			global::System.IntPtr objectPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			global::System.IntPtr valuePtr = *(IntPtr*)(void*)(objectPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__NeighborRescueTier_k__BackingField));
+			R3.ReactiveProperty<int> result;
+			if (valuePtr != (IntPtr)0)
+			{
+				result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<R3.ReactiveProperty<int>>(valuePtr);
+			}
+			else
+			{
+				result = null;
+			}
+			return result;
+		}
+		set
+		{
+			global::System.IntPtr objectPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (global::System.IntPtr)((byte*)(void*)objectPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__NeighborRescueTier_k__BackingField)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	/// <summary>
+	/// Backing field of the neighbour rescue tier display name; the ReactiveProperty may itself be
+	/// null, separate from the string it carries being null.
+	/// </summary>
+	public unsafe R3.ReactiveProperty<string> _NeighborRescueTierName_k__BackingField
+	{
+		get
+		{
+			global::System.IntPtr objectPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			global::System.IntPtr valuePtr = *(IntPtr*)(void*)(objectPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__NeighborRescueTierName_k__BackingField));
+			R3.ReactiveProperty<string> result;
+			if (valuePtr != (IntPtr)0)
+			{
+				result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<R3.ReactiveProperty<string>>(valuePtr);
+			}
+			else
+			{
+				result = null;
+			}
+			return result;
+		}
+		set
+		{
+			// Every setter resolves this object's native pointer first, so assigning to a wrapper
+			// that is no longer bound fails before any field is written.
+			global::System.IntPtr objectPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (global::System.IntPtr)((byte*)(void*)objectPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__NeighborRescueTierName_k__BackingField)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+}

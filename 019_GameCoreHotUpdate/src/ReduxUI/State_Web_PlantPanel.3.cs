@@ -1,0 +1,29 @@
+using R3;
+
+namespace GameCore.HotUpdate.ReduxUI
+{
+    /// <summary>
+    /// State_Web_PlantPanel
+    /// </summary>
+    public partial class State_Web_PlantPanel : BaseReduxState
+    {
+        /// <summary>
+        /// Assigning a new ReactiveProperty leaves existing subscribers on the old instance, so
+        /// update panel values through Value rather than replacing properties.
+        /// </summary>
+        public ReactiveProperty<string> FacilityName { get; set; }
+
+        public ReactiveProperty<string> FacilityIcon { get; set; }
+
+        public ReactiveProperty<int> Capacity { get; set; }
+
+        public ReactiveProperty<float> ActualLight { get; set; }
+
+        public ReactiveProperty<int> ColdStress { get; set; }
+
+        public ReactiveProperty<float> GrowthFaster { get; set; }
+
+        public ReactiveProperty<string> FacilityDesc { get; set; }
+    }
+
+}

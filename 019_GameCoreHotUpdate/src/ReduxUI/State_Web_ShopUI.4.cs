@@ -1,0 +1,27 @@
+namespace GameCore.HotUpdate.ReduxUI
+{
+    public partial class State_Web_ShopUI : BaseReduxState
+    {
+        /// <summary>
+        /// Every member is an R3 ReactiveProperty, so observers are notified when the value
+        /// changes; setting the same value again does not notify under the default equality
+        /// comparer.
+        /// </summary>
+        public R3.ReactiveProperty<int> GridRows { get; set; }
+        public R3.ReactiveProperty<float> CurrentWeight { get; set; }
+        public R3.ReactiveProperty<float> MaxWeight { get; set; }
+        public R3.ReactiveProperty<int> PlayerGold { get; set; }
+        public R3.ReactiveProperty<float> DiscountRate { get; set; }
+        public R3.ReactiveProperty<bool> HasTrunkTab { get; set; }
+        public R3.ReactiveProperty<int> TrunkGridCols { get; set; }
+        public R3.ReactiveProperty<int> TrunkGridRows { get; set; }
+        public R3.ReactiveProperty<bool> ShowTrunkGuide { get; set; }
+        public R3.ReactiveProperty<bool> TrunkGuideUpgrade { get; set; }
+        /// <summary>
+        /// Both item lists are stored as JSON strings for the web view rather than as typed
+        /// collections.
+        /// </summary>
+        public R3.ReactiveProperty<string> BagItemsJson { get; set; }
+        public R3.ReactiveProperty<string> TrunkItemsJson { get; set; }
+    }
+}

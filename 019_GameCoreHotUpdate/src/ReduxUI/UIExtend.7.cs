@@ -1,0 +1,64 @@
+using System;
+using Cysharp.Threading.Tasks;
+using R3;
+using UnityEngine;
+using UnityEngine.UI;
+
+namespace GameCore.HotUpdate.ReduxUI
+{
+    /// <summary>
+    /// UI监听UI扩展
+    /// </summary>
+    public static class UIExtend
+    {
+        /// <summary>
+        /// 获取图片
+        /// </summary>
+        /// <param name="draw"></param>
+        /// <param name="path"></param>
+        public static IDisposable Image_Sprite(this UnityEngine.UI.Image draw, ReactiveProperty<string> path)
+        {
+            // Loads run without ordering, so an older load finishing late can overwrite a newer
+            // image.
+            return path.Subscribe(async x =>
+            {
+                await draw.LoadSpriteAsync(x);
+            });
+        }
+
+        /// <summary>
+        /// 获取图片
+        /// </summary>
+        /// <param name="img"></param>
+        /// <param name="path"></param>
+        public static IDisposable Image_SpriteWithAutoHide(this UnityEngine.UI.Image img, ReactiveProperty<string> path)
+        {
+            string shownPath = "";
+            
+            // 订阅路径变化
+            return path.Subscribe(async x => {
+                if(string.IsNullOrEmpty(x))
+                {
+                    img.enabled = false;
+                }
+                else
+                {
+                    img.enabled = true;
+                    // Skips reloading when the same path returns after being hidden, since the
+                    // sprite is already loaded.
+                    if(x != shownPath)
+                    {
+                        await img.LoadSpriteAsync(x);
+                        // A newer path may have arrived during the await; recording x only when it
+                        // is still current keeps a stale load from marking the wrong path as
+                        // shown, so the next change still reloads.
+                        if(x == path.Value)
+                        {
+                            shownPath = x;
+                        }
+                    }
+                }
+            });
+        }
+    }
+}

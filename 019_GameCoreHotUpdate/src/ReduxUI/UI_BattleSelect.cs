@@ -1,0 +1,16 @@
+using Cysharp.Text;
+using R3;
+using UnityEngine;
+using VContainer;
+using VContainer.Unity;
+using UnityEngine.UI;
+
+namespace GameCore.HotUpdate.ReduxUI
+{
+    /// <summary>
+    /// Empty by design; all data and behaviour come from UI_BattleSelect_Vm.
+    /// </summary>
+    public class UI_BattleSelect : UI_BattleSelect_Vm
+    {
+    }
+}

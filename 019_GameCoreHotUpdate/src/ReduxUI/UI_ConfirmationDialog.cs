@@ -1,0 +1,13 @@
+using UnityEngine;
+using UnityEngine.UI;
+using TMPro;
+
+namespace GameCore.HotUpdate.ReduxUI
+{
+    /// <summary>
+    /// UI确认对话框组件
+    /// </summary>
+    public class UI_ConfirmationDialog : UI_ConfirmationDialog_Vm
+    {
+    }
+}

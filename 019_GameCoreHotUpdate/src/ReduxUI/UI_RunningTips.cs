@@ -1,0 +1,28 @@
+using Cysharp.Threading.Tasks;
+using GameCore.HotUpdate.Redux;
+using GameFlow;
+using I2.Loc;
+using R3;
+using ReduxUI.DataModel;
+using UnityEngine;
+using UnityEngine.UI;
+using Logger = GameFlow.Logger;
+
+namespace GameCore.HotUpdate.ReduxUI
+{
+    public class UI_RunningTips : UI_RunningTips_Vm
+    {
+        /// <summary>
+        /// Empty on purpose: the panel adds no subscriptions, so nothing is added to the builder to
+        /// dispose.
+        /// </summary>
+        public override void OnBindView(BaseReduxState arg, ref R3.DisposableBuilder builder)
+        { }
+        
+        public override async UniTask LoadUIHandle()
+        {
+            // Loading is left entirely to the base view model.
+            await base.LoadUIHandle();
+        }
+    }
+}

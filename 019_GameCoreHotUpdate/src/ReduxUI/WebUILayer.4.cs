@@ -1,0 +1,115 @@
+using System;
+using System.Collections;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using Cysharp.Threading.Tasks;
+using GameCore;
+using GameCore.Calnovex.H5.Common;
+using GameCore.H5Bridge;
+using GameCore.HotUpdate;
+using GameCore.HotUpdate.IOC;
+using GameCore.ReduxUI.UI;
+using GameCore.RuntimeCode;
+using GameCore.UnityCore;
+using GameCore.UnityCore.API.CodeModule;
+using GameCore.UnityCore.API.UI;
+using GameCore.UnityCore.WebView;
+using GameCore.Utils;
+using HotUpdate.Runtime.JS.Common.Bridge.Handlers;
+using HotUpdate.Runtime.JS.Common.Bridge.Handlers.Audio;
+using HotUpdate.Runtime.JS.Common.Bridge.Handlers.Controller;
+using HotUpdate.Runtime.JS.Common.Bridge.Handlers.Controller.Meta;
+using HotUpdate.Runtime.JS.Common.Bridge.Handlers.Quest;
+using UnityEngine;
+using UnityEngine.UI;
+using VContainer;
+using VContainer.Unity;
+
+namespace GameCore.HotUpdate.ReduxUI
+{
+    public partial class WebUILayer
+    {
+        #region Properties
+
+        /// <summary>
+        /// One queue per page key, so messages to one page keep their order independent of other
+        /// pages.
+        /// </summary>
+        private Dictionary<string, System.Collections.Generic.Queue<string>> pageMessageQueues;
+
+        //缓存原始父对象，用于恢复WebView层级
+        private Transform cachedOriginalParent = null;
+
+        public Dictionary<string, WebUIVm> PageMap;
+        public List<WebUIVm> PageList;
+        //存储待发送的页面，延迟发送确保网页加载完成
+        //key: pageCode
+        private Dictionary<string, int> pendingSendFrames;
+
+        private List<string> cachedKeysToUpdate;
+
+        /// <summary>
+        /// Reused list that avoids allocating a new collection on every frame.
+        /// </summary>
+        private List<string> cachedKeysToSend = new List<string>();
+
+        //延迟发送固定帧数（约15帧，@60fps ≈ 250ms）
+        private const int SEND_DELAY_FRAMES = 15;
+
+        private Dictionary<string, long> pageLoadStartTimes = new Dictionary<string, long>();
+
+        private WebViewStaticMask cachedStaticMask;
+
+        #endregion  
+
+        // ==================== 初始化恢复 ====================
+        private UniTaskCompletionSource initFailedTcs;
+        private bool needsInitFailedSignal = false;
+        private bool needsInitFailureHandling = false;
+        private string pendingInitFailureReason = null;
+        /// <summary>
+        /// Keeps a startup crash to a single retry, so a repeated failure is reported instead of
+        /// retried.
+        /// </summary>
+        private bool initCrashRetryUsed = false;
+        private bool needsRecover = false;
+        private bool isRecovering = false;
+        private int recoverAttempts = 0;
+        /// <summary>
+        /// Recovery by reload stops after this many attempts; recoverAttempts counts up toward it.
+        /// </summary>
+        private const int MAX_RECOVER_ATTEMPTS = 3;
+        //功能（运行期恢复）：三次刷新失败的放弃通知只触发一次
+        private bool recoverAbandonNotified = false;
+
+        public bool IsInitialized { get; set; }
+
+        public bool IsInitFailed { get; set; }
+
+        public WebJsonTools JsonTools { get; set; }
+
+        [NonSerialized] private List<Rect> syncRectsBuffer = new List<Rect>();
+
+        // ==================== Chromium 进程启动失败诊断 ====================
+
+        private const string CHROMIUM_LOG_FILE_NAME = "webviewtoolkit.log";
+        /// <summary>
+        /// Limit on how many candidate log files are examined when looking for browser-process
+        /// startup errors.
+        /// </summary>
+        private const int CHROMIUM_LOG_CANDIDATES = 5;
+        /// <summary>
+        /// Upper bound on how much of the end of a log file is read, so a large log does not load
+        /// wholly into memory; 256 * 1024 is 262,144 bytes.
+        /// </summary>
+        private const int CHROMIUM_LOG_TAIL_MAX_BYTES = 256 * 1024;
+        private const int DISK_FULL_THRESHOLD_MB = 50;
+        internal const string SANDBOX_LAUNCH_ARG = "--disable-gpu-sandbox";
+        internal const string SANDBOX_ENV_VAR = "COREWEBVIEW_DISABLE_SANDBOX";
+
+        /// <summary>
+        /// Ensures the crash diagnostic is reported once rather than on every failure.
+        /// </summary>
+        private bool crashDiagnosticReported = false;
+    }
+}

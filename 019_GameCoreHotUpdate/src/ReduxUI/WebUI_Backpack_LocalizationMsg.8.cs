@@ -1,0 +1,129 @@
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+using System;
+using global::UnityEngine;
+
+namespace GameCore.HotUpdate.ReduxUI;
+
+public partial class WebUI_Backpack_LocalizationMsg : BaseWebUIMsg
+{
+	/// <summary>
+	/// Each instance property reads or writes a string field inside the native object; the field's
+	/// offset is looked up at runtime from its field info, so it tracks the native class layout
+	/// rather than a fixed number.
+	/// </summary>
+	public unsafe string _basketSatietyHintMid_k__BackingField
+	{
+		get
+		{
+			// Pointer must refer to a live native object; the address is only valid while that
+			// object is not freed.
+			IntPtr intPtr = (IntPtr)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(WebUI_Backpack_LocalizationMsg.NativeFieldInfoPtr__basketSatietyHintMid_k__BackingField));
+			// The field holds a native string pointer that is converted into a fresh managed
+			// string on every read, so repeated reads cost a conversion each time.
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((void*)intPtr));
+		}
+		set
+		{
+			IntPtr pointer = base.Pointer;
+			// The store goes through the GC write barrier so the native collector sees the new
+			// string reference; writing the pointer directly could let the string be collected
+			// while still referenced.
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((void*)(pointer + (int)IL2CPP.il2cpp_field_get_offset(WebUI_Backpack_LocalizationMsg.NativeFieldInfoPtr__basketSatietyHintMid_k__BackingField))), IL2CPP.ManagedStringToIl2Cpp(value));
+		}
+	}
+
+	public unsafe string _basketSatietyHintHigh_k__BackingField
+	{
+		get
+		{
+			IntPtr intPtr = (IntPtr)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(WebUI_Backpack_LocalizationMsg.NativeFieldInfoPtr__basketSatietyHintHigh_k__BackingField));
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((void*)intPtr));
+		}
+		set
+		{
+			IntPtr pointer = base.Pointer;
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((void*)(pointer + (int)IL2CPP.il2cpp_field_get_offset(WebUI_Backpack_LocalizationMsg.NativeFieldInfoPtr__basketSatietyHintHigh_k__BackingField))), IL2CPP.ManagedStringToIl2Cpp(value));
+		}
+	}
+
+	public unsafe string _trunkGuideTitle_k__BackingField
+	{
+		get
+		{
+			IntPtr intPtr = (IntPtr)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(WebUI_Backpack_LocalizationMsg.NativeFieldInfoPtr__trunkGuideTitle_k__BackingField));
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((void*)intPtr));
+		}
+		set
+		{
+			IntPtr pointer = base.Pointer;
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((void*)(pointer + (int)IL2CPP.il2cpp_field_get_offset(WebUI_Backpack_LocalizationMsg.NativeFieldInfoPtr__trunkGuideTitle_k__BackingField))), IL2CPP.ManagedStringToIl2Cpp(value));
+		}
+	}
+
+	public unsafe string _trunkGuideBody_k__BackingField
+	{
+		get
+		{
+			IntPtr intPtr = (IntPtr)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(WebUI_Backpack_LocalizationMsg.NativeFieldInfoPtr__trunkGuideBody_k__BackingField));
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((void*)intPtr));
+		}
+		set
+		{
+			IntPtr pointer = base.Pointer;
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((void*)(pointer + (int)IL2CPP.il2cpp_field_get_offset(WebUI_Backpack_LocalizationMsg.NativeFieldInfoPtr__trunkGuideBody_k__BackingField))), IL2CPP.ManagedStringToIl2Cpp(value));
+		}
+	}
+
+	public unsafe string _trunkGuideUpgradeBody_k__BackingField
+	{
+		get
+		{
+			IntPtr intPtr = (IntPtr)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(WebUI_Backpack_LocalizationMsg.NativeFieldInfoPtr__trunkGuideUpgradeBody_k__BackingField));
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((void*)intPtr));
+		}
+		set
+		{
+			IntPtr pointer = base.Pointer;
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((void*)(pointer + (int)IL2CPP.il2cpp_field_get_offset(WebUI_Backpack_LocalizationMsg.NativeFieldInfoPtr__trunkGuideUpgradeBody_k__BackingField))), IL2CPP.ManagedStringToIl2Cpp(value));
+		}
+	}
+
+	public unsafe string _trunkGuideBtn_k__BackingField
+	{
+		get
+		{
+			IntPtr intPtr = (IntPtr)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(WebUI_Backpack_LocalizationMsg.NativeFieldInfoPtr__trunkGuideBtn_k__BackingField));
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((void*)intPtr));
+		}
+		set
+		{
+			IntPtr pointer = base.Pointer;
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((void*)(pointer + (int)IL2CPP.il2cpp_field_get_offset(WebUI_Backpack_LocalizationMsg.NativeFieldInfoPtr__trunkGuideBtn_k__BackingField))), IL2CPP.ManagedStringToIl2Cpp(value));
+		}
+	}
+
+	/// <summary>
+	/// The key is stored once per native class, not per instance, so setting it changes the value
+	/// every instance sees.
+	/// </summary>
+	public unsafe static string MsgKey
+	{
+		get
+		{
+			IntPtr zero = IntPtr.Zero;
+			// The static value is copied into the local pointer; if the field is unset the local
+			// stays zero.
+			IL2CPP.il2cpp_field_static_get_value(WebUI_Backpack_LocalizationMsg.NativeFieldInfoPtr_MsgKey, (void*)(&zero));
+			return IL2CPP.Il2CppStringToManaged(zero);
+		}
+		set
+		{
+			// The managed string is converted to a native string before being stored in the static
+			// field.
+			IL2CPP.il2cpp_field_static_set_value(WebUI_Backpack_LocalizationMsg.NativeFieldInfoPtr_MsgKey, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
+		}
+	}
+}

@@ -1,0 +1,35 @@
+using System.Collections.Generic;
+using MemoryPack;
+using Newtonsoft.Json;
+using UnityEngine;
+using UnityEngine.UI;
+using R3;
+using GameCore.HotUpdate;
+
+namespace GameCore.HotUpdate.ReduxUI
+{
+    public class WebUI_Codex_GridMsg : BaseWebUIMsg
+    {
+        /// <summary>
+        /// Static and shared by every instance; GetMsgKey returns whatever is assigned here, so it
+        /// stays null until set elsewhere.
+        /// </summary>
+        public static string MsgKey;
+
+        public List<WebUI_Codex_EntryItem> entryList { get; set; }
+
+        public override string GetMsgKey()
+        {
+            return MsgKey;
+        }
+
+        /// <summary>
+        /// Only calls the base reset; entryList is not cleared, so a reused message keeps its
+        /// previous entries.
+        /// </summary>
+        public override void OnReset()
+        {
+            base.OnReset();
+        }
+    }
+}

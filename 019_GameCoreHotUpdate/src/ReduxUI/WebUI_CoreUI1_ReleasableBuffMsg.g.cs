@@ -1,0 +1,25 @@
+using System;
+using System.Collections.Generic;
+using Cysharp.Threading.Tasks;
+using Cysharp.Threading.Tasks.Triggers;
+using Dorrivik.Redux;
+using UI.Redux;
+using UnityEngine;
+using Object = UnityEngine.Object;
+
+namespace GameCore.HotUpdate.ReduxUI
+{
+    public class WebUI_CoreUI1_ReleasableBuffMsg : BaseWebUIMsg
+    {
+        public static string MsgKey;
+
+        public bool containerActive { get; set; }
+
+        public List<WebUI_CoreUI1_ReleasableBuffItem> buffs { get; set; }
+
+        public override string GetMsgKey()
+        {
+            return MsgKey;
+        }
+    }
+}

@@ -1,0 +1,63 @@
+using GameCore;
+using UnityEngine;
+using Cysharp.Threading.Tasks;
+using UnityEngine.UI;
+using MemoryPack;
+using Cysharp.Threading.Tasks.Linq;
+using R3;
+using System.Collections.Immutable;
+using Newtonsoft.Json;
+using System.Diagnostics;
+using UnityEngine.SceneManagement;
+using HBG;
+using ObservableCollections;
+using Debug = UnityEngine.Debug;
+using FMODUnity;
+using Vuplex.WebView;
+using WeChatWASM;
+using LZ4;
+using Newtonsoft.Json.Linq;
+using UGFExtensions.FileSystem;
+using Cinemachine;
+using IwxMsg;
+using ProjectDawn.Navigation.Hybrid;
+using ProjectDawn.Navigation;
+using UnityEngine.Serialization;
+using static ReduxTween.Runtime.TweenWrapper;
+
+namespace GameCore.HotUpdate.ReduxUI;
+
+/// <summary>
+/// Weather payload sent to the web interface; all five fields are plain strings.
+/// </summary>
+public class WebUI_CoreUI1_WeatherMsg:BaseWebUIMsg
+{
+    public string weatherType { get; set; }
+    public string weatherName { get; set; }
+    public string weatherLight { get; set; }
+    public string weatherTemp { get; set; }
+    public string nextDayWeather { get; set; }
+    /// <summary>
+    /// Declared new, so it hides the base member of the same name and holds one value shared by
+    /// every instance of this class.
+    /// </summary>
+    public static new string MsgKey;
+
+    /// <summary>
+    /// Delegates entirely to the base implementation.
+    /// </summary>
+    public override string GetMsgKey()
+    {
+        return base.GetMsgKey();
+    }
+
+    /// <summary>
+    /// Only the base reset runs here.
+    /// </summary>
+    public override void OnReset()
+    {
+        base.OnReset();
+    }
+
+
+}

@@ -1,0 +1,42 @@
+using System.Collections.Generic;
+using UnityEngine;
+using UnityEngine.Events;
+using UnityEngine.UI;
+using Cysharp.Threading.Tasks;
+using R3;
+using LL;
+using Sirenix.OdinInspector;
+using Sirenix.Utilities;
+using Newtonsoft.Json;
+using Exodrifter.Rumor.Parsing;
+using Vuplex.WebView;
+using SimpleJSON;
+using DG.Tweening;
+using FMODUnity;
+using Newtonsoft.Json;
+using AOT;
+using BIFC.BridgePlugin;
+
+
+namespace GameCore.HotUpdate.ReduxUI
+{
+    public class WebUI_EventChoice_OptionMsg : BaseWebUIMsg
+    {
+        /// <summary>
+        /// Shared by every instance and never assigned here, so GetMsgKey returns null until
+        /// something sets it.
+        /// </summary>
+        public static string MsgKey;
+        public List<WebUI_EventChoice_OptionItemMsg> optionList { get; set; }
+        public override string GetMsgKey()
+        {
+            return MsgKey;
+        }
+        /// <summary>
+        /// Resetting leaves optionList as it is, so a reused message keeps its previous options.
+        /// </summary>
+        public override void OnReset()
+        {
+        }
+    }
+}

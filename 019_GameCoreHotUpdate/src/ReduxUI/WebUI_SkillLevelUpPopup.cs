@@ -1,0 +1,79 @@
+using cfg.StrategyAI;
+using GameCore.HotUpdate.Scripts.State;
+using GameCore.HotUpdate.Scripts.WebJs.Model;
+using HotUpdate.Scripts.Tool.ReduxTool.Extensions;
+using HotUpdate.Scripts.Tool.ReduxTool.Interfaces;
+using HotUpdate.Scripts.Tool.ReduxTool.Reducers.StoreExtension;
+using HotUpdate.Scripts.Tool.ReduxTool;
+using HotUpdate.Scripts.UI.WebUI;
+using HotUpdate.Scripts.Web;
+using GameCore.HotUpdate.Scripts.WebGLJS;
+using Il2CppInterop.Runtime.Attributes;
+using Newtonsoft.Json;
+using HotUpdate.Scripts.Config.JsonConfig;
+using R3;
+using System.Collections.Generic;
+using UnityEngine;
+using UnityEngine.Playables;
+using HotUpdate.Scripts.Tool.WeChat;
+using HotUpdate.Scripts.UI.UICanvas;
+
+namespace GameCore.HotUpdate.ReduxUI
+{
+    /// <summary>
+    /// Popup view model for the skill level-up web page; it takes the popup window slot and draws
+    /// above every other web UI layer.
+    /// </summary>
+    public class WebUI_SkillLevelUpPopup : WebUIVm
+    {
+        // Response Msg数据结构
+        public WebUI_SkillLevelUpPopup_Msg _Msg { get; set; }
+        // TMP字体配置Msg 替代Txt
+        public WebUI_SkillLevelUpPopup_LocalizationMsg _LocalizationMsg { get; set; }
+
+        public override string Url => "page://com.proxy.ui.skilllevelup.popup/index.html";
+        public override string UIKey => UIWindowManager.PopupWindowId;
+        public override int ZIndex => (int)WebUIZIndex.Highest;
+        /// <summary>
+        /// With no click-through, clicks on the popup area never reach the windows or game beneath
+        /// it.
+        /// </summary>
+        public override ClickThroughMode ClickThrough => ClickThroughMode.None;
+
+
+        /// <summary>
+        /// 初始化本地多语言
+        /// </summary>
+        public override void InitLocalText()
+        {
+			// Localization is only applied once the localization message has been set; otherwise
+			// no texts are filled in.
+			if(_LocalizationMsg != null)
+            {
+                this.InitLocalization(_LocalizationMsg, (string v)=>
+                {
+                }, (string v) =>
+                {
+                });
+            }
+        }
+
+        public override void OnBindView(BaseReduxState arg, ref DisposableBuilder builder)
+        {
+            
+        }
+
+        public override List<string> GetMsg(WebJsonTools webJsonTools, string pageId)
+        {
+             _Msg = webJsonTools.GetMsg<WebUI_SkillLevelUpPopup_Msg>(pageId);
+            // With no message for this page id, the method returns null rather than an empty list,
+            // so callers must handle null.
+            if (_Msg == null) return null;
+            return _Msg.messageType;
+        }
+
+        public override void CallShowAction()
+        {
+        }
+    }
+}

@@ -1,0 +1,20 @@
+using System;
+using GameCore;
+using GameCore.HotUpdate;
+using GameCore.HotUpdate.Event;
+using GameCore.HotUpdate.System;
+using GameCore.UI;
+using Il2CppInterop.Runtime.Injection;
+using UnityEngine;
+using Object = UnityEngine.Object;
+
+namespace GameCore.HotUpdate;
+
+public class S2C_ApplyTestSuite : BaseMsg
+{
+    /// <summary>
+    /// When true, the applied test setup auto-confirms events; the name keeps its lowercase
+    /// spelling.
+    /// </summary>
+    public bool autoConfirmEvents { get; set; }
+}

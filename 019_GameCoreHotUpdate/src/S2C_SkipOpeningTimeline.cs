@@ -1,0 +1,8 @@
+using GameCore;
+using MemoryPack;
+namespace GameCore.HotUpdate
+{
+    public class S2C_SkipOpeningTimeline : BaseMsg
+    {
+    }
+}

@@ -1,0 +1,13 @@
+namespace GameCore.HotUpdate
+{
+    /// <summary>
+    /// Serialized by number, so reordering members changes stored meaning.
+    /// </summary>
+    [System.Serializable]
+    public enum StartEvent
+    {
+        None,
+        PerfectlyPrepared,
+        PreparationFailed
+    }
+}

@@ -1,0 +1,401 @@
+using System;
+using System.IO;
+using System.Linq;
+using UnityEngine;
+using LocalSave;
+using GameRenderer;
+using GameRenderer.VolumeEffects;
+using GameCore;
+using GameCore.Manager;
+using GameCore.Util;
+using HotUpdate.Scripts.Config.JsonConfig;
+using HotUpdate.Scripts.Tutorial;
+using HotUpdate.Scripts.UI.Panels;
+using HotUpdate.Scripts.UI.Views.Level;
+using HotUpdate.Scripts.UI.Core;
+using HotUpdate.WebSocket.Data;
+using HotUpdate.WebSocket.Data.Impl;
+using HotUpdate.WebSocket.Upgrade;
+using Newtonsoft.Json;
+using HotUpdate.Scripts.Network;
+using HotUpdate.Scripts.Network.PathFind.ECS;
+using HotUpdate.Scripts.Tutorial.EventEnum;
+using HotUpdate.Scripts.UI.Manager;
+using GameRenderer.Scene;
+using GameRenderer.Scene.Component;
+using GameRenderer.Scene.Param;
+using GameRenderer.VolumeEffects;
+using GameRenderer.VolumeEffects.Components;
+using HotUpdate.Scripts.Character.MoveState;
+using HotUpdate.Scripts.Character.Root;
+using HotUpdate.Scripts.Character.Zombie;
+using HotUpdate.Scripts.Config;
+using HotUpdate.Scripts.Config.ArtConfig;
+using HotUpdate.Scripts.Config.ArtConfig.Dance;
+using HotUpdate.Scripts.Network.PathFind.ECS.Component;
+using HotUpdate.Scripts.Scene.Component;
+using HotUpdate.Scripts.Tutorial.InGame;
+using HotUpdate.Scripts.UI;
+using HotUpdate.Scripts.UI.Binders;
+using HotUpdate.Scripts.UI.Binders.Jukebox;
+using HotUpdate.Scripts.UI.UIDef;
+using Scripts.UI.Models;
+using Sentry;
+using UnityEngine.AI;
+using FMODUnity;
+using GameLogic;
+using GameLogic.Config;
+using GameLogic.GameAI.AI;
+using GameLogic.GameAI.AI.AINode;
+using GameLogic.GameAI.AI.AINode.Atom;
+using GameLogic.GameAI.AI.Structure;
+using GameLogic.GameComponent;
+using GameLogic.GameComponent.BehaviorComponent;
+using GameLogic.GameComponent.Map;
+using GameLogic.GameSystem;
+using GameLogic.GameSystem.ECBSystem;
+using GameLogic.SceneFlow;
+using MemoryPack;
+using MemoryPack.Compression.Internal;
+using General.GameFramework.Mgr.UI;
+using GameRenderer.StateMachine;
+using GameRenderer.Util;
+using HotUpdate.Modules.HotUpdate.Scripts.UI.Electron.Actions;
+using HotUpdate.Scripts.Config.JsonConfig.Business;
+using HotUpdate.Scripts.Config.JsonConfig.ECS;
+using HotUpdate.Scripts.CoreDebug;
+using HotUpdate.Scripts.Network.PathFind.ECS.Authoring;
+using HotUpdate.Scripts.Network.PathFind.ECS.Common;
+using HotUpdate.Scripts.Network.PathFind.ECS.System;
+using HotUpdate.Scripts.Save;
+using HotUpdate.Scripts.Tutorial.InGame.TutorialDialog;
+using HotUpdate.Scripts.UI.Core.UI;
+using HotUpdate.Scripts.UI.Electron;
+using HotUpdate.Scripts.UI.InGame.BandStage;
+using HotUpdate.Scripts.UI.InGame.BandStage.TMV;
+using HotUpdate.Scripts.UI.InGame.BloodWakeUp;
+using HotUpdate.Scripts.UI.Loading;
+using HotUpdate.Scripts.UI.Modal;
+using HotUpdate.Scripts.UI.Panels.Create;
+using HotUpdate.Scripts.UI.Panels.Form;
+using HotUpdate.Scripts.UI.Panels.Setting;
+using HotUpdate.Scripts.UI.Panels.StarResult;
+using HotUpdate.Scripts.UI.Panels.Storyboard;
+using HotUpdate.Scripts.UI.TMV;
+using HotUpdate.Scripts.UI.Views.Common;
+using HotUpdate.Scripts.UI.Views.DataOutput;
+using HotUpdate.Scripts.UI.Views.Dev;
+using HotUpdate.Scripts.UI.Views.DevCriticalFlow;
+using HotUpdate.Scripts.UI.Views.Download;
+using HotUpdate.Scripts.UI.Views.Form;
+using HotUpdate.Scripts.UI.Views.Form.CharacterPreview;
+using HotUpdate.Scripts.UI.Views.Form.Dance;
+using HotUpdate.Scripts.UI.Views.Form.Module;
+using HotUpdate.Scripts.UI.Views.Jukebox;
+using HotUpdate.Scripts.UI.Views.Level.BandStage;
+using HotUpdate.Scripts.UI.Views.Level.DanceSpot;
+using HotUpdate.Scripts.UI.Views.Level.EventMsg;
+using HotUpdate.Scripts.UI.Views.Level.LevelStart;
+using HotUpdate.Scripts.UI.Views.Level.SimpleTrial;
+using HotUpdate.Scripts.UI.Views.MapEditor;
+using HotUpdate.Scripts.UI.Views.MapEditor.Brush;
+using HotUpdate.Scripts.UI.Views.MapEditor.Brush.Handle;
+using HotUpdate.Scripts.UI.Views.MapEditor.Tools;
+using HotUpdate.Scripts.UI.Views.Settings;
+using HotUpdate.Scripts.UI.Web;
+using Il2CppInterop.Runtime;
+using Il2CppObjectPool;
+using JuiceDataConfig;
+using UI;
+using UnityEngine.Assertions;
+using UnityEngine.Networking;
+using UnityEngine.UI;
+using WebSocketSharp;
+using Window = General.GameFramework.Mgr.UI.Window;
+using GameCore.Module;
+using GameCore.Module.Guide;
+using GameLogic.GameSystem.TrapSceneSystem.TrapLayout;
+using GameLogic.GameSystem.TrapSystemIn;
+using HotUpdate.Scripts.Commands.Env;
+using HotUpdate.Scripts.Config.ArtConfig.Dance.Json;
+using HotUpdate.Scripts.Config.JsonConfig.Web;
+using HotUpdate.Scripts.Config.NewHandAppear;
+using HotUpdate.Scripts.Network.Utils;
+using HotUpdate.Scripts.Scene.InGame;
+using HotUpdate.Scripts.UI.Panels.Advertisment;
+using HotUpdate.Scripts.UI.Panels.Common;
+using HotUpdate.Scripts.UI.Panels.CreateConfirm;
+using HotUpdate.Scripts.UI.Panels.Edit;
+using HotUpdate.Scripts.UI.Panels.Edit.NycmMap;
+using HotUpdate.Scripts.UI.Panels.Jukebox;
+using HotUpdate.Scripts.UI.Panels.Jukebox.Scenario;
+using HotUpdate.Scripts.UI.Panels.JukeboxPlayerChess;
+using HotUpdate.Scripts.UI.Panels.JuukBoxGacha;
+using HotUpdate.Scripts.UI.Panels.LoadingPanel;
+using HotUpdate.Scripts.UI.Panels.Lobby;
+using HotUpdate.Scripts.UI.Panels.Main;
+using HotUpdate.Scripts.UI.Panels.MapEditor;
+using HotUpdate.Scripts.UI.Panels.MapEditor.Data;
+using HotUpdate.Scripts.UI.Panels.MapSelect;
+using HotUpdate.Scripts.UI.Panels.Niuchabin;
+using HotUpdate.Scripts.UI.Panels.Pacman;
+using HotUpdate.Scripts.UI.Panels.Panels.ActivityPanel;
+using HotUpdate.Scripts.UI.Panels.Panels.BeginnerGuide;
+using HotUpdate.Scripts.UI.Panels.Panels.MsgPanel;
+using HotUpdate.Scripts.UI.Panels.Search;
+using HotUpdate.Scripts.UI.Panels.Settle;
+using HotUpdate.Scripts.UI.Panels.Stroy;
+using HotUpdate.Scripts.UI.Panels.Test;
+using HotUpdate.Scripts.UI.Panels.TMV;
+using HotUpdate.Scripts.UI.Views;
+using HotUpdate.Scripts.UI.Views.AI_Fashion;
+using HotUpdate.Scripts.UI.Views.AI_Fashion.Data;
+using HotUpdate.Scripts.UI.Views.Create;
+using HotUpdate.Scripts.UI.Views.Create.Bottom;
+using HotUpdate.Scripts.UI.Views.Create.Right;
+using HotUpdate.Scripts.UI.Views.DailyMessage;
+using HotUpdate.Scripts.UI.Views.Form.Zombie;
+using HotUpdate.Scripts.UI.Views.InteractiveGame;
+using HotUpdate.Scripts.UI.Views.Items;
+using HotUpdate.Scripts.UI.Views.Jukebox.Main;
+using HotUpdate.Scripts.UI.Views.Jukebox.Playlist;
+using HotUpdate.Scripts.UI.Views.JukeboxSeat;
+using HotUpdate.Scripts.UI.Views.Level.DanceInspiration;
+using HotUpdate.Scripts.UI.Views.Lobby;
+using HotUpdate.Scripts.UI.Views.Lobby.LeftBottom;
+using HotUpdate.Scripts.UI.Views.MsgPanel.Activety;
+using HotUpdate.Scripts.UI.Views.Settle;
+using HotUpdate.Scripts.UI.Views.Test;
+using HotUpdate.Scripts.UI.Views.Test.Camp;
+using HotUpdate.Scripts.UI.Views.Test.WildEvent;
+using HotUpdate.Scripts.UI.Views.Update;
+using R3;
+using UI.Define.Level;
+using UnityEngine.Events;
+using WebSocket.Data.Native;
+using Button = UnityEngine.UI.Button;
+using Input = UnityEngine.Input;
+using SequenceEquality = HotUpdate.Scripts.Config.SequenceEquality;
+using Task = System.Threading.Tasks.Task;
+using Vertex = JuiceDataConfig.Vertex;
+using Image = UnityEngine.UI.Image;
+
+namespace GameCore.HotUpdate
+{
+    public partial class WebGm
+    {
+        /// <summary>
+        /// These switches are static and shared by the whole process. Changing one affects every
+        /// reader at once, whatever WebGm instance is current.
+        /// </summary>
+        public static bool SkipTimeline { get; set; }
+        public static bool SkipOpeningTimeline { get; set; }
+        public static bool SkipDailySettlement { get; set; }
+        public static bool LockCharacterAttr { get; set; }
+        public static bool LockFurnitureDurability { get; set; }
+        public static bool LockExploreExposure { get; set; }
+        public static bool RightClickCopyFurnitureId { get; set; }
+        public static bool RaiseExploreCamera { get; set; }
+        public static bool PauseRenderFreezeOff { get; set; }
+        public static bool ShowZombieDebugText { get; set; }
+        public static bool ShowEnvDebug { get; set; }
+        public static bool ShowAudioSourceViz { get; set; }
+        public static bool ShowShadowDebug { get; set; }
+        public static bool ReviveOnDoorBreak { get; set; }
+        public static bool ForceDanceRecommend { get; set; }
+        public static bool EventVerifyLog { get; set; }
+
+        /// <summary>
+        /// This resolves through Game.Instance on every access rather than caching a reference, so
+        /// it follows whichever WebGm the game currently holds.
+        /// </summary>
+        public static WebGm Instance => Game.Instance.WebGm;
+
+        float MaxTime { get; set; } = 10;
+
+        float CurTime { get; set; } = 0;
+
+        bool IsConnected { get; set; }
+
+        public void OnStart()
+        {
+        }
+
+        private void OnConnect()
+        {
+        }
+        
+        public void OnSend(BaseMsg msg)
+        {
+        }
+        
+        public void OnSendDedup(string key, BaseMsg msg)
+        {
+        }
+
+        /// <summary>
+        /// 执行结果回写到对应的 requestId
+        /// </summary>
+        public void SendActionResult(string requestId, ActionDispatcher.Result result)
+        {
+            // When there is no socket manager, the result is discarded and the caller receives no
+            // reply.
+            if (WebSocketMgr.Instance == null) return;
+            S2C_GmActionResult resultMsg = new()
+            {
+                RequestId = requestId,
+                Ok = result.Ok,
+                Message = result.Message,
+                Json = result.Json,
+            };
+            // The reply echoes the original requestId so the console can match it to the command
+            // that was sent.
+            WebSocketClient.SendData(WebSocketMgr.Instance, resultMsg);
+        }
+
+        private void OnReceive(string msg)
+        {
+            // 解析消息并加入队列，让 WebSocketMgr 在主线程处理
+            WebSocketMgr.Instance.ProcessMessage(msg);
+        }
+        
+        public void ProcessMessage(string msg)
+        {
+            Debug.Log($"[WebGm] ReceiveGmMessage triggered with msg: {msg}");
+            if (string.IsNullOrEmpty(msg)) return;
+            // Any text before the first '{' is cut off so the JSON parser sees only the object. An
+            // index of 0 needs no cut. With no brace at all (-1), the whole string is passed on
+            // unchanged and the parse may fail.
+            var braceIndex = msg.IndexOf("{", StringComparison.Ordinal);
+            if (braceIndex > 0)
+                msg = msg[braceIndex..];
+            var json = JsonConvert.DeserializeObject<GMResponse>(msg);
+            Debug.Log($"[WebGm] GM JSON: {msg}");
+            if (json == null) return;
+            
+            // 优先使用 Payload（统一格式），其次是 Data（向后兼容）
+            string dataJson = null;
+            // Payload takes priority over Data when both are set. dataJson stays null when both
+            // are empty, and each branch below decides what to do with that.
+            if (!string.IsNullOrEmpty(json.Payload))
+            {
+                dataJson = json.Payload;
+            }
+            else if (!string.IsNullOrEmpty(json.Data))
+            {
+                dataJson = json.Data;
+            }
+
+            // 消除同一命令重复处理：服务端可能通过 WS 和 HTTP 两路下发
+            var requestId = json.RequestId;
+            // A null Op becomes "" here, so the HTTP and listing checks below treat it as an
+            // ordinary WS command.
+            var cmdOp = json.Op?.ToString() ?? "";
+            if (!string.IsNullOrEmpty(requestId))
+            {
+                // HashSet.Add returns false for an id that is already in the set, so a command
+                // that arrives over both WS and HTTP is handled only once. Commands without a
+                // requestId are never deduplicated.
+                if (!_processedCommandIds.Add(requestId))
+                {
+                    // 已处理过，跳过
+                    return;
+                }
+                // 防止集合无限增长
+                if (_processedCommandIds.Count > 1000)
+                    _processedCommandIds.Clear();
+            }
+            
+            // 智能重连检测 - 只在通过WS接收到命令时更新（排除现场GM等HTTP命令）
+            if (!cmdOp.Contains("HTTP") && NetworkMgr.Instance != null)
+            {
+                // && binds tighter than ||. The timer is updated when no command has been recorded
+                // yet, or when the op is neither listing op. For example, with a recorded command,
+                // "listBackups" leaves the timer alone, but "backupSave" updates it.
+                if (string.IsNullOrEmpty(NetworkMgr._lastProcessedCommand) || 
+                    cmdOp != "listGameSaves" && cmdOp != "listBackups")
+                {
+                    NetworkMgr.Instance.UpdateLastCommandTime();
+                    Debug.Log($"[WebGm] Smart timer 已更新 (via {cmdOp})");
+                }
+            }
+
+            // Ops are matched in this order, and the first match wins. Only ops not handled by an
+            // earlier branch reach ActionDispatcher.
+            if (json.Op.ToString() == GMOp.不觉晓)
+            {
+            }
+            else if (cmdOp == "listGameSaves")
+            {
+                HandleListGameSaves();
+            }
+            else if (cmdOp == "listBackups")
+            {
+                HandleListBackups();
+            }
+            else if (cmdOp == "backupSave")
+            {
+                // A backupSave without a payload is dropped with no reply and no log.
+                if (!string.IsNullOrEmpty(dataJson))
+                {
+                    S2C_BackupSave req= JsonConvert.DeserializeObject<S2C_BackupSave>(dataJson);
+                    HandleBackupSave(req);
+                }
+            }
+            else if (cmdOp == "checkInterview")
+            {
+                // As with backupSave, checkInterview needs a payload or it is silently ignored.
+                if (!string.IsNullOrEmpty(dataJson))
+                {
+                    var req = JsonConvert.DeserializeObject<S2C_CheckInterview>(dataJson);
+                    HandleCheckInterview(req);
+                }
+            }
+            else if (json.Op.ToString() == GMOp.关闭WebView)
+            {
+            }
+            else if (json.Op == GMOp.设置调试级别)
+            {
+                // This returns before any handler runs, so a missing config leaves the current
+                // debug level unchanged.
+                if (string.IsNullOrEmpty(dataJson)) return;
+                S2C_EnvV2Config req = JsonConvert.DeserializeObject<S2C_EnvV2Config>(dataJson);
+                HandleSetEnvConfig(req);
+            }
+            else
+            {
+                // The dispatcher always receives a JSON object string, even for commands that
+                // carry only an op.
+                if (string.IsNullOrEmpty(dataJson))
+                {
+                    // 有些命令只有op
+                    dataJson = "{}";
+                }
+                FileLogger.Log("A");
+                // When TryDispatch returns false, nothing is sent back, even if a requestId
+                // exists.
+                if (ActionDispatcher.TryDispatch(json.Op.ToString(), dataJson, out var result))
+                {
+                    FileLogger.Log("Try Dispatch");
+                    // A result is sent only to a caller that supplied a requestId. Without one,
+                    // only failures are surfaced, and only as a logged exception.
+                    if (!string.IsNullOrEmpty(requestId))
+                    {
+                        SendActionResult(requestId, result);
+                        // This is a second, lower cap, checked only after a dispatched command
+                        // that carries a requestId. It can clear the set at 501 entries, well
+                        // before the 1000 limit above is reached.
+                        if (_processedCommandIds.Count > 500)
+                            _processedCommandIds.Clear();
+                    }
+                    else
+                    {
+                        // FileNotFoundException is used here only as a carrier for the log entry.
+                        // It is logged, not thrown, so processing continues.
+                        if (!result.Ok) Debug.LogException(new FileNotFoundException($"Web GM Command {json.Op.ToString()} failed"));
+                    }
+                }
+            }
+        }
+    }
+}

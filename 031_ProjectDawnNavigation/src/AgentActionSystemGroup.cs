@@ -1,0 +1,44 @@
+using System;
+
+namespace ProjectDawn.Navigation
+{
+    /// <summary>
+    /// Managed wrapper for the native AgentActionSystemGroup; every call is forwarded to the native
+    /// object this wrapper points at.
+    /// </summary>
+    public class AgentActionSystemGroup : Unity.Entities.ComponentSystemGroup
+    {
+        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
+        /// <summary>
+        /// Resolves the native class by assembly, namespace and name, then runs its native static
+        /// initialiser before any method is looked up.
+        /// </summary>
+        static AgentActionSystemGroup()
+        {
+            Il2CppInterop.Runtime.Il2CppClassPointerStore<AgentActionSystemGroup>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("ProjectDawn.Navigation.dll", "ProjectDawn.Navigation", "AgentActionSystemGroup");
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<AgentActionSystemGroup>.NativeClassPtr);
+            // The number is the native metadata token of the parameterless constructor.
+            NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<AgentActionSystemGroup>.NativeClassPtr, 100663910);
+        }
+
+        [Il2CppInterop.Common.Attributes.CallerCount(0)]
+        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+        public unsafe AgentActionSystemGroup() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<AgentActionSystemGroup>.NativeClassPtr))
+        {
+            // The native object is already allocated by the this(...) chain; this runs its
+            // constructor with no arguments and rethrows any native exception as a managed one.
+            IntPtr exceptionPtr = default;
+            IntPtr* args = null;
+            IntPtr resultPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exceptionPtr);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
+        }
+
+        /// <summary>
+        /// Wraps an existing native object without running its constructor.
+        /// </summary>
+        public AgentActionSystemGroup(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}

@@ -1,0 +1,44 @@
+using System;
+
+namespace ProjectDawn.Navigation
+{
+    /// <summary>
+    /// Managed wrapper for the native AgentSteeringSystemGroup; calls are forwarded to the native
+    /// object this wrapper points at.
+    /// </summary>
+    public class AgentSteeringSystemGroup : Unity.Entities.ComponentSystemGroup
+    {
+        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
+        /// <summary>
+        /// Resolves the native class by assembly, namespace and name, then runs its native static
+        /// initialiser before the constructor token is looked up.
+        /// </summary>
+        static AgentSteeringSystemGroup()
+        {
+            Il2CppInterop.Runtime.Il2CppClassPointerStore<AgentSteeringSystemGroup>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("ProjectDawn.Navigation.dll", "ProjectDawn.Navigation", "AgentSteeringSystemGroup");
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<AgentSteeringSystemGroup>.NativeClassPtr);
+            // The number is the native metadata token of the parameterless constructor.
+            NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<AgentSteeringSystemGroup>.NativeClassPtr, 100663918);
+        }
+
+        [Il2CppInterop.Common.Attributes.CallerCount(0)]
+        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+        public unsafe AgentSteeringSystemGroup() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<AgentSteeringSystemGroup>.NativeClassPtr))
+        {
+            // The native object was allocated in the this(...) chain; this invokes its constructor
+            // with no arguments and surfaces native exceptions as managed ones.
+            IntPtr exceptionPtr = default;
+            IntPtr* args = null;
+            IntPtr resultPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exceptionPtr);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
+        }
+
+        /// <summary>
+        /// Adopts an existing native object without running its constructor.
+        /// </summary>
+        public AgentSteeringSystemGroup(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}
