@@ -1,12 +1,17 @@
 // The program's start: it does the host's part and no more. It loads every part's assembly as the
-// player would and registers with the IL2CPP stand-in the classes that ask for it.
+// player would, registers with the IL2CPP stand-in the classes that ask for it, builds the scene
+// objects that GameCore.Scripts.Main looks up, adds Main and drives its messages for a few frames.
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using GameCore.Scripts;
+using GameCore.Scripts.Async.DLL;
+using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
+using UnityEngine;
 
 namespace Start
 {
@@ -32,8 +37,7 @@ namespace Start
             foreach (var name in Parts)
             {
                 var asm = Assembly.Load(new AssemblyName(name));
-                int types = SafeTypes(asm).Length;
-                log.WriteLine($"loaded {name} ({types} types)");
+                log.WriteLine($"loaded {name} ({SafeTypes(asm).Length} types)");
                 loaded.Add(asm);
             }
             return loaded;
@@ -59,11 +63,62 @@ namespace Start
             catch (ReflectionTypeLoadException e) { return e.Types.Where(t => t != null).ToArray(); }
         }
 
+        /// <summary>The scene that Main looks up: Common/UICamera and Common/MainCamera under Main's object, and an EventSystem.</summary>
+        public static Main BuildScene(TextWriter log)
+        {
+            ClassInjector.RegisterTypeInIl2Cpp<Main>();
+            var root = new GameObject("Main");
+            var common = new GameObject("Common");
+            common.transform.SetParent(root.transform);
+            foreach (var name in new[] { "UICamera", "MainCamera" })
+            {
+                var camera = new GameObject(name);
+                camera.transform.SetParent(common.transform);
+                camera.AddComponent<Camera>();
+            }
+            new GameObject("EventSystem");
+            log.WriteLine("scene: Main/Common/UICamera, Main/Common/MainCamera, EventSystem");
+            return root.AddComponent<Main>();
+        }
+
+        /// <summary>Sends one of Main's messages, as the engine's player loop would.</summary>
+        public static void Send(MonoBehaviour behaviour, string message, TextWriter log)
+        {
+            var method = ((object)behaviour).GetType().GetMethod(message, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+            method?.Invoke(behaviour, null);
+            log.WriteLine($"{message} ran");
+        }
+
+        /// <summary>Drives Main: Awake, Start, a few frames of Update and LateUpdate, then OnApplicationQuit.</summary>
+        public static Main Run(TextWriter log, int frames = 3)
+        {
+            var main = BuildScene(log);
+            Send(main, "Awake", log);
+            log.WriteLine($"Awake found UICamera={(main.UICamera != null)} MainCamera={(main.MainCamera != null)}");
+            Send(main, "Start", log);
+            log.WriteLine($"Steam user: {Steamworks.SteamFriends.GetPersonaName()} ({Steamworks.SteamUser.GetSteamID().m_SteamID}), language: {Steamworks.SteamApps.GetCurrentGameLanguage()}");
+            log.WriteLine($"entrance: {main.Type}; hot-update caller from the host: {(main.Caller == null ? "none (IL2CPP stand-in)" : main.Caller.GetType().Name)}");
+            log.WriteLine($"exception config: {ExceptionHandleConfig.Instance.Path} Disable={ExceptionHandleConfig.Instance.Disable}");
+            log.WriteLine($"exception notice (language key and user): {ExceptionHandleConfig.Instance.Notice}");
+            log.WriteLine($"game config: {Config.Values.Count} entries");
+            for (int i = 0; i < frames; i++)
+            {
+                Time.AdvanceFrame(1f / 60f);
+                Send(main, "Update", log);
+                MonoBehaviour.RunCoroutines();
+                Cysharp.Threading.Tasks.PlayerLoopHelper.Tick();
+                Send(main, "LateUpdate", log);
+            }
+            Send(main, "OnApplicationQuit", log);
+            return main;
+        }
+
         public static int Main(string[] args)
         {
             var log = Console.Out;
             var parts = LoadParts(log);
             RegisterTypes(parts, log);
+            Run(log);
             return 0;
         }
     }

@@ -10,7 +10,6 @@ using UnityEngine;
 using Cysharp.Threading.Tasks;
 using YooAsset;
 using System.Runtime.CompilerServices;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 
 #nullable disable
 

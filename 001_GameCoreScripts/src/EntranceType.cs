@@ -7,5 +7,7 @@ public enum EntranceType
 {
 	Main,
 	Test,
-	Gm
+	Gm,
+	DynamicDll,
+	StaticDll
 }

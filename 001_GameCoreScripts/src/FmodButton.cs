@@ -3,10 +3,8 @@ using UnityEngine;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using UnityEngine.UI;
-using AOTScripts.Tool.Sound;
 using UnityEngine.Playables;
 using UnityEngine.Events;
 

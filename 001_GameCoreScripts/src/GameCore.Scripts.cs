@@ -6,14 +6,10 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Reflection;
-using Il2CppSystem.Runtime.InteropServices;
 using Il2CppSystem.Text;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.UI;
-using FieldAttributes = Il2CppSystem.Reflection.FieldAttributes;
-using ParameterAttributes = Il2CppSystem.Reflection.ParameterAttributes;
-using TypeAttributes = Il2CppSystem.Reflection.TypeAttributes;
 namespace GameCore.Scripts {
 	public class ConstantRotate : MonoBehaviour {
 		

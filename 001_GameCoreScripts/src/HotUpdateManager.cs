@@ -3,9 +3,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using GameCore;
-using Eldavan.HotUpdate;
 using Il2CppSystem.IO;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.Class;
 
 namespace GameCore.Scripts
 {

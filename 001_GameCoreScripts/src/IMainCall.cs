@@ -64,6 +64,9 @@ namespace GameCore.Scripts
         {
         }
 
+        /// <summary>The AOT caller behind this native object, or null when the module's own caller stands there.</summary>
+        public Il2CppObjectBase Caller => Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppObjectBase>(Pointer) as Async.DLL.MainCall;
+
         [CallerCount(0)]
         public virtual unsafe void Start()
         {

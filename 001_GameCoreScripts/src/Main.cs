@@ -74,6 +74,8 @@ namespace GameCore.Scripts
                 LanguageKey = GameRes.PackageName;
             }
 #else
+            HotUpdateManager.LoadDLL();
+            Caller = HotUpdateManager.GetHotUpdateCaller();
             GameRes.EncapsulationPath(Sources.Language_ini, out var path);
             LanguageKey = ini.read();
 #endif

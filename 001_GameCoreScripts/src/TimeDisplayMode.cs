@@ -12,5 +12,6 @@ public enum TimeDisplayMode
 {
 	HourMinute,
 	MinuteSecond,
-	HourMinute1
+	HourMinute1,
+	Clock24
 }

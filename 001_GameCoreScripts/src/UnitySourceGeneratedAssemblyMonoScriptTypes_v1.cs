@@ -10,7 +10,6 @@ using UnityEngine;
 using UnityEngine.SceneManagement;
 using YooAsset;
 using Object = UnityEngine.Object;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 
 #nullable disable
 

@@ -5,7 +5,6 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Common;
-using Il2CppInterop.Common.XrefScans;
 using Il2CppInterop.Common.Attributes;
 
 namespace Il2CppSystem.Collections.Immutable;
@@ -119,7 +118,7 @@ public sealed partial class ImmutableSortedDictionary<TKey, TValue> : Il2CppSyst
         // Methods
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe Il2CppSystem.Collections.IEnumerator System_Collections_IEnumerable_GetEnumerator() { IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IntPtr exc = default; void** __args = null; IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, ref exc); Il2CppException.RaiseExceptionIfNecessary(exc); return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(ret); }
+        public unsafe Il2CppSystem.Collections.IEnumerator System_Collections_IEnumerable_GetEnumerator() { IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IntPtr exc = default; void** __args = null; IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out exc); Il2CppException.RaiseExceptionIfNecessary(exc); return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(ret); }
         
         /// <summary>
         /// Takes no arguments, so the argument block stays null; a native exception is rethrown
@@ -127,7 +126,7 @@ public sealed partial class ImmutableSortedDictionary<TKey, TValue> : Il2CppSyst
         /// </summary>
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1418829, XrefRangeEnd = 1418832, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe Il2CppSystem.Collections.Immutable.ImmutableSortedDictionary<TKey, TValue> ToImmutable() { IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IntPtr exc = default; void** __args = null; IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToImmutable_Public_ImmutableSortedDictionary_2_TKey_TValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, ref exc); Il2CppException.RaiseExceptionIfNecessary(exc); return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Immutable.ImmutableSortedDictionary<TKey,TValue>>(ret); }
+        public unsafe Il2CppSystem.Collections.Immutable.ImmutableSortedDictionary<TKey, TValue> ToImmutable() { IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IntPtr exc = default; void** __args = null; IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToImmutable_Public_ImmutableSortedDictionary_2_TKey_TValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out exc); Il2CppException.RaiseExceptionIfNecessary(exc); return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Immutable.ImmutableSortedDictionary<TKey,TValue>>(ret); }
         
     }
 }

@@ -29,7 +29,7 @@ public sealed partial class ImmutableDictionary<TKey, TValue> : Il2CppSystem.Obj
             args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(item));
             // Any exception raised on the native side comes back through exc instead of unwinding
             // into managed code, so it must be checked before the result is used.
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Remove_Public_Virtual_Final_New_Boolean_KeyValuePair_2_TKey_TValue_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Remove_Public_Virtual_Final_New_Boolean_KeyValuePair_2_TKey_TValue_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             if (exc != 0)
                 throw new Il2CppInterop.Runtime.Il2CppException(exc);
             // The native call returns a boxed bool; unboxing gives a pointer to the value, which
@@ -43,7 +43,7 @@ public sealed partial class ImmutableDictionary<TKey, TValue> : Il2CppSystem.Obj
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = default;
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_KeyValuePair_2_TKey_TValue_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_KeyValuePair_2_TKey_TValue_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             if (exc != 0)
                 throw new Il2CppInterop.Runtime.Il2CppException(exc);
             // A zero result maps to null rather than to a wrapper around a null pointer.
@@ -56,7 +56,7 @@ public sealed partial class ImmutableDictionary<TKey, TValue> : Il2CppSystem.Obj
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = default;
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             if (exc != 0)
                 throw new Il2CppInterop.Runtime.Il2CppException(exc);
             return (intPtr == 0) ? null : Il2CppObjectPool.Get<IEnumerator>(intPtr);
@@ -71,7 +71,7 @@ public sealed partial class ImmutableDictionary<TKey, TValue> : Il2CppSystem.Obj
             // MutationResult is passed the same way as the pair in Remove: unboxed to its raw data
             // address as the single argument.
             args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(result));
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Apply_Private_Boolean_MutationResult_TKey_TValue_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Apply_Private_Boolean_MutationResult_TKey_TValue_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             if (exc != 0)
                 throw new Il2CppInterop.Runtime.Il2CppException(exc);
             // Returns the native method's bool result, read from the unboxed return value.
@@ -209,7 +209,7 @@ public sealed partial class ImmutableDictionary<TKey, TValue> : Il2CppSystem.Obj
                 nint exc = default;
                 // Runs the native Dispose, which may run the iterator's pending finally logic; the
                 // result pointer is unused because the method returns void.
-                var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                 if (exc != 0)
                     throw new Il2CppInterop.Runtime.Il2CppException(exc);
             }
@@ -220,7 +220,7 @@ public sealed partial class ImmutableDictionary<TKey, TValue> : Il2CppSystem.Obj
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc = default;
-                var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                 if (exc != 0)
                     throw new Il2CppInterop.Runtime.Il2CppException(exc);
                 // True while the iterator has another key; false once the walk is finished.
@@ -233,7 +233,7 @@ public sealed partial class ImmutableDictionary<TKey, TValue> : Il2CppSystem.Obj
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc = default;
-                var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___m__Finally1_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___m__Finally1_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                 if (exc != 0)
                     throw new Il2CppInterop.Runtime.Il2CppException(exc);
             }
@@ -246,7 +246,7 @@ public sealed partial class ImmutableDictionary<TKey, TValue> : Il2CppSystem.Obj
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint exc = default;
-                    var value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_TKey__get_Current_Private_Virtual_Final_New_get_TKey_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                    var value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_TKey__get_Current_Private_Virtual_Final_New_get_TKey_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                     if (exc != 0)
                         throw new Il2CppInterop.Runtime.Il2CppException(exc);
                     // Converts the returned native pointer into TKey, which covers both value-type
@@ -262,7 +262,7 @@ public sealed partial class ImmutableDictionary<TKey, TValue> : Il2CppSystem.Obj
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc = default;
                 // Any exception thrown by the native Reset surfaces here as an Il2CppException.
-                var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                 if (exc != 0)
                     throw new Il2CppInterop.Runtime.Il2CppException(exc);
             }

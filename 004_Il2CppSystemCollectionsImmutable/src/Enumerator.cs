@@ -5,7 +5,6 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Common;
-using Il2CppInterop.Common.XrefScans;
 using Il2CppInterop.Common.Attributes;
 
 namespace Il2CppSystem.Collections.Immutable;
@@ -53,7 +52,7 @@ public sealed partial class ImmutableSortedDictionary<TKey, TValue> : Il2CppSyst
         // Constructors
         [CallerCount(2)]
         [CachedScanResults(RefRangeStart = 1418873, RefRangeEnd = 1418875, XrefRangeStart = 1418832, XrefRangeEnd = 1418873, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe Enumerator(Il2CppSystem.Collections.Immutable.ImmutableSortedDictionary<TKey, TValue>.Node root, Il2CppSystem.Collections.Immutable.ImmutableSortedDictionary<TKey, TValue>.Builder builder = null) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ImmutableSortedDictionary<TKey, TValue>.Enumerator>.NativeClassPtr)) { IntPtr exc = default; System.IntPtr* __args = stackalloc System.IntPtr[2]; *__args = IL2CPP.Il2CppObjectBaseToPtr(root); *(__args+1) = IL2CPP.Il2CppObjectBaseToPtr(builder); IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_Node_TKey_TValue_Builder_TKey_TValue_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) __args, ref exc); Il2CppException.RaiseExceptionIfNecessary(exc); }
+        public unsafe Enumerator(Il2CppSystem.Collections.Immutable.ImmutableSortedDictionary<TKey, TValue>.Node root, Il2CppSystem.Collections.Immutable.ImmutableSortedDictionary<TKey, TValue>.Builder builder = null) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ImmutableSortedDictionary<TKey, TValue>.Enumerator>.NativeClassPtr)) { IntPtr exc = default; System.IntPtr* __args = stackalloc System.IntPtr[2]; *__args = IL2CPP.Il2CppObjectBaseToPtr(root); *(__args+1) = IL2CPP.Il2CppObjectBaseToPtr(builder); IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_Node_TKey_TValue_Builder_TKey_TValue_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) __args, out exc); Il2CppException.RaiseExceptionIfNecessary(exc); }
         
         // Fields
         private static readonly System.IntPtr NativeFieldInfoPtr_s_enumeratingStacks;
@@ -93,7 +92,7 @@ public sealed partial class ImmutableSortedDictionary<TKey, TValue> : Il2CppSyst
                 IntPtr exc = default;
                 void** __args = null;
                 // The instance pointer passed is the unboxed data, not the wrapper object itself.
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Current_Public_Virtual_Final_New_get_KeyValuePair_2_TKey_TValue_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) __args, ref exc);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Current_Public_Virtual_Final_New_get_KeyValuePair_2_TKey_TValue_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) __args, out exc);
                 // A native exception is rethrown as a managed one before the result is used.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The returned pointer is wrapped directly as a key/value pair with no zero check.
@@ -111,7 +110,7 @@ public sealed partial class ImmutableSortedDictionary<TKey, TValue> : Il2CppSyst
                 IntPtr exc = default;
                 void** __args = null;
                 // Invoked on the unboxed struct data like the other instance calls.
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Immutable_ISecurePooledObjectUser_get_PoolUserId_Private_Virtual_Final_New_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) __args, ref exc);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Immutable_ISecurePooledObjectUser_get_PoolUserId_Private_Virtual_Final_New_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) __args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The result comes back boxed, so the int is read from the unboxed payload.
                 return *(int*)IL2CPP.il2cpp_object_unbox(ret);
@@ -129,7 +128,7 @@ public sealed partial class ImmutableSortedDictionary<TKey, TValue> : Il2CppSyst
                 IntPtr exc = default;
                 void** __args = null;
                 // Called on the unboxed enumerator data.
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) __args, ref exc);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) __args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // A zero result maps to null; otherwise the pooled wrapper for the object is
                 // returned.
@@ -140,7 +139,7 @@ public sealed partial class ImmutableSortedDictionary<TKey, TValue> : Il2CppSyst
         // Methods
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1418885, XrefRangeEnd = 1418899, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe void Dispose() { IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IntPtr exc = default; void** __args = null; IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) __args, ref exc); Il2CppException.RaiseExceptionIfNecessary(exc); }
+        public unsafe void Dispose() { IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IntPtr exc = default; void** __args = null; IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) __args, out exc); Il2CppException.RaiseExceptionIfNecessary(exc); }
         
     }
 }

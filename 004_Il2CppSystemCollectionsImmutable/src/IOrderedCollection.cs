@@ -46,7 +46,7 @@ namespace Il2CppSystem.Collections.Immutable
                 System.IntPtr ret = default;
                 // Dispatches through the object's own virtual slot, so the implementing class's
                 // Count runs rather than the interface declaration.
-                var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Count_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ret);
+                var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Count_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ret);
                 Il2CppException.RaiseExceptionIfNecessary(ret);
                 // The boxed native int is unboxed and read in place.
                 return *(int*)IL2CPP.il2cpp_object_unbox(__result);

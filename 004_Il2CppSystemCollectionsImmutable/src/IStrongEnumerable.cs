@@ -21,7 +21,7 @@ namespace Il2CppSystem.Collections.Immutable
 			IntPtr exception = default(IntPtr);
 			// Resolves the override on the object's runtime class, so the implementing type's
 			// method runs.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IStrongEnumerable<T, TEnumerator>.NativeMethodInfoPtr_GetEnumerator_Public_Abstract_Virtual_New_TEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IStrongEnumerable<T, TEnumerator>.NativeMethodInfoPtr_GetEnumerator_Public_Abstract_Virtual_New_TEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			// Native exceptions are rethrown before the result is read.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.PointerToValueGeneric<TEnumerator>(result, false, true);

@@ -32,7 +32,7 @@ namespace Il2CppSystem.Collections.Immutable
                     // Zero-length stackalloc: the native getter takes no arguments, but invoke
                     // still expects an argument array pointer.
                     IntPtr* __args = stackalloc IntPtr[0];
-                    var returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ret);
+                    var returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out ret);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
                     // The native getter returns a boxed Int32, so the value is read out of the
                     // box. This assumes the invoke did not fail; RaiseExceptionIfNecessary above
@@ -50,7 +50,7 @@ namespace Il2CppSystem.Collections.Immutable
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr ret = IntPtr.Zero;
                     IntPtr* __args = stackalloc IntPtr[0];
-                    var returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Key_Internal_get_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ret);
+                    var returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Key_Internal_get_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out ret);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
                     // Key is generic, so the returned pointer is converted per T instead of
                     // unboxed as a fixed type. The order of the throw check before this conversion
@@ -66,7 +66,7 @@ namespace Il2CppSystem.Collections.Immutable
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ret = IntPtr.Zero;
                 IntPtr* __args = stackalloc IntPtr[0];
-                var returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEnumerator_Public_Enumerator_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ret);
+                var returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEnumerator_Public_Enumerator_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out ret);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
                 // Enumerator is constructed directly from the returned pointer rather than through
                 // the object pool, so a null native result is not mapped to a managed null here.
@@ -80,7 +80,7 @@ namespace Il2CppSystem.Collections.Immutable
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ret = IntPtr.Zero;
                 IntPtr* __args = stackalloc IntPtr[0];
-                var returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_T__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ret);
+                var returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_T__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out ret);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
                 var __result = returnVal;
                 // A zero pointer from native code becomes a managed null; any other pointer goes
@@ -96,7 +96,7 @@ namespace Il2CppSystem.Collections.Immutable
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ret = IntPtr.Zero;
                 IntPtr* __args = stackalloc IntPtr[0];
-                var returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ret);
+                var returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out ret);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
                 var __result = returnVal;
                 // Same null mapping as the generic enumerator; the result is wrapped as the
@@ -115,7 +115,7 @@ namespace Il2CppSystem.Collections.Immutable
                 // for this, passes a null wrapper through as a zero pointer, leaving the native
                 // method to decide how to treat it.
                 __args[0] = IL2CPP.Il2CppObjectBaseToPtr(builder);
-                var returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEnumerator_Internal_Enumerator_T_Builder_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ret);
+                var returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEnumerator_Internal_Enumerator_T_Builder_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out ret);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
                 return new ImmutableList<T>.Enumerator(returnVal);
             }
@@ -133,7 +133,7 @@ namespace Il2CppSystem.Collections.Immutable
                 IntPtr* __args = stackalloc IntPtr[0];
                 // The result of the invoke is discarded because the native method is void; only
                 // the exception slot in ret is inspected.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Freeze_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ret);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Freeze_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out ret);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
             }
 
@@ -149,7 +149,7 @@ namespace Il2CppSystem.Collections.Immutable
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ret = IntPtr.Zero;
                 IntPtr* __args = stackalloc IntPtr[0];
-                var returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RotateLeft_Private_Node_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ret);
+                var returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RotateLeft_Private_Node_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out ret);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
                 var __result = returnVal;
                 return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<ImmutableList<T>.Node>(__result);
@@ -162,7 +162,7 @@ namespace Il2CppSystem.Collections.Immutable
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ret = IntPtr.Zero;
                 IntPtr* __args = stackalloc IntPtr[0];
-                var returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RotateRight_Private_Node_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ret);
+                var returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RotateRight_Private_Node_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out ret);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
                 var __result = returnVal;
                 return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<ImmutableList<T>.Node>(__result);
@@ -175,7 +175,7 @@ namespace Il2CppSystem.Collections.Immutable
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ret = IntPtr.Zero;
                 IntPtr* __args = stackalloc IntPtr[0];
-                var returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoubleLeft_Private_Node_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ret);
+                var returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoubleLeft_Private_Node_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out ret);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
                 var __result = returnVal;
                 return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<ImmutableList<T>.Node>(__result);
@@ -188,7 +188,7 @@ namespace Il2CppSystem.Collections.Immutable
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ret = IntPtr.Zero;
                 IntPtr* __args = stackalloc IntPtr[0];
-                var returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoubleRight_Private_Node_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ret);
+                var returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoubleRight_Private_Node_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out ret);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
                 var __result = returnVal;
                 return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<ImmutableList<T>.Node>(__result);
@@ -207,7 +207,7 @@ namespace Il2CppSystem.Collections.Immutable
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr ret = IntPtr.Zero;
                     IntPtr* __args = stackalloc IntPtr[0];
-                    var returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BalanceFactor_Private_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ret);
+                    var returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BalanceFactor_Private_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out ret);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
                     return *(int*)IL2CPP.il2cpp_object_unbox(returnVal);
                 }
@@ -225,7 +225,7 @@ namespace Il2CppSystem.Collections.Immutable
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr ret = IntPtr.Zero;
                     IntPtr* __args = stackalloc IntPtr[0];
-                    var returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsLeftHeavy_Private_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ret);
+                    var returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsLeftHeavy_Private_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out ret);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
                     return *(bool*)IL2CPP.il2cpp_object_unbox(returnVal);
                 }
@@ -239,7 +239,7 @@ namespace Il2CppSystem.Collections.Immutable
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr ret = IntPtr.Zero;
                     IntPtr* __args = stackalloc IntPtr[0];
-                    var returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsBalanced_Private_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ret);
+                    var returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsBalanced_Private_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out ret);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
                     return *(bool*)IL2CPP.il2cpp_object_unbox(returnVal);
                 }
@@ -255,7 +255,7 @@ namespace Il2CppSystem.Collections.Immutable
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ret = IntPtr.Zero;
                 IntPtr* __args = stackalloc IntPtr[0];
-                var returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Balance_Private_Node_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ret);
+                var returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Balance_Private_Node_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out ret);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
                 var __result = returnVal;
                 return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<ImmutableList<T>.Node>(__result);
@@ -268,7 +268,7 @@ namespace Il2CppSystem.Collections.Immutable
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ret = IntPtr.Zero;
                 IntPtr* __args = stackalloc IntPtr[0];
-                var returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BalanceLeft_Private_Node_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ret);
+                var returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BalanceLeft_Private_Node_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out ret);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
                 var __result = returnVal;
                 return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<ImmutableList<T>.Node>(__result);
@@ -281,7 +281,7 @@ namespace Il2CppSystem.Collections.Immutable
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ret = IntPtr.Zero;
                 IntPtr* __args = stackalloc IntPtr[0];
-                var returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BalanceRight_Private_Node_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ret);
+                var returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BalanceRight_Private_Node_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out ret);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
                 var __result = returnVal;
                 return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<ImmutableList<T>.Node>(__result);
@@ -303,7 +303,7 @@ namespace Il2CppSystem.Collections.Immutable
                 // them would silently attach the subtrees on the wrong sides.
                 __args[0] = IL2CPP.Il2CppObjectBaseToPtr(left);
                 __args[1] = IL2CPP.Il2CppObjectBaseToPtr(right);
-                var returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MutateBoth_Private_Node_T_Node_T_Node_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ret);
+                var returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MutateBoth_Private_Node_T_Node_T_Node_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out ret);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
                 var __result = returnVal;
                 return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<ImmutableList<T>.Node>(__result);
@@ -317,7 +317,7 @@ namespace Il2CppSystem.Collections.Immutable
                 IntPtr ret = IntPtr.Zero;
                 IntPtr* __args = stackalloc IntPtr[1];
                 __args[0] = IL2CPP.Il2CppObjectBaseToPtr(left);
-                var returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MutateLeft_Private_Node_T_Node_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ret);
+                var returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MutateLeft_Private_Node_T_Node_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out ret);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
                 var __result = returnVal;
                 return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<ImmutableList<T>.Node>(__result);
@@ -331,7 +331,7 @@ namespace Il2CppSystem.Collections.Immutable
                 IntPtr ret = IntPtr.Zero;
                 IntPtr* __args = stackalloc IntPtr[1];
                 __args[0] = IL2CPP.Il2CppObjectBaseToPtr(right);
-                var returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MutateRight_Private_Node_T_Node_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ret);
+                var returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MutateRight_Private_Node_T_Node_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out ret);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
                 var __result = returnVal;
                 return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<ImmutableList<T>.Node>(__result);
@@ -349,7 +349,7 @@ namespace Il2CppSystem.Collections.Immutable
                 IntPtr* __args = stackalloc IntPtr[2];
                 __args[0] = IL2CPP.Il2CppObjectBaseToPtr(left);
                 __args[1] = IL2CPP.Il2CppObjectBaseToPtr(right);
-                var returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ParentHeight_Private_Static_Byte_Node_T_Node_T_0, IntPtr.Zero, (void**)__args, ref ret);
+                var returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ParentHeight_Private_Static_Byte_Node_T_Node_T_0, IntPtr.Zero, (void**)__args, out ret);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
                 // The height comes back as a boxed Byte and is read as one byte; reading it as a
                 // wider type would read past the boxed value.
@@ -368,7 +368,7 @@ namespace Il2CppSystem.Collections.Immutable
                 IntPtr* __args = stackalloc IntPtr[2];
                 __args[0] = IL2CPP.Il2CppObjectBaseToPtr(left);
                 __args[1] = IL2CPP.Il2CppObjectBaseToPtr(right);
-                var returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ParentCount_Private_Static_Int32_Node_T_Node_T_0, IntPtr.Zero, (void**)__args, ref ret);
+                var returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ParentCount_Private_Static_Int32_Node_T_Node_T_0, IntPtr.Zero, (void**)__args, out ret);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
                 return *(int*)IL2CPP.il2cpp_object_unbox(returnVal);
             }

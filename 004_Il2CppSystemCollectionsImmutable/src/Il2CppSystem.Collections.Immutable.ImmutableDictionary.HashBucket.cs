@@ -105,7 +105,7 @@ public sealed partial class ImmutableDictionary<TKey, TValue> : Il2CppSystem.Obj
 			ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(additionalElements);
 			// Natively the bucket is a value type, so instance calls take a pointer to its unboxed
 			// data, not to the boxed object.
-			IL2CPP.il2cpp_runtime_invoke(ImmutableDictionary<TKey, TValue>.HashBucket.NativeMethodInfoPtr__ctor_Private_Void_KeyValuePair_2_TKey_TValue_Node_KeyValuePair_2_TKey_TValue_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(ImmutableDictionary<TKey, TValue>.HashBucket.NativeMethodInfoPtr__ctor_Private_Void_KeyValuePair_2_TKey_TValue_Node_KeyValuePair_2_TKey_TValue_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
 			// The native side reports failures through exc instead of throwing, so this check
 			// turns them into managed exceptions before any result is used.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -125,7 +125,7 @@ public sealed partial class ImmutableDictionary<TKey, TValue> : Il2CppSystem.Obj
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default;
 				void** args = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableDictionary<TKey, TValue>.HashBucket.NativeMethodInfoPtr_get_IsEmpty_Internal_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableDictionary<TKey, TValue>.HashBucket.NativeMethodInfoPtr_get_IsEmpty_Internal_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The result comes back as a boxed bool. Any nonzero first byte counts as true.
 				return *(byte*)((void*)IL2CPP.il2cpp_object_unbox(intPtr)) != 0;
@@ -144,7 +144,7 @@ public sealed partial class ImmutableDictionary<TKey, TValue> : Il2CppSystem.Obj
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default;
 				void** args = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableDictionary<TKey, TValue>.HashBucket.NativeMethodInfoPtr_get_FirstValue_Internal_get_KeyValuePair_2_TKey_TValue_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableDictionary<TKey, TValue>.HashBucket.NativeMethodInfoPtr_get_FirstValue_Internal_get_KeyValuePair_2_TKey_TValue_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The boxed pair pointer returned by the runtime is wrapped directly, without
 				// unboxing.
@@ -166,7 +166,7 @@ public sealed partial class ImmutableDictionary<TKey, TValue> : Il2CppSystem.Obj
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default;
 				void** args = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableDictionary<TKey, TValue>.HashBucket.NativeMethodInfoPtr_get_AdditionalElements_Internal_get_Node_KeyValuePair_2_TKey_TValue_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableDictionary<TKey, TValue>.HashBucket.NativeMethodInfoPtr_get_AdditionalElements_Internal_get_Node_KeyValuePair_2_TKey_TValue_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				IntPtr value = intPtr;
 				ImmutableList<KeyValuePair<TKey, TValue>>.Node result;
@@ -194,7 +194,7 @@ public sealed partial class ImmutableDictionary<TKey, TValue> : Il2CppSystem.Obj
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default;
 			void** args = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableDictionary<TKey, TValue>.HashBucket.NativeMethodInfoPtr_GetEnumerator_Public_Enumerator_TKey_TValue_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableDictionary<TKey, TValue>.HashBucket.NativeMethodInfoPtr_GetEnumerator_Public_Enumerator_TKey_TValue_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The enumerator is a value type natively, so the boxed result is wrapped as is.
 			return new ImmutableDictionary<TKey, TValue>.HashBucket.Enumerator(intPtr);
@@ -215,7 +215,7 @@ public sealed partial class ImmutableDictionary<TKey, TValue> : Il2CppSystem.Obj
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default;
 			void** args = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableDictionary<TKey, TValue>.HashBucket.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_KeyValuePair_2_TKey_TValue_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableDictionary<TKey, TValue>.HashBucket.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_KeyValuePair_2_TKey_TValue_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr value = intPtr;
 			Il2CppSystem.Collections.Generic.IEnumerator<KeyValuePair<TKey, TValue>> result;
@@ -240,7 +240,7 @@ public sealed partial class ImmutableDictionary<TKey, TValue> : Il2CppSystem.Obj
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default;
 			void** args = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableDictionary<TKey, TValue>.HashBucket.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableDictionary<TKey, TValue>.HashBucket.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr value = intPtr;
 			IEnumerator result;
@@ -271,7 +271,7 @@ public sealed partial class ImmutableDictionary<TKey, TValue> : Il2CppSystem.Obj
 			// as a zero pointer.
 			void** ptr = stackalloc void*[1 * 8];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(obj);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableDictionary<TKey, TValue>.HashBucket.NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableDictionary<TKey, TValue>.HashBucket.NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// As with IsEmpty, the boxed bool result is true when its first byte is nonzero.
 			return *(byte*)((void*)IL2CPP.il2cpp_object_unbox(intPtr)) != 0;
@@ -290,7 +290,7 @@ public sealed partial class ImmutableDictionary<TKey, TValue> : Il2CppSystem.Obj
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default;
 			void** args = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableDictionary<TKey, TValue>.HashBucket.NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableDictionary<TKey, TValue>.HashBucket.NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The hash code comes back boxed and is read as a 32-bit int from the unboxed data.
 			return *(int*)((void*)IL2CPP.il2cpp_object_unbox(intPtr));
@@ -307,7 +307,7 @@ public sealed partial class ImmutableDictionary<TKey, TValue> : Il2CppSystem.Obj
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default;
 			void** args = null;
-			IL2CPP.il2cpp_runtime_invoke(ImmutableDictionary<TKey, TValue>.HashBucket.NativeMethodInfoPtr_Freeze_Internal_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(ImmutableDictionary<TKey, TValue>.HashBucket.NativeMethodInfoPtr_Freeze_Internal_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

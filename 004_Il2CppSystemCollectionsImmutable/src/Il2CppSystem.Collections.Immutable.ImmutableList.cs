@@ -4,13 +4,10 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.XrefScans;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Collections.Immutable;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.Class;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo;
 using Il2CppInterop.Runtime.Injection;
 using Type = Il2CppSystem.Type;
 
@@ -100,7 +97,7 @@ namespace Il2CppSystem.Collections.Immutable
                 void** args = (void**) null;
                 // num receives a native exception object pointer if the call throws. It stays zero
                 // on success.
-                System.IntPtr obj = IL2CPP.il2cpp_runtime_invoke(method, thisPtr1, args, ref num);
+                System.IntPtr obj = IL2CPP.il2cpp_runtime_invoke(method, thisPtr1, args, out num);
                 // Turns a native exception into a managed throw. This must run before the result
                 // is read, because on failure obj holds no valid value.
                 Il2CppException.RaiseExceptionIfNecessary(num);
@@ -118,7 +115,7 @@ namespace Il2CppSystem.Collections.Immutable
                 void** voidPtr1 = stackalloc void*[1];
                 *voidPtr1 = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value);
                 void** args = voidPtr1;
-                System.IntPtr obj = IL2CPP.il2cpp_runtime_invoke(method, thisPtr1, args, ref num);
+                System.IntPtr obj = IL2CPP.il2cpp_runtime_invoke(method, thisPtr1, args, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
                 // The bool comes back boxed, so it is read from the unboxed payload.
                 return *(bool*) IL2CPP.il2cpp_object_unbox(obj);
@@ -134,7 +131,7 @@ namespace Il2CppSystem.Collections.Immutable
                 void** voidPtr1 = stackalloc void*[1];
                 *voidPtr1 = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value);
                 void** args = voidPtr1;
-                System.IntPtr obj = IL2CPP.il2cpp_runtime_invoke(method, thisPtr1, args, ref num);
+                System.IntPtr obj = IL2CPP.il2cpp_runtime_invoke(method, thisPtr1, args, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
                 // The index comes back boxed. The native IList.IndexOf contract returns -1 when
                 // the value is not found.
@@ -151,7 +148,7 @@ namespace Il2CppSystem.Collections.Immutable
                     System.IntPtr thisPtr1 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
                     System.IntPtr num = 0;
                     void** args = (void**) null;
-                    System.IntPtr obj = IL2CPP.il2cpp_runtime_invoke(method, thisPtr1, args, ref num);
+                    System.IntPtr obj = IL2CPP.il2cpp_runtime_invoke(method, thisPtr1, args, out num);
                     Il2CppException.RaiseExceptionIfNecessary(num);
                     return *(bool*) IL2CPP.il2cpp_object_unbox(obj);
                 }
@@ -167,7 +164,7 @@ namespace Il2CppSystem.Collections.Immutable
                     System.IntPtr thisPtr1 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
                     System.IntPtr num = 0;
                     void** args = (void**) null;
-                    System.IntPtr obj = IL2CPP.il2cpp_runtime_invoke(method, thisPtr1, args, ref num);
+                    System.IntPtr obj = IL2CPP.il2cpp_runtime_invoke(method, thisPtr1, args, out num);
                     Il2CppException.RaiseExceptionIfNecessary(num);
                     return *(bool*) IL2CPP.il2cpp_object_unbox(obj);
                 }
@@ -184,7 +181,7 @@ namespace Il2CppSystem.Collections.Immutable
                 *voidPtr1 = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value);
                 void** args = voidPtr1;
                 // The void result is ignored, and only the exception check matters.
-                System.IntPtr obj = IL2CPP.il2cpp_runtime_invoke(method, thisPtr1, args, ref num);
+                System.IntPtr obj = IL2CPP.il2cpp_runtime_invoke(method, thisPtr1, args, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
             }
 
@@ -198,7 +195,7 @@ namespace Il2CppSystem.Collections.Immutable
                     System.IntPtr thisPtr1 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
                     System.IntPtr num = 0;
                     void** args = (void**) null;
-                    System.IntPtr obj = IL2CPP.il2cpp_runtime_invoke(method, thisPtr1, args, ref num);
+                    System.IntPtr obj = IL2CPP.il2cpp_runtime_invoke(method, thisPtr1, args, out num);
                     Il2CppException.RaiseExceptionIfNecessary(num);
                     return *(bool*) IL2CPP.il2cpp_object_unbox(obj);
                 }
@@ -214,7 +211,7 @@ namespace Il2CppSystem.Collections.Immutable
                     System.IntPtr thisPtr1 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
                     System.IntPtr num = 0;
                     void** args = (void**) null;
-                    System.IntPtr obj1 = IL2CPP.il2cpp_runtime_invoke(method, thisPtr1, args, ref num);
+                    System.IntPtr obj1 = IL2CPP.il2cpp_runtime_invoke(method, thisPtr1, args, out num);
                     Il2CppException.RaiseExceptionIfNecessary(num);
                     System.IntPtr obj2 = obj1;
                     // The native SyncRoot may be null, so a zero result maps to null and is not
@@ -285,7 +282,7 @@ namespace Il2CppSystem.Collections.Immutable
                     System.IntPtr thisPtr1 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this));
                     System.IntPtr num = 0;
                     void** args = (void**) null;
-                    System.IntPtr obj = IL2CPP.il2cpp_runtime_invoke(method, thisPtr1, args, ref num);
+                    System.IntPtr obj = IL2CPP.il2cpp_runtime_invoke(method, thisPtr1, args, out num);
                     Il2CppException.RaiseExceptionIfNecessary(num);
                     // Invoking the runtime returns value-type results boxed, so the int is read
                     // from the unboxed payload.
@@ -305,7 +302,7 @@ namespace Il2CppSystem.Collections.Immutable
                     System.IntPtr thisPtr1 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this));
                     System.IntPtr num = 0;
                     void** args = (void**) null;
-                    System.IntPtr obj = IL2CPP.il2cpp_runtime_invoke(method, thisPtr1, args, ref num);
+                    System.IntPtr obj = IL2CPP.il2cpp_runtime_invoke(method, thisPtr1, args, out num);
                     Il2CppException.RaiseExceptionIfNecessary(num);
                     // T may be a reference type or a value type. The generic conversion handles
                     // both cases from the same returned pointer.

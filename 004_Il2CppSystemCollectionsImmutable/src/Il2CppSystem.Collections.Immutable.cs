@@ -40,7 +40,7 @@ public sealed partial class ImmutableDictionary<TKey, TValue> : Il2CppSystem.Obj
 			// unboxed data rather than to the box.
 			IntPtr* arguments = stackalloc IntPtr[1];
 			*arguments = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(kv));
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___cctor_b__107_0_Internal_Void_KeyValuePair_2_Int32_HashBucket_TKey_TValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___cctor_b__107_0_Internal_Void_KeyValuePair_2_Int32_HashBucket_TKey_TValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 			// A native exception is only reported through the out pointer, so it is rethrown here
 			// as a managed one.
 			Il2CppException.RaiseExceptionIfNecessary(exception);

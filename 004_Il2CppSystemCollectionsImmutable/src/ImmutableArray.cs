@@ -38,7 +38,7 @@ namespace Il2CppSystem.Collections.Immutable
         public static unsafe ImmutableArray<T> Create<T>()
         {
             System.IntPtr ret = default;
-            var __result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Create_Public_Static_ImmutableArray_1_T_0<T>.Pointer, IntPtr.Zero, null, ref ret);
+            var __result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Create_Public_Static_ImmutableArray_1_T_0<T>.Pointer, IntPtr.Zero, null, out ret);
             Il2CppException.RaiseExceptionIfNecessary(ret);
             return new ImmutableArray<T>(__result);
         }

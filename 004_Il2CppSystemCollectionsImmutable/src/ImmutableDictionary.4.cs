@@ -22,7 +22,7 @@ public sealed partial class ImmutableDictionary<TKey, TValue> : Object
 					// The native getter takes no arguments, so a null argument array is passed;
 					// any managed exception raised natively comes back through exc rather than
 					// being thrown.
-					nint resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+					nint resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 					// This must run before the result is used, because after a native exception
 					// the result pointer is not a valid object.
 					Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -41,7 +41,7 @@ public sealed partial class ImmutableDictionary<TKey, TValue> : Object
 				nint* args = null;
 				// The returned enumerator may be this same native object or a fresh one; either
 				// way it is wrapped through the object pool, not constructed directly.
-				nint resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_TKey__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_TKey_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+				nint resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_TKey__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_TKey_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return (resultPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<TKey>>(resultPtr);
 			}
@@ -52,7 +52,7 @@ public sealed partial class ImmutableDictionary<TKey, TValue> : Object
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exc = default(nint);
 				nint* args = null;
-				nint resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+				nint resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return (resultPtr == 0) ? null : Il2CppObjectPool.Get<IEnumerator>(resultPtr);
 			}
@@ -218,7 +218,7 @@ public sealed partial class ImmutableDictionary<TKey, TValue> : Object
 				nint exc = default(nint);
 				nint* args = null;
 				// Dispose returns nothing, so only the exception slot is checked.
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
@@ -231,7 +231,7 @@ public sealed partial class ImmutableDictionary<TKey, TValue> : Object
 				nint* args = null;
 				// For a bool return the runtime hands back a boxed value, so the result is a
 				// pointer to an object, not the bool itself.
-				nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+				nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The boxed bool is unboxed and read in place. If the native call returned zero
 				// without setting exc, this dereference would fail.
@@ -247,7 +247,7 @@ public sealed partial class ImmutableDictionary<TKey, TValue> : Object
 				nint* args = null;
 				// This runs the native cleanup step of the iterator directly, separately from
 				// Dispose.
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___m__Finally1_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___m__Finally1_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
@@ -260,7 +260,7 @@ public sealed partial class ImmutableDictionary<TKey, TValue> : Object
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					nint exc = default(nint);
 					nint* args = null;
-					nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_TValue__get_Current_Private_Virtual_Final_New_get_TValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+					nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_TValue__get_Current_Private_Virtual_Final_New_get_TValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					// Unlike field reads, the invoke result is boxed for value types, so
 					// valueTypeWouldBeBoxed is true and isFieldPointer is false.
@@ -277,7 +277,7 @@ public sealed partial class ImmutableDictionary<TKey, TValue> : Object
 				nint* args = null;
 				// The native Reset decides whether resetting is supported; if it throws, the
 				// exception is rethrown here as a managed exception.
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
@@ -290,7 +290,7 @@ public sealed partial class ImmutableDictionary<TKey, TValue> : Object
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					nint exc = default(nint);
 					nint* args = null;
-					nint resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+					nint resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					// This is the non-generic current item, so value-type values arrive boxed and
 					// are wrapped as an Il2CppSystem.Object.
@@ -305,7 +305,7 @@ public sealed partial class ImmutableDictionary<TKey, TValue> : Object
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exc = default(nint);
 				nint* args = null;
-				nint resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_TValue__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_TValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+				nint resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_TValue__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_TValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// A zero result maps to null instead of a wrapper around a null pointer.
 				return (resultPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<TValue>>(resultPtr);
@@ -317,7 +317,7 @@ public sealed partial class ImmutableDictionary<TKey, TValue> : Object
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exc = default(nint);
 				nint* args = null;
-				nint resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+				nint resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return (resultPtr == 0) ? null : Il2CppObjectPool.Get<IEnumerator>(resultPtr);
 			}

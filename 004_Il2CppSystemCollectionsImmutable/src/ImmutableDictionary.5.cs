@@ -142,7 +142,7 @@ namespace Il2CppSystem.Collections.Immutable
                 *(nint*)(ptr + sizeof(nint) / sizeof(byte)) = Il2CppObjectBaseToPtr(valueComparer);
                 // Either comparer may be null here; Il2CppObjectBaseToPtr passes a zero pointer
                 // and the native constructor decides how to treat it.
-                IL2CPP.il2cpp_runtime_invoke(ImmutableDictionary<TKey, TValue>.Comparers.NativeMethodInfoPtr__ctor_Internal_Void_IEqualityComparer_1_TKey_IEqualityComparer_1_TValue_0, Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(ImmutableDictionary<TKey, TValue>.Comparers.NativeMethodInfoPtr__ctor_Internal_Void_IEqualityComparer_1_TKey_IEqualityComparer_1_TValue_0, Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
                 // Any exception thrown on the native side comes back through the out pointer and
                 // is rethrown here as a managed exception.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -159,7 +159,7 @@ namespace Il2CppSystem.Collections.Immutable
                     Il2CppObjectBaseToPtrNotNull(this);
                     nint exception = default;
                     // Getter with no arguments, so a null argument array is passed.
-                    nint intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableDictionary<TKey, TValue>.Comparers.NativeMethodInfoPtr_get_KeyComparer_Internal_get_IEqualityComparer_1_TKey_0, Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                    nint intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableDictionary<TKey, TValue>.Comparers.NativeMethodInfoPtr_get_KeyComparer_Internal_get_IEqualityComparer_1_TKey_0, Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     // A zero result maps to null, not to an empty wrapper.
                     return (intPtr == global::System.IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEqualityComparer<TKey>>(intPtr);
@@ -177,7 +177,7 @@ namespace Il2CppSystem.Collections.Immutable
                 {
                     Il2CppObjectBaseToPtrNotNull(this);
                     nint exception = default;
-                    nint intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableDictionary<TKey, TValue>.Comparers.NativeMethodInfoPtr_get_KeyOnlyComparer_Internal_get_IEqualityComparer_1_KeyValuePair_2_TKey_TValue_0, Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                    nint intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableDictionary<TKey, TValue>.Comparers.NativeMethodInfoPtr_get_KeyOnlyComparer_Internal_get_IEqualityComparer_1_KeyValuePair_2_TKey_TValue_0, Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     // Same null mapping as KeyComparer.
                     return (intPtr == global::System.IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEqualityComparer<Il2CppSystem.Collections.Generic.KeyValuePair<TKey, TValue>>>(intPtr);
@@ -192,7 +192,7 @@ namespace Il2CppSystem.Collections.Immutable
                 {
                     Il2CppObjectBaseToPtrNotNull(this);
                     nint exception = default;
-                    nint intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableDictionary<TKey, TValue>.Comparers.NativeMethodInfoPtr_get_ValueComparer_Internal_get_IEqualityComparer_1_TValue_0, Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                    nint intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableDictionary<TKey, TValue>.Comparers.NativeMethodInfoPtr_get_ValueComparer_Internal_get_IEqualityComparer_1_TValue_0, Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     // Same null mapping as KeyComparer.
                     return (intPtr == global::System.IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEqualityComparer<TValue>>(intPtr);
@@ -210,7 +210,7 @@ namespace Il2CppSystem.Collections.Immutable
                 {
                     Il2CppObjectBaseToPtrNotNull(this);
                     nint exception = default;
-                    nint intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableDictionary<TKey, TValue>.Comparers.NativeMethodInfoPtr_get_HashBucketEqualityComparer_Internal_get_IEqualityComparer_1_HashBucket_TKey_TValue_0, Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                    nint intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableDictionary<TKey, TValue>.Comparers.NativeMethodInfoPtr_get_HashBucketEqualityComparer_Internal_get_IEqualityComparer_1_HashBucket_TKey_TValue_0, Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     return (intPtr == global::System.IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEqualityComparer<ImmutableDictionary<TKey, TValue>.HashBucket>>(intPtr);
                 }
@@ -229,7 +229,7 @@ namespace Il2CppSystem.Collections.Immutable
                 *(nint*)ptr = IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(x));
                 *(nint*)(ptr + sizeof(nint) / sizeof(byte)) = IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(y));
                 // Runs the native Equals on this comparer instance with the two unboxed buckets.
-                nint intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableDictionary<TKey, TValue>.Comparers.NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_HashBucket_TKey_TValue_HashBucket_TKey_TValue_0, Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+                nint intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableDictionary<TKey, TValue>.Comparers.NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_HashBucket_TKey_TValue_HashBucket_TKey_TValue_0, Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The native invoke returns a boxed bool; unboxing gives a pointer to the payload,
                 // which is read directly. A null return here would fault, so the native method
@@ -246,7 +246,7 @@ namespace Il2CppSystem.Collections.Immutable
                 byte* ptr = stackalloc byte[sizeof(nint)];
                 nint exception = default;
                 *(nint*)ptr = IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(obj));
-                nint intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableDictionary<TKey, TValue>.Comparers.NativeMethodInfoPtr_GetHashCode_Public_Virtual_Final_New_Int32_HashBucket_TKey_TValue_0, Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+                nint intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableDictionary<TKey, TValue>.Comparers.NativeMethodInfoPtr_GetHashCode_Public_Virtual_Final_New_Int32_HashBucket_TKey_TValue_0, Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // Same pattern as Equals: the int hash comes back boxed and is read through the
                 // unboxed pointer.
@@ -267,7 +267,7 @@ namespace Il2CppSystem.Collections.Immutable
                 *(nint*)ptr = IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(x));
                 *(nint*)(ptr + sizeof(nint) / sizeof(byte)) = IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(y));
                 // The result is boxed and read the same way as in Equals.
-                nint intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableDictionary<TKey, TValue>.Comparers.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Boolean_KeyValuePair_2_TKey_TValue_KeyValuePair_2_TKey_TValue_0, Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+                nint intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableDictionary<TKey, TValue>.Comparers.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Boolean_KeyValuePair_2_TKey_TValue_KeyValuePair_2_TKey_TValue_0, Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
@@ -286,7 +286,7 @@ namespace Il2CppSystem.Collections.Immutable
                 byte* ptr = stackalloc byte[sizeof(nint)];
                 nint exception = default;
                 *(nint*)ptr = IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(obj));
-                nint intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableDictionary<TKey, TValue>.Comparers.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Int32_KeyValuePair_2_TKey_TValue_0, Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+                nint intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableDictionary<TKey, TValue>.Comparers.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Int32_KeyValuePair_2_TKey_TValue_0, Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
             }

@@ -95,7 +95,7 @@ namespace Il2CppSystem.Collections.Immutable
                 // The object was already allocated by the chained this(...) call; this step only
                 // runs the native constructor on it. Calling it again on the same object would
                 // rerun initialization on live state.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_ImmutableDictionary_2_TKey_TValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_ImmutableDictionary_2_TKey_TValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out exc);
                 // Native exceptions come back through exc rather than unwinding, so this check
                 // must follow every invoke or a failed call would look like a success.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -114,7 +114,7 @@ namespace Il2CppSystem.Collections.Immutable
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     System.IntPtr exc = System.IntPtr.Zero;
                     // Getters take no arguments, so a null argument array is passed.
-                    var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exc);
+                    var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     // Value-type results come back boxed; unboxing yields a pointer to the raw
                     // Int32, which is read directly. Reading the box as a different type would
@@ -136,7 +136,7 @@ namespace Il2CppSystem.Collections.Immutable
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     System.IntPtr exc = System.IntPtr.Zero;
-                    var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exc);
+                    var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     // Same unbox-and-read pattern as Count, read as a one-byte Boolean.
                     return *(System.Boolean*) IL2CPP.il2cpp_object_unbox(ret);
@@ -154,7 +154,7 @@ namespace Il2CppSystem.Collections.Immutable
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     System.IntPtr exc = System.IntPtr.Zero;
-                    var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Keys_Public_Virtual_Final_New_get_IEnumerable_1_TKey_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exc);
+                    var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Keys_Public_Virtual_Final_New_get_IEnumerable_1_TKey_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     // A zero pointer from the native side maps to null. Any other pointer goes
                     // through the object pool, so the same native object maps to one wrapper
@@ -175,7 +175,7 @@ namespace Il2CppSystem.Collections.Immutable
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     System.IntPtr exc = System.IntPtr.Zero;
-                    var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ICollection_1_TKey_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exc);
+                    var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ICollection_1_TKey_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     // Zero maps to null, as in Keys.
                     return ret == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.ICollection<TKey>>(ret);
@@ -193,7 +193,7 @@ namespace Il2CppSystem.Collections.Immutable
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     System.IntPtr exc = System.IntPtr.Zero;
-                    var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Values_Public_Virtual_Final_New_get_IEnumerable_1_TValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exc);
+                    var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Values_Public_Virtual_Final_New_get_IEnumerable_1_TValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     // Same null-or-pooled wrapping as Keys, typed for TValue.
                     return ret == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<TValue>>(ret);
@@ -211,7 +211,7 @@ namespace Il2CppSystem.Collections.Immutable
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     System.IntPtr exc = System.IntPtr.Zero;
-                    var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ICollection_1_TValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exc);
+                    var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ICollection_1_TValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     // Zero maps to null; otherwise the pooled wrapper is returned.
                     return ret == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.ICollection<TValue>>(ret);

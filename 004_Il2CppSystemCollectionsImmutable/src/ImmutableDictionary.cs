@@ -24,7 +24,7 @@ public abstract class ImmutableDictionary : Object
 		intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(keyComparer);
 		intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(valueComparer);
 		// The target is static, so the instance pointer is zero.
-		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Create_Public_Static_ImmutableDictionary_2_TKey_TValue_IEqualityComparer_1_TKey_IEqualityComparer_1_TValue_0<TKey, TValue>.Pointer, (nint)0, (void**)intPtr, ref exc);
+		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Create_Public_Static_ImmutableDictionary_2_TKey_TValue_IEqualityComparer_1_TKey_IEqualityComparer_1_TValue_0<TKey, TValue>.Pointer, (nint)0, (void**)intPtr, out exc);
 		// A native exception is rethrown here as a managed one before the result is read, so an
 		// exception never turns into a null return.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -42,7 +42,7 @@ public abstract class ImmutableDictionary : Object
 		nint* intPtr = stackalloc nint[2];
 		intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(keyComparer);
 		intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(valueComparer);
-		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_CreateBuilder_Public_Static_Builder_TKey_TValue_IEqualityComparer_1_TKey_IEqualityComparer_1_TValue_0<TKey, TValue>.Pointer, (nint)0, (void**)intPtr, ref exc);
+		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_CreateBuilder_Public_Static_Builder_TKey_TValue_IEqualityComparer_1_TKey_IEqualityComparer_1_TValue_0<TKey, TValue>.Pointer, (nint)0, (void**)intPtr, out exc);
 		// This has the same exception ordering as in Create: it throws before the result is
 		// inspected.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -93,8 +93,8 @@ public abstract class ImmutableDictionary : Object
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ImmutableDictionary>.NativeClassPtr);
 		// Only the open generic method definitions are resolved here; they are closed over TKey
 		// and TValue in the nested store classes.
-		NativeMethodInfoPtr_Create_Public_Static_ImmutableDictionary_2_TKey_TValue_IEqualityComparer_1_TKey_IEqualityComparer_1_TValue_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ImmutableDictionary>.NativeClassPtr, 100663495u);
-		NativeMethodInfoPtr_CreateBuilder_Public_Static_Builder_TKey_TValue_IEqualityComparer_1_TKey_IEqualityComparer_1_TValue_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ImmutableDictionary>.NativeClassPtr, 100663496u);
+		NativeMethodInfoPtr_Create_Public_Static_ImmutableDictionary_2_TKey_TValue_IEqualityComparer_1_TKey_IEqualityComparer_1_TValue_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ImmutableDictionary>.NativeClassPtr, 100663495);
+		NativeMethodInfoPtr_CreateBuilder_Public_Static_Builder_TKey_TValue_IEqualityComparer_1_TKey_IEqualityComparer_1_TValue_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ImmutableDictionary>.NativeClassPtr, 100663496);
 	}
 
 	/// <summary>

@@ -22,7 +22,7 @@ public sealed partial class ImmutableDictionary<TKey, TValue> : Il2CppSystem.Obj
                 // MutationInput is a value type, so the call needs the unboxed data pointer as its
                 // receiver, not the managed wrapper's object pointer; passing the boxed object
                 // would shift every field read by one header.
-                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_KeyComparer_Internal_get_IEqualityComparer_1_TKey_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_KeyComparer_Internal_get_IEqualityComparer_1_TKey_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
                 // A native exception is only stored in exc; this rethrows it on the managed side
                 // before the returned pointer is used.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -39,7 +39,7 @@ public sealed partial class ImmutableDictionary<TKey, TValue> : Il2CppSystem.Obj
             get
             {
                 IntPtr exc = default;
-                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_KeyOnlyComparer_Internal_get_IEqualityComparer_1_KeyValuePair_2_TKey_TValue_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_KeyOnlyComparer_Internal_get_IEqualityComparer_1_KeyValuePair_2_TKey_TValue_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return num != 0 ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEqualityComparer<Il2CppSystem.Collections.Generic.KeyValuePair<TKey, TValue>>>(num) : null;
             }
@@ -52,7 +52,7 @@ public sealed partial class ImmutableDictionary<TKey, TValue> : Il2CppSystem.Obj
             get
             {
                 IntPtr exc = default;
-                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ValueComparer_Internal_get_IEqualityComparer_1_TValue_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ValueComparer_Internal_get_IEqualityComparer_1_TValue_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return num != 0 ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEqualityComparer<TValue>>(num) : null;
             }
@@ -65,7 +65,7 @@ public sealed partial class ImmutableDictionary<TKey, TValue> : Il2CppSystem.Obj
             get
             {
                 IntPtr exc = default;
-                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HashBucketComparer_Internal_get_IEqualityComparer_1_HashBucket_TKey_TValue_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HashBucketComparer_Internal_get_IEqualityComparer_1_HashBucket_TKey_TValue_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return num != 0 ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEqualityComparer<ImmutableDictionary<TKey, TValue>.HashBucket>>(num) : null;
             }
@@ -187,7 +187,7 @@ public sealed partial class ImmutableDictionary<TKey, TValue> : Il2CppSystem.Obj
             IntPtr exc = default;
             // Allocation happens in the chained constructor; this call then runs the native
             // constructor on the unboxed data of the new object.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_MutationInput_TKey_TValue_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_MutationInput_TKey_TValue_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -198,7 +198,7 @@ public sealed partial class ImmutableDictionary<TKey, TValue> : Il2CppSystem.Obj
             get
             {
                 IntPtr exc = default;
-                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Root_Internal_get_SortedInt32KeyNode_1_HashBucket_TKey_TValue_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Root_Internal_get_SortedInt32KeyNode_1_HashBucket_TKey_TValue_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return num != 0 ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<SortedInt32KeyNode<ImmutableDictionary<TKey, TValue>.HashBucket>>(num) : null;
             }
@@ -210,7 +210,7 @@ public sealed partial class ImmutableDictionary<TKey, TValue> : Il2CppSystem.Obj
             get
             {
                 IntPtr exc = default;
-                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CountAdjustment_Internal_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CountAdjustment_Internal_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The native getter returns the int boxed, so the result is unboxed and read as
                 // four bytes; a zero pointer here would be dereferenced, not mapped to null like
@@ -232,7 +232,7 @@ public sealed partial class ImmutableDictionary<TKey, TValue> : Il2CppSystem.Obj
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr(priorMap);
             IntPtr exc = default;
-            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Finalize_Internal_ImmutableDictionary_2_TKey_TValue_ImmutableDictionary_2_TKey_TValue_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
+            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Finalize_Internal_ImmutableDictionary_2_TKey_TValue_ImmutableDictionary_2_TKey_TValue_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // A zero return is mapped to null; any other pointer is wrapped through the object
             // pool.

@@ -60,7 +60,7 @@ public sealed partial class ImmutableDictionary<TKey, TValue> : global::Il2CppSy
                 args[0] = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(bucket));
                 // The constructor runs on the unboxed payload of this new boxed instance, so the
                 // native code writes its fields in place inside the box.
-                global::System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_HashBucket_TKey_TValue_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
+                global::System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_HashBucket_TKey_TValue_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -78,7 +78,7 @@ public sealed partial class ImmutableDictionary<TKey, TValue> : global::Il2CppSy
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     global::System.IntPtr exc = default;
                     void** 	__args = null;
-                    var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, ref exc);
+                    var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     // A zero pointer from native code maps to null. Any other pointer maps to a
                     // pooled managed wrapper.
@@ -98,7 +98,7 @@ public sealed partial class ImmutableDictionary<TKey, TValue> : global::Il2CppSy
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     global::System.IntPtr exc = default;
                     void** 	__args = null;
-                    var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Current_Public_Virtual_Final_New_get_KeyValuePair_2_TKey_TValue_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, ref exc);
+                    var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Current_Public_Virtual_Final_New_get_KeyValuePair_2_TKey_TValue_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     // KeyValuePair is returned as a boxed native pointer and wrapped directly. No
                     // null check is made here.
@@ -113,7 +113,7 @@ public sealed partial class ImmutableDictionary<TKey, TValue> : global::Il2CppSy
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 global::System.IntPtr exc = default;
                 void** 	__args = null;
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Public_Virtual_Final_New_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, ref exc);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Public_Virtual_Final_New_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The native bool is returned boxed. Its payload is read through the unboxed
                 // pointer.
@@ -129,7 +129,7 @@ public sealed partial class ImmutableDictionary<TKey, TValue> : global::Il2CppSy
                 void** 	__args = null;
                 // Reset and Dispose run on the same unboxed payload, so their effects stay in this
                 // box and are visible through its other members.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -140,7 +140,7 @@ public sealed partial class ImmutableDictionary<TKey, TValue> : global::Il2CppSy
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 global::System.IntPtr exc = default;
                 void** 	__args = null;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 

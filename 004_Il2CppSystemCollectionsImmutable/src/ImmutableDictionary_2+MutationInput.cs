@@ -61,7 +61,7 @@ public sealed partial class ImmutableDictionary<TKey, TValue> : global::Il2CppSy
             args[1] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(comparers);
             // Unlike the Enumerator constructor, reference arguments are passed as plain object
             // pointers, not unboxed. Only this value-type instance is unboxed.
-            global::System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_SortedInt32KeyNode_1_HashBucket_TKey_TValue_Comparers_TKey_TValue_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
+            global::System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_SortedInt32KeyNode_1_HashBucket_TKey_TValue_Comparers_TKey_TValue_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -75,7 +75,7 @@ public sealed partial class ImmutableDictionary<TKey, TValue> : global::Il2CppSy
             // map is passed as a reference pointer. A null map reaches native code as zero, and
             // any exception it raises surfaces through exc.
             args[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(map);
-            global::System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_ImmutableDictionary_2_TKey_TValue_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
+            global::System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_ImmutableDictionary_2_TKey_TValue_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -95,7 +95,7 @@ public sealed partial class ImmutableDictionary<TKey, TValue> : global::Il2CppSy
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 global::System.IntPtr exc = default;
                 void** 	__args = null;
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Root_Internal_get_SortedInt32KeyNode_1_HashBucket_TKey_TValue_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, ref exc);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Root_Internal_get_SortedInt32KeyNode_1_HashBucket_TKey_TValue_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // A zero root from native code yields null, so callers must handle a null Root.
                 return ret == global::System.IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Immutable.SortedInt32KeyNode<Il2CppSystem.Collections.Immutable.ImmutableDictionary<TKey, TValue>.HashBucket>>(ret);
@@ -114,7 +114,7 @@ public sealed partial class ImmutableDictionary<TKey, TValue> : global::Il2CppSy
                 void** 	__args = null;
                 // This getter has no cached scan attributes, but it follows the same invoke
                 // pattern on the unboxed value as Root.
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Comparers_Internal_get_Comparers_TKey_TValue_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, ref exc);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Comparers_Internal_get_Comparers_TKey_TValue_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // A zero result yields null, like Root.
                 return ret == global::System.IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Immutable.ImmutableDictionary<TKey, TValue>.Comparers>(ret);

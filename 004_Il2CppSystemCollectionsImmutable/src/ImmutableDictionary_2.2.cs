@@ -123,7 +123,7 @@ public sealed partial class ImmutableDictionary<TKey, TValue> : Il2CppSystem.Obj
 		// zero pointer.
 		var __params = stackalloc nint[1] { IL2CPP.Il2CppObjectBaseToPtr(comparers) };
 		// The method is static, so the instance pointer passed to the runtime is zero.
-		var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EmptyWithComparers_Private_Static_ImmutableDictionary_2_TKey_TValue_Comparers_TKey_TValue_0, (nint)0, (void**)__params, ref il2cppException);
+		var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EmptyWithComparers_Private_Static_ImmutableDictionary_2_TKey_TValue_Comparers_TKey_TValue_0, (nint)0, (void**)__params, out il2cppException);
 		// A managed exception thrown on the native side is rethrown here before any result is
 		// read.
 		Il2CppException.RaiseExceptionIfNecessary(il2cppException);
@@ -139,7 +139,7 @@ public sealed partial class ImmutableDictionary<TKey, TValue> : Il2CppSystem.Obj
 		// Both arguments are value types, so the runtime receives pointers to their unboxed data;
 		// a null boxed argument throws before the call because of the NotNull conversion.
 		var __params = stackalloc nint[2] { IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(keyValuePair)), IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(origin)) };
-		var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Contains_Private_Static_Boolean_KeyValuePair_2_TKey_TValue_MutationInput_TKey_TValue_0, (nint)0, (void**)__params, ref il2cppException);
+		var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Contains_Private_Static_Boolean_KeyValuePair_2_TKey_TValue_MutationInput_TKey_TValue_0, (nint)0, (void**)__params, out il2cppException);
 		Il2CppException.RaiseExceptionIfNecessary(il2cppException);
 		// The runtime returns the bool boxed, so the result is unboxed and read as a single bool.
 		var __returnVal = *(bool*)IL2CPP.il2cpp_object_unbox(__result);
@@ -154,7 +154,7 @@ public sealed partial class ImmutableDictionary<TKey, TValue> : Il2CppSystem.Obj
 		var __params = stackalloc nint[1] { IL2CPP.Il2CppObjectBaseToPtr(key) };
 		// Instance calls pass this object's native pointer, so calling on a wrapper whose pointer
 		// is null throws rather than invoking.
-		var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IDictionary_Contains_Private_Virtual_Final_New_Boolean_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref il2cppException);
+		var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IDictionary_Contains_Private_Virtual_Final_New_Boolean_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out il2cppException);
 		Il2CppException.RaiseExceptionIfNecessary(il2cppException);
 		var __returnVal = *(bool*)IL2CPP.il2cpp_object_unbox(__result);
 		return __returnVal;
@@ -165,7 +165,7 @@ public sealed partial class ImmutableDictionary<TKey, TValue> : Il2CppSystem.Obj
 	public unsafe Il2CppSystem.Collections.IDictionaryEnumerator System_Collections_IDictionary_GetEnumerator()
 	{
 		var il2cppException = default(nint);
-		var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IDictionary_GetEnumerator_Private_Virtual_Final_New_IDictionaryEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2cppException);
+		var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IDictionary_GetEnumerator_Private_Virtual_Final_New_IDictionaryEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2cppException);
 		Il2CppException.RaiseExceptionIfNecessary(il2cppException);
 		var __resultObject = __result == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IDictionaryEnumerator>(__result);
 		return __resultObject;
@@ -178,7 +178,7 @@ public sealed partial class ImmutableDictionary<TKey, TValue> : Il2CppSystem.Obj
 		var il2cppException = default(nint);
 		var __params = stackalloc nint[1] { IL2CPP.Il2CppObjectBaseToPtr(key) };
 		// The void result pointer is ignored; only the exception check matters.
-		var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IDictionary_Remove_Private_Virtual_Final_New_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref il2cppException);
+		var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IDictionary_Remove_Private_Virtual_Final_New_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out il2cppException);
 		Il2CppException.RaiseExceptionIfNecessary(il2cppException);
 	}
 
@@ -189,7 +189,7 @@ public sealed partial class ImmutableDictionary<TKey, TValue> : Il2CppSystem.Obj
 	{
 		var il2cppException = default(nint);
 		var __params = stackalloc nint[1] { IL2CPP.Il2CppObjectBaseToPtr(key) };
-		var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IDictionary_get_Item_Private_Virtual_Final_New_get_Object_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref il2cppException);
+		var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IDictionary_get_Item_Private_Virtual_Final_New_get_Object_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out il2cppException);
 		Il2CppException.RaiseExceptionIfNecessary(il2cppException);
 		// A zero result maps to null, so a missing key and a stored null both come back as null
 		// here.
@@ -205,7 +205,7 @@ public sealed partial class ImmutableDictionary<TKey, TValue> : Il2CppSystem.Obj
 		var il2cppException = default(nint);
 		var __params = stackalloc nint[2] { IL2CPP.Il2CppObjectBaseToPtr(key), IL2CPP.Il2CppObjectBaseToPtr(value) };
 		// Key and value are both passed as object pointers, with null sent as zero.
-		var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IDictionary_set_Item_Private_Virtual_Final_New_set_Void_Object_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref il2cppException);
+		var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IDictionary_set_Item_Private_Virtual_Final_New_set_Void_Object_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out il2cppException);
 		Il2CppException.RaiseExceptionIfNecessary(il2cppException);
 	}
 
@@ -214,7 +214,7 @@ public sealed partial class ImmutableDictionary<TKey, TValue> : Il2CppSystem.Obj
 	public unsafe void System_Collections_IDictionary_Clear()
 	{
 		var il2cppException = default(nint);
-		var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IDictionary_Clear_Private_Virtual_Final_New_Void_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2cppException);
+		var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IDictionary_Clear_Private_Virtual_Final_New_Void_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2cppException);
 		Il2CppException.RaiseExceptionIfNecessary(il2cppException);
 	}
 
@@ -227,7 +227,7 @@ public sealed partial class ImmutableDictionary<TKey, TValue> : Il2CppSystem.Obj
 			var il2cppException = default(nint);
 			// SyncRoot is an explicit interface getter on the native side and is invoked through
 			// that interface method's handle.
-			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_ICollection_get_SyncRoot_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2cppException);
+			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_ICollection_get_SyncRoot_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2cppException);
 			Il2CppException.RaiseExceptionIfNecessary(il2cppException);
 			var __resultObject = __result == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(__result);
 			return __resultObject;
@@ -241,7 +241,7 @@ public sealed partial class ImmutableDictionary<TKey, TValue> : Il2CppSystem.Obj
 		get
 		{
 			var il2cppException = default(nint);
-			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_ICollection_get_IsSynchronized_Private_Virtual_Final_New_get_Boolean_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2cppException);
+			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_ICollection_get_IsSynchronized_Private_Virtual_Final_New_get_Boolean_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2cppException);
 			Il2CppException.RaiseExceptionIfNecessary(il2cppException);
 			// Same boxed-bool unboxing as the other bool-returning calls.
 			var __returnVal = *(bool*)IL2CPP.il2cpp_object_unbox(__result);
@@ -256,7 +256,7 @@ public sealed partial class ImmutableDictionary<TKey, TValue> : Il2CppSystem.Obj
 		var il2cppException = default(nint);
 		// Returns the generic pair enumerator through the method bound to that handle; a zero
 		// result becomes null.
-		var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_KeyValuePair_2_TKey_TValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2cppException);
+		var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_KeyValuePair_2_TKey_TValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2cppException);
 		Il2CppException.RaiseExceptionIfNecessary(il2cppException);
 		var __resultObject = __result == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<Il2CppSystem.Collections.Generic.KeyValuePair<TKey, TValue>>>(__result);
 		return __resultObject;
@@ -267,7 +267,7 @@ public sealed partial class ImmutableDictionary<TKey, TValue> : Il2CppSystem.Obj
 	public unsafe Il2CppSystem.Collections.IEnumerator System_Collections_IEnumerable_GetEnumerator()
 	{
 		var il2cppException = default(nint);
-		var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2cppException);
+		var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2cppException);
 		Il2CppException.RaiseExceptionIfNecessary(il2cppException);
 		var __resultObject = __result == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(__result);
 		return __resultObject;

@@ -34,41 +34,17 @@ namespace Il2CppSystem.Collections.Immutable
         private static readonly IntPtr NativeMethodInfoPtr_Clear_Public_ImmutableDictionary_2_TKey_TValue_0;
         private static readonly IntPtr NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0;
         private static readonly IntPtr NativeMethodInfoPtr_get_IsEmpty_Public_get_Boolean_0;
-        private static readonly IntPtr NativeMethodInfoPtr_get_KeyComparer_Public_Virtual_Final_New_get_IEqualityComparer_1_TKey_0;
-        private static readonly IntPtr NativeMethodInfoPtr_get_ValueComparer_Public_get_IEqualityComparer_1_TValue_0;
-        private static readonly IntPtr NativeMethodInfoPtr_get_Keys_Public_Virtual_Final_New_get_IEnumerable_1_TKey_0;
-        private static readonly IntPtr NativeMethodInfoPtr_get_Values_Public_Virtual_Final_New_get_IEnumerable_1_TValue_0;
-        /// <summary>
-        /// These handles carry the generic placeholder name Method in place of the member's own
-        /// name. The signature suffix is the only thing that tells them apart. Two handles can
-        /// differ by a single token, as with the TKey and TValue collection getters here, so
-        /// renaming or reordering them risks pointing a wrapper at the wrong native method.
-        /// </summary>
-        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ICollection_1_TKey_0;
-        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ICollection_1_TValue_0;
-        /// <summary>
-        /// Returns the mutation input that the static helpers further down take as their argument.
-        /// </summary>
-        private static readonly IntPtr NativeMethodInfoPtr_get_Origin_Private_get_MutationInput_TKey_TValue_0;
         private static readonly IntPtr NativeMethodInfoPtr_get_Item_Public_Virtual_Final_New_get_TValue_TKey_0;
         private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_TValue_TKey_0;
         private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_set_Void_TKey_TValue_0;
-        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Boolean_0;
-        private static readonly IntPtr NativeMethodInfoPtr_ToBuilder_Public_Builder_TKey_TValue_0;
         private static readonly IntPtr NativeMethodInfoPtr_ContainsKey_Public_Virtual_Final_New_Boolean_TKey_0;
-        private static readonly IntPtr NativeMethodInfoPtr_Contains_Public_Virtual_Final_New_Boolean_KeyValuePair_2_TKey_TValue_0;
         /// <summary>
         /// The TValue out value is passed by reference, as the byref token in its signature shows.
         /// </summary>
         private static readonly IntPtr NativeMethodInfoPtr_TryGetValue_Public_Virtual_Final_New_Boolean_TKey_byref_TValue_0;
-        private static readonly IntPtr NativeMethodInfoPtr_WithComparers_Public_ImmutableDictionary_2_TKey_TValue_IEqualityComparer_1_TKey_IEqualityComparer_1_TValue_0;
         private static readonly IntPtr NativeMethodInfoPtr_ContainsValue_Public_Virtual_Final_New_Boolean_TValue_0;
-        private static readonly IntPtr NativeMethodInfoPtr_GetEnumerator_Public_Enumerator_TKey_TValue_0;
         private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_TKey_TValue_0;
         private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Boolean_TKey_0;
-        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_KeyValuePair_2_TKey_TValue_0;
-        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0;
-        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Boolean_KeyValuePair_2_TKey_TValue_0;
         private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_Il2CppReferenceArray_1_KeyValuePair_2_TKey_TValue_Int32_0;
         /// <summary>
         /// Explicit implementations of the non-generic IDictionary, ICollection and IEnumerable
@@ -76,11 +52,6 @@ namespace Il2CppSystem.Collections.Immutable
         /// names. Where a suffix ends in 1, as on IsFixedSize, IsReadOnly, Clear and
         /// IsSynchronized, it keeps the handle apart from another member with the same base name.
         /// </summary>
-        private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IDictionary_get_IsFixedSize_Private_Virtual_Final_New_get_Boolean_1;
-        private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IDictionary_get_IsReadOnly_Private_Virtual_Final_New_get_Boolean_1;
-        private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IDictionary_get_Keys_Private_Virtual_Final_New_get_ICollection_0;
-        private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IDictionary_get_Values_Private_Virtual_Final_New_get_ICollection_0;
-        private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IDictionary_Add_Private_Virtual_Final_New_Void_Object_Object_0;
         private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IDictionary_Contains_Private_Virtual_Final_New_Boolean_Object_0;
         private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IDictionary_GetEnumerator_Private_Virtual_Final_New_IDictionaryEnumerator_0;
         private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IDictionary_Remove_Private_Virtual_Final_New_Void_Object_0;

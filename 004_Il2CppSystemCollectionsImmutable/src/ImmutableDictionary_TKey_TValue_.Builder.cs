@@ -27,7 +27,7 @@ public unsafe sealed partial class ImmutableDictionary<TKey, TValue>
                 // With no parameters, a null argument array is passed. The method-info pointer
                 // selects the explicit IDictionary.IsFixedSize implementation, not an overload by
                 // name.
-                System.IntPtr __ret = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)ImmutableDictionary<TKey, TValue>.Builder.NativeMethodInfoPtr_System_Collections_IDictionary_get_IsFixedSize_Private_Virtual_Final_New_get_Boolean_1, thisPtr, (void**)__args, ref __exception);
+                System.IntPtr __ret = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)ImmutableDictionary<TKey, TValue>.Builder.NativeMethodInfoPtr_System_Collections_IDictionary_get_IsFixedSize_Private_Virtual_Final_New_get_Boolean_1, thisPtr, (void**)__args, out __exception);
                 // This must run before the result is touched. When the native call throws, __ret
                 // is zero and unboxing it would fault instead of surfacing the managed exception.
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -48,7 +48,7 @@ public unsafe sealed partial class ImmutableDictionary<TKey, TValue>
                 var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr __exception = default;
                 System.IntPtr* __args = null;
-                System.IntPtr __ret = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)ImmutableDictionary<TKey, TValue>.Builder.NativeMethodInfoPtr_System_Collections_IDictionary_get_IsReadOnly_Private_Virtual_Final_New_get_Boolean_1, thisPtr, (void**)__args, ref __exception);
+                System.IntPtr __ret = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)ImmutableDictionary<TKey, TValue>.Builder.NativeMethodInfoPtr_System_Collections_IDictionary_get_IsReadOnly_Private_Virtual_Final_New_get_Boolean_1, thisPtr, (void**)__args, out __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(__ret);
             }
@@ -62,7 +62,7 @@ public unsafe sealed partial class ImmutableDictionary<TKey, TValue>
                 var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr __exception = default;
                 System.IntPtr* __args = null;
-                System.IntPtr __ret = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)ImmutableDictionary<TKey, TValue>.Builder.NativeMethodInfoPtr_System_Collections_IDictionary_get_Keys_Private_Virtual_Final_New_get_ICollection_0, thisPtr, (void**)__args, ref __exception);
+                System.IntPtr __ret = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)ImmutableDictionary<TKey, TValue>.Builder.NativeMethodInfoPtr_System_Collections_IDictionary_get_Keys_Private_Virtual_Final_New_get_ICollection_0, thisPtr, (void**)__args, out __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
                 // The native collection is wrapped through the pool. A zero return maps to null
                 // instead of a wrapper around a dead pointer.
@@ -79,7 +79,7 @@ public unsafe sealed partial class ImmutableDictionary<TKey, TValue>
                 var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr __exception = default;
                 System.IntPtr* __args = null;
-                System.IntPtr __ret = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)ImmutableDictionary<TKey, TValue>.Builder.NativeMethodInfoPtr_System_Collections_IDictionary_get_Values_Private_Virtual_Final_New_get_ICollection_0, thisPtr, (void**)__args, ref __exception);
+                System.IntPtr __ret = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)ImmutableDictionary<TKey, TValue>.Builder.NativeMethodInfoPtr_System_Collections_IDictionary_get_Values_Private_Virtual_Final_New_get_ICollection_0, thisPtr, (void**)__args, out __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
                 return __ret == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.ICollection>(__ret);
             }
@@ -94,7 +94,7 @@ public unsafe sealed partial class ImmutableDictionary<TKey, TValue>
                 var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr __exception = default;
                 System.IntPtr* __args = null;
-                System.IntPtr __ret = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)ImmutableDictionary<TKey, TValue>.Builder.NativeMethodInfoPtr_System_Collections_ICollection_get_SyncRoot_Private_Virtual_Final_New_get_Object_0, thisPtr, (void**)__args, ref __exception);
+                System.IntPtr __ret = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)ImmutableDictionary<TKey, TValue>.Builder.NativeMethodInfoPtr_System_Collections_ICollection_get_SyncRoot_Private_Virtual_Final_New_get_Object_0, thisPtr, (void**)__args, out __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
                 return __ret == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(__ret);
             }
@@ -109,7 +109,7 @@ public unsafe sealed partial class ImmutableDictionary<TKey, TValue>
                 var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr __exception = default;
                 System.IntPtr* __args = null;
-                System.IntPtr __ret = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)ImmutableDictionary<TKey, TValue>.Builder.NativeMethodInfoPtr_System_Collections_ICollection_get_IsSynchronized_Private_Virtual_Final_New_get_Boolean_1, thisPtr, (void**)__args, ref __exception);
+                System.IntPtr __ret = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)ImmutableDictionary<TKey, TValue>.Builder.NativeMethodInfoPtr_System_Collections_ICollection_get_IsSynchronized_Private_Virtual_Final_New_get_Boolean_1, thisPtr, (void**)__args, out __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(__ret);
             }
@@ -129,7 +129,7 @@ public unsafe sealed partial class ImmutableDictionary<TKey, TValue>
             // exception, so any null check happens on the native side.
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(key);
             __args[1] = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_runtime_invoke((System.IntPtr)ImmutableDictionary<TKey, TValue>.Builder.NativeMethodInfoPtr_System_Collections_IDictionary_Add_Private_Virtual_Final_New_Void_Object_Object_0, thisPtr, (void**)__args, ref __exception);
+            IL2CPP.il2cpp_runtime_invoke((System.IntPtr)ImmutableDictionary<TKey, TValue>.Builder.NativeMethodInfoPtr_System_Collections_IDictionary_Add_Private_Virtual_Final_New_Void_Object_Object_0, thisPtr, (void**)__args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -141,7 +141,7 @@ public unsafe sealed partial class ImmutableDictionary<TKey, TValue>
             System.IntPtr __exception = default;
             System.IntPtr* __args = stackalloc System.IntPtr[1];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(key);
-            System.IntPtr __ret = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)ImmutableDictionary<TKey, TValue>.Builder.NativeMethodInfoPtr_System_Collections_IDictionary_Contains_Private_Virtual_Final_New_Boolean_Object_0, thisPtr, (void**)__args, ref __exception);
+            System.IntPtr __ret = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)ImmutableDictionary<TKey, TValue>.Builder.NativeMethodInfoPtr_System_Collections_IDictionary_Contains_Private_Virtual_Final_New_Boolean_Object_0, thisPtr, (void**)__args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(__ret);
         }
@@ -153,7 +153,7 @@ public unsafe sealed partial class ImmutableDictionary<TKey, TValue>
             var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception = default;
             System.IntPtr* __args = null;
-            System.IntPtr __ret = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)ImmutableDictionary<TKey, TValue>.Builder.NativeMethodInfoPtr_System_Collections_IDictionary_GetEnumerator_Private_Virtual_Final_New_IDictionaryEnumerator_0, thisPtr, (void**)__args, ref __exception);
+            System.IntPtr __ret = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)ImmutableDictionary<TKey, TValue>.Builder.NativeMethodInfoPtr_System_Collections_IDictionary_GetEnumerator_Private_Virtual_Final_New_IDictionaryEnumerator_0, thisPtr, (void**)__args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             // The enumerator is a reference type here, unlike the one from GetEnumerator, so it
             // comes from the pool and may be null.
@@ -170,7 +170,7 @@ public unsafe sealed partial class ImmutableDictionary<TKey, TValue>
             // Removing a key that is not present is decided natively. Only a thrown native
             // exception reaches the caller.
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(key);
-            IL2CPP.il2cpp_runtime_invoke((System.IntPtr)ImmutableDictionary<TKey, TValue>.Builder.NativeMethodInfoPtr_System_Collections_IDictionary_Remove_Private_Virtual_Final_New_Void_Object_0, thisPtr, (void**)__args, ref __exception);
+            IL2CPP.il2cpp_runtime_invoke((System.IntPtr)ImmutableDictionary<TKey, TValue>.Builder.NativeMethodInfoPtr_System_Collections_IDictionary_Remove_Private_Virtual_Final_New_Void_Object_0, thisPtr, (void**)__args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -185,7 +185,7 @@ public unsafe sealed partial class ImmutableDictionary<TKey, TValue>
                 System.IntPtr __exception = default;
                 System.IntPtr* __args = stackalloc System.IntPtr[1];
                 __args[0] = IL2CPP.Il2CppObjectBaseToPtr(key);
-                System.IntPtr __ret = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)ImmutableDictionary<TKey, TValue>.Builder.NativeMethodInfoPtr_System_Collections_IDictionary_get_Item_Private_Virtual_Final_New_get_Object_Object_0, thisPtr, (void**)__args, ref __exception);
+                System.IntPtr __ret = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)ImmutableDictionary<TKey, TValue>.Builder.NativeMethodInfoPtr_System_Collections_IDictionary_get_Item_Private_Virtual_Final_New_get_Object_Object_0, thisPtr, (void**)__args, out __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
                 // A zero return, such as a missing key if the native side yields null, reads as
                 // null. It cannot be told apart from a stored null value.
@@ -202,7 +202,7 @@ public unsafe sealed partial class ImmutableDictionary<TKey, TValue>
                 // The indexer setter packs key then value in that order. The native set_Item
                 // expects the arguments in this slot order.
                 __args[1] = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_runtime_invoke((System.IntPtr)ImmutableDictionary<TKey, TValue>.Builder.NativeMethodInfoPtr_System_Collections_IDictionary_set_Item_Private_Virtual_Final_New_set_Void_Object_Object_0, thisPtr, (void**)__args, ref __exception);
+                IL2CPP.il2cpp_runtime_invoke((System.IntPtr)ImmutableDictionary<TKey, TValue>.Builder.NativeMethodInfoPtr_System_Collections_IDictionary_set_Item_Private_Virtual_Final_New_set_Void_Object_Object_0, thisPtr, (void**)__args, out __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
             }
         }
@@ -216,7 +216,7 @@ public unsafe sealed partial class ImmutableDictionary<TKey, TValue>
                 var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr __exception = default;
                 System.IntPtr* __args = null;
-                System.IntPtr __ret = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)ImmutableDictionary<TKey, TValue>.Builder.NativeMethodInfoPtr_get_Version_Internal_get_Int32_0, thisPtr, (void**)__args, ref __exception);
+                System.IntPtr __ret = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)ImmutableDictionary<TKey, TValue>.Builder.NativeMethodInfoPtr_get_Version_Internal_get_Int32_0, thisPtr, (void**)__args, out __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
                 // The int result is boxed like the bool getters and unboxed here. Callers can
                 // compare two reads of Version to detect that the builder changed in between.
@@ -233,7 +233,7 @@ public unsafe sealed partial class ImmutableDictionary<TKey, TValue>
                 var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr __exception = default;
                 System.IntPtr* __args = null;
-                System.IntPtr __ret = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)ImmutableDictionary<TKey, TValue>.Builder.NativeMethodInfoPtr_get_Origin_Private_get_MutationInput_TKey_TValue_0, thisPtr, (void**)__args, ref __exception);
+                System.IntPtr __ret = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)ImmutableDictionary<TKey, TValue>.Builder.NativeMethodInfoPtr_get_Origin_Private_get_MutationInput_TKey_TValue_0, thisPtr, (void**)__args, out __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
                 // MutationInput is a value type, so it is wrapped around the returned pointer
                 // instead of being taken from the object pool. A zero pointer is still wrapped and
@@ -251,7 +251,7 @@ public unsafe sealed partial class ImmutableDictionary<TKey, TValue>
                 var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr __exception = default;
                 System.IntPtr* __args = null;
-                System.IntPtr __ret = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)ImmutableDictionary<TKey, TValue>.Builder.NativeMethodInfoPtr_get_Root_Private_get_SortedInt32KeyNode_1_HashBucket_TKey_TValue_0, thisPtr, (void**)__args, ref __exception);
+                System.IntPtr __ret = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)ImmutableDictionary<TKey, TValue>.Builder.NativeMethodInfoPtr_get_Root_Private_get_SortedInt32KeyNode_1_HashBucket_TKey_TValue_0, thisPtr, (void**)__args, out __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
                 // A zero pointer maps to null, so an empty tree may read as null rather than an
                 // empty node. Other pointers go through the object pool, so repeated reads of the
@@ -268,7 +268,7 @@ public unsafe sealed partial class ImmutableDictionary<TKey, TValue>
                 // A null value is passed as a zero pointer and clears the root on the native side.
                 // No managed check stands in between.
                 __args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_runtime_invoke((System.IntPtr)ImmutableDictionary<TKey, TValue>.Builder.NativeMethodInfoPtr_set_Root_Private_set_Void_SortedInt32KeyNode_1_HashBucket_TKey_TValue_0, thisPtr, (void**)__args, ref __exception);
+                IL2CPP.il2cpp_runtime_invoke((System.IntPtr)ImmutableDictionary<TKey, TValue>.Builder.NativeMethodInfoPtr_set_Root_Private_set_Void_SortedInt32KeyNode_1_HashBucket_TKey_TValue_0, thisPtr, (void**)__args, out __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
             }
         }
@@ -280,7 +280,7 @@ public unsafe sealed partial class ImmutableDictionary<TKey, TValue>
             var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception = default;
             System.IntPtr* __args = null;
-            System.IntPtr __ret = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)ImmutableDictionary<TKey, TValue>.Builder.NativeMethodInfoPtr_GetEnumerator_Public_Enumerator_TKey_TValue_0, thisPtr, (void**)__args, ref __exception);
+            System.IntPtr __ret = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)ImmutableDictionary<TKey, TValue>.Builder.NativeMethodInfoPtr_GetEnumerator_Public_Enumerator_TKey_TValue_0, thisPtr, (void**)__args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             // Enumerator is a value type, so it is built directly from the returned boxed pointer
             // rather than looked up in the object pool. Unlike the reference-returning members, it
@@ -295,7 +295,7 @@ public unsafe sealed partial class ImmutableDictionary<TKey, TValue>
             var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception = default;
             System.IntPtr* __args = null;
-            System.IntPtr __ret = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)ImmutableDictionary<TKey, TValue>.Builder.NativeMethodInfoPtr_ToImmutable_Public_ImmutableDictionary_2_TKey_TValue_0, thisPtr, (void**)__args, ref __exception);
+            System.IntPtr __ret = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)ImmutableDictionary<TKey, TValue>.Builder.NativeMethodInfoPtr_ToImmutable_Public_ImmutableDictionary_2_TKey_TValue_0, thisPtr, (void**)__args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             // Each call returns whatever snapshot the native builder produces. Null is returned
             // only for a zero pointer.
@@ -314,7 +314,7 @@ public unsafe sealed partial class ImmutableDictionary<TKey, TValue>
             // not as object references. A null item fails here in the NotNull conversion before
             // any native call is made.
             __args[0] = (System.IntPtr)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(item));
-            IL2CPP.il2cpp_runtime_invoke((System.IntPtr)ImmutableDictionary<TKey, TValue>.Builder.NativeMethodInfoPtr_Add_Public_Virtual_Final_New_Void_KeyValuePair_2_TKey_TValue_0, thisPtr, (void**)__args, ref __exception);
+            IL2CPP.il2cpp_runtime_invoke((System.IntPtr)ImmutableDictionary<TKey, TValue>.Builder.NativeMethodInfoPtr_Add_Public_Virtual_Final_New_Void_KeyValuePair_2_TKey_TValue_0, thisPtr, (void**)__args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -327,7 +327,7 @@ public unsafe sealed partial class ImmutableDictionary<TKey, TValue>
             System.IntPtr* __args = null;
             // Clear takes no arguments. Any native failure is rethrown on the next line, so the
             // managed side learns of errors only through exceptions.
-            IL2CPP.il2cpp_runtime_invoke((System.IntPtr)ImmutableDictionary<TKey, TValue>.Builder.NativeMethodInfoPtr_Clear_Public_Virtual_Final_New_Void_0, thisPtr, (void**)__args, ref __exception);
+            IL2CPP.il2cpp_runtime_invoke((System.IntPtr)ImmutableDictionary<TKey, TValue>.Builder.NativeMethodInfoPtr_Clear_Public_Virtual_Final_New_Void_0, thisPtr, (void**)__args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -342,7 +342,7 @@ public unsafe sealed partial class ImmutableDictionary<TKey, TValue>
             // place. Passing the boxed object pointer would make the callee read the object header
             // as key and value.
             __args[0] = (System.IntPtr)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(item));
-            System.IntPtr __ret = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)ImmutableDictionary<TKey, TValue>.Builder.NativeMethodInfoPtr_Contains_Public_Virtual_Final_New_Boolean_KeyValuePair_2_TKey_TValue_0, thisPtr, (void**)__args, ref __exception);
+            System.IntPtr __ret = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)ImmutableDictionary<TKey, TValue>.Builder.NativeMethodInfoPtr_Contains_Public_Virtual_Final_New_Boolean_KeyValuePair_2_TKey_TValue_0, thisPtr, (void**)__args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(__ret);
         }

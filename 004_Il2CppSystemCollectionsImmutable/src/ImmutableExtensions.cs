@@ -36,7 +36,7 @@ public static class ImmutableExtensions
         // The method takes no arguments, so a null argument array is passed; static calls pass
         // IntPtr.Zero as the instance. The method pointer is looked up per T through the generic
         // store class, so each closed type has its own entry.
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ImmutableExtensions.MethodInfoStoreGeneric_IsValueType_Internal_Static_Boolean_0<T>.Pointer, IntPtr.Zero, param, ref exc);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ImmutableExtensions.MethodInfoStoreGeneric_IsValueType_Internal_Static_Boolean_0<T>.Pointer, IntPtr.Zero, param, out exc);
         // Rethrows any managed exception the native call reported before the result is used;
         // otherwise a failed call would unbox garbage.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -55,7 +55,7 @@ public static class ImmutableExtensions
         // is passed as a zero pointer.
         void** ptr = stackalloc void*[1];
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(sequence);
-        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(ImmutableExtensions.MethodInfoStoreGeneric_AsOrderedCollection_Internal_Static_IOrderedCollection_1_T_IEnumerable_1_T_0<T>.Pointer, IntPtr.Zero, ptr, ref exc);
+        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(ImmutableExtensions.MethodInfoStoreGeneric_AsOrderedCollection_Internal_Static_IOrderedCollection_1_T_IEnumerable_1_T_0<T>.Pointer, IntPtr.Zero, ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr intPtr = ptr2;
         // A zero result maps to null. A non-zero one goes through the object pool so the same
@@ -72,7 +72,7 @@ public static class ImmutableExtensions
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(stack);
         // The native method returns void, so its result pointer is ignored; only the exception
         // slot is checked.
-        IL2CPP.il2cpp_runtime_invoke(ImmutableExtensions.MethodInfoStoreGeneric_ClearFastWhenEmpty_Internal_Static_Void_Stack_1_T_0<T>.Pointer, IntPtr.Zero, ptr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(ImmutableExtensions.MethodInfoStoreGeneric_ClearFastWhenEmpty_Internal_Static_Void_Stack_1_T_0<T>.Pointer, IntPtr.Zero, ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -83,7 +83,7 @@ public static class ImmutableExtensions
         IntPtr exc = default(IntPtr);
         void** ptr = stackalloc void*[1];
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(enumerable);
-        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(ImmutableExtensions.MethodInfoStoreGeneric_GetEnumerableDisposable_Internal_Static_DisposableEnumeratorAdapter_2_T_TEnumerator_IEnumerable_1_T_0<T, TEnumerator>.Pointer, IntPtr.Zero, ptr, ref exc);
+        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(ImmutableExtensions.MethodInfoStoreGeneric_GetEnumerableDisposable_Internal_Static_DisposableEnumeratorAdapter_2_T_TEnumerator_IEnumerable_1_T_0<T, TEnumerator>.Pointer, IntPtr.Zero, ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The adapter is constructed straight from the returned native pointer with no null check,
         // so a zero result still yields an adapter object.
@@ -116,7 +116,7 @@ public static class ImmutableExtensions
             IntPtr exc = default(IntPtr);
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(collection);
-            IL2CPP.il2cpp_runtime_invoke(ImmutableExtensions.ListOfTWrapper<T>.NativeMethodInfoPtr__ctor_Internal_Void_IList_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(ImmutableExtensions.ListOfTWrapper<T>.NativeMethodInfoPtr__ctor_Internal_Void_IList_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -130,7 +130,7 @@ public static class ImmutableExtensions
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 void** param = null;
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ImmutableExtensions.ListOfTWrapper<T>.NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exc);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ImmutableExtensions.ListOfTWrapper<T>.NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The native getter returns a boxed Int32; the value is read through the unboxed
                 // pointer. There is no null check, so the call must always produce a box.
@@ -146,7 +146,7 @@ public static class ImmutableExtensions
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** param = null;
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ImmutableExtensions.ListOfTWrapper<T>.NativeMethodInfoPtr_GetEnumerator_Public_Virtual_Final_New_IEnumerator_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exc);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ImmutableExtensions.ListOfTWrapper<T>.NativeMethodInfoPtr_GetEnumerator_Public_Virtual_Final_New_IEnumerator_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             IntPtr intPtr = ptr;
             return (ptr != IntPtr.Zero) ? Il2CppObjectPool.Get<IEnumerator<T>>(intPtr) : null;
@@ -159,7 +159,7 @@ public static class ImmutableExtensions
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** param = null;
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ImmutableExtensions.ListOfTWrapper<T>.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exc);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ImmutableExtensions.ListOfTWrapper<T>.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             IntPtr intPtr = ptr;
             return (ptr != IntPtr.Zero) ? Il2CppObjectPool.Get<IEnumerator>(intPtr) : null;
@@ -223,7 +223,7 @@ public static class ImmutableExtensions
             IntPtr exc = default(IntPtr);
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(sequence);
-            IL2CPP.il2cpp_runtime_invoke(ImmutableExtensions.FallbackWrapper<T>.NativeMethodInfoPtr__ctor_Internal_Void_IEnumerable_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(ImmutableExtensions.FallbackWrapper<T>.NativeMethodInfoPtr__ctor_Internal_Void_IEnumerable_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -236,7 +236,7 @@ public static class ImmutableExtensions
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 void** param = null;
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ImmutableExtensions.FallbackWrapper<T>.NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exc);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ImmutableExtensions.FallbackWrapper<T>.NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The native getter returns a boxed Int32, read through the unboxed pointer, as in
                 // ListOfTWrapper.Count. There is no null check on the box.
@@ -252,7 +252,7 @@ public static class ImmutableExtensions
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** param = null;
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ImmutableExtensions.FallbackWrapper<T>.NativeMethodInfoPtr_GetEnumerator_Public_Virtual_Final_New_IEnumerator_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exc);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ImmutableExtensions.FallbackWrapper<T>.NativeMethodInfoPtr_GetEnumerator_Public_Virtual_Final_New_IEnumerator_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             IntPtr intPtr = ptr;
             return (ptr != IntPtr.Zero) ? Il2CppObjectPool.Get<IEnumerator<T>>(intPtr) : null;
@@ -264,7 +264,7 @@ public static class ImmutableExtensions
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** param = null;
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ImmutableExtensions.FallbackWrapper<T>.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exc);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ImmutableExtensions.FallbackWrapper<T>.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             IntPtr intPtr = ptr;
             return (ptr != IntPtr.Zero) ? Il2CppObjectPool.Get<IEnumerator>(intPtr) : null;

@@ -57,7 +57,7 @@ public abstract class ImmutableHashSet : Il2CppSystem.Object
         };
         // Create is static, so the instance pointer is 0. ret receives a native exception pointer
         // if the call throws.
-        nint num = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Create_Public_Static_ImmutableHashSet_1_T_IEqualityComparer_1_T_0<T>.Pointer, 0, (void**)__otherArgs, ref ret);
+        nint num = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Create_Public_Static_ImmutableHashSet_1_T_IEqualityComparer_1_T_0<T>.Pointer, 0, (void**)__otherArgs, out ret);
         // Rethrows a native exception as a managed one before the return value is used.
         Il2CppException.RaiseExceptionIfNecessary(ret);
         ImmutableHashSet<T> result;
@@ -102,7 +102,7 @@ public abstract class ImmutableHashSet : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtr(equalityComparer)
         };
         // The builder method is closed over T in the same way and is invoked with no instance.
-        nint num = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_CreateBuilder_Public_Static_Builder_T_IEqualityComparer_1_T_0<T>.Pointer, 0, (void**)__otherArgs, ref ret);
+        nint num = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_CreateBuilder_Public_Static_Builder_T_IEqualityComparer_1_T_0<T>.Pointer, 0, (void**)__otherArgs, out ret);
         Il2CppException.RaiseExceptionIfNecessary(ret);
         ImmutableHashSet<T>.Builder result;
         if (num == 0)

@@ -30,7 +30,7 @@ public sealed partial class ImmutableList<T> : Il2CppSystem.Object
 			*obj = IL2CPP.Il2CppObjectBaseToPtr(list);
 			// The native object was already allocated by the chained constructor; this call runs
 			// the native constructor on it with the list argument.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_ImmutableList_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_ImmutableList_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out intPtr);
 			// Converts a native exception into a managed throw, so a failing constructor never
 			// returns a half-built wrapper silently.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -51,7 +51,7 @@ public sealed partial class ImmutableList<T> : Il2CppSystem.Object
 				nint intPtr = default(nint);
 				// A null argument array is passed because the getter takes no parameters.
 				void** obj = null;
-				nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref intPtr);
+				nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// The int comes back boxed, so it is unboxed and read from the box's payload.
 				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -71,7 +71,7 @@ public sealed partial class ImmutableList<T> : Il2CppSystem.Object
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint intPtr = default(nint);
 				void** obj = null;
-				nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_ICollection_T__get_IsReadOnly_Private_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref intPtr);
+				nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_ICollection_T__get_IsReadOnly_Private_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// The result is a boxed bool and is read the same way as the int getters.
 				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -90,7 +90,7 @@ public sealed partial class ImmutableList<T> : Il2CppSystem.Object
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint intPtr = default(nint);
 				void** obj = null;
-				nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Version_Internal_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref intPtr);
+				nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Version_Internal_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
@@ -105,7 +105,7 @@ public sealed partial class ImmutableList<T> : Il2CppSystem.Object
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint intPtr = default(nint);
 				void** obj = null;
-				nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Root_Internal_get_Node_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref intPtr);
+				nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Root_Internal_get_Node_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// A zero pointer means the builder has no root node; it maps to null rather than a
 				// wrapper around nothing.
@@ -123,7 +123,7 @@ public sealed partial class ImmutableList<T> : Il2CppSystem.Object
 				nint intPtr = default(nint);
 				nint* obj = stackalloc nint[1];
 				*obj = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Root_Private_set_Void_Node_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref intPtr);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Root_Private_set_Void_Node_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 		}
@@ -136,7 +136,7 @@ public sealed partial class ImmutableList<T> : Il2CppSystem.Object
 			nint intPtr = default(nint);
 			void** obj = null;
 			// Clears the native builder's contents in place; this wrapper stays valid and usable.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -146,7 +146,7 @@ public sealed partial class ImmutableList<T> : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint intPtr = default(nint);
 			void** obj = null;
-			nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEnumerator_Public_Enumerator_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref intPtr);
+			nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEnumerator_Public_Enumerator_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The pointer is handed to the Enumerator wrapper constructor as is.
 			return new ImmutableList<T>.Enumerator(intPtr2);
@@ -159,7 +159,7 @@ public sealed partial class ImmutableList<T> : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint intPtr = default(nint);
 			void** obj = null;
-			nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_T__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref intPtr);
+			nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_T__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			nint intPtr3 = intPtr2;
 			// A zero result maps to null; otherwise the pooled wrapper typed as the generic
@@ -174,7 +174,7 @@ public sealed partial class ImmutableList<T> : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint intPtr = default(nint);
 			void** obj = null;
-			nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref intPtr);
+			nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			nint intPtr3 = intPtr2;
 			// Same mapping as above, typed as the non-generic interface.
@@ -188,7 +188,7 @@ public sealed partial class ImmutableList<T> : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint intPtr = default(nint);
 			void** obj = null;
-			nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToImmutable_Public_ImmutableList_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref intPtr);
+			nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToImmutable_Public_ImmutableList_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			nint intPtr3 = intPtr2;
 			return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<ImmutableList<T>>(intPtr3) : null;
@@ -202,7 +202,7 @@ public sealed partial class ImmutableList<T> : Il2CppSystem.Object
 			nint intPtr = default(nint);
 			nint* obj = stackalloc nint[1];
 			*obj = IL2CPP.Il2CppObjectBaseToPtr(value);
-			nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IList_Add_Private_Virtual_Final_New_Int32_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref intPtr);
+			nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IList_Add_Private_Virtual_Final_New_Int32_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// Returns the index reported natively for the added item, unboxed from the boxed int
 			// result.

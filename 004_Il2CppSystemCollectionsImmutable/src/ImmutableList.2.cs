@@ -35,7 +35,7 @@ public sealed partial class ImmutableList<T> : Il2CppSystem.Object {
         // passed.
         void** args = null;
         // The native constructor returns void, so ret carries nothing and is ignored.
-        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         // Turns a pending native exception into a managed throw. The native object is already
         // allocated at this point, so a throw leaves behind a wrapper whose native constructor did
         // not finish.
@@ -128,7 +128,7 @@ public sealed partial class ImmutableList<T> : Il2CppSystem.Object {
         // Il2CppObjectBaseToPtr is used here, not the NotNull variant, so a null root is passed on
         // as a zero pointer and the native constructor decides what to do with it.
         args[0] = IL2CPP.Il2CppObjectBaseToPtr(root);
-        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_Node_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_Node_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -149,7 +149,7 @@ public sealed partial class ImmutableList<T> : Il2CppSystem.Object {
         void** args = null;
         // The call is made on the native object behind this wrapper. The list comes back as the
         // invoke result, not through this instance.
-        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_ImmutableList_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_ImmutableList_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // A zero pointer maps to null. Otherwise Il2CppObjectPool.Get supplies the managed wrapper
         // for the returned native object.
@@ -165,7 +165,7 @@ public sealed partial class ImmutableList<T> : Il2CppSystem.Object {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
             void** args = null;
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsEmpty_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsEmpty_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // il2cpp_runtime_invoke returns value types boxed. Unboxing gives a pointer to the raw
             // bool, which is then read directly.
@@ -182,7 +182,7 @@ public sealed partial class ImmutableList<T> : Il2CppSystem.Object {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
             void** args = null;
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Same boxed-return handling as IsEmpty, read here as a 32-bit int.
             return *(int*)IL2CPP.il2cpp_object_unbox(ret);
@@ -202,7 +202,7 @@ public sealed partial class ImmutableList<T> : Il2CppSystem.Object {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
             void** args = null;
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_ICollection_get_SyncRoot_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_ICollection_get_SyncRoot_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // A native null maps to null. Otherwise the result is wrapped only as
             // Il2CppSystem.Object, so callers must cast it if they need a more specific type.
@@ -223,7 +223,7 @@ public sealed partial class ImmutableList<T> : Il2CppSystem.Object {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
             void** args = null;
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_ICollection_get_IsSynchronized_Private_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_ICollection_get_IsSynchronized_Private_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The bool comes back boxed, as with IsEmpty, and is unboxed before it is read.
             return *(bool*)IL2CPP.il2cpp_object_unbox(ret);

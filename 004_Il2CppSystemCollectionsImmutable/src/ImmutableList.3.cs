@@ -26,7 +26,7 @@ public sealed partial class ImmutableList<T> : Il2CppSystem.Object {
 		void* intPtr = (void*)(IntPtr*)null;
 		// Native errors come back through num rather than as a thrown exception, so it must be
 		// checked before the return value is used.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ImmutableList<T>.NativeMethodInfoPtr_ToBuilder_Public_Builder_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ImmutableList<T>.NativeMethodInfoPtr_ToBuilder_Public_Builder_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
 		// Raises the native exception as a managed one; the return pointer is not meaningful after
 		// a failure, which is why this check comes first.
 		Il2CppException.RaiseExceptionIfNecessary(num);
@@ -52,7 +52,7 @@ public sealed partial class ImmutableList<T> : Il2CppSystem.Object {
 		void* intPtr = (void*)(IntPtr*)null;
 		// Explicit interface implementations are reached through their own native method info,
 		// separate from the public GetEnumerator.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ImmutableList<T>.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_T__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ImmutableList<T>.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_T__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		IntPtr intPtr3 = intPtr2;
 		Il2CppSystem.Collections.Generic.IEnumerator<T> enumerator;
@@ -71,7 +71,7 @@ public sealed partial class ImmutableList<T> : Il2CppSystem.Object {
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr num = default;
 		void* intPtr = (void*)(IntPtr*)null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ImmutableList<T>.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ImmutableList<T>.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		IntPtr intPtr3 = intPtr2;
 		Il2CppSystem.Collections.IEnumerator enumerator;
@@ -92,7 +92,7 @@ public sealed partial class ImmutableList<T> : Il2CppSystem.Object {
 		void* intPtr = (void*)(IntPtr*)null;
 		// No return value is read, so only the exception check follows; for a persistent list the
 		// native side is expected to reject mutation by throwing.
-		IL2CPP.il2cpp_runtime_invoke(ImmutableList<T>.NativeMethodInfoPtr_System_Collections_Generic_ICollection_T__Clear_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+		IL2CPP.il2cpp_runtime_invoke(ImmutableList<T>.NativeMethodInfoPtr_System_Collections_Generic_ICollection_T__Clear_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 	
@@ -103,7 +103,7 @@ public sealed partial class ImmutableList<T> : Il2CppSystem.Object {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr num = default;
 			void* intPtr = (void*)(IntPtr*)null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ImmutableList<T>.NativeMethodInfoPtr_System_Collections_Generic_ICollection_T__get_IsReadOnly_Private_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ImmutableList<T>.NativeMethodInfoPtr_System_Collections_Generic_ICollection_T__get_IsReadOnly_Private_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			// The native invoke boxes a bool return, so the result is unboxed and read in place;
 			// the pointer is not null-checked, so a null return from the native side would fault
@@ -121,7 +121,7 @@ public sealed partial class ImmutableList<T> : Il2CppSystem.Object {
 		// is 1 slot, on 32-bit it would be 2.
 		void** ptr = stackalloc void*[/*size*/8 / sizeof(void*)];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableList<T>.NativeMethodInfoPtr_System_Collections_IList_Add_Private_Virtual_Final_New_Int32_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableList<T>.NativeMethodInfoPtr_System_Collections_IList_Add_Private_Virtual_Final_New_Int32_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		return *(int*)(IL2CPP.il2cpp_object_unbox(intPtr));
 	}
@@ -134,7 +134,7 @@ public sealed partial class ImmutableList<T> : Il2CppSystem.Object {
 		void* intPtr = (void*)(IntPtr*)null;
 		// Same pattern as the generic Clear: the only observable outcome is an exception raised
 		// from num.
-		IL2CPP.il2cpp_runtime_invoke(ImmutableList<T>.NativeMethodInfoPtr_System_Collections_IList_Clear_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+		IL2CPP.il2cpp_runtime_invoke(ImmutableList<T>.NativeMethodInfoPtr_System_Collections_IList_Clear_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -145,7 +145,7 @@ public sealed partial class ImmutableList<T> : Il2CppSystem.Object {
 		IntPtr num = default;
 		void** ptr = stackalloc void*[/*size*/8 / sizeof(void*)];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableList<T>.NativeMethodInfoPtr_System_Collections_IList_Contains_Private_Virtual_Final_New_Boolean_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableList<T>.NativeMethodInfoPtr_System_Collections_IList_Contains_Private_Virtual_Final_New_Boolean_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		return *(bool*)(IL2CPP.il2cpp_object_unbox(intPtr));
 	}
@@ -157,7 +157,7 @@ public sealed partial class ImmutableList<T> : Il2CppSystem.Object {
 		IntPtr num = default;
 		void** ptr = stackalloc void*[/*size*/8 / sizeof(void*)];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableList<T>.NativeMethodInfoPtr_System_Collections_IList_IndexOf_Private_Virtual_Final_New_Int32_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableList<T>.NativeMethodInfoPtr_System_Collections_IList_IndexOf_Private_Virtual_Final_New_Int32_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		// The index comes back boxed as an int and is unboxed in place.
 		return *(int*)(IL2CPP.il2cpp_object_unbox(intPtr));
@@ -170,7 +170,7 @@ public sealed partial class ImmutableList<T> : Il2CppSystem.Object {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr num = default;
 			void* intPtr = (void*)(IntPtr*)null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ImmutableList<T>.NativeMethodInfoPtr_System_Collections_IList_get_IsFixedSize_Private_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ImmutableList<T>.NativeMethodInfoPtr_System_Collections_IList_get_IsFixedSize_Private_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			return *(bool*)(IL2CPP.il2cpp_object_unbox(intPtr2));
 		}
@@ -183,7 +183,7 @@ public sealed partial class ImmutableList<T> : Il2CppSystem.Object {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr num = default;
 			void* intPtr = (void*)(IntPtr*)null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ImmutableList<T>.NativeMethodInfoPtr_System_Collections_IList_get_IsReadOnly_Private_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ImmutableList<T>.NativeMethodInfoPtr_System_Collections_IList_get_IsReadOnly_Private_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			return *(bool*)(IL2CPP.il2cpp_object_unbox(intPtr2));
 		}
@@ -198,7 +198,7 @@ public sealed partial class ImmutableList<T> : Il2CppSystem.Object {
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
 		// Remove returns nothing, so only a raised exception signals that the native call did not
 		// complete.
-		IL2CPP.il2cpp_runtime_invoke(ImmutableList<T>.NativeMethodInfoPtr_System_Collections_IList_Remove_Private_Virtual_Final_New_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+		IL2CPP.il2cpp_runtime_invoke(ImmutableList<T>.NativeMethodInfoPtr_System_Collections_IList_Remove_Private_Virtual_Final_New_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 	
@@ -208,7 +208,7 @@ public sealed partial class ImmutableList<T> : Il2CppSystem.Object {
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr num = default;
 		void* intPtr = (void*)(IntPtr*)null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ImmutableList<T>.NativeMethodInfoPtr_GetEnumerator_Public_Virtual_Final_New_Enumerator_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ImmutableList<T>.NativeMethodInfoPtr_GetEnumerator_Public_Virtual_Final_New_Enumerator_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		// Enumerator is built straight from the returned pointer with no zero check, unlike the
 		// reference-returning members; a zero result is wrapped as is.
@@ -223,7 +223,7 @@ public sealed partial class ImmutableList<T> : Il2CppSystem.Object {
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(root);
 		// WrapNode is static, so the native call gets a zero instance pointer; only the argument
 		// buffer carries data.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableList<T>.NativeMethodInfoPtr_WrapNode_Private_Static_ImmutableList_1_T_Node_T_0, IntPtr.Zero, (void**)ptr, ref num);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableList<T>.NativeMethodInfoPtr_WrapNode_Private_Static_ImmutableList_1_T_Node_T_0, IntPtr.Zero, (void**)ptr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		IntPtr intPtr2 = intPtr;
 		ImmutableList<T> immutableList;
@@ -244,7 +244,7 @@ public sealed partial class ImmutableList<T> : Il2CppSystem.Object {
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
 		// Static call with a zero instance pointer; a null value is passed through as a zero
 		// pointer and the native side decides whether it is compatible.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableList<T>.NativeMethodInfoPtr_IsCompatibleObject_Private_Static_Boolean_Object_0, IntPtr.Zero, (void**)ptr, ref num);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableList<T>.NativeMethodInfoPtr_IsCompatibleObject_Private_Static_Boolean_Object_0, IntPtr.Zero, (void**)ptr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		return *(bool*)(IL2CPP.il2cpp_object_unbox(intPtr));
 	}
@@ -258,7 +258,7 @@ public sealed partial class ImmutableList<T> : Il2CppSystem.Object {
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(root);
 		// Unlike WrapNode, Wrap is an instance call and needs a non-null this, which is checked
 		// before the call.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableList<T>.NativeMethodInfoPtr_Wrap_Private_ImmutableList_1_T_Node_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableList<T>.NativeMethodInfoPtr_Wrap_Private_ImmutableList_1_T_Node_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		IntPtr intPtr2 = intPtr;
 		ImmutableList<T> immutableList;

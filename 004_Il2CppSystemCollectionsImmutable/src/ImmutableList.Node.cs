@@ -3,10 +3,8 @@ using System.Collections.Concurrent;
 using System.Collections.Immutable;
 using System.Diagnostics.CodeAnalysis;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Common.XrefScans;
 using Il2CppInterop.Runtime.Injection;
 namespace Il2CppSystem.Collections.Immutable
 {
@@ -155,7 +153,7 @@ namespace Il2CppSystem.Collections.Immutable
             public unsafe Node() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ImmutableList<T>.Node>.NativeClassPtr)) { var __params = stackalloc void* [0];
                 // A native exception is caught in __exception rather than thrown across the native
                 // boundary. The result is not used, because a constructor returns void.
-                IntPtr __exception = default; var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, ref __exception);
+                IntPtr __exception = default; var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, out __exception);
                 // Turns a native exception from the constructor into a managed throw, so a
                 // half-built object never reaches the caller without an error.
                 Il2CppException.RaiseExceptionIfNecessary(__exception); }
@@ -163,7 +161,7 @@ namespace Il2CppSystem.Collections.Immutable
             public unsafe bool IsEmpty {[Il2CppInterop.Common.Attributes.CallerCount(0)]
                 [Il2CppInterop.Common.Attributes.CachedScanResults(XrefRangeStart = 1418188, XrefRangeEnd = 1418189, RefRangeStart = 0, RefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
                 get { IL2CPP.Il2CppObjectBaseToPtrNotNull(this); var __params = stackalloc void* [1];
-                    IntPtr __exception = default; var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsEmpty_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, ref __exception);
+                    IntPtr __exception = default; var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsEmpty_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, out __exception);
                     // The runtime returns value-type results boxed, so the bool is read from
                     // inside the unboxed object. A native exception is raised before the unboxing,
                     // so a failed call never reads the result.
@@ -171,13 +169,13 @@ namespace Il2CppSystem.Collections.Immutable
             public unsafe int Height {[Il2CppInterop.Common.Attributes.CallerCount(0)]
                 [Il2CppInterop.Common.Attributes.CachedScanResults(XrefRangeStart = 1418189, XrefRangeEnd = 1418190, RefRangeStart = 0, RefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
                 get { IL2CPP.Il2CppObjectBaseToPtrNotNull(this); var __params = stackalloc void* [1];
-                    IntPtr __exception = default; var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Height_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, ref __exception);
+                    IntPtr __exception = default; var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Height_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, out __exception);
                     // Height comes back as a boxed int, read the same way as IsEmpty.
                     Il2CppException.RaiseExceptionIfNecessary(__exception); return *(int*)IL2CPP.il2cpp_object_unbox(__result); } }
             public unsafe ImmutableList<T>.Node Left {[Il2CppInterop.Common.Attributes.CallerCount(0)]
                 [Il2CppInterop.Common.Attributes.CachedScanResults(XrefRangeStart = 0, XrefRangeEnd = 0, RefRangeStart = 0, RefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
                 get { IL2CPP.Il2CppObjectBaseToPtrNotNull(this); var __params = stackalloc void* [1];
-                    IntPtr __exception = default; var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Left_Public_get_Node_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, ref __exception);
+                    IntPtr __exception = default; var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Left_Public_get_Node_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, out __exception);
                     // A zero pointer, such as a missing child, becomes null rather than a wrapper
                     // around nothing. Any other pointer goes through Il2CppObjectPool, which
                     // returns the wrapper for that native object.
@@ -185,14 +183,14 @@ namespace Il2CppSystem.Collections.Immutable
             public unsafe ImmutableList<T>.Node Right {[Il2CppInterop.Common.Attributes.CallerCount(0)]
                 [Il2CppInterop.Common.Attributes.CachedScanResults(XrefRangeStart = 1418190, XrefRangeEnd = 1418191, RefRangeStart = 0, RefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
                 get { IL2CPP.Il2CppObjectBaseToPtrNotNull(this); var __params = stackalloc void* [1];
-                    IntPtr __exception = default; var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Right_Public_get_Node_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, ref __exception);
+                    IntPtr __exception = default; var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Right_Public_get_Node_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, out __exception);
                     // Same null mapping as Left: a zero pointer gives null, and any other pointer
                     // is wrapped through the object pool.
                     Il2CppException.RaiseExceptionIfNecessary(__exception); return __result != IntPtr.Zero ? Il2CppObjectPool.Get<ImmutableList<T>.Node>(__result) : null; } }
             public unsafe T Value {[Il2CppInterop.Common.Attributes.CallerCount(0)]
                 [Il2CppInterop.Common.Attributes.CachedScanResults(XrefRangeStart = 1418191, XrefRangeEnd = 1418195, RefRangeStart = 0, RefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
                 get { IL2CPP.Il2CppObjectBaseToPtrNotNull(this); var __params = stackalloc void* [1];
-                    IntPtr __exception = default; var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Value_Public_Virtual_Final_New_get_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, ref __exception);
+                    IntPtr __exception = default; var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Value_Public_Virtual_Final_New_get_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, out __exception);
                     // T can be a reference type or a value type. PointerToValueGeneric turns the
                     // returned pointer into a T in either case, so this getter works for any T the
                     // native class was closed over.

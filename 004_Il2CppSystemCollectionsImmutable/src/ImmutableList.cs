@@ -36,7 +36,7 @@ public static class ImmutableList
         // These methods take no arguments, so a null argument block is passed.
         nint* __otherArgs = null;
         // Static call with instance pointer 0. A native exception pointer is written to ret.
-        nint num = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Create_Public_Static_ImmutableList_1_T_0<T>.Pointer, 0, (void**)__otherArgs, ref ret);
+        nint num = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Create_Public_Static_ImmutableList_1_T_0<T>.Pointer, 0, (void**)__otherArgs, out ret);
         Il2CppException.RaiseExceptionIfNecessary(ret);
         ImmutableList<T> result;
         // A native null return maps to null. Any other pointer is wrapped through the object pool.
@@ -74,7 +74,7 @@ public static class ImmutableList
         nint* __otherArgs = null;
         // Same pattern as Create: invoke with no instance or arguments, rethrow any native
         // exception, then map null.
-        nint num = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_CreateBuilder_Public_Static_Builder_T_0<T>.Pointer, 0, (void**)__otherArgs, ref ret);
+        nint num = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_CreateBuilder_Public_Static_Builder_T_0<T>.Pointer, 0, (void**)__otherArgs, out ret);
         Il2CppException.RaiseExceptionIfNecessary(ret);
         ImmutableList<T>.Builder result;
         if (num == 0)

@@ -87,7 +87,7 @@ public sealed partial class ImmutableList<T> : Il2CppSystem.Object
 			{
 				Il2CppObjectBase floatingReference = this;
 				byte* pointer = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(floatingReference);
-				uint offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__height);
+				uint offset = (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__height);
 				pointer[offset] = value;
 			}
 		}

@@ -78,7 +78,7 @@ public abstract class ImmutableQueue : Il2CppSystem.Object
 		IntPtr call = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(items);
-		IntPtr objectFromPointer = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_CreateRange_Public_Static_ImmutableQueue_1_T_IEnumerable_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref call);
+		IntPtr objectFromPointer = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_CreateRange_Public_Static_ImmutableQueue_1_T_IEnumerable_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out call);
 		// A native exception captured in the call slot is rethrown as a managed exception before
 		// the result is read.
 		Il2CppException.RaiseExceptionIfNecessary(call);
@@ -95,12 +95,12 @@ public abstract class ImmutableQueue : Il2CppSystem.Object
 		// receives a real array and yields an empty queue.
 		if (items == null)
 		{
-			items = new Il2CppReferenceArray<T>(0L);
+			items = Il2CppArrayBase<T>.WrapNativeGenericArrayPointer(IL2CPP.il2cpp_array_new(Il2CppClassPointerStore<T>.NativeClassPtr, 0UL));
 		}
 		IntPtr call = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(items);
-		IntPtr objectFromPointer = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Create_Public_Static_ImmutableQueue_1_T_Il2CppArrayBase_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref call);
+		IntPtr objectFromPointer = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Create_Public_Static_ImmutableQueue_1_T_Il2CppArrayBase_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out call);
 		Il2CppException.RaiseExceptionIfNecessary(call);
 		IntPtr intPtr = objectFromPointer;
 		return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<ImmutableQueue<T>>(intPtr) : null;

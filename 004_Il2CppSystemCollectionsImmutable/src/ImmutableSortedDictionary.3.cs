@@ -16,7 +16,7 @@ public sealed partial class ImmutableSortedDictionary<TKey, TValue> : Il2CppSyst
                 nint exception = 0;
                 // No arguments, so the argument array is null; exception receives a native
                 // exception pointer or stays 0.
-                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Version_Internal_get_Int32_0, self, null, ref exception);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Version_Internal_get_Int32_0, self, null, out exception);
                 // Must run before the result is used: on a native exception the result is not a
                 // valid box and unboxing it would read garbage.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -33,7 +33,7 @@ public sealed partial class ImmutableSortedDictionary<TKey, TValue> : Il2CppSyst
             {
                 nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = 0;
-                nint pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Root_Private_get_Node_TKey_TValue_0, self, null, ref exception);
+                nint pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Root_Private_get_Node_TKey_TValue_0, self, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // A zero pointer means the native getter returned null, which maps to a managed
                 // null instead of a wrapper around address 0.
@@ -52,7 +52,7 @@ public sealed partial class ImmutableSortedDictionary<TKey, TValue> : Il2CppSyst
                 // A null Root is allowed: Il2CppObjectBaseToPtr gives 0 for null, unlike the
                 // NotNull variant used for this.
                 args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Root_Private_set_Void_Node_TKey_TValue_0, self, (void**)args, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Root_Private_set_Void_Node_TKey_TValue_0, self, (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
@@ -63,7 +63,7 @@ public sealed partial class ImmutableSortedDictionary<TKey, TValue> : Il2CppSyst
             {
                 nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = 0;
-                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IDictionary_get_IsFixedSize_Private_Virtual_Final_New_get_Boolean_1, self, null, ref exception);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IDictionary_get_IsFixedSize_Private_Virtual_Final_New_get_Boolean_1, self, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The Boolean comes back boxed and is read through its unboxed payload, as in
                 // Version.
@@ -77,32 +77,32 @@ public sealed partial class ImmutableSortedDictionary<TKey, TValue> : Il2CppSyst
             {
                 nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = 0;
-                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IDictionary_get_IsReadOnly_Private_Virtual_Final_New_get_Boolean_1, self, null, ref exception);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IDictionary_get_IsReadOnly_Private_Virtual_Final_New_get_Boolean_1, self, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(result);
             }
         }
 
-        public unsafe ICollection? Keys
+        public unsafe ICollection? System_Collections_IDictionary_Keys
         {
             get
             {
                 nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = 0;
-                nint pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IDictionary_get_Keys_Private_Virtual_Final_New_get_ICollection_0, self, null, ref exception);
+                nint pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IDictionary_get_Keys_Private_Virtual_Final_New_get_ICollection_0, self, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 if (pointer == 0) return null;
                 return Il2CppObjectPool.Get<ICollection>(pointer);
             }
         }
 
-        public unsafe ICollection? Values
+        public unsafe ICollection? System_Collections_IDictionary_Values
         {
             get
             {
                 nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = 0;
-                nint pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IDictionary_get_Values_Private_Virtual_Final_New_get_ICollection_0, self, null, ref exception);
+                nint pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IDictionary_get_Values_Private_Virtual_Final_New_get_ICollection_0, self, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 if (pointer == 0) return null;
                 return Il2CppObjectPool.Get<ICollection>(pointer);
@@ -117,7 +117,7 @@ public sealed partial class ImmutableSortedDictionary<TKey, TValue> : Il2CppSyst
                 nint exception = 0;
                 // The native SyncRoot object comes back through the pool, so locking on this
                 // wrapper does not lock the native object.
-                nint pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_ICollection_get_SyncRoot_Private_Virtual_Final_New_get_Object_0, self, null, ref exception);
+                nint pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_ICollection_get_SyncRoot_Private_Virtual_Final_New_get_Object_0, self, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 if (pointer == 0) return null;
                 return Il2CppObjectPool.Get<Il2CppSystem.Object>(pointer);
@@ -130,7 +130,7 @@ public sealed partial class ImmutableSortedDictionary<TKey, TValue> : Il2CppSyst
             {
                 nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = 0;
-                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_ICollection_get_IsSynchronized_Private_Virtual_Final_New_get_Boolean_1, self, null, ref exception);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_ICollection_get_IsSynchronized_Private_Virtual_Final_New_get_Boolean_1, self, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(result);
             }
@@ -147,7 +147,7 @@ public sealed partial class ImmutableSortedDictionary<TKey, TValue> : Il2CppSyst
             // key becomes 0 and is left to the native method to reject or accept.
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(key);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IDictionary_Add_Private_Virtual_Final_New_Void_Object_Object_0, self, (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IDictionary_Add_Private_Virtual_Final_New_Void_Object_Object_0, self, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -157,7 +157,7 @@ public sealed partial class ImmutableSortedDictionary<TKey, TValue> : Il2CppSyst
             nint exception = 0;
             nint* args = stackalloc nint[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(key);
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IDictionary_Contains_Private_Virtual_Final_New_Boolean_Object_0, self, (void**)args, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IDictionary_Contains_Private_Virtual_Final_New_Boolean_Object_0, self, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -168,7 +168,7 @@ public sealed partial class ImmutableSortedDictionary<TKey, TValue> : Il2CppSyst
             nint exception = 0;
             // The native IDictionary enumerator is a reference object, so unlike GetEnumerator it
             // goes through the object pool and can be null.
-            nint pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IDictionary_GetEnumerator_Private_Virtual_Final_New_IDictionaryEnumerator_0, self, null, ref exception);
+            nint pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IDictionary_GetEnumerator_Private_Virtual_Final_New_IDictionaryEnumerator_0, self, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             if (pointer == 0) return null;
             return Il2CppObjectPool.Get<IDictionaryEnumerator>(pointer);
@@ -180,7 +180,7 @@ public sealed partial class ImmutableSortedDictionary<TKey, TValue> : Il2CppSyst
             nint exception = 0;
             nint* args = stackalloc nint[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(key);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IDictionary_Remove_Private_Virtual_Final_New_Void_Object_0, self, (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IDictionary_Remove_Private_Virtual_Final_New_Void_Object_0, self, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -192,7 +192,7 @@ public sealed partial class ImmutableSortedDictionary<TKey, TValue> : Il2CppSyst
             nint exception = 0;
             nint* args = stackalloc nint[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(key);
-            nint pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IDictionary_get_Item_Private_Virtual_Final_New_get_Object_Object_0, self, (void**)args, ref exception);
+            nint pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IDictionary_get_Item_Private_Virtual_Final_New_get_Object_Object_0, self, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // A null result can mean either a missing key or a stored null value; this wrapper
             // cannot tell them apart.
@@ -211,7 +211,7 @@ public sealed partial class ImmutableSortedDictionary<TKey, TValue> : Il2CppSyst
             // Same argument order as IDictionary Add: key first, value second.
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(key);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IDictionary_set_Item_Private_Virtual_Final_New_set_Void_Object_Object_0, self, (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IDictionary_set_Item_Private_Virtual_Final_New_set_Void_Object_Object_0, self, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -224,7 +224,7 @@ public sealed partial class ImmutableSortedDictionary<TKey, TValue> : Il2CppSyst
             // data rather than the boxed object; passing the box pointer itself would make the
             // native side read the object header as key and value.
             args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(item));
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Add_Public_Virtual_Final_New_Void_KeyValuePair_2_TKey_TValue_0, self, (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Add_Public_Virtual_Final_New_Void_KeyValuePair_2_TKey_TValue_0, self, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -233,7 +233,7 @@ public sealed partial class ImmutableSortedDictionary<TKey, TValue> : Il2CppSyst
             nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = 0;
             // Takes no arguments; any native failure is still rethrown below.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Virtual_Final_New_Void_0, self, null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Virtual_Final_New_Void_0, self, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -245,7 +245,7 @@ public sealed partial class ImmutableSortedDictionary<TKey, TValue> : Il2CppSyst
             // Same unboxing as in Add: the struct argument is passed as a pointer to its fields,
             // and a null item throws here before any native call.
             args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(item));
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Contains_Public_Virtual_Final_New_Boolean_KeyValuePair_2_TKey_TValue_0, self, (void**)args, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Contains_Public_Virtual_Final_New_Boolean_KeyValuePair_2_TKey_TValue_0, self, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -259,7 +259,7 @@ public sealed partial class ImmutableSortedDictionary<TKey, TValue> : Il2CppSyst
             // absent only if the native method does so, since any native exception is rethrown
             // below.
             args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(item));
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Remove_Public_Virtual_Final_New_Boolean_KeyValuePair_2_TKey_TValue_0, self, (void**)args, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Remove_Public_Virtual_Final_New_Boolean_KeyValuePair_2_TKey_TValue_0, self, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -268,7 +268,7 @@ public sealed partial class ImmutableSortedDictionary<TKey, TValue> : Il2CppSyst
         {
             nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = 0;
-            nint resRef = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEnumerator_Public_Enumerator_TKey_TValue_0, self, null, ref exception);
+            nint resRef = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEnumerator_Public_Enumerator_TKey_TValue_0, self, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The result stays a boxed native Enumerator struct; the wrapper is built straight
             // from that pointer and is not taken from the object pool, so every call yields a new
@@ -282,7 +282,7 @@ public sealed partial class ImmutableSortedDictionary<TKey, TValue> : Il2CppSyst
             nint exception = 0;
             // Explicit generic IEnumerator implementation from the native class; the result is a
             // reference object, with 0 mapped to null.
-            nint pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_KeyValuePair_2_TKey_TValue_0, self, null, ref exception);
+            nint pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_KeyValuePair_2_TKey_TValue_0, self, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             if (pointer == 0) return null;
             return Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<Il2CppSystem.Collections.Generic.KeyValuePair<TKey, TValue>>>(pointer);

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.XrefScans;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
@@ -77,7 +76,7 @@ public sealed partial class ImmutableSortedDictionary<TKey, TValue> : Il2CppSyst
 				void** intPtr = null;
 				// The base constructor has already allocated the native object; this call runs its
 				// native constructor on that fresh object.
-				nint intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), intPtr, ref num);
+				nint intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), intPtr, out num);
 				Il2CppException.RaiseExceptionIfNecessary(num);
 			}
 
@@ -92,7 +91,7 @@ public sealed partial class ImmutableSortedDictionary<TKey, TValue> : Il2CppSyst
 				// The pair is a value type, so the native method gets a pointer to its unboxed
 				// data rather than to the boxed object; a null pair throws here.
 				void** intPtr = stackalloc void*[1] { (void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(p)) };
-				nint intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__get_Keys_b__30_0_Internal_TKey_KeyValuePair_2_TKey_TValue_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), intPtr, ref num);
+				nint intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__get_Keys_b__30_0_Internal_TKey_KeyValuePair_2_TKey_TValue_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), intPtr, out num);
 				Il2CppException.RaiseExceptionIfNecessary(num);
 				// Converts the native return value into TKey, handling both reference and value
 				// types.
@@ -108,7 +107,7 @@ public sealed partial class ImmutableSortedDictionary<TKey, TValue> : Il2CppSyst
 				// The pair is passed as a pointer to its unboxed contents; a null pair throws
 				// before the native call.
 				void** intPtr = stackalloc void*[1] { (void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(p)) };
-				nint intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__get_Values_b__32_0_Internal_TValue_KeyValuePair_2_TKey_TValue_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), intPtr, ref num);
+				nint intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__get_Values_b__32_0_Internal_TValue_KeyValuePair_2_TKey_TValue_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), intPtr, out num);
 				Il2CppException.RaiseExceptionIfNecessary(num);
 				// Converts the native return value into TValue, whatever kind of type TValue is.
 				return Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<TValue>(intPtr2, false, true);

@@ -34,7 +34,7 @@ public abstract class ImmutableSortedDictionary : Il2CppSystem.Object
 		__params[1] = valueComparerPtr;
 		// The method is static, so the instance argument is 0; the two arguments go as an array of
 		// native object pointers, in the same order as the native signature.
-		nint result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Create_Public_Static_ImmutableSortedDictionary_2_TKey_TValue_IComparer_1_TKey_IEqualityComparer_1_TValue_0<TKey, TValue>.Pointer, (nint)0, (void**)__params, ref exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Create_Public_Static_ImmutableSortedDictionary_2_TKey_TValue_IComparer_1_TKey_IEqualityComparer_1_TValue_0<TKey, TValue>.Pointer, (nint)0, (void**)__params, out exception);
 		// Any native exception is rethrown here, before the result is read, so a failed call never
 		// reaches the wrapping step.
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -56,7 +56,7 @@ public abstract class ImmutableSortedDictionary : Il2CppSystem.Object
 		nint* __params = stackalloc nint[2];
 		__params[0] = keyComparerPtr;
 		__params[1] = valueComparerPtr;
-		nint result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_CreateBuilder_Public_Static_Builder_TKey_TValue_IComparer_1_TKey_IEqualityComparer_1_TValue_0<TKey, TValue>.Pointer, (nint)0, (void**)__params, ref exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_CreateBuilder_Public_Static_Builder_TKey_TValue_IComparer_1_TKey_IEqualityComparer_1_TValue_0<TKey, TValue>.Pointer, (nint)0, (void**)__params, out exception);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		nint intPtr = result;
 		return (intPtr == 0) ? null! : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<ImmutableSortedDictionary<TKey, TValue>.Builder>(intPtr);

@@ -6,9 +6,6 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.Class;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.Field;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo;
 
 namespace Il2CppSystem.Collections.Immutable;
 
@@ -123,7 +120,7 @@ public sealed partial class ImmutableSortedDictionary<TKey, TValue> : Il2CppSyst
 			// Property getters take no arguments, so the argument array is null; any managed-side
 			// exception thrown by the native getter comes back through the exception out-pointer,
 			// not as a return.
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(il2CppObjectBase), null, ref exception);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(il2CppObjectBase), null, out exception);
 			// This must run before the result is used: if the native call threw, the returned
 			// pointer is not meaningful and must not be wrapped.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -145,7 +142,7 @@ public sealed partial class ImmutableSortedDictionary<TKey, TValue> : Il2CppSyst
 			IntPtr exception = default(IntPtr);
 			IntPtr intPtr = NativeMethodInfoPtr_System_Collections_ICollection_get_IsSynchronized_Private_Virtual_Final_New_get_Boolean_1;
 			Il2CppObjectBase il2CppObjectBase = this;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(il2CppObjectBase), null, ref exception);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(il2CppObjectBase), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native invoke boxes value-type results, so the bool is read from the unboxed
 			// payload; there is no null check here, so a zero result would be dereferenced.
@@ -160,7 +157,7 @@ public sealed partial class ImmutableSortedDictionary<TKey, TValue> : Il2CppSyst
 		IntPtr exception = default(IntPtr);
 		IntPtr intPtr = NativeMethodInfoPtr_GetEnumerator_Public_Enumerator_TKey_TValue_0;
 		Il2CppObjectBase il2CppObjectBase = this;
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(il2CppObjectBase), null, ref exception);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(il2CppObjectBase), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The enumerator is a value type on the native side; the returned pointer is handed
 		// straight to the wrapper constructor with no null check, unlike the reference-typed
@@ -175,108 +172,6 @@ public sealed partial class ImmutableSortedDictionary<TKey, TValue> : Il2CppSyst
 	public ImmutableSortedDictionary(IntPtr pointer)
 		: base(pointer)
 	{
-	}
-
-	public static unsafe ImmutableSortedDictionary<TKey, TValue> Empty
-	{
-		get
-		{
-			IntPtr value;
-			// Static fields are read by field info, not by offset, because they do not live inside
-			// any instance.
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Empty, &value);
-			IntPtr intPtr = value;
-			// The shared empty instance may be unset on the native side, in which case null is
-			// returned.
-			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ImmutableSortedDictionary<TKey, TValue>>(intPtr);
-		}
-		set
-		{
-			// Passing null stores a zero pointer, clearing the shared empty instance for every
-			// user of this closed generic type.
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Empty, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
-		}
-	}
-
-	public unsafe ImmutableSortedDictionary<TKey, TValue>.Node _root
-	{
-		get
-		{
-			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			// Field offsets are resolved at run time from the native field info, so instance
-			// layout changes on the native side are picked up without recompiling this wrapper.
-			long num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__root);
-			IntPtr intPtr = (IntPtr)((byte*)(void*)obj + num);
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ImmutableSortedDictionary<TKey, TValue>.Node>(intPtr2);
-		}
-		set
-		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			long num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__root);
-			// Reference fields are written through the collector's write barrier; a raw pointer
-			// store here could let the collector miss the new reference.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + num), IL2CPP.Il2CppObjectBaseToPtr(value));
-		}
-	}
-
-	public unsafe int _count
-	{
-		get
-		{
-			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			long num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__count);
-			IntPtr ptr = (IntPtr)((byte*)(void*)obj + num);
-			// The count is a plain int stored inline, so it is read directly with no boxing or
-			// pool lookup.
-			return *(int*)(void*)ptr;
-		}
-		set
-		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			long num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__count);
-			*(int*)((byte*)(void*)intPtr + num) = value;
-		}
-	}
-
-	public unsafe Il2CppSystem.Collections.Generic.IComparer<TKey> _keyComparer
-	{
-		get
-		{
-			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			long num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__keyComparer);
-			IntPtr intPtr = (IntPtr)((byte*)(void*)obj + num);
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IComparer<TKey>>(intPtr2);
-		}
-		set
-		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			long num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__keyComparer);
-			// Replacing the key comparer does not reorder existing nodes; lookups then use the new
-			// ordering against a tree built with the old one.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + num), IL2CPP.Il2CppObjectBaseToPtr(value));
-		}
-	}
-
-	public unsafe Il2CppSystem.Collections.Generic.IEqualityComparer<TValue> _valueComparer
-	{
-		get
-		{
-			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			long num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__valueComparer);
-			IntPtr intPtr = (IntPtr)((byte*)(void*)obj + num);
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEqualityComparer<TValue>>(intPtr2);
-		}
-		set
-		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			long num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__valueComparer);
-			// Same write-barrier rule as the other reference fields; null is stored as a zero
-			// pointer.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + num), IL2CPP.Il2CppObjectBaseToPtr(value));
-		}
 	}
 
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0)]
@@ -295,7 +190,7 @@ public sealed partial class ImmutableSortedDictionary<TKey, TValue> : Il2CppSyst
 		IntPtr intPtr2 = NativeMethodInfoPtr_System_Collections_IDictionary_Add_Private_Virtual_Final_New_Void_Object_Object_0;
 		Il2CppObjectBase il2CppObjectBase = this;
 		// The result pointer is unused because the native method returns void.
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(il2CppObjectBase), (void**)ptr, ref intPtr);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(il2CppObjectBase), (void**)ptr, out intPtr);
 		// Non-generic add on an immutable collection is expected to fail natively; the failure
 		// surfaces here as a managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -313,7 +208,7 @@ public sealed partial class ImmutableSortedDictionary<TKey, TValue> : Il2CppSyst
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(key);
 		IntPtr intPtr2 = NativeMethodInfoPtr_System_Collections_IDictionary_Contains_Private_Virtual_Final_New_Boolean_Object_0;
 		Il2CppObjectBase il2CppObjectBase = this;
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(il2CppObjectBase), (void**)ptr, ref intPtr);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(il2CppObjectBase), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The boxed bool result is unboxed the same way as the getter above.
 		return *(bool*)((byte*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3));
@@ -329,7 +224,7 @@ public sealed partial class ImmutableSortedDictionary<TKey, TValue> : Il2CppSyst
 		IntPtr* value = null;
 		IntPtr intPtr2 = NativeMethodInfoPtr_System_Collections_IDictionary_GetEnumerator_Private_Virtual_Final_New_IDictionaryEnumerator_0;
 		Il2CppObjectBase il2CppObjectBase = this;
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(il2CppObjectBase), (void**)value, ref intPtr);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(il2CppObjectBase), (void**)value, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr4 = intPtr3;
 		// The enumerator is a native reference object, so zero maps to null.
@@ -346,7 +241,7 @@ public sealed partial class ImmutableSortedDictionary<TKey, TValue> : Il2CppSyst
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(key);
 		IntPtr intPtr2 = NativeMethodInfoPtr_System_Collections_IDictionary_Remove_Private_Virtual_Final_New_Void_Object_0;
 		Il2CppObjectBase il2CppObjectBase = this;
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(il2CppObjectBase), (void**)ptr, ref intPtr);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(il2CppObjectBase), (void**)ptr, out intPtr);
 		// As with add, a remove on the immutable collection reports failure only through this
 		// exception check.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -362,7 +257,7 @@ public sealed partial class ImmutableSortedDictionary<TKey, TValue> : Il2CppSyst
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(key);
 		IntPtr intPtr2 = NativeMethodInfoPtr_System_Collections_IDictionary_get_Item_Private_Virtual_Final_New_get_Object_Object_0;
 		Il2CppObjectBase il2CppObjectBase = this;
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(il2CppObjectBase), (void**)ptr, ref intPtr);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(il2CppObjectBase), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr4 = intPtr3;
 		// A missing key may come back as a zero pointer, which is returned as null instead of
@@ -382,7 +277,7 @@ public sealed partial class ImmutableSortedDictionary<TKey, TValue> : Il2CppSyst
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(value);
 		IntPtr intPtr2 = NativeMethodInfoPtr_System_Collections_IDictionary_set_Item_Private_Virtual_Final_New_set_Void_Object_Object_0;
 		Il2CppObjectBase il2CppObjectBase = this;
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(il2CppObjectBase), (void**)ptr, ref intPtr);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(il2CppObjectBase), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -397,7 +292,7 @@ public sealed partial class ImmutableSortedDictionary<TKey, TValue> : Il2CppSyst
 		// the invoke fail natively.
 		IntPtr intPtr2 = NativeMethodInfoPtr_System_Collections_IDictionary_Clear_Private_Virtual_Final_New_Void_1;
 		Il2CppObjectBase il2CppObjectBase = this;
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(il2CppObjectBase), (void**)value, ref intPtr);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(il2CppObjectBase), (void**)value, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -410,7 +305,7 @@ public sealed partial class ImmutableSortedDictionary<TKey, TValue> : Il2CppSyst
 		IntPtr* value = null;
 		IntPtr intPtr2 = NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_KeyValuePair_2_TKey_TValue_0;
 		Il2CppObjectBase il2CppObjectBase = this;
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(il2CppObjectBase), (void**)value, ref intPtr);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(il2CppObjectBase), (void**)value, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr4 = intPtr3;
 		// The generic enumerator wrapper is looked up with the full closed type so the pool hands
@@ -427,7 +322,7 @@ public sealed partial class ImmutableSortedDictionary<TKey, TValue> : Il2CppSyst
 		IntPtr* value = null;
 		IntPtr intPtr2 = NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
 		Il2CppObjectBase il2CppObjectBase = this;
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(il2CppObjectBase), (void**)value, ref intPtr);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(il2CppObjectBase), (void**)value, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr4 = intPtr3;
 		// Non-generic enumerator path; zero maps to null like the other reference results.

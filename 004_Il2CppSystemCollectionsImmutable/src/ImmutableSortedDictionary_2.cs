@@ -25,7 +25,7 @@ public sealed partial class ImmutableSortedDictionary<TKey, TValue> : Il2CppSyst
         // The object was already allocated by il2cpp_object_new in the chained constructor, so
         // this call only runs the native constructor body on it. The constructor's return value
         // carries nothing, and result goes unused.
-        var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_IComparer_1_TKey_IEqualityComparer_1_TValue_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr, ref boolPtr);
+        var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_IComparer_1_TKey_IEqualityComparer_1_TValue_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr, out boolPtr);
         // This turns a native exception into a managed one before the wrapper is handed back.
         // Without it, a failed construction would go unnoticed and leave a half-built object.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(boolPtr);
@@ -39,7 +39,7 @@ public sealed partial class ImmutableSortedDictionary<TKey, TValue> : Il2CppSyst
         var boolPtr = default(System.IntPtr);
         // A null argument array is enough because the native method takes no parameters.
         var args = (void**)0;
-        var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_ImmutableSortedDictionary_2_TKey_TValue_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), args, ref boolPtr);
+        var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_ImmutableSortedDictionary_2_TKey_TValue_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), args, out boolPtr);
         // The exception check must come before result is read. After a throw, result holds no
         // usable object.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(boolPtr);
@@ -65,7 +65,7 @@ public sealed partial class ImmutableSortedDictionary<TKey, TValue> : Il2CppSyst
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
             var boolPtr = default(System.IntPtr);
             var args = (void**)0;
-            var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ValueComparer_Public_get_IEqualityComparer_1_TValue_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), args, ref boolPtr);
+            var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ValueComparer_Public_get_IEqualityComparer_1_TValue_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), args, out boolPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(boolPtr);
             var resultPtr = result;
             if (result != System.IntPtr.Zero) {
@@ -85,7 +85,7 @@ public sealed partial class ImmutableSortedDictionary<TKey, TValue> : Il2CppSyst
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
             var boolPtr = default(System.IntPtr);
             var args = (void**)0;
-            var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsEmpty_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), args, ref boolPtr);
+            var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsEmpty_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), args, out boolPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(boolPtr);
             // The native call returns a boxed bool. It is unboxed and read directly, which only
             // holds if the native return type really is Boolean.
@@ -102,7 +102,7 @@ public sealed partial class ImmutableSortedDictionary<TKey, TValue> : Il2CppSyst
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
             var boolPtr = default(System.IntPtr);
             var args = (void**)0;
-            var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), args, ref boolPtr);
+            var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), args, out boolPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(boolPtr);
             // The boxed Int32 result is unboxed and dereferenced. The count is therefore always
             // read from the native object and never cached here.
@@ -120,7 +120,7 @@ public sealed partial class ImmutableSortedDictionary<TKey, TValue> : Il2CppSyst
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
             var boolPtr = default(System.IntPtr);
             var args = (void**)0;
-            var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Keys_Public_Virtual_Final_New_get_IEnumerable_1_TKey_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), args, ref boolPtr);
+            var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Keys_Public_Virtual_Final_New_get_IEnumerable_1_TKey_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), args, out boolPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(boolPtr);
             var resultPtr = result;
             if (result != System.IntPtr.Zero) {
@@ -140,7 +140,7 @@ public sealed partial class ImmutableSortedDictionary<TKey, TValue> : Il2CppSyst
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
             var boolPtr = default(System.IntPtr);
             var args = (void**)0;
-            var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Values_Public_Virtual_Final_New_get_IEnumerable_1_TValue_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), args, ref boolPtr);
+            var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Values_Public_Virtual_Final_New_get_IEnumerable_1_TValue_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), args, out boolPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(boolPtr);
             var resultPtr = result;
             if (result != System.IntPtr.Zero) {
@@ -161,7 +161,7 @@ public sealed partial class ImmutableSortedDictionary<TKey, TValue> : Il2CppSyst
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
             var boolPtr = default(System.IntPtr);
             var args = (void**)0;
-            var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ICollection_1_TKey_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), args, ref boolPtr);
+            var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ICollection_1_TKey_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), args, out boolPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(boolPtr);
             var resultPtr = result;
             if (result != System.IntPtr.Zero) {
@@ -182,7 +182,7 @@ public sealed partial class ImmutableSortedDictionary<TKey, TValue> : Il2CppSyst
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
             var boolPtr = default(System.IntPtr);
             var args = (void**)0;
-            var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ICollection_1_TValue_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), args, ref boolPtr);
+            var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ICollection_1_TValue_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), args, out boolPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(boolPtr);
             var resultPtr = result;
             if (result != System.IntPtr.Zero) {
@@ -203,7 +203,7 @@ public sealed partial class ImmutableSortedDictionary<TKey, TValue> : Il2CppSyst
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
             var boolPtr = default(System.IntPtr);
             var args = (void**)0;
-            var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), args, ref boolPtr);
+            var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), args, out boolPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(boolPtr);
             return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
         }
@@ -220,7 +220,7 @@ public sealed partial class ImmutableSortedDictionary<TKey, TValue> : Il2CppSyst
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
             var boolPtr = default(System.IntPtr);
             var args = (void**)0;
-            var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_KeyComparer_Public_Virtual_Final_New_get_IComparer_1_TKey_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), args, ref boolPtr);
+            var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_KeyComparer_Public_Virtual_Final_New_get_IComparer_1_TKey_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), args, out boolPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(boolPtr);
             var resultPtr = result;
             if (result != System.IntPtr.Zero) {
@@ -240,7 +240,7 @@ public sealed partial class ImmutableSortedDictionary<TKey, TValue> : Il2CppSyst
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
         var boolPtr = default(System.IntPtr);
         var args = (void**)0;
-        var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToBuilder_Public_Builder_TKey_TValue_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), args, ref boolPtr);
+        var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToBuilder_Public_Builder_TKey_TValue_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), args, out boolPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(boolPtr);
         var resultPtr = result;
         if (result != System.IntPtr.Zero) {
@@ -262,7 +262,7 @@ public sealed partial class ImmutableSortedDictionary<TKey, TValue> : Il2CppSyst
         System.IntPtr* ptr = stackalloc System.IntPtr[2];
         *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(keyComparer);
         ptr[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(valueComparer);
-        var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WithComparers_Public_ImmutableSortedDictionary_2_TKey_TValue_IComparer_1_TKey_IEqualityComparer_1_TValue_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr, ref boolPtr);
+        var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WithComparers_Public_ImmutableSortedDictionary_2_TKey_TValue_IComparer_1_TKey_IEqualityComparer_1_TValue_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr, out boolPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(boolPtr);
         var resultPtr = result;
         if (result != System.IntPtr.Zero) {
@@ -283,7 +283,7 @@ public sealed partial class ImmutableSortedDictionary<TKey, TValue> : Il2CppSyst
         // data, not to the boxed object.
         System.IntPtr* ptr = stackalloc System.IntPtr[1];
         *ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(pair));
-        var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Contains_Public_Virtual_Final_New_Boolean_KeyValuePair_2_TKey_TValue_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr, ref boolPtr);
+        var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Contains_Public_Virtual_Final_New_Boolean_KeyValuePair_2_TKey_TValue_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr, out boolPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(boolPtr);
         return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
     }
@@ -300,7 +300,7 @@ public sealed partial class ImmutableSortedDictionary<TKey, TValue> : Il2CppSyst
         var boolPtr = default(System.IntPtr);
         System.IntPtr* ptr = stackalloc System.IntPtr[1];
         *ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(item));
-        var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_KeyValuePair_2_TKey_TValue_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr, ref boolPtr);
+        var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_KeyValuePair_2_TKey_TValue_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr, out boolPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(boolPtr);
     }
 
@@ -314,7 +314,7 @@ public sealed partial class ImmutableSortedDictionary<TKey, TValue> : Il2CppSyst
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
         var boolPtr = default(System.IntPtr);
         var args = (void**)0;
-        var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), args, ref boolPtr);
+        var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), args, out boolPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(boolPtr);
     }
 
@@ -329,7 +329,7 @@ public sealed partial class ImmutableSortedDictionary<TKey, TValue> : Il2CppSyst
         var boolPtr = default(System.IntPtr);
         System.IntPtr* ptr = stackalloc System.IntPtr[1];
         *ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(item));
-        var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Boolean_KeyValuePair_2_TKey_TValue_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr, ref boolPtr);
+        var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Boolean_KeyValuePair_2_TKey_TValue_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr, out boolPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(boolPtr);
         return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
     }
@@ -345,7 +345,7 @@ public sealed partial class ImmutableSortedDictionary<TKey, TValue> : Il2CppSyst
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
             var boolPtr = default(System.IntPtr);
             var args = (void**)0;
-            var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IDictionary_get_IsFixedSize_Private_Virtual_Final_New_get_Boolean_1, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), args, ref boolPtr);
+            var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IDictionary_get_IsFixedSize_Private_Virtual_Final_New_get_Boolean_1, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), args, out boolPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(boolPtr);
             return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
         }
@@ -362,7 +362,7 @@ public sealed partial class ImmutableSortedDictionary<TKey, TValue> : Il2CppSyst
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
             var boolPtr = default(System.IntPtr);
             var args = (void**)0;
-            var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IDictionary_get_IsReadOnly_Private_Virtual_Final_New_get_Boolean_1, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), args, ref boolPtr);
+            var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IDictionary_get_IsReadOnly_Private_Virtual_Final_New_get_Boolean_1, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), args, out boolPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(boolPtr);
             return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
         }
@@ -378,7 +378,7 @@ public sealed partial class ImmutableSortedDictionary<TKey, TValue> : Il2CppSyst
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
             var boolPtr = default(System.IntPtr);
             var args = (void**)0;
-            var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IDictionary_get_Keys_Private_Virtual_Final_New_get_ICollection_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), args, ref boolPtr);
+            var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IDictionary_get_Keys_Private_Virtual_Final_New_get_ICollection_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), args, out boolPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(boolPtr);
             var resultPtr = result;
             if (result != System.IntPtr.Zero) {
@@ -399,7 +399,7 @@ public sealed partial class ImmutableSortedDictionary<TKey, TValue> : Il2CppSyst
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
             var boolPtr = default(System.IntPtr);
             var args = (void**)0;
-            var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IDictionary_get_Values_Private_Virtual_Final_New_get_ICollection_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), args, ref boolPtr);
+            var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IDictionary_get_Values_Private_Virtual_Final_New_get_ICollection_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), args, out boolPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(boolPtr);
             var resultPtr = result;
             if (result != System.IntPtr.Zero) {

@@ -135,7 +135,7 @@ namespace Il2CppSystem.Collections.Immutable
                 // The returned pointer is unused because the native constructor returns void; any
                 // native exception is written into ptr instead.
                 global::System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_ImmutableSortedDictionary_2_TKey_TValue_0,
-                    Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref ptr);
+                    Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out ptr);
 
                 // A native exception raised inside the constructor becomes a managed exception
                 // here, so a failed construction never returns silently.
@@ -160,7 +160,7 @@ namespace Il2CppSystem.Collections.Immutable
                     global::System.IntPtr* intPtr = null;
 
                     global::System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ICollection_1_TKey_0,
-                        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref ptr);
+                        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out ptr);
 
                     // The exception check has to come before the result is read, since the return
                     // value is undefined when the native call threw.
@@ -203,7 +203,7 @@ namespace Il2CppSystem.Collections.Immutable
                     global::System.IntPtr* intPtr = null;
 
                     global::System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Keys_Public_Virtual_Final_New_get_IEnumerable_1_TKey_0,
-                        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref ptr);
+                        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out ptr);
 
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
 
@@ -240,7 +240,7 @@ namespace Il2CppSystem.Collections.Immutable
                     global::System.IntPtr* intPtr = null;
 
                     global::System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ICollection_1_TValue_0,
-                        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref ptr);
+                        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out ptr);
 
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
 
@@ -276,7 +276,7 @@ namespace Il2CppSystem.Collections.Immutable
                     global::System.IntPtr* intPtr = null;
 
                     global::System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Values_Public_Virtual_Final_New_get_IEnumerable_1_TValue_0,
-                        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref ptr);
+                        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out ptr);
 
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
 
@@ -312,7 +312,7 @@ namespace Il2CppSystem.Collections.Immutable
                     global::System.IntPtr* intPtr = null;
 
                     global::System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0,
-                        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref ptr);
+                        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out ptr);
 
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
 
@@ -339,7 +339,7 @@ namespace Il2CppSystem.Collections.Immutable
                     global::System.IntPtr* intPtr = null;
 
                     global::System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Boolean_0,
-                        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref ptr);
+                        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out ptr);
 
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
 

@@ -85,7 +85,7 @@ public sealed partial class ImmutableSortedSet<T> : Object
 		// addedItems is null.
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)addedItems);
-		nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LeafToRootRefill_Private_ImmutableSortedSet_1_T_IEnumerable_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref exc);
+		nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LeafToRootRefill_Private_ImmutableSortedSet_1_T_IEnumerable_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		ImmutableSortedSet<T> result = ((!(ptr2 == 0)) ? Il2CppObjectPool.Get<ImmutableSortedSet<T>>(ptr2) : null);
 		return result;

@@ -113,7 +113,7 @@ public sealed partial class ImmutableSortedSet<T> : Il2CppSystem.Object
             nint* args = null;
             // Instance method with no arguments, so a null argument array is passed; the receiver
             // is the builder's object pointer itself, as the builder is a reference type.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             // Turns a native exception into a managed one before the result pointer is used.
             Il2CppException.RaiseExceptionIfNecessary(exc);
             IntPtr intPtr2 = intPtr;
@@ -130,7 +130,7 @@ public sealed partial class ImmutableSortedSet<T> : Il2CppSystem.Object
             nint* args = null;
             // Builds the finished set natively; the result is wrapped from the pooled object
             // table, or null when the native call returned zero.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToImmutable_Public_ImmutableSortedSet_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToImmutable_Public_ImmutableSortedSet_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             IntPtr intPtr2 = intPtr;
             return ((IntPtr)intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ImmutableSortedSet<T>>(intPtr2);
@@ -146,7 +146,7 @@ public sealed partial class ImmutableSortedSet<T> : Il2CppSystem.Object
                 IntPtr exc = default(IntPtr);
                 nint* args = null;
                 // The property getter is invoked like a method; its bool result comes back boxed.
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_ICollection_get_IsSynchronized_Private_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_ICollection_get_IsSynchronized_Private_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Reads the bool from the unboxed data of the returned box.
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
@@ -164,7 +164,7 @@ public sealed partial class ImmutableSortedSet<T> : Il2CppSystem.Object
                 nint* args = null;
                 // The sync root is fetched through the native interface getter, not from the
                 // _syncRoot field, so any lazy setup it does runs natively.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_ICollection_get_SyncRoot_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_ICollection_get_SyncRoot_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 IntPtr intPtr2 = intPtr;
                 return ((IntPtr)intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
@@ -235,7 +235,7 @@ public sealed partial class ImmutableSortedSet<T> : Il2CppSystem.Object
                 nint* args = null;
                 // Enumerator is a native value type, so the boxed wrapper is unboxed and the
                 // native method receives a pointer to the struct data, not to the box.
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Immutable_ISecurePooledObjectUser_get_PoolUserId_Private_Virtual_Final_New_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Immutable_ISecurePooledObjectUser_get_PoolUserId_Private_Virtual_Final_New_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The native call returns the int boxed; unboxing reads the raw value, and a null
                 // box here would fault rather than give zero.
@@ -252,7 +252,7 @@ public sealed partial class ImmutableSortedSet<T> : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 nint* args = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Current_Public_Virtual_Final_New_get_T_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Current_Public_Virtual_Final_New_get_T_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // T may be a value type or a reference type, so the generic helper turns the
                 // returned pointer into T for either case.
@@ -271,7 +271,7 @@ public sealed partial class ImmutableSortedSet<T> : Il2CppSystem.Object
                 nint* args = null;
                 // The non-generic Current returns a native object reference, so a value-type T
                 // arrives boxed and is wrapped as Il2CppSystem.Object.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 IntPtr intPtr2 = intPtr;
                 return ((IntPtr)intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
@@ -287,7 +287,7 @@ public sealed partial class ImmutableSortedSet<T> : Il2CppSystem.Object
             nint* args = null;
             // Dispose runs on the unboxed struct data, so its state change lands in this boxed
             // copy only; other copies of the struct keep their own state.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -300,7 +300,7 @@ public sealed partial class ImmutableSortedSet<T> : Il2CppSystem.Object
             nint* args = null;
             // Any native exception is rethrown before the boxed bool is read, so a failed MoveNext
             // never yields a stale result.
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Public_Virtual_Final_New_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Public_Virtual_Final_New_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The result comes back as a boxed bool and is read through its unboxed data pointer.
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
@@ -315,7 +315,7 @@ public sealed partial class ImmutableSortedSet<T> : Il2CppSystem.Object
             nint* args = null;
             // Reset also works on this box's struct data alone, like every other call on this
             // enumerator.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -328,7 +328,7 @@ public sealed partial class ImmutableSortedSet<T> : Il2CppSystem.Object
             nint* args = null;
             // Throws through the native exception path when the enumerator is disposed; otherwise
             // it returns with nothing to read.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ThrowIfDisposed_Private_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ThrowIfDisposed_Private_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

@@ -25,7 +25,7 @@ public sealed partial class ImmutableSortedSet<T> : Il2CppSystem.Object
             // The receiver is a boxed value type, so it is unboxed first and the native method
             // runs on the unboxed data. Any native exception comes back through exc and is
             // rethrown in managed code afterwards.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ThrowIfChanged_Private_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc); Il2CppException.RaiseExceptionIfNecessary(exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ThrowIfChanged_Private_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc); Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -41,7 +41,7 @@ public sealed partial class ImmutableSortedSet<T> : Il2CppSystem.Object
             IntPtr exc = default;
             // Same unbox and exception handling as ThrowIfChanged; the argument array is passed as
             // a pointer to pointers.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PushNext_Private_Void_Node_T_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, ref exc); Il2CppException.RaiseExceptionIfNecessary(exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PushNext_Private_Void_Node_T_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, out exc); Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         /// <summary>

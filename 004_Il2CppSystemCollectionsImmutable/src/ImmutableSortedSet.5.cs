@@ -157,7 +157,7 @@ namespace Il2CppSystem.Collections.Immutable
                 IntPtr* intPtr = stackalloc IntPtr[1];
                 *intPtr = IL2CPP.Il2CppObjectBaseToPtr(tree);
                 IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RotateLeft_Private_Static_Node_T_Node_T_0, IntPtr.Zero, (void**)intPtr,
-                    ref intPtr2);
+                    out intPtr2);
                 // A native exception comes back through the out pointer and is rethrown as a
                 // managed exception before the result is used.
                 Il2CppException.RaiseExceptionIfNecessary(intPtr2);
@@ -178,7 +178,7 @@ namespace Il2CppSystem.Collections.Immutable
                 IntPtr* intPtr = stackalloc IntPtr[1];
                 *intPtr = IL2CPP.Il2CppObjectBaseToPtr(tree);
                 IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RotateRight_Private_Static_Node_T_Node_T_0, IntPtr.Zero, (void**)intPtr,
-                    ref intPtr2);
+                    out intPtr2);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 
                 var objectPointer = intPtr3;
@@ -195,7 +195,7 @@ namespace Il2CppSystem.Collections.Immutable
                 IntPtr* intPtr = stackalloc IntPtr[1];
                 *intPtr = IL2CPP.Il2CppObjectBaseToPtr(tree);
                 IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoubleLeft_Private_Static_Node_T_Node_T_0, IntPtr.Zero, (void**)intPtr,
-                    ref intPtr2);
+                    out intPtr2);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 
                 var objectPointer = intPtr3;
@@ -212,7 +212,7 @@ namespace Il2CppSystem.Collections.Immutable
                 IntPtr* intPtr = stackalloc IntPtr[1];
                 *intPtr = IL2CPP.Il2CppObjectBaseToPtr(tree);
                 IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoubleRight_Private_Static_Node_T_Node_T_0, IntPtr.Zero, (void**)intPtr,
-                    ref intPtr2);
+                    out intPtr2);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 
                 var objectPointer = intPtr3;
@@ -231,7 +231,7 @@ namespace Il2CppSystem.Collections.Immutable
                 IntPtr intPtr2 = IntPtr.Zero;
                 IntPtr* intPtr = stackalloc IntPtr[1];
                 *intPtr = IL2CPP.Il2CppObjectBaseToPtr(tree);
-                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Balance_Private_Static_Int32_Node_T_0, IntPtr.Zero, (void**)intPtr, ref intPtr2);
+                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Balance_Private_Static_Int32_Node_T_0, IntPtr.Zero, (void**)intPtr, out intPtr2);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr2);
                 return *(int*) IL2CPP.il2cpp_object_unbox(intPtr3);
             }
@@ -244,7 +244,7 @@ namespace Il2CppSystem.Collections.Immutable
                 IntPtr* intPtr = stackalloc IntPtr[1];
                 *intPtr = IL2CPP.Il2CppObjectBaseToPtr(tree);
                 IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsRightHeavy_Private_Static_Boolean_Node_T_0, IntPtr.Zero, (void**)intPtr,
-                    ref intPtr2);
+                    out intPtr2);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr2);
                 // The native bool comes back boxed as one byte; nonzero means true.
                 return *(byte*) IL2CPP.il2cpp_object_unbox(intPtr3) != 0;
@@ -258,7 +258,7 @@ namespace Il2CppSystem.Collections.Immutable
                 IntPtr* intPtr = stackalloc IntPtr[1];
                 *intPtr = IL2CPP.Il2CppObjectBaseToPtr(tree);
                 IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsLeftHeavy_Private_Static_Boolean_Node_T_0, IntPtr.Zero, (void**)intPtr,
-                    ref intPtr2);
+                    out intPtr2);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr2);
                 return *(byte*) IL2CPP.il2cpp_object_unbox(intPtr3) != 0;
             }
@@ -275,7 +275,7 @@ namespace Il2CppSystem.Collections.Immutable
                 IntPtr* intPtr = stackalloc IntPtr[1];
                 *intPtr = IL2CPP.Il2CppObjectBaseToPtr(tree);
                 IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MakeBalanced_Private_Static_Node_T_Node_T_0, IntPtr.Zero, (void**)intPtr,
-                    ref intPtr2);
+                    out intPtr2);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 
                 var objectPointer = intPtr3;
@@ -302,7 +302,7 @@ namespace Il2CppSystem.Collections.Immutable
                 intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(right);
                 IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Mutate_Private_Node_T_Node_T_Node_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
                     (void**)intPtr,
-                    ref intPtr2);
+                    out intPtr2);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 
                 var objectPointer = intPtr3;

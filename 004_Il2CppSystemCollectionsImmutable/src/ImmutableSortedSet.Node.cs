@@ -75,7 +75,7 @@ public sealed partial class ImmutableSortedSet<T> : Il2CppSystem.Object
       // Receives a native exception pointer. It stays zero when the call completes normally.
       System.IntPtr exc = System.IntPtr.Zero;
       // Passes a null argument array because the native constructor takes no parameters.
-      IL2CPP.il2cpp_runtime_invoke(ImmutableSortedSet<T>.Node.NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exc);
+      IL2CPP.il2cpp_runtime_invoke(ImmutableSortedSet<T>.Node.NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
       // Turns any native exception into a managed throw, so construction fails instead of leaving
       // a half-initialised object.
       Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -89,7 +89,7 @@ public sealed partial class ImmutableSortedSet<T> : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
         System.IntPtr exc = System.IntPtr.Zero;
         // Value-type results come back boxed, so the result is unboxed below.
-        System.IntPtr num1 = IL2CPP.il2cpp_runtime_invoke(ImmutableSortedSet<T>.Node.NativeMethodInfoPtr_get_IsEmpty_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exc);
+        System.IntPtr num1 = IL2CPP.il2cpp_runtime_invoke(ImmutableSortedSet<T>.Node.NativeMethodInfoPtr_get_IsEmpty_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // A native bool is a single byte, so only one byte is read. Reading an int here would pick
         // up bytes beyond the flag. Any nonzero byte counts as true.
@@ -104,7 +104,7 @@ public sealed partial class ImmutableSortedSet<T> : Il2CppSystem.Object
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
         System.IntPtr exc = System.IntPtr.Zero;
-        System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(ImmutableSortedSet<T>.Node.NativeMethodInfoPtr_get_Height_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exc);
+        System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(ImmutableSortedSet<T>.Node.NativeMethodInfoPtr_get_Height_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // Height is unboxed as a 4-byte int.
         return *(int*) IL2CPP.il2cpp_object_unbox(num);
@@ -120,7 +120,7 @@ public sealed partial class ImmutableSortedSet<T> : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
         System.IntPtr exc = System.IntPtr.Zero;
         // This getter takes no arguments, so the argument array is null.
-        System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ImmutableSortedSet<T>.Node.NativeMethodInfoPtr_get_Left_Public_get_Node_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exc);
+        System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ImmutableSortedSet<T>.Node.NativeMethodInfoPtr_get_Left_Public_get_Node_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // A zero pointer marks an absent child and is returned as null rather than as a wrapper
         // around zero.
@@ -136,7 +136,7 @@ public sealed partial class ImmutableSortedSet<T> : Il2CppSystem.Object
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
         System.IntPtr exc = System.IntPtr.Zero;
-        System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ImmutableSortedSet<T>.Node.NativeMethodInfoPtr_get_Right_Public_get_Node_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exc);
+        System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ImmutableSortedSet<T>.Node.NativeMethodInfoPtr_get_Right_Public_get_Node_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // Same rule as Left: a zero pointer gives null.
         return !(ptr == System.IntPtr.Zero) ? Il2CppObjectPool.Get<ImmutableSortedSet<T>.Node>(ptr) : (ImmutableSortedSet<T>.Node) null;
@@ -149,7 +149,7 @@ public sealed partial class ImmutableSortedSet<T> : Il2CppSystem.Object
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
         System.IntPtr exc = System.IntPtr.Zero;
-        System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ImmutableSortedSet<T>.Node.NativeMethodInfoPtr_get_Value_Public_Virtual_Final_New_get_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exc);
+        System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ImmutableSortedSet<T>.Node.NativeMethodInfoPtr_get_Value_Public_Virtual_Final_New_get_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The generic conversion handles T whether it is a reference type or a value type, so a
         // single getter serves every element type.
@@ -163,7 +163,7 @@ public sealed partial class ImmutableSortedSet<T> : Il2CppSystem.Object
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
         System.IntPtr exc = System.IntPtr.Zero;
-        System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(ImmutableSortedSet<T>.Node.NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exc);
+        System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(ImmutableSortedSet<T>.Node.NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // Count is unboxed as a 4-byte int, the same way as Height.
         return *(int*) IL2CPP.il2cpp_object_unbox(num);
@@ -176,7 +176,7 @@ public sealed partial class ImmutableSortedSet<T> : Il2CppSystem.Object
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       System.IntPtr exc = System.IntPtr.Zero;
-      System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(ImmutableSortedSet<T>.Node.NativeMethodInfoPtr_GetEnumerator_Public_Enumerator_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exc);
+      System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(ImmutableSortedSet<T>.Node.NativeMethodInfoPtr_GetEnumerator_Public_Enumerator_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       // The returned pointer goes straight to the Enumerator wrapper, with no zero check, unlike
       // the interface-returning enumerators below.
@@ -193,7 +193,7 @@ public sealed partial class ImmutableSortedSet<T> : Il2CppSystem.Object
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       System.IntPtr exc = System.IntPtr.Zero;
-      System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ImmutableSortedSet<T>.Node.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_T__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exc);
+      System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ImmutableSortedSet<T>.Node.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_T__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       // A zero result maps to null rather than to a pooled wrapper.
       return !(ptr == System.IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<T>>(ptr) : (Il2CppSystem.Collections.Generic.IEnumerator<T>) null;
@@ -208,7 +208,7 @@ public sealed partial class ImmutableSortedSet<T> : Il2CppSystem.Object
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       System.IntPtr exc = System.IntPtr.Zero;
-      System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ImmutableSortedSet<T>.Node.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exc);
+      System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ImmutableSortedSet<T>.Node.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       return !(ptr == System.IntPtr.Zero) ? Il2CppObjectPool.Get<IEnumerator>(ptr) : (IEnumerator) null;
     }
@@ -224,7 +224,7 @@ public sealed partial class ImmutableSortedSet<T> : Il2CppSystem.Object
       System.IntPtr exc = System.IntPtr.Zero;
       // The argument array is handed over as void**, and the native method reads the builder
       // pointer from its single slot.
-      System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(ImmutableSortedSet<T>.Node.NativeMethodInfoPtr_GetEnumerator_Internal_Enumerator_T_Builder_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exc);
+      System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(ImmutableSortedSet<T>.Node.NativeMethodInfoPtr_GetEnumerator_Internal_Enumerator_T_Builder_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       return new ImmutableSortedSet<T>.Enumerator(num);
     }
@@ -239,7 +239,7 @@ public sealed partial class ImmutableSortedSet<T> : Il2CppSystem.Object
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       System.IntPtr exc = System.IntPtr.Zero;
-      IL2CPP.il2cpp_runtime_invoke(ImmutableSortedSet<T>.Node.NativeMethodInfoPtr_Freeze_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exc);
+      IL2CPP.il2cpp_runtime_invoke(ImmutableSortedSet<T>.Node.NativeMethodInfoPtr_Freeze_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
   }

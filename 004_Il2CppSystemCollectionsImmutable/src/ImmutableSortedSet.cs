@@ -3,7 +3,6 @@ using System.Collections;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.XrefScans;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
@@ -70,7 +69,7 @@ public abstract class ImmutableSortedSet : Il2CppSystem.Object
 		// method as a zero pointer.
 		void** intPtr = stackalloc void*[1] { (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)comparer) };
 		// A zero instance pointer is passed because the native method is static.
-		nint intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Create_Public_Static_ImmutableSortedSet_1_T_IComparer_1_T_0<T>.Pointer, (nint)0, intPtr, ref num);
+		nint intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Create_Public_Static_ImmutableSortedSet_1_T_IComparer_1_T_0<T>.Pointer, (nint)0, intPtr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		nint intPtr3 = intPtr2;
 		// A zero result becomes null; otherwise the pooled wrapper for that native set is
@@ -86,7 +85,7 @@ public abstract class ImmutableSortedSet : Il2CppSystem.Object
 		// A null comparer is passed through as a zero pointer; the native method decides how to
 		// handle it.
 		void** intPtr = stackalloc void*[1] { (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)comparer) };
-		nint intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_CreateBuilder_Public_Static_Builder_T_IComparer_1_T_0<T>.Pointer, (nint)0, intPtr, ref num);
+		nint intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_CreateBuilder_Public_Static_Builder_T_IComparer_1_T_0<T>.Pointer, (nint)0, intPtr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		nint intPtr3 = intPtr2;
 		// A zero result maps to null instead of a wrapper around address zero.

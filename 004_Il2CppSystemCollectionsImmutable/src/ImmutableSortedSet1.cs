@@ -29,7 +29,7 @@ namespace Il2CppSystem.Collections.Immutable
                 // The getter takes no arguments, so the argument array is left null rather than
                 // allocated.
                 var ___retval = new IntPtr(); IntPtr* ___args = null;
-                var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, ref ___retval);
+                var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___retval);
                 // A native exception arrives as a pointer in ___retval rather than unwinding into
                 // managed code; this check must come before the result is touched, because on
                 // failure the result pointer is not a valid box.
@@ -51,7 +51,7 @@ namespace Il2CppSystem.Collections.Immutable
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var ___retval = new IntPtr(); IntPtr* ___args = null;
-                var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_KeyComparer_Public_Virtual_Final_New_get_IComparer_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, ref ___retval);
+                var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_KeyComparer_Public_Virtual_Final_New_get_IComparer_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___retval);
                 Il2CppException.RaiseExceptionIfNecessary(___retval);
                 var __objectPointer = __result0;
                 // A null native pointer maps to a managed null; any other pointer goes through the
@@ -66,7 +66,7 @@ namespace Il2CppSystem.Collections.Immutable
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var ___retval = new IntPtr(); IntPtr* ___args = null;
-            var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToBuilder_Public_Builder_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, ref ___retval);
+            var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToBuilder_Public_Builder_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___retval);
             Il2CppException.RaiseExceptionIfNecessary(___retval);
             var __objectPointer = __result0;
             return __objectPointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<ImmutableSortedSet<T>.Builder>(__objectPointer);
@@ -81,7 +81,7 @@ namespace Il2CppSystem.Collections.Immutable
             // returns, which is long enough because the native call finishes before then.
             var ___retval = new IntPtr(); IntPtr* ___args = stackalloc IntPtr[1];
             *___args = IL2CPP.Il2CppObjectBaseToPtr(other);
-            var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Union_Public_ImmutableSortedSet_1_T_IEnumerable_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, ref ___retval);
+            var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Union_Public_ImmutableSortedSet_1_T_IEnumerable_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___retval);
             Il2CppException.RaiseExceptionIfNecessary(___retval);
             var __objectPointer = __result0;
             return __objectPointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<ImmutableSortedSet<T>>(__objectPointer);
@@ -94,7 +94,7 @@ namespace Il2CppSystem.Collections.Immutable
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var ___retval = new IntPtr(); IntPtr* ___args = stackalloc IntPtr[1];
             *___args = IL2CPP.Il2CppObjectBaseToPtr(comparer);
-            var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WithComparer_Public_ImmutableSortedSet_1_T_IComparer_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, ref ___retval);
+            var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WithComparer_Public_ImmutableSortedSet_1_T_IComparer_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___retval);
             Il2CppException.RaiseExceptionIfNecessary(___retval);
             var __objectPointer = __result0;
             return __objectPointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<ImmutableSortedSet<T>>(__objectPointer);
@@ -108,7 +108,7 @@ namespace Il2CppSystem.Collections.Immutable
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var ___retval = new IntPtr(); IntPtr* ___args = null;
-                var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_ICollection_T__get_IsReadOnly_Private_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, ref ___retval);
+                var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_ICollection_T__get_IsReadOnly_Private_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___retval);
                 Il2CppException.RaiseExceptionIfNecessary(___retval);
                 // A boxed Boolean is read back through a bool pointer.
                 return *(bool*)IL2CPP.il2cpp_object_unbox(__result0);
@@ -123,7 +123,7 @@ namespace Il2CppSystem.Collections.Immutable
             var ___retval = new IntPtr(); IntPtr* ___args = null;
             // The returned pointer is ignored because the native method returns void; only the
             // exception check matters.
-            var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_ICollection_T__Clear_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, ref ___retval);
+            var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_ICollection_T__Clear_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___retval);
             Il2CppException.RaiseExceptionIfNecessary(___retval);
         }
 
@@ -135,7 +135,7 @@ namespace Il2CppSystem.Collections.Immutable
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var ___retval = new IntPtr(); IntPtr* ___args = null;
-                var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IList_get_IsFixedSize_Private_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, ref ___retval);
+                var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IList_get_IsFixedSize_Private_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___retval);
                 Il2CppException.RaiseExceptionIfNecessary(___retval);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(__result0);
             }
@@ -149,7 +149,7 @@ namespace Il2CppSystem.Collections.Immutable
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var ___retval = new IntPtr(); IntPtr* ___args = null;
-                var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IList_get_IsReadOnly_Private_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, ref ___retval);
+                var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IList_get_IsReadOnly_Private_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___retval);
                 Il2CppException.RaiseExceptionIfNecessary(___retval);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(__result0);
             }
@@ -163,7 +163,7 @@ namespace Il2CppSystem.Collections.Immutable
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var ___retval = new IntPtr(); IntPtr* ___args = null;
-                var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_ICollection_get_SyncRoot_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, ref ___retval);
+                var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_ICollection_get_SyncRoot_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___retval);
                 Il2CppException.RaiseExceptionIfNecessary(___retval);
                 var __objectPointer = __result0;
                 // SyncRoot may come back as a zero pointer, and in that case the caller gets null.
@@ -179,7 +179,7 @@ namespace Il2CppSystem.Collections.Immutable
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var ___retval = new IntPtr(); IntPtr* ___args = null;
-                var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_ICollection_get_IsSynchronized_Private_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, ref ___retval);
+                var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_ICollection_get_IsSynchronized_Private_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___retval);
                 Il2CppException.RaiseExceptionIfNecessary(___retval);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(__result0);
             }
@@ -192,7 +192,7 @@ namespace Il2CppSystem.Collections.Immutable
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var ___retval = new IntPtr(); IntPtr* ___args = stackalloc IntPtr[1];
             *___args = IL2CPP.Il2CppObjectBaseToPtr(value);
-            var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IList_Add_Private_Virtual_Final_New_Int32_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, ref ___retval);
+            var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IList_Add_Private_Virtual_Final_New_Int32_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___retval);
             Il2CppException.RaiseExceptionIfNecessary(___retval);
             // The returned index is unboxed from the native Int32 box.
             return *(int*)IL2CPP.il2cpp_object_unbox(__result0);
@@ -204,7 +204,7 @@ namespace Il2CppSystem.Collections.Immutable
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var ___retval = new IntPtr(); IntPtr* ___args = null;
-            var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IList_Clear_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, ref ___retval);
+            var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IList_Clear_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___retval);
             Il2CppException.RaiseExceptionIfNecessary(___retval);
         }
 
@@ -215,7 +215,7 @@ namespace Il2CppSystem.Collections.Immutable
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var ___retval = new IntPtr(); IntPtr* ___args = stackalloc IntPtr[1];
             *___args = IL2CPP.Il2CppObjectBaseToPtr(value);
-            var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IList_Contains_Private_Virtual_Final_New_Boolean_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, ref ___retval);
+            var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IList_Contains_Private_Virtual_Final_New_Boolean_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___retval);
             Il2CppException.RaiseExceptionIfNecessary(___retval);
             return *(bool*)IL2CPP.il2cpp_object_unbox(__result0);
         }
@@ -227,7 +227,7 @@ namespace Il2CppSystem.Collections.Immutable
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var ___retval = new IntPtr(); IntPtr* ___args = stackalloc IntPtr[1];
             *___args = IL2CPP.Il2CppObjectBaseToPtr(value);
-            var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IList_IndexOf_Private_Virtual_Final_New_Int32_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, ref ___retval);
+            var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IList_IndexOf_Private_Virtual_Final_New_Int32_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___retval);
             Il2CppException.RaiseExceptionIfNecessary(___retval);
             return *(int*)IL2CPP.il2cpp_object_unbox(__result0);
         }
@@ -239,7 +239,7 @@ namespace Il2CppSystem.Collections.Immutable
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var ___retval = new IntPtr(); IntPtr* ___args = stackalloc IntPtr[1];
             *___args = IL2CPP.Il2CppObjectBaseToPtr(value);
-            var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IList_Remove_Private_Virtual_Final_New_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, ref ___retval);
+            var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IList_Remove_Private_Virtual_Final_New_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___retval);
             Il2CppException.RaiseExceptionIfNecessary(___retval);
         }
 
@@ -249,7 +249,7 @@ namespace Il2CppSystem.Collections.Immutable
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var ___retval = new IntPtr(); IntPtr* ___args = null;
-            var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_T__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, ref ___retval);
+            var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_T__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___retval);
             Il2CppException.RaiseExceptionIfNecessary(___retval);
             var __objectPointer = __result0;
             return __objectPointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<T>>(__objectPointer);
@@ -261,7 +261,7 @@ namespace Il2CppSystem.Collections.Immutable
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var ___retval = new IntPtr(); IntPtr* ___args = null;
-            var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, ref ___retval);
+            var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___retval);
             Il2CppException.RaiseExceptionIfNecessary(___retval);
             var __objectPointer = __result0;
             return __objectPointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<IEnumerator>(__objectPointer);
@@ -272,7 +272,7 @@ namespace Il2CppSystem.Collections.Immutable
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var ___retval = new IntPtr(); IntPtr* ___args = null;
-            var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEnumerator_Public_Virtual_Final_New_Enumerator_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, ref ___retval);
+            var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEnumerator_Public_Virtual_Final_New_Enumerator_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___retval);
             Il2CppException.RaiseExceptionIfNecessary(___retval);
             // Enumerator is built straight from the returned pointer with no null check, unlike
             // the reference-typed results elsewhere in this class.
@@ -290,7 +290,7 @@ namespace Il2CppSystem.Collections.Immutable
             *(IntPtr*)((IntPtr)___args + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(comparer);
             // Static native method: the instance pointer is IntPtr.Zero and there is no NotNull
             // check on this.
-            var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Wrap_Private_Static_ImmutableSortedSet_1_T_Node_T_IComparer_1_T_0, IntPtr.Zero, (void**)___args, ref ___retval);
+            var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Wrap_Private_Static_ImmutableSortedSet_1_T_Node_T_IComparer_1_T_0, IntPtr.Zero, (void**)___args, out ___retval);
             Il2CppException.RaiseExceptionIfNecessary(___retval);
             var __objectPointer = __result0;
             return __objectPointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<ImmutableSortedSet<T>>(__objectPointer);
@@ -303,7 +303,7 @@ namespace Il2CppSystem.Collections.Immutable
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var ___retval = new IntPtr(); IntPtr* ___args = stackalloc IntPtr[1];
             *___args = IL2CPP.Il2CppObjectBaseToPtr(items);
-            var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnionIncremental_Private_ImmutableSortedSet_1_T_IEnumerable_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, ref ___retval);
+            var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnionIncremental_Private_ImmutableSortedSet_1_T_IEnumerable_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___retval);
             Il2CppException.RaiseExceptionIfNecessary(___retval);
             var __objectPointer = __result0;
             return __objectPointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<ImmutableSortedSet<T>>(__objectPointer);
@@ -315,7 +315,7 @@ namespace Il2CppSystem.Collections.Immutable
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var ___retval = new IntPtr(); IntPtr* ___args = stackalloc IntPtr[1];
             *___args = IL2CPP.Il2CppObjectBaseToPtr(root);
-            var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Wrap_Private_ImmutableSortedSet_1_T_Node_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, ref ___retval);
+            var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Wrap_Private_ImmutableSortedSet_1_T_Node_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___retval);
             Il2CppException.RaiseExceptionIfNecessary(___retval);
             var __objectPointer = __result0;
             return __objectPointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<ImmutableSortedSet<T>>(__objectPointer);

@@ -37,7 +37,7 @@ namespace Il2CppSystem.Collections.Immutable
             *intPtr = IL2CPP.Il2CppObjectBaseToPtr(items);
             // The pointer comes from the per-T store, which closes the open generic method over T
             // once and reuses the result for later calls.
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ImmutableStack.MethodInfoStoreGeneric_CreateRange_Public_Static_ImmutableStack_1_T_IEnumerable_1_T_0<T>.Pointer, IntPtr.Zero, (void**)intPtr, ref intPtr2);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ImmutableStack.MethodInfoStoreGeneric_CreateRange_Public_Static_ImmutableStack_1_T_IEnumerable_1_T_0<T>.Pointer, IntPtr.Zero, (void**)intPtr, out intPtr2);
             Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 
             var objectPointer = intPtr3;
@@ -54,13 +54,13 @@ namespace Il2CppSystem.Collections.Immutable
             // pointer, so the native method gets an empty input instead of null.
             if (items == null)
             {
-                items = new Il2CppReferenceArray<T>(0L);
+                items = Il2CppArrayBase<T>.WrapNativeGenericArrayPointer(IL2CPP.il2cpp_array_new(Il2CppClassPointerStore<T>.NativeClassPtr, 0UL));
             }
             IntPtr intPtr2 = IntPtr.Zero;
             IntPtr* intPtr = stackalloc IntPtr[1];
             *intPtr = IL2CPP.Il2CppObjectBaseToPtr(items);
             // Like CreateRange, this uses the method closed over T from its own per-T store.
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ImmutableStack.MethodInfoStoreGeneric_Create_Public_Static_ImmutableStack_1_T_Il2CppArrayBase_1_T_0<T>.Pointer, IntPtr.Zero, (void**)intPtr, ref intPtr2);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ImmutableStack.MethodInfoStoreGeneric_Create_Public_Static_ImmutableStack_1_T_Il2CppArrayBase_1_T_0<T>.Pointer, IntPtr.Zero, (void**)intPtr, out intPtr2);
             Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 
             var objectPointer = intPtr3;

@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.XrefScans;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
@@ -62,7 +61,7 @@ public struct NavMeshWorld
 	{
 		// Receives any native exception raised by the call; it stays zero on success.
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDefaultWorld_Public_Static_NavMeshWorld_0, IntPtr.Zero, null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDefaultWorld_Public_Static_NavMeshWorld_0, IntPtr.Zero, null, out exc);
 		// Rethrows a native exception as a managed one before the result is read.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A zero return yields default(NavMeshWorld), whose world is IntPtr.Zero; otherwise the

@@ -44,7 +44,7 @@ namespace Il2CppSystem
         public static bool UsingResourceKeys()
         {
             IntPtr intPtr = default(IntPtr);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UsingResourceKeys_Internal_Static_Boolean_0, IntPtr.Zero, (void**)null, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UsingResourceKeys_Internal_Static_Boolean_0, IntPtr.Zero, (void**)null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The native invoke boxes the bool return, so the result is unboxed and read as a
             // bool; a null return would fault here.
@@ -57,10 +57,10 @@ namespace Il2CppSystem
         {
             IntPtr intPtr = default(IntPtr);
             void** obj = stackalloc void*[1];
-            *obj = IL2CPP.ManagedStringToIl2Cpp(resourceKey);
+            *obj = (void*)IL2CPP.ManagedStringToIl2Cpp(resourceKey);
             // A null instance pointer is passed because the target is static; the single argument
             // slot holds the converted key string.
-            IntPtr obj2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetResourceString_Private_Static_String_String_0, IntPtr.Zero, (void**)obj, ref intPtr);
+            IntPtr obj2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetResourceString_Private_Static_String_String_0, IntPtr.Zero, (void**)obj, out intPtr);
             // Must run before the return value is used: if the native call threw, intPtr holds the
             // exception and obj2 is not valid.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -103,7 +103,7 @@ namespace Il2CppSystem
             get
             {
                 IntPtr intPtr = default(IntPtr);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ResourceManager_Internal_Static_get_ResourceManager_0, IntPtr.Zero, (void**)null, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ResourceManager_Internal_Static_get_ResourceManager_0, IntPtr.Zero, (void**)null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 IntPtr intPtr3 = intPtr2;
                 // Mirrors the field getter: a zero result becomes null instead of a wrapper around
@@ -119,7 +119,7 @@ namespace Il2CppSystem
             get
             {
                 IntPtr intPtr = default(IntPtr);
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InvalidOperation_TimeProviderInvalidTimestampFrequency_Internal_Static_get_String_0, IntPtr.Zero, (void**)null, ref intPtr);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InvalidOperation_TimeProviderInvalidTimestampFrequency_Internal_Static_get_String_0, IntPtr.Zero, (void**)null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return IL2CPP.Il2CppStringToManaged(obj);
             }

@@ -51,7 +51,7 @@ public class ChannelReader<T> : Object
 		*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
 		// The method is resolved virtually on the actual native object, so an override in a native
 		// derived reader runs instead of the base implementation.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ChannelReader<T>.NativeMethodInfoPtr_WaitToReadAsync_Public_Abstract_Virtual_New_ValueTask_1_Boolean_CancellationToken_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ChannelReader<T>.NativeMethodInfoPtr_WaitToReadAsync_Public_Abstract_Virtual_New_ValueTask_1_Boolean_CancellationToken_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		// A native exception is reported through exc and rethrown here as a managed exception;
 		// without this check a failed call would go on with an invalid result.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -68,7 +68,7 @@ public class ChannelReader<T> : Object
 		IntPtr exc = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ChannelReader<T>.NativeMethodInfoPtr_ReadAllAsync_Public_Virtual_New_IAsyncEnumerable_1_T_CancellationToken_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ChannelReader<T>.NativeMethodInfoPtr_ReadAllAsync_Public_Virtual_New_IAsyncEnumerable_1_T_CancellationToken_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr3 = intPtr2;
 		IAsyncEnumerable<T> result;
@@ -92,7 +92,7 @@ public class ChannelReader<T> : Object
 		: base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ChannelReader<T>>.NativeClassPtr))
 	{
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ChannelReader<T>.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ChannelReader<T>.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -327,7 +327,7 @@ public class ChannelReader<T> : Object
 			void** param = null;
 			// Forwarded non-virtually through the exact method pointer, since the state-machine
 			// type is sealed; no arguments are passed.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ChannelReader<T>._ReadAllAsync_d__12.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ChannelReader<T>._ReadAllAsync_d__12.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -339,7 +339,7 @@ public class ChannelReader<T> : Object
 			IntPtr exc = default(IntPtr);
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ChannelReader<T>._ReadAllAsync_d__12.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ChannelReader<T>._ReadAllAsync_d__12.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -351,7 +351,7 @@ public class ChannelReader<T> : Object
 			IntPtr exc = default(IntPtr);
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ChannelReader<T>._ReadAllAsync_d__12.NativeMethodInfoPtr_System_Collections_Generic_IAsyncEnumerable_T__GetAsyncEnumerator_Private_Virtual_Final_New_IAsyncEnumerator_1_T_CancellationToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ChannelReader<T>._ReadAllAsync_d__12.NativeMethodInfoPtr_System_Collections_Generic_IAsyncEnumerable_T__GetAsyncEnumerator_Private_Virtual_Final_New_IAsyncEnumerator_1_T_CancellationToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr intPtr3 = intPtr2;
 			IAsyncEnumerator<T> result;
@@ -374,7 +374,7 @@ public class ChannelReader<T> : Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** param = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ChannelReader<T>._ReadAllAsync_d__12.NativeMethodInfoPtr_System_Collections_Generic_IAsyncEnumerator_T__MoveNextAsync_Private_Virtual_Final_New_ValueTask_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ChannelReader<T>._ReadAllAsync_d__12.NativeMethodInfoPtr_System_Collections_Generic_IAsyncEnumerator_T__MoveNextAsync_Private_Virtual_Final_New_ValueTask_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Wraps the returned native value-task pointer as is; its completion comes from the
 			// native promise.
@@ -389,7 +389,7 @@ public class ChannelReader<T> : Object
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
 				void** param = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ChannelReader<T>._ReadAllAsync_d__12.NativeMethodInfoPtr_System_Collections_Generic_IAsyncEnumerator_T__get_Current_Private_Virtual_Final_New_get_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ChannelReader<T>._ReadAllAsync_d__12.NativeMethodInfoPtr_System_Collections_Generic_IAsyncEnumerator_T__get_Current_Private_Virtual_Final_New_get_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The native getter returns value types boxed, so the helper unboxes them here,
 				// unlike the field read of the current item, which reads in place.
@@ -404,7 +404,7 @@ public class ChannelReader<T> : Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** param = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ChannelReader<T>._ReadAllAsync_d__12.NativeMethodInfoPtr_System_IAsyncDisposable_DisposeAsync_Private_Virtual_Final_New_ValueTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ChannelReader<T>._ReadAllAsync_d__12.NativeMethodInfoPtr_System_IAsyncDisposable_DisposeAsync_Private_Virtual_Final_New_ValueTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The returned ValueTask wraps the native result, so callers should await it before
 			// dropping the enumerator to let native cleanup finish.

@@ -59,7 +59,7 @@ public struct SonarNodeHandle
             IntPtr exc = default(IntPtr);
             IntPtr* intPtr = null;
             // Zero as the instance argument marks a static call; the method takes no arguments.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Null_Public_Static_get_SonarNodeHandle_0, (IntPtr)0, (void**)intPtr, ref exc);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Null_Public_Static_get_SonarNodeHandle_0, (IntPtr)0, (void**)intPtr, out exc);
             // Native exceptions are rethrown here as managed exceptions before the result is
             // unboxed.
             Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -1,5 +1,4 @@
 using System;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.InteropTypes;
 using System.Runtime.InteropServices;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
@@ -72,7 +71,7 @@ public sealed class OptimalReciprocalCollisionAvoidance : Il2CppSystem.ValueType
         // A value type method needs the unboxed data pointer as its receiver, so the object is
         // unboxed first; passing the boxed object would shift every field by the object header
         // size.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) parameters, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) parameters, out exception);
 
         // A managed exception thrown inside the native Dispose comes back through this out
         // parameter and is rethrown here; without the check it would be silently dropped.

@@ -503,7 +503,7 @@ namespace Sentry
                 IntPtr* args = stackalloc IntPtr[1];
                 // KeyValuePair is a value type, so its unboxed data is passed by address, as with
                 // JsonElement in FromJson.
-                args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(entry));
+                args[0] = (IntPtr)(&entry);
                 var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CopyTo_b__25_0_Internal_String_KeyValuePair_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
                 return IL2CPP.Il2CppStringToManaged(ret);
@@ -516,7 +516,7 @@ namespace Sentry
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ex;
                 IntPtr* args = stackalloc IntPtr[1];
-                args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(entry));
+                args[0] = (IntPtr)(&entry);
                 var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CopyTo_b__25_1_Internal_String_KeyValuePair_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
                 return IL2CPP.Il2CppStringToManaged(ret);

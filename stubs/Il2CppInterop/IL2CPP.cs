@@ -29,7 +29,7 @@ namespace Il2CppInterop.Runtime
         public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, int token) => Il2CppHost.Method(clazz, token);
 
         public static IntPtr GetIl2CppMethod(IntPtr clazz, bool isGeneric, string methodName, string returnTypeName, params string[] argTypes)
-            => Il2CppHost.Method(clazz, ((long)methodName.GetHashCode() << 20) ^ (argTypes?.Length ?? 0), methodName);
+            => Il2CppHost.Method(clazz, -((long)(methodName + "(" + string.Join(",", argTypes ?? Array.Empty<string>()) + ")").GetHashCode() & 0xFFFFFFFFL) - 1, methodName);
 
         public static IntPtr Il2CppObjectBaseToPtr(Il2CppObjectBase obj) => obj?.Pointer ?? IntPtr.Zero;
 

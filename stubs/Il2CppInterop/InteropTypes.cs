@@ -111,7 +111,7 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
     {
         public Il2CppStructArray(IntPtr pointer) : base(pointer) { }
         public Il2CppStructArray(long size) : base(NewArray(Il2CppClassPointerStore<T>.NativeClassPtr, size, sizeof(T))) { }
-        public Il2CppStructArray(T[] array) : this(array.Length)
+        public Il2CppStructArray(T[] array) : this((long)array.Length)
         {
             for (int i = 0; i < array.Length; i++) this[i] = array[i];
         }
@@ -129,7 +129,7 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
     {
         public Il2CppReferenceArray(IntPtr pointer) : base(pointer) { }
         public Il2CppReferenceArray(long size) : base(NewArray(Il2CppClassPointerStore<T>.NativeClassPtr, size, IntPtr.Size)) { }
-        public Il2CppReferenceArray(T[] array) : this(array.Length)
+        public Il2CppReferenceArray(T[] array) : this((long)array.Length)
         {
             for (int i = 0; i < array.Length; i++) this[i] = array[i];
         }
@@ -147,7 +147,7 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
     {
         public Il2CppStringArray(IntPtr pointer) : base(pointer) { }
         public Il2CppStringArray(long size) : base(NewArray(IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "String"), size, IntPtr.Size)) { }
-        public Il2CppStringArray(string[] array) : this(array.Length)
+        public Il2CppStringArray(string[] array) : this((long)array.Length)
         {
             for (int i = 0; i < array.Length; i++) this[i] = array[i];
         }

@@ -42,7 +42,7 @@ namespace ObservableCollections {
             // The interface method is resolved against the target object's virtual table; calling
             // the abstract slot directly would have no body to run.
             nint method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_add_CollectionChanged_Public_Abstract_Virtual_New_add_Void_NotifyCollectionChangedEventHandler_1_T_0);
-            IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -57,7 +57,7 @@ namespace ObservableCollections {
             // Resolved the same way as add, so that removal reaches the same implementation that
             // received the handler.
             nint method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_remove_CollectionChanged_Public_Abstract_Virtual_New_rem_Void_NotifyCollectionChangedEventHandler_1_T_0);
-            IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

@@ -27,7 +27,7 @@ namespace Il2CppMicrosoft.CodeAnalysis {
             nint exception = default;
             // The native constructor runs on the object allocated by the chained call; any native
             // exception is rethrown as a managed one on the next line.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

@@ -25,7 +25,7 @@ namespace ObservableCollections.Internal
                     // Every call passes a null argument array because the target takes no
                     // parameters; the exception slot is checked right after so a native exception
                     // surfaces as a managed one before the result is unboxed.
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
                     Il2CppException.RaiseExceptionIfNecessary(num);
                     // The result comes back boxed and is unboxed and read as an int; this assumes
                     // the call did not fail, which the preceding check enforces.
@@ -41,7 +41,7 @@ namespace ObservableCollections.Internal
                 {
                     IntPtr num = default(IntPtr);
                     IntPtr* intPtr = null;
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsReadOnly_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsReadOnly_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
                     Il2CppException.RaiseExceptionIfNecessary(num);
                     return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
                 }
@@ -53,7 +53,7 @@ namespace ObservableCollections.Internal
             {
                 IntPtr num = default(IntPtr);
                 IntPtr* intPtr = null;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
             }
 
@@ -63,7 +63,7 @@ namespace ObservableCollections.Internal
             {
                 IntPtr num = default(IntPtr);
                 IntPtr* intPtr = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEnumerator_Public_Virtual_Final_New_IEnumerator_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEnumerator_Public_Virtual_Final_New_IEnumerator_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
                 // A zero pointer returns null; otherwise the pooled wrapper for that native object
                 // is handed out.
@@ -76,7 +76,7 @@ namespace ObservableCollections.Internal
             {
                 IntPtr num = default(IntPtr);
                 IntPtr* intPtr = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
                 return (!(intPtr2 == IntPtr.Zero)) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr2) : null;
             }
@@ -182,7 +182,7 @@ namespace ObservableCollections.Internal
                 {
                     IntPtr num = default(IntPtr);
                     IntPtr* intPtr = null;
-                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
                     Il2CppException.RaiseExceptionIfNecessary(num);
                 }
 
@@ -192,7 +192,7 @@ namespace ObservableCollections.Internal
                 {
                     IntPtr num = default(IntPtr);
                     IntPtr* intPtr = null;
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
                     Il2CppException.RaiseExceptionIfNecessary(num);
                     return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
                 }
@@ -207,7 +207,7 @@ namespace ObservableCollections.Internal
                         IntPtr* intPtr = null;
                         // The generic Current result may be a boxed value or an object reference;
                         // PointerToValueGeneric converts it to T according to T's kind.
-                        IntPtr zero = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_T__get_Current_Private_Virtual_Final_New_get_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+                        IntPtr zero = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_T__get_Current_Private_Virtual_Final_New_get_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
                         Il2CppException.RaiseExceptionIfNecessary(num);
                         return IL2CPP.PointerToValueGeneric<T>(zero, false, true);
                     }
@@ -219,7 +219,7 @@ namespace ObservableCollections.Internal
                 {
                     IntPtr num = default(IntPtr);
                     IntPtr* intPtr = null;
-                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
                     Il2CppException.RaiseExceptionIfNecessary(num);
                 }
 
@@ -231,7 +231,7 @@ namespace ObservableCollections.Internal
                     {
                         IntPtr num = default(IntPtr);
                         IntPtr* intPtr = null;
-                        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+                        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
                         Il2CppException.RaiseExceptionIfNecessary(num);
                         return (!(intPtr2 == IntPtr.Zero)) ? Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2) : null;
                     }
@@ -354,7 +354,7 @@ namespace ObservableCollections.Internal
                 // CloneCollection is a value type on the native side, so the boxed wrapper is
                 // unboxed before the call; instance methods on a struct expect a pointer to the
                 // raw fields, not to the boxed object header.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Span_Public_get_ReadOnlySpan_1_T_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref num);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Span_Public_get_ReadOnlySpan_1_T_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
                 // The native call returns the span by value, and the pointer it hands back is
                 // wrapped directly as an interop ReadOnlySpan; no null check is done because a
@@ -371,7 +371,7 @@ namespace ObservableCollections.Internal
             IntPtr* intPtr = null;
             // As with Span, the receiver is the unboxed struct data; passing the boxed object
             // pointer would make the native method read its fields at the wrong offset.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AsEnumerable_Public_IEnumerable_1_T_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref num);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AsEnumerable_Public_IEnumerable_1_T_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             // A zero pointer from the native side maps to a managed null rather than to an empty
             // sequence, so callers must check for null.
@@ -459,7 +459,7 @@ namespace ObservableCollections.Internal
             // Dispose runs on the unboxed struct data inside this wrapper's box, so whatever it
             // changes in the struct's fields lands in that box and is seen by later reads of array
             // and length through this wrapper.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref num);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -489,7 +489,7 @@ namespace ObservableCollections.Internal
             // The native constructor fills the fields of the struct that was just allocated by the
             // chained constructor; it is handed the unboxed data pointer so that the writes land
             // inside this wrapper's box.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IEnumerable_1_T_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref num);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IEnumerable_1_T_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
     }

@@ -29,7 +29,7 @@ namespace Il2CppSystem.Runtime.CompilerServices {
             // The managed string is converted to a new native string before the call, because the
             // native constructor cannot take a managed reference.
             arguments[0] = IL2CPP.ManagedStringToIl2Cpp(featureName);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

@@ -31,7 +31,7 @@ namespace Il2CppSystem.Runtime.CompilerServices {
             nint* arguments = stackalloc nint[1];
             // A null array passes a zero pointer, which the native constructor receives as null.
             arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(nullableFlags);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

@@ -25,7 +25,7 @@ namespace Il2CppSystem.Runtime.CompilerServices {
             nint exception = default;
             // Static call: the instance pointer is zero, and the method pointer is the one
             // specialised for T.
-            nint result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_IsReferenceOrContainsReferences_Internal_Static_Boolean_0<T>.Pointer, 0, null, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_IsReferenceOrContainsReferences_Internal_Static_Boolean_0<T>.Pointer, 0, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native runtime returns the bool boxed, so it is unboxed and read as a single
             // byte.

@@ -1,0 +1,101 @@
+// Stand-in for more of the game's mscorlib proxies (Il2CppSystem): the async state-machine
+// interfaces, reflection enums, text, IO, random and date types that the proxies name.
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Il2CppSystem
+{
+    public class IDisposable : Object
+    {
+        public IDisposable(IntPtr pointer) : base(pointer) { }
+        public virtual void Dispose() { }
+    }
+
+    public class Random : Object
+    {
+        public Random(IntPtr pointer) : base(pointer) { }
+    }
+
+    public struct DateTime
+    {
+        public ulong _dateData;
+    }
+}
+
+namespace Il2CppSystem.Runtime.CompilerServices
+{
+    public class IAsyncStateMachine : Object
+    {
+        public IAsyncStateMachine(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class AsyncVoidMethodBuilder : ValueType
+    {
+        public AsyncVoidMethodBuilder(IntPtr pointer) : base(pointer) { }
+    }
+}
+
+
+namespace Il2CppSystem.Text
+{
+    public class StringBuilder : Object
+    {
+        public StringBuilder(IntPtr pointer) : base(pointer) { }
+    }
+}
+
+namespace Il2CppSystem.IO
+{
+    public class Stream : Object
+    {
+        public Stream(IntPtr pointer) : base(pointer) { }
+        /// <summary>The next byte, or -1 at the end; a native stream's own reading is the host's.</summary>
+        public virtual int ReadByte() => -1;
+        public virtual int Read(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<byte> buffer, int offset, int count) => 0;
+    }
+
+    public class FileStream : Stream
+    {
+        public FileStream(IntPtr pointer) : base(pointer) { }
+    }
+}
+
+namespace Il2CppSystem.Threading.Tasks
+{
+    public class Task : Object
+    {
+        public Task(IntPtr pointer) : base(pointer) { }
+    }
+}
+
+namespace Il2CppSystem.Resources
+{
+    public class ResourceManager : Object
+    {
+        public ResourceManager(IntPtr pointer) : base(pointer) { }
+    }
+}
+
+namespace Il2CppSystem
+{
+    public class IServiceProvider : Object
+    {
+        public IServiceProvider(IntPtr pointer) : base(pointer) { }
+    }
+}
+
+namespace Il2CppSystem.ComponentModel.Design
+{
+    public class IServiceContainer : Object
+    {
+        public IServiceContainer(IntPtr pointer) : base(pointer) { }
+    }
+}
+
+namespace Il2CppSystem
+{
+    public class ReadOnlySpan<T> : ValueType
+    {
+        public ReadOnlySpan(IntPtr pointer) : base(pointer) { }
+    }
+}
