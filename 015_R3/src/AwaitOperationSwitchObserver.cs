@@ -204,14 +204,14 @@ public class AwaitOperationSwitchObserver<T> : Observer<T>
         AwaitOperationSwitchObserver<T>.NativeFieldInfoPtr_completed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AwaitOperationSwitchObserver<T>>.NativeClassPtr, "completed");
         // Methods are resolved by metadata token rather than by name, so these values must match
         // the loaded native assembly.
-        AwaitOperationSwitchObserver<T>.NativeMethodInfoPtr_get_AutoDisposeOnCompleted_Protected_Virtual_Final_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AwaitOperationSwitchObserver<T>>.NativeClassPtr, 100663365u);
-        AwaitOperationSwitchObserver<T>.NativeMethodInfoPtr__ctor_Public_Void_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AwaitOperationSwitchObserver<T>>.NativeClassPtr, 100663366u);
-        AwaitOperationSwitchObserver<T>.NativeMethodInfoPtr_OnNextCore_Protected_Virtual_Final_Void_T_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AwaitOperationSwitchObserver<T>>.NativeClassPtr, 100663367u);
-        AwaitOperationSwitchObserver<T>.NativeMethodInfoPtr_OnCompletedCore_Protected_Virtual_Final_Void_Result_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AwaitOperationSwitchObserver<T>>.NativeClassPtr, 100663368u);
-        AwaitOperationSwitchObserver<T>.NativeMethodInfoPtr_DisposeCore_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AwaitOperationSwitchObserver<T>>.NativeClassPtr, 100663369u);
-        AwaitOperationSwitchObserver<T>.NativeMethodInfoPtr_OnNextAsync_Protected_Abstract_Virtual_New_ValueTask_T_CancellationToken_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AwaitOperationSwitchObserver<T>>.NativeClassPtr, 100663370u);
-        AwaitOperationSwitchObserver<T>.NativeMethodInfoPtr_PublishOnCompleted_Protected_Abstract_Virtual_New_Void_Result_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AwaitOperationSwitchObserver<T>>.NativeClassPtr, 100663371u);
-        AwaitOperationSwitchObserver<T>.NativeMethodInfoPtr_StartAsync_Private_Void_T_CancellationToken_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AwaitOperationSwitchObserver<T>>.NativeClassPtr, 100663372u);
+        AwaitOperationSwitchObserver<T>.NativeMethodInfoPtr_get_AutoDisposeOnCompleted_Protected_Virtual_Final_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AwaitOperationSwitchObserver<T>>.NativeClassPtr, 100663365);
+        AwaitOperationSwitchObserver<T>.NativeMethodInfoPtr__ctor_Public_Void_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AwaitOperationSwitchObserver<T>>.NativeClassPtr, 100663366);
+        AwaitOperationSwitchObserver<T>.NativeMethodInfoPtr_OnNextCore_Protected_Virtual_Final_Void_T_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AwaitOperationSwitchObserver<T>>.NativeClassPtr, 100663367);
+        AwaitOperationSwitchObserver<T>.NativeMethodInfoPtr_OnCompletedCore_Protected_Virtual_Final_Void_Result_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AwaitOperationSwitchObserver<T>>.NativeClassPtr, 100663368);
+        AwaitOperationSwitchObserver<T>.NativeMethodInfoPtr_DisposeCore_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AwaitOperationSwitchObserver<T>>.NativeClassPtr, 100663369);
+        AwaitOperationSwitchObserver<T>.NativeMethodInfoPtr_OnNextAsync_Protected_Abstract_Virtual_New_ValueTask_T_CancellationToken_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AwaitOperationSwitchObserver<T>>.NativeClassPtr, 100663370);
+        AwaitOperationSwitchObserver<T>.NativeMethodInfoPtr_PublishOnCompleted_Protected_Abstract_Virtual_New_Void_Result_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AwaitOperationSwitchObserver<T>>.NativeClassPtr, 100663371);
+        AwaitOperationSwitchObserver<T>.NativeMethodInfoPtr_StartAsync_Private_Void_T_CancellationToken_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AwaitOperationSwitchObserver<T>>.NativeClassPtr, 100663372);
     }
     /// <summary>
     /// Wraps an existing native instance at the given pointer without creating a new one.
@@ -348,8 +348,8 @@ public class AwaitOperationSwitchObserver<T> : Observer<T>
             AwaitOperationSwitchObserver<T>._StartAsync_d__14.NativeFieldInfoPtr_value = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AwaitOperationSwitchObserver<T>._StartAsync_d__14>.NativeClassPtr, "value");
             AwaitOperationSwitchObserver<T>._StartAsync_d__14.NativeFieldInfoPtr_token = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AwaitOperationSwitchObserver<T>._StartAsync_d__14>.NativeClassPtr, "token");
             AwaitOperationSwitchObserver<T>._StartAsync_d__14.NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AwaitOperationSwitchObserver<T>._StartAsync_d__14>.NativeClassPtr, "<>u__1");
-            AwaitOperationSwitchObserver<T>._StartAsync_d__14.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AwaitOperationSwitchObserver<T>._StartAsync_d__14>.NativeClassPtr, 100663373u);
-            AwaitOperationSwitchObserver<T>._StartAsync_d__14.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AwaitOperationSwitchObserver<T>._StartAsync_d__14>.NativeClassPtr, 100663374u);
+            AwaitOperationSwitchObserver<T>._StartAsync_d__14.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AwaitOperationSwitchObserver<T>._StartAsync_d__14>.NativeClassPtr, 100663373);
+            AwaitOperationSwitchObserver<T>._StartAsync_d__14.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AwaitOperationSwitchObserver<T>._StartAsync_d__14>.NativeClassPtr, 100663374);
         }
         public _StartAsync_d__14(System.IntPtr pointer) : base(pointer)
         {

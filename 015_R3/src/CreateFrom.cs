@@ -6,7 +6,7 @@ namespace R3;
 
 internal sealed class CreateFrom<T>(Func<CancellationToken, IAsyncEnumerable<T>> factory) : Observable<T>
 {
-    protected override IDisposable SubscribeCore(Observer<T> observer)
+    public override Il2CppSystem.IDisposable SubscribeCore(Observer<T> observer)
     {
         var cancellationTokenSource = new CancellationTokenSource();
 

@@ -302,7 +302,7 @@ public sealed class DebounceSelector<T> : Observable<T>
 				// Reads the value stored inline at the field offset, so the same code serves both
 				// reference and value types of T. The property has no setter, so a value can only
 				// be written from native code.
-				return global::Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<T>((nint)ptr + (nint)(int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::R3.DebounceSelector<T>._Debounce.NativeFieldInfoPtr_latestValue), isFieldPointer: true, valueTypeWrapperType: false);
+				return global::Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<T>((nint)ptr + (nint)(int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::R3.DebounceSelector<T>._Debounce.NativeFieldInfoPtr_latestValue), isFieldPointer: true, valueTypeWouldBeBoxed: false);
 			}
 		}
 
@@ -519,7 +519,7 @@ public sealed class DebounceSelector<T> : Observable<T>
 					void* ptr = (void*)(IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					// Reads the held value the same way latestValue does, directly from the field
 					// offset, so it works whatever T is. The property is read-only.
-					return global::Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<T>((nint)ptr + (nint)(int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::R3.DebounceSelector<T>._Debounce._PublishOnNextAfterAsync_d__14.NativeFieldInfoPtr_value), isFieldPointer: true, valueTypeWrapperType: false);
+					return global::Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<T>((nint)ptr + (nint)(int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::R3.DebounceSelector<T>._Debounce._PublishOnNextAfterAsync_d__14.NativeFieldInfoPtr_value), isFieldPointer: true, valueTypeWouldBeBoxed: false);
 				}
 			}
 

@@ -133,8 +133,8 @@ namespace R3
                 var ___args = stackalloc void*[2];
                 // The arguments use the conversion without the NotNull check that the receiver
                 // uses, so a null resource is not rejected on this side.
-                ___args[0] = IL2CPP.Il2CppObjectBaseToPtr(disposable1);
-                ___args[1] = IL2CPP.Il2CppObjectBaseToPtr(disposable2);
+                ___args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(disposable1);
+                ___args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(disposable2);
                 IntPtr ___exception;
                 var ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IDisposable_IDisposable_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___exception);
                 Il2CppException.RaiseExceptionIfNecessary(___exception);
@@ -265,9 +265,9 @@ namespace R3
                 // Three slots, one per constructor parameter, in the native parameter order.
                 var ___args = stackalloc void*[3];
                 // As in the two-resource form, null arguments are not rejected on this side.
-                ___args[0] = IL2CPP.Il2CppObjectBaseToPtr(disposable1);
-                ___args[1] = IL2CPP.Il2CppObjectBaseToPtr(disposable2);
-                ___args[2] = IL2CPP.Il2CppObjectBaseToPtr(disposable3);
+                ___args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(disposable1);
+                ___args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(disposable2);
+                ___args[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(disposable3);
                 IntPtr ___exception;
                 var ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IDisposable_IDisposable_IDisposable_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___exception);
                 Il2CppException.RaiseExceptionIfNecessary(___exception);

@@ -22,7 +22,7 @@ public sealed class LongCountAsync<T> : TaskObserverBase<T, long>
         nint __exc = 0;
         // Native exceptions land in __exc instead of unwinding through managed frames, so the
         // check below must follow every invoke.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnErrorResumeCore_Protected_Virtual_Void_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnErrorResumeCore_Protected_Virtual_Void_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exc);
         Il2CppException.RaiseExceptionIfNecessary(__exc);
     }
 
@@ -35,7 +35,7 @@ public sealed class LongCountAsync<T> : TaskObserverBase<T, long>
         // unboxed payload, not the boxed object.
         __args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(result));
         nint __exc = 0;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCompletedCore_Protected_Virtual_Void_Result_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCompletedCore_Protected_Virtual_Void_Result_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exc);
         Il2CppException.RaiseExceptionIfNecessary(__exc);
     }
 
@@ -52,7 +52,7 @@ public sealed class LongCountAsync<T> : TaskObserverBase<T, long>
         // CancellationToken is a struct, so its unboxed data is passed, as with Result above.
         __args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
         nint __exc = 0;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_CancellationToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_CancellationToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exc);
         Il2CppException.RaiseExceptionIfNecessary(__exc);
     }
 

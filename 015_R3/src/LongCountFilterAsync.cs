@@ -50,7 +50,7 @@ public sealed unsafe class LongCountFilterAsync<T> : TaskObserverBase<T, long>
         nint __exc = 0;
         // Pointer is already set by the chained pointer constructor, so the native constructor
         // runs against the freshly allocated object.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Func_2_T_Boolean_CancellationToken_0, Pointer, (void**)__args, ref __exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Func_2_T_Boolean_CancellationToken_0, Pointer, (void**)__args, out __exc);
         Il2CppException.RaiseExceptionIfNecessary(__exc);
     }
 
@@ -92,7 +92,7 @@ public sealed unsafe class LongCountFilterAsync<T> : TaskObserverBase<T, long>
         var __args = stackalloc nint[1];
         __args[0] = IL2CPP.Il2CppObjectBaseToPtr(error);
         nint __exc = 0;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnErrorResumeCore_Protected_Virtual_Void_Exception_0, Pointer, (void**)__args, ref __exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnErrorResumeCore_Protected_Virtual_Void_Exception_0, Pointer, (void**)__args, out __exc);
         Il2CppException.RaiseExceptionIfNecessary(__exc);
     }
 
@@ -104,7 +104,7 @@ public sealed unsafe class LongCountFilterAsync<T> : TaskObserverBase<T, long>
         // Result is passed as its unboxed struct data, as in the constructor's token argument.
         __args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(result));
         nint __exc = 0;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCompletedCore_Protected_Virtual_Void_Result_0, Pointer, (void**)__args, ref __exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCompletedCore_Protected_Virtual_Void_Result_0, Pointer, (void**)__args, out __exc);
         Il2CppException.RaiseExceptionIfNecessary(__exc);
     }
 

@@ -34,8 +34,8 @@ public sealed class Multicast<T> : ConnectableObservable<T>
             NativeFieldInfoPtr__subscription_P = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Connection>.NativeClassPtr, "<subscription>P");
             // Methods are found by metadata token rather than by name, so these numbers must match
             // the loaded game assembly exactly.
-            NativeMethodInfoPtr__ctor_Public_Void_Multicast_1_T_IDisposable_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Connection>.NativeClassPtr, 100665199u);
-            NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Connection>.NativeClassPtr, 100665200u);
+            NativeMethodInfoPtr__ctor_Public_Void_Multicast_1_T_IDisposable_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Connection>.NativeClassPtr, 100665199);
+            NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Connection>.NativeClassPtr, 100665200);
         }
 
         [CachedScanResults(RefRangeStart = 1039457, RefRangeEnd = 1039459, XrefRangeStart = 1039457, XrefRangeEnd = 1039459, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -140,9 +140,9 @@ public sealed class Multicast<T> : ConnectableObservable<T>
         NativeFieldInfoPtr_gate = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Multicast<T>>.NativeClassPtr, "gate");
         NativeFieldInfoPtr_connection = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Multicast<T>>.NativeClassPtr, "connection");
         // Tokens must match the loaded R3 assembly; a mismatch resolves the wrong method or none.
-        NativeMethodInfoPtr__ctor_Public_Void_Observable_1_T_ISubject_1_T_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Multicast<T>>.NativeClassPtr, 100665196u);
-        NativeMethodInfoPtr_Connect_Public_Virtual_IDisposable_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Multicast<T>>.NativeClassPtr, 100665197u);
-        NativeMethodInfoPtr_SubscribeCore_Protected_Virtual_IDisposable_Observer_1_T_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Multicast<T>>.NativeClassPtr, 100665198u);
+        NativeMethodInfoPtr__ctor_Public_Void_Observable_1_T_ISubject_1_T_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Multicast<T>>.NativeClassPtr, 100665196);
+        NativeMethodInfoPtr_Connect_Public_Virtual_IDisposable_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Multicast<T>>.NativeClassPtr, 100665197);
+        NativeMethodInfoPtr_SubscribeCore_Protected_Virtual_IDisposable_Observer_1_T_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Multicast<T>>.NativeClassPtr, 100665198);
     }
 
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1049588, XrefRangeEnd = 1049595, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

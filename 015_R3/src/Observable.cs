@@ -1,6 +1,8 @@
+using Il2CppSystem;
+
 namespace R3;
 
-public abstract class Observable<T>
+public abstract partial class Observable<T>
 {
     /// <summary>
     /// Subscribers pass through this public entry; derived classes implement SubscribeCore.
@@ -10,6 +12,6 @@ public abstract class Observable<T>
         return SubscribeCore(observer);
     }
 
-    protected abstract IDisposable SubscribeCore(Observer<T> observer);
+    public abstract IDisposable SubscribeCore(Observer<T> observer);
 
 }

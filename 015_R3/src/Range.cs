@@ -26,7 +26,7 @@ public sealed class Range : global::R3.Observable<int>
 		global::System.IntPtr* array = stackalloc global::System.IntPtr[1];
 		*array = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(observer);
 		global::System.IntPtr intPtr = NativeMethodInfoPtr_SubscribeCore_Protected_Virtual_IDisposable_Observer_1_Int32_0;
-		global::System.IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(intPtr, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref val2);
+		global::System.IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(intPtr, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out val2);
 		// Must run before the result is used, so a native exception surfaces as a managed one.
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(val2);
 		global::System.IntPtr intPtr3 = intPtr2;

@@ -66,7 +66,7 @@ public partial class ReactiveCommand<T> : Observable<T>, ICommand, IDisposable
 		}
 	}
 
-	protected override IDisposable SubscribeCore(Observer<T> observer)
+	public override Il2CppSystem.IDisposable SubscribeCore(Observer<T> observer)
 	{
 		var item = new Subscription(this, observer);
 		// The key from the free list is what Subscription.Dispose uses to remove exactly this

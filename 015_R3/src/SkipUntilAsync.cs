@@ -61,7 +61,7 @@ public sealed unsafe class SkipUntilAsync<T> : Observable<T>
         nint ___encapsulatedException = 0;
         // A native exception is not thrown across the call. It is captured into the out slot and
         // rethrown as a managed exception on the next line, before the result is used.
-        var ___result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SubscribeCore_Protected_Virtual_IDisposable_Observer_1_T_0, instance, (void**)arguments, ref ___encapsulatedException);
+        var ___result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SubscribeCore_Protected_Virtual_IDisposable_Observer_1_T_0, instance, (void**)arguments, out ___encapsulatedException);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___encapsulatedException);
         // A zero result maps to null. Otherwise the pool returns a wrapper for that native object.
         return ___result == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.IDisposable>(___result);
@@ -183,7 +183,7 @@ public sealed unsafe class SkipUntilAsync<T> : Observable<T>
             nint* arguments = stackalloc nint[1];
             arguments[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(error);
             nint ___encapsulatedException = 0;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnErrorResumeCore_Protected_Virtual_Void_Exception_0, instance, (void**)arguments, ref ___encapsulatedException);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnErrorResumeCore_Protected_Virtual_Void_Exception_0, instance, (void**)arguments, out ___encapsulatedException);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___encapsulatedException);
         }
 
@@ -195,7 +195,7 @@ public sealed unsafe class SkipUntilAsync<T> : Observable<T>
             nint* arguments = stackalloc nint[1];
             arguments[0] = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(result));
             nint ___encapsulatedException = 0;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCompletedCore_Protected_Virtual_Void_Result_0, instance, (void**)arguments, ref ___encapsulatedException);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCompletedCore_Protected_Virtual_Void_Result_0, instance, (void**)arguments, out ___encapsulatedException);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___encapsulatedException);
         }
 
@@ -205,7 +205,7 @@ public sealed unsafe class SkipUntilAsync<T> : Observable<T>
         {
             var instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint ___encapsulatedException = 0;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DisposeCore_Protected_Virtual_Void_0, instance, null, ref ___encapsulatedException);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DisposeCore_Protected_Virtual_Void_0, instance, null, out ___encapsulatedException);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___encapsulatedException);
         }
 
@@ -352,7 +352,7 @@ public sealed unsafe class SkipUntilAsync<T> : Observable<T>
             {
                 var instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint ___encapsulatedException = 0;
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(instance), null, ref ___encapsulatedException);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(instance), null, out ___encapsulatedException);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___encapsulatedException);
             }
 
@@ -365,7 +365,7 @@ public sealed unsafe class SkipUntilAsync<T> : Observable<T>
                 arguments[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
                 nint ___encapsulatedException = 0;
                 // As in MoveNext, the call receives the unboxed data pointer instead of the box.
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(instance), (void**)arguments, ref ___encapsulatedException);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(instance), (void**)arguments, out ___encapsulatedException);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___encapsulatedException);
             }
 

@@ -57,8 +57,8 @@ public sealed partial class SkipUntilT<T> : Observable<T>
 		NativeFieldInfoPtr__configureAwait_P = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SkipUntilT<T>>.NativeClassPtr, "<configureAwait>P");
 		// Methods are looked up by metadata token, so these numbers have to match the loaded
 		// R3.dll.
-		NativeMethodInfoPtr__ctor_Public_Void_Observable_1_T_Task_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkipUntilT<T>>.NativeClassPtr, 100665457u);
-		NativeMethodInfoPtr_SubscribeCore_Protected_Virtual_IDisposable_Observer_1_T_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkipUntilT<T>>.NativeClassPtr, 100665458u);
+		NativeMethodInfoPtr__ctor_Public_Void_Observable_1_T_Task_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkipUntilT<T>>.NativeClassPtr, 100665457);
+		NativeMethodInfoPtr_SubscribeCore_Protected_Virtual_IDisposable_Observer_1_T_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkipUntilT<T>>.NativeClassPtr, 100665458);
 	}
 
 	public SkipUntilT(IntPtr pointer)

@@ -149,8 +149,8 @@ public sealed partial class SkipUntilT<T> : Observable<T>
 				NativeFieldInfoPtr_task = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_TaskAwait_d__7>.NativeClassPtr, "task");
 				NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_TaskAwait_d__7>.NativeClassPtr, "<>4__this");
 				NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_TaskAwait_d__7>.NativeClassPtr, "<>u__1");
-				NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_TaskAwait_d__7>.NativeClassPtr, 100665464u);
-				NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_TaskAwait_d__7>.NativeClassPtr, 100665465u);
+				NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_TaskAwait_d__7>.NativeClassPtr, 100665464);
+				NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_TaskAwait_d__7>.NativeClassPtr, 100665465);
 			}
 
 			public _TaskAwait_d__7(IntPtr pointer)
@@ -287,12 +287,12 @@ public sealed partial class SkipUntilT<T> : Observable<T>
 			NativeFieldInfoPtr_configureAwait = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_SkipUntil>.NativeClassPtr, "configureAwait");
 			NativeFieldInfoPtr_observer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_SkipUntil>.NativeClassPtr, "observer");
 			NativeFieldInfoPtr_open = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_SkipUntil>.NativeClassPtr, "open");
-			NativeMethodInfoPtr__ctor_Public_Void_Observer_1_T_Task_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_SkipUntil>.NativeClassPtr, 100665459u);
+			NativeMethodInfoPtr__ctor_Public_Void_Observer_1_T_Task_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_SkipUntil>.NativeClassPtr, 100665459);
 			// No managed wrapper calls the OnNextCore handle.
-			NativeMethodInfoPtr_OnNextCore_Protected_Virtual_Void_T_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_SkipUntil>.NativeClassPtr, 100665460u);
-			NativeMethodInfoPtr_OnErrorResumeCore_Protected_Virtual_Void_Exception_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_SkipUntil>.NativeClassPtr, 100665461u);
-			NativeMethodInfoPtr_OnCompletedCore_Protected_Virtual_Void_Result_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_SkipUntil>.NativeClassPtr, 100665462u);
-			NativeMethodInfoPtr_TaskAwait_Private_Void_Task_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_SkipUntil>.NativeClassPtr, 100665463u);
+			NativeMethodInfoPtr_OnNextCore_Protected_Virtual_Void_T_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_SkipUntil>.NativeClassPtr, 100665460);
+			NativeMethodInfoPtr_OnErrorResumeCore_Protected_Virtual_Void_Exception_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_SkipUntil>.NativeClassPtr, 100665461);
+			NativeMethodInfoPtr_OnCompletedCore_Protected_Virtual_Void_Result_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_SkipUntil>.NativeClassPtr, 100665462);
+			NativeMethodInfoPtr_TaskAwait_Private_Void_Task_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_SkipUntil>.NativeClassPtr, 100665463);
 		}
 
 		public _SkipUntil(IntPtr pointer)

@@ -222,7 +222,7 @@ namespace R3
 				// The state machine is a value type, so the boxed wrapper must be unboxed before
 				// the call; invoking on the box pointer itself would hand the native method the
 				// object header instead of the struct's fields.
-				IntPtr ptr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(TaskToObservable<T>._SubscribeTask_d__4.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref _);
+				IntPtr ptr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(TaskToObservable<T>._SubscribeTask_d__4.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out _);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(_);
 			}
 
@@ -236,7 +236,7 @@ namespace R3
 				void** ptr = &intPtr;
 				// Unboxed for the same reason as MoveNext: the native method expects a pointer to
 				// the struct's fields, not the box.
-				IntPtr ptr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(TaskToObservable<T>._SubscribeTask_d__4.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref _);
+				IntPtr ptr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(TaskToObservable<T>._SubscribeTask_d__4.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out _);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(_);
 			}
 
@@ -286,7 +286,7 @@ namespace R3
 			// it.
 			void* intPtr = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(observer);
 			void** ptr = &intPtr;
-			IntPtr ptr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(TaskToObservable<T>.NativeMethodInfoPtr_SubscribeCore_Protected_Virtual_IDisposable_Observer_1_T_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref _);
+			IntPtr ptr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(TaskToObservable<T>.NativeMethodInfoPtr_SubscribeCore_Protected_Virtual_IDisposable_Observer_1_T_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out _);
 			// A native exception is rethrown here as a managed one before the return value is
 			// read, so a failed call never returns a wrapper around a bogus pointer.
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(_);
@@ -307,7 +307,7 @@ namespace R3
 			IntPtr _ = IntPtr.Zero;
 			void* intPtr = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(observer);
 			void** ptr = &intPtr;
-			IntPtr ptr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(TaskToObservable<T>.NativeMethodInfoPtr_SubscribeTask_Private_Void_Observer_1_T_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref _);
+			IntPtr ptr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(TaskToObservable<T>.NativeMethodInfoPtr_SubscribeTask_Private_Void_Observer_1_T_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out _);
 			// Only exceptions raised before the first suspension surface here; later failures stay
 			// on the native side.
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(_);

@@ -121,9 +121,9 @@ namespace R3
             NativeFieldInfoPtr__configureAwait_P = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TaskToObservable>.NativeClassPtr, "<configureAwait>P");
             // Methods are bound by metadata token, not by name, so these numbers must match the
             // R3.dll that is loaded or the calls reach the wrong method or none.
-            NativeMethodInfoPtr__ctor_Public_Void_Task_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TaskToObservable>.NativeClassPtr, 100664303u);
-            NativeMethodInfoPtr_SubscribeCore_Protected_Virtual_IDisposable_Observer_1_Unit_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TaskToObservable>.NativeClassPtr, 100664304u);
-            NativeMethodInfoPtr_SubscribeTask_Private_Void_Observer_1_Unit_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TaskToObservable>.NativeClassPtr, 100664305u);
+            NativeMethodInfoPtr__ctor_Public_Void_Task_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TaskToObservable>.NativeClassPtr, 100664303);
+            NativeMethodInfoPtr_SubscribeCore_Protected_Virtual_IDisposable_Observer_1_Unit_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TaskToObservable>.NativeClassPtr, 100664304);
+            NativeMethodInfoPtr_SubscribeTask_Private_Void_Observer_1_Unit_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TaskToObservable>.NativeClassPtr, 100664305);
         }
 
         /// <summary>
@@ -268,8 +268,8 @@ namespace R3
                 NativeFieldInfoPtr__4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_SubscribeTask_d__4>.NativeClassPtr, "<>4__this");
                 NativeFieldInfoPtr_observer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_SubscribeTask_d__4>.NativeClassPtr, "observer");
                 NativeFieldInfoPtr__u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_SubscribeTask_d__4>.NativeClassPtr, "<>u__1");
-                NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_SubscribeTask_d__4>.NativeClassPtr, 100664306u);
-                NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_SubscribeTask_d__4>.NativeClassPtr, 100664307u);
+                NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_SubscribeTask_d__4>.NativeClassPtr, 100664306);
+                NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_SubscribeTask_d__4>.NativeClassPtr, 100664307);
             }
         }
     }

@@ -438,10 +438,10 @@ namespace R3
                     {
                         // The builder is a struct embedded in the state machine. This is the
                         // address of that embedded field, not a pointer stored in it.
-                        nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(ThrottleFirstLastAsyncSampler<T>._ThrottleFirstLast._RaiseOnNextAsync_d__13.NativeFieldInfoPtr___t__builder));
+                        nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(ThrottleFirstLastAsyncSampler<T>._ThrottleFirstLast._RaiseOnNextAsync_d__13.NativeFieldInfoPtr___t__builder));
                         // il2cpp_value_box copies the builder out into a new box. Changes made
                         // through the returned wrapper do not reach the state machine's own field.
-                        return new Il2CppSystem.Runtime.CompilerServices.AsyncVoidMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncVoidMethodBuilder>.NativeClassPtr, field));
+                        return new Il2CppSystem.Runtime.CompilerServices.AsyncVoidMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncVoidMethodBuilder>.NativeClassPtr, @field));
                     }
                 }
 
@@ -475,10 +475,10 @@ namespace R3
                 {
                     get
                     {
-                        nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(ThrottleFirstLastAsyncSampler<T>._ThrottleFirstLast._RaiseOnNextAsync_d__13.NativeFieldInfoPtr___u__1));
+                        nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(ThrottleFirstLastAsyncSampler<T>._ThrottleFirstLast._RaiseOnNextAsync_d__13.NativeFieldInfoPtr___u__1));
                         // Boxing copies the awaiter, so the result is a snapshot of the field at
                         // this moment and is detached from later updates by the state machine.
-                        return new Il2CppSystem.Runtime.CompilerServices.ConfiguredValueTaskAwaitable.ConfiguredValueTaskAwaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.ConfiguredValueTaskAwaitable.ConfiguredValueTaskAwaiter>.NativeClassPtr, field));
+                        return new Il2CppSystem.Runtime.CompilerServices.ConfiguredValueTaskAwaitable.ConfiguredValueTaskAwaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.ConfiguredValueTaskAwaitable.ConfiguredValueTaskAwaiter>.NativeClassPtr, @field));
                     }
                 }
 

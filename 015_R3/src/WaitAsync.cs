@@ -7,7 +7,6 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using R3.Internal;
-using R3.Subjects;
 using ObservableSystem = R3.Observable;
 namespace R3;
 

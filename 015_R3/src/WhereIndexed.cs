@@ -20,7 +20,7 @@ namespace R3
             this.state = state;
         }
 
-        protected override IDisposable SubscribeCore(Observer<T> observer)
+        public override Il2CppSystem.IDisposable SubscribeCore(Observer<T> observer)
         {
             // A new _Where is built for each subscription, so every subscriber counts positions
             // from zero on its own.
@@ -44,13 +44,13 @@ namespace R3
                 this.state = state;
             }
 
-            protected override void OnErrorResumeCore(Exception error)
+            public override void OnErrorResumeCore(Il2CppSystem.Exception error)
             {
                 // Errors are forwarded unchanged and do not end the stream.
                 observer.OnErrorResume(error);
             }
 
-            protected override void OnCompletedCore(Result result)
+            public override void OnCompletedCore(Result result)
             {
                 observer.OnCompleted(result);
             }

@@ -5,10 +5,6 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.Class;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.FieldInfo;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.PropertyInfo;
 
 namespace Unity.Serialization
 {
@@ -56,7 +52,7 @@ namespace Unity.Serialization
                 // disposed or null proxy fails early.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var il2cppException = IntPtr.Zero;
-                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OldName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2cppException);
+                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OldName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2cppException);
                 Il2CppException.RaiseExceptionIfNecessary(il2cppException);
                 // A null native string comes back as null rather than as an empty string.
                 return IL2CPP.Il2CppStringToManaged(__result);
@@ -69,7 +65,7 @@ namespace Unity.Serialization
         {
             // Static method, so the native call gets no instance pointer and no arguments.
             var il2cppException = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterFormerlySerializedAsTypes_Private_Static_Void_0, IntPtr.Zero, null, ref il2cppException);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterFormerlySerializedAsTypes_Private_Static_Void_0, IntPtr.Zero, null, out il2cppException);
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         }
 
@@ -170,7 +166,7 @@ namespace Unity.Serialization
             public unsafe __c() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c>.NativeClassPtr))
             {
                 var il2cppException = IntPtr.Zero;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2cppException);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2cppException);
                 Il2CppException.RaiseExceptionIfNecessary(il2cppException);
             }
 
@@ -187,7 +183,7 @@ namespace Unity.Serialization
                 var args = stackalloc IntPtr[1];
                 // A null assembly is passed as a zero pointer rather than rejected.
                 args[0] = IL2CPP.Il2CppObjectBaseToPtr(assembly);
-                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__RegisterFormerlySerializedAsTypes_b__6_0_Internal_IEnumerable_1_Type_Assembly_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref il2cppException);
+                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__RegisterFormerlySerializedAsTypes_b__6_0_Internal_IEnumerable_1_Type_Assembly_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out il2cppException);
                 Il2CppException.RaiseExceptionIfNecessary(il2cppException);
                 return __result == (IntPtr) 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<Il2CppSystem.Type>>(__result);
             }
@@ -203,7 +199,7 @@ namespace Unity.Serialization
                 var il2cppException = IntPtr.Zero;
                 var args = stackalloc IntPtr[1];
                 args[0] = IL2CPP.Il2CppObjectBaseToPtr(type);
-                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__RegisterFormerlySerializedAsTypes_b__6_1_Internal_Boolean_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref il2cppException);
+                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__RegisterFormerlySerializedAsTypes_b__6_1_Internal_Boolean_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out il2cppException);
                 Il2CppException.RaiseExceptionIfNecessary(il2cppException);
                 // The boxed native bool is unboxed in place; this assumes the call returned a
                 // non-null box.

@@ -56,7 +56,7 @@ namespace Unity.Serialization
 				// isFieldPointer tells the helper that val points at the field's storage and not
 				// at an object. A reference-typed T is therefore read through that slot, while a
 				// value-typed T is copied out of it.
-				return Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<T>(val, isFieldPointer: true, valueTypeWasBoxed: false);
+				return Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<T>(val, isFieldPointer: true, valueTypeWouldBeBoxed: false);
 			}
 		}
 
@@ -90,7 +90,7 @@ namespace Unity.Serialization
 					IntPtr intPtr = default(IntPtr);
 					// The native getter takes no arguments. Any native exception comes back
 					// through intPtr rather than being thrown.
-					IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Property_Private_get_Property_T_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+					IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Property_Private_get_Property_T_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 					// Rethrows a native exception as a managed one before the result is used, so a
 					// failed call never yields a half-built wrapper.
 					Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -109,7 +109,7 @@ namespace Unity.Serialization
 				// il2cpp_object_new only allocates memory, so the native parameterless constructor
 				// has to be invoked here to initialize the object.
 				IntPtr intPtr = default(IntPtr);
-				Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+				Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 
@@ -173,7 +173,7 @@ namespace Unity.Serialization
 					IntPtr intPtr = default(IntPtr);
 					// Looks up the override on the object's actual runtime class, so a subclass's
 					// Name is the one returned.
-					IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+					IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 					Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(intPtr2);
 				}
@@ -187,7 +187,7 @@ namespace Unity.Serialization
 				{
 					Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr intPtr = default(IntPtr);
-					IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsReadOnly_Public_Virtual_get_Boolean_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+					IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsReadOnly_Public_Virtual_get_Boolean_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 					Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					// The runtime returns value-typed results boxed, so the bool is read from the
 					// unboxed data.
@@ -205,11 +205,11 @@ namespace Unity.Serialization
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
 				// Uses virtual dispatch for the same reason as Name.
-				IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetValue_Public_Virtual_T_byref_PropertyWrapper_1_T_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+				IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetValue_Public_Virtual_T_byref_PropertyWrapper_1_T_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// valueTypeWasBoxed is true because runtime_invoke returns value-typed results as
 				// boxed objects.
-				return Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<T>(intPtr2, isFieldPointer: false, valueTypeWasBoxed: true);
+				return Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<T>(intPtr2, isFieldPointer: false, valueTypeWouldBeBoxed: true);
 			}
 
 			[CallerCount(244)]
@@ -220,7 +220,7 @@ namespace Unity.Serialization
 				// Runs the native constructor on the freshly allocated object, since allocation
 				// alone leaves it uninitialized.
 				IntPtr intPtr = default(IntPtr);
-				Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+				Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 

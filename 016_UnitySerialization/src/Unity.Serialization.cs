@@ -40,7 +40,7 @@ namespace Unity.Serialization
             // The invoke is made on the object just allocated by the chained constructor, so the
             // native constructor runs on that instance; if it throws, the exception is rethrown on
             // the next line and the half-built wrapper is left unused.
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(SerializationException.NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrStack, ref exception);
+            var intPtr = IL2CPP.il2cpp_runtime_invoke(SerializationException.NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrStack, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -75,7 +75,7 @@ namespace Unity.Serialization
         {
             nint exception = default;
             // Static native method, so a zero instance pointer is passed and no arguments.
-            var returnValue = IL2CPP.il2cpp_runtime_invoke(DefaultPropertyBagInitializer.NativeMethodInfoPtr_Initialize_Internal_Static_Void_0, IntPtr.Zero, null, ref exception);
+            var returnValue = IL2CPP.il2cpp_runtime_invoke(DefaultPropertyBagInitializer.NativeMethodInfoPtr_Initialize_Internal_Static_Void_0, IntPtr.Zero, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -84,7 +84,7 @@ namespace Unity.Serialization
         public unsafe DefaultPropertyBagInitializer() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DefaultPropertyBagInitializer>.NativeClassPtr))
         {
             nint exception = default;
-            var returnValue = IL2CPP.il2cpp_runtime_invoke(DefaultPropertyBagInitializer.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            var returnValue = IL2CPP.il2cpp_runtime_invoke(DefaultPropertyBagInitializer.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -124,7 +124,7 @@ namespace Unity.Serialization
             // The method is resolved against the runtime object's own class before invoking, so an
             // override in a native implementing type is the one called, not the declaration
             // itself.
-            var returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ISerializedTypeProvider.NativeMethodInfoPtr_GetSerializedType_Public_Abstract_Virtual_New_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            var returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ISerializedTypeProvider.NativeMethodInfoPtr_GetSerializedType_Public_Abstract_Virtual_New_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             nint intPtr = returnValue;
             // A zero pointer from the native side maps to null; any other pointer goes through the
@@ -138,7 +138,7 @@ namespace Unity.Serialization
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default;
-            var returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ISerializedTypeProvider.NativeMethodInfoPtr_GetArrayLength_Public_Abstract_Virtual_New_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            var returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ISerializedTypeProvider.NativeMethodInfoPtr_GetArrayLength_Public_Abstract_Virtual_New_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native call returns the int boxed, so the result is unboxed and read as a 32-bit
             // value; a null return here would be dereferenced, as no zero check is made.
@@ -150,7 +150,7 @@ namespace Unity.Serialization
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default;
-            var returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ISerializedTypeProvider.NativeMethodInfoPtr_GetDefaultObject_Public_Abstract_Virtual_New_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            var returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ISerializedTypeProvider.NativeMethodInfoPtr_GetDefaultObject_Public_Abstract_Virtual_New_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             nint intPtr = returnValue;
             // Same null mapping as the serialized type: zero gives null, otherwise the pooled
@@ -244,7 +244,7 @@ namespace Unity.Serialization
             nint* intPtrStack = stackalloc nint[2];
             *intPtrStack = IL2CPP.Il2CppObjectBaseToPtr(type);
             *(intPtrStack + 1) = IL2CPP.ManagedStringToIl2Cpp(propertyName);
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(PropertyChecks.NativeMethodInfoPtr_GetReadOnlyValueTypeErrorMessage_Internal_Static_String_Type_String_0, IntPtr.Zero, (void**) intPtrStack, ref exception);
+            var intPtr = IL2CPP.il2cpp_runtime_invoke(PropertyChecks.NativeMethodInfoPtr_GetReadOnlyValueTypeErrorMessage_Internal_Static_String_Type_String_0, IntPtr.Zero, (void**) intPtrStack, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // Converts the returned native string back to a managed string after any native
             // exception has been raised.
@@ -259,7 +259,7 @@ namespace Unity.Serialization
             nint* intPtrStack = stackalloc nint[2];
             *intPtrStack = IL2CPP.Il2CppObjectBaseToPtr(type);
             *(intPtrStack + 1) = IL2CPP.ManagedStringToIl2Cpp(propertyName);
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(PropertyChecks.NativeMethodInfoPtr_GetReadOnlyReferenceTypeErrorMessage_Internal_Static_String_Type_String_0, IntPtr.Zero, (void**) intPtrStack, ref exception);
+            var intPtr = IL2CPP.il2cpp_runtime_invoke(PropertyChecks.NativeMethodInfoPtr_GetReadOnlyReferenceTypeErrorMessage_Internal_Static_String_Type_String_0, IntPtr.Zero, (void**) intPtrStack, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return IL2CPP.Il2CppStringToManaged(intPtr);
         }
@@ -272,7 +272,7 @@ namespace Unity.Serialization
             nint* intPtrStack = stackalloc nint[2];
             *intPtrStack = IL2CPP.Il2CppObjectBaseToPtr(type);
             *(intPtrStack + 1) = IL2CPP.ManagedStringToIl2Cpp(propertyName);
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(PropertyChecks.NativeMethodInfoPtr_GetReadOnlyReferenceTypeWithInvalidTypeErrorMessage_Internal_Static_String_Type_String_0, IntPtr.Zero, (void**) intPtrStack, ref exception);
+            var intPtr = IL2CPP.il2cpp_runtime_invoke(PropertyChecks.NativeMethodInfoPtr_GetReadOnlyReferenceTypeWithInvalidTypeErrorMessage_Internal_Static_String_Type_String_0, IntPtr.Zero, (void**) intPtrStack, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return IL2CPP.Il2CppStringToManaged(intPtr);
         }
@@ -286,7 +286,7 @@ namespace Unity.Serialization
             // method.
             nint* intPtrStack = stackalloc nint[1];
             *intPtrStack = IL2CPP.Il2CppObjectBaseToPtr(property);
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(PropertyChecks.NativeMethodInfoPtr_IsPropertyExcludedFromSerialization_Internal_Static_Boolean_IProperty_0, IntPtr.Zero, (void**) intPtrStack, ref exception);
+            var intPtr = IL2CPP.il2cpp_runtime_invoke(PropertyChecks.NativeMethodInfoPtr_IsPropertyExcludedFromSerialization_Internal_Static_Boolean_IProperty_0, IntPtr.Zero, (void**) intPtrStack, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The boolean comes back boxed; it is unboxed and read in place rather than compared
             // against zero, and a null return is not checked.

@@ -30,7 +30,7 @@ public class __JobReflectionRegistrationOutput__14542720655017034712 : Il2CppSys
         IntPtr exception = default;
         // Static method with no arguments: the instance pointer is zero and the argument array is
         // null.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateJobReflectionData_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateJobReflectionData_Public_Static_Void_0, IntPtr.Zero, (void**)null, out exception);
         // Any managed exception thrown natively comes back through the out pointer and is rethrown
         // here, not swallowed.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -43,7 +43,7 @@ public class __JobReflectionRegistrationOutput__14542720655017034712 : Il2CppSys
         IntPtr exception = default;
         // Same pattern as CreateJobReflectionData: no instance, no arguments, exception rethrown
         // afterwards.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EarlyInit_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EarlyInit_Public_Static_Void_0, IntPtr.Zero, (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

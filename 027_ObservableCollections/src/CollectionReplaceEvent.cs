@@ -29,7 +29,7 @@ namespace ObservableCollections
                     System.IntPtr* param = null;
                     // Instance methods on a value type are invoked on the unboxed data pointer,
                     // not on the box, with no arguments.
-                    System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Index_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+                    System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Index_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
                     // A native exception is captured in exc and rethrown here as a managed
                     // exception before the result is read.
                     Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -49,7 +49,7 @@ namespace ObservableCollections
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     System.IntPtr exc = default;
                     System.IntPtr* param = null;
-                    System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OldValue_Public_get_T_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+                    System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OldValue_Public_get_T_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     // The returned pointer is converted to T generically, so reference and value
                     // type arguments are both handled.
@@ -69,7 +69,7 @@ namespace ObservableCollections
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     System.IntPtr exc = default;
                     System.IntPtr* param = null;
-                    System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NewValue_Public_get_T_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+                    System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NewValue_Public_get_T_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return IL2CPP.PointerToValueGeneric<T>(ret, false, true);
                 }
@@ -85,7 +85,7 @@ namespace ObservableCollections
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr exc = default;
                 System.IntPtr* param = null;
-                System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToString_Public_Virtual_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+                System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToString_Public_Virtual_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return IL2CPP.Il2CppStringToManaged(ret);
             }
@@ -103,7 +103,7 @@ namespace ObservableCollections
                 // rejected.
                 System.IntPtr* param = stackalloc System.IntPtr[1];
                 param[0] = IL2CPP.Il2CppObjectBaseToPtr(builder);
-                System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PrintMembers_Private_Boolean_StringBuilder_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+                System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PrintMembers_Private_Boolean_StringBuilder_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(bool*)(IL2CPP.il2cpp_object_unbox(ret));
             }
@@ -118,7 +118,7 @@ namespace ObservableCollections
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr exc = default;
                 System.IntPtr* param = null;
-                System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+                System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(int*)(IL2CPP.il2cpp_object_unbox(ret));
             }
@@ -135,7 +135,7 @@ namespace ObservableCollections
                 System.IntPtr* param = stackalloc System.IntPtr[1];
                 // Unlike the typed overload, obj is passed as an object pointer and may be null.
                 param[0] = IL2CPP.Il2CppObjectBaseToPtr(obj);
-                System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+                System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(bool*)(IL2CPP.il2cpp_object_unbox(ret));
             }
@@ -153,7 +153,7 @@ namespace ObservableCollections
                 // The other event is passed by its unboxed data, matching a value-type parameter,
                 // so a null other throws before the call.
                 param[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-                System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_CollectionReplaceEvent_1_T_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+                System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_CollectionReplaceEvent_1_T_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(bool*)(IL2CPP.il2cpp_object_unbox(ret));
             }

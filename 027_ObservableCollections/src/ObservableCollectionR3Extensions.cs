@@ -22,7 +22,7 @@ namespace ObservableCollections
                 // The per-T pointer is read from a generic holder class, so each closed T keeps
                 // its own method pointer; it has to be assigned before this call, since nothing
                 // shown assigns it.
-                System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ObserveReplace_Public_Static_Observable_1_CollectionReplaceEvent_1_T_IObservableCollection_1_T_CancellationToken_0<T>.Pointer, System.IntPtr.Zero, (void**)param, ref exc);
+                System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ObserveReplace_Public_Static_Observable_1_CollectionReplaceEvent_1_T_IObservableCollection_1_T_CancellationToken_0<T>.Pointer, System.IntPtr.Zero, (void**)param, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // A zero return maps to null; otherwise the object pool returns a wrapper for that
                 // native object.

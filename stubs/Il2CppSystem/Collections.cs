@@ -164,11 +164,34 @@ namespace Il2CppSystem.Collections.Generic
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
     }
 
+    public class Queue<T> : Object, SCG.IEnumerable<T>
+    {
+        public Queue(IntPtr pointer) : base(pointer) { }
+        public Queue() : base() { }
+
+        SCG.Queue<T> Items => Contents.Of<SCG.Queue<T>>(Pointer);
+
+        public int Count => Items.Count;
+        public void Enqueue(T item) => Items.Enqueue(item);
+        public T Dequeue() => Items.Dequeue();
+        public T Peek() => Items.Peek();
+        public bool TryDequeue(out T item) => Items.TryDequeue(out item);
+        public void Clear() => Items.Clear();
+        public SCG.IEnumerator<T> GetEnumerator() => Items.GetEnumerator();
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
+    }
+
+    public class EqualityComparer<T> : Object
+    {
+        public EqualityComparer(IntPtr pointer) : base(pointer) { }
+    }
+
     public class Dictionary<TKey, TValue> : Object, SCG.IEnumerable<KeyValuePair<TKey, TValue>>
     {
         public Dictionary(IntPtr pointer) : base(pointer) { }
         public Dictionary() : base() { }
         public Dictionary(int capacity) : base() { }
+        public Dictionary(IEqualityComparer<TKey> comparer) : base() { }
 
         SCG.Dictionary<TKey, TValue> Items => Contents.Of<SCG.Dictionary<TKey, TValue>>(Pointer);
 
@@ -190,6 +213,12 @@ namespace Il2CppSystem.Collections.Generic
         }
 
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
+
+        /// <summary>The native Dictionary&lt;TKey, TValue&gt;.Enumerator struct, as a boxed value.</summary>
+        public class Enumerator : ValueType
+        {
+            public Enumerator(IntPtr pointer) : base(pointer) { }
+        }
     }
 
     /// <summary>

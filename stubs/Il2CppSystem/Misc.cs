@@ -5,9 +5,11 @@ using Il2CppInterop.Runtime;
 
 namespace Il2CppSystem
 {
-    public class IDisposable : Object
+    /// <summary>A native IDisposable; a managed one (made with the plain constructor) is also a System.IDisposable.</summary>
+    public class IDisposable : Object, System.IDisposable
     {
         public IDisposable(IntPtr pointer) : base(pointer) { }
+        public IDisposable() : base() { }
         public virtual void Dispose() { }
     }
 
@@ -66,6 +68,11 @@ namespace Il2CppSystem.Threading.Tasks
     {
         public Task(IntPtr pointer) : base(pointer) { }
     }
+
+    public class Task<TResult> : Task
+    {
+        public Task(IntPtr pointer) : base(pointer) { }
+    }
 }
 
 namespace Il2CppSystem.Resources
@@ -97,5 +104,10 @@ namespace Il2CppSystem
     public class ReadOnlySpan<T> : ValueType
     {
         public ReadOnlySpan(IntPtr pointer) : base(pointer) { }
+
+        public class Enumerator : ValueType
+        {
+            public Enumerator(IntPtr pointer) : base(pointer) { }
+        }
     }
 }

@@ -35,6 +35,31 @@ namespace Il2CppSystem.Threading
     {
         public CancellationTokenSource(IntPtr pointer) : base(pointer) { }
     }
+
+    public class CancellationTokenRegistration : ValueType
+    {
+        public CancellationTokenRegistration(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class TimerCallback : MulticastDelegate
+    {
+        public TimerCallback(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class SendOrPostCallback : MulticastDelegate
+    {
+        public SendOrPostCallback(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class SynchronizationContext : Object
+    {
+        public SynchronizationContext(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class Thread : Object
+    {
+        public Thread(IntPtr pointer) : base(pointer) { }
+    }
 }
 
 namespace Il2CppSystem.Threading.Tasks
@@ -63,6 +88,16 @@ namespace Il2CppSystem.Runtime.CompilerServices
     public class AsyncIteratorMethodBuilder : ValueType
     {
         public AsyncIteratorMethodBuilder(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class ConfiguredValueTaskAwaitable : ValueType
+    {
+        public ConfiguredValueTaskAwaitable(IntPtr pointer) : base(pointer) { }
+
+        public class ConfiguredValueTaskAwaiter : ValueType
+        {
+            public ConfiguredValueTaskAwaiter(IntPtr pointer) : base(pointer) { }
+        }
     }
 
     public class ConfiguredValueTaskAwaitable<TResult> : ValueType

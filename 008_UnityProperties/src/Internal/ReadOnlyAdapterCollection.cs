@@ -30,7 +30,7 @@ namespace Unity.Properties.Internal
         
         [CachedScanResults(RefRangeStart = 518404, RefRangeEnd = 518411, XrefRangeStart = 518404, XrefRangeEnd = 518411, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         [CallerCount(7)]
-        public ReadOnlyAdapterCollection(Il2CppSystem.Collections.Generic.List<global::Unity.Properties.Internal.IPropertyVisitorAdapter> adapters) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::Unity.Properties.Internal.ReadOnlyAdapterCollection>.NativeClassPtr))
+        public ReadOnlyAdapterCollection(Il2CppSystem.Collections.Generic.List<global::Unity.Properties.IPropertyVisitorAdapter> adapters) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::Unity.Properties.Internal.ReadOnlyAdapterCollection>.NativeClassPtr))
         {
             // One pointer per argument; a null list passes a zero pointer through to the native
             // constructor.
@@ -67,7 +67,7 @@ namespace Unity.Properties.Internal
         {
         }
         
-        public Il2CppSystem.Collections.Generic.List<global::Unity.Properties.Internal.IPropertyVisitorAdapter> m_Adapters
+        public Il2CppSystem.Collections.Generic.List<global::Unity.Properties.IPropertyVisitorAdapter> m_Adapters
         {
             get
             {
@@ -79,7 +79,7 @@ namespace Unity.Properties.Internal
                 var objectPointer = *(IntPtr*) pointer;
                 // A zero pointer reads as null; otherwise the pool supplies the managed wrapper
                 // for that native object.
-                return objectPointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<global::Unity.Properties.Internal.IPropertyVisitorAdapter>>(objectPointer);
+                return objectPointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<global::Unity.Properties.IPropertyVisitorAdapter>>(objectPointer);
             }
             
             set
@@ -183,7 +183,7 @@ namespace Unity.Properties.Internal
             {
             }
             
-            public Il2CppSystem.Collections.Generic.List<global::Unity.Properties.Internal.IPropertyVisitorAdapter> m_Adapters
+            public Il2CppSystem.Collections.Generic.List<global::Unity.Properties.IPropertyVisitorAdapter> m_Adapters
             {
                 get
                 {
@@ -191,7 +191,7 @@ namespace Unity.Properties.Internal
                     
                     var pointer = (IntPtr)(((byte*) __this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Adapters));
                     var objectPointer = *(IntPtr*) pointer;
-                    return objectPointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<global::Unity.Properties.Internal.IPropertyVisitorAdapter>>(objectPointer);
+                    return objectPointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<global::Unity.Properties.IPropertyVisitorAdapter>>(objectPointer);
                 }
                 
                 set

@@ -89,8 +89,8 @@ public sealed class ListDisposableCore : Il2CppSystem.ValueType
     {
         get
         {
-            nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_disposables);
-            nint num = *(nint*)field;
+            nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_disposables);
+            nint num = *(nint*)@field;
             Il2CppReferenceArray<Il2CppSystem.IDisposable> item;
             // A zero pointer maps to null rather than to a wrapper around nothing.
             if (num == 0)
@@ -116,9 +116,9 @@ public sealed class ListDisposableCore : Il2CppSystem.ValueType
     {
         get
         {
-            nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_count);
+            nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_count);
             // A plain int field needs no write barrier, unlike the reference fields.
-            return *(int*)field;
+            return *(int*)@field;
         }
         set
         {
@@ -130,8 +130,8 @@ public sealed class ListDisposableCore : Il2CppSystem.ValueType
     {
         get
         {
-            nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gate);
-            nint num = *(nint*)field;
+            nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gate);
+            nint num = *(nint*)@field;
             Il2CppSystem.Object item;
             if (num == 0)
             {

@@ -1,5 +1,4 @@
 using System;
-using Unity.Burst;
 using System.Runtime.InteropServices;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
@@ -139,7 +138,7 @@ namespace Unity.Serialization.Binary
             // The context argument points at the value inside the boxed native context rather than
             // at the box itself. This matches the by-reference struct parameter, so any change the
             // callee makes to the context lands in that box.
-            System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_Serialization_Binary_IBinaryAdapter_System_String__Serialize_Private_Virtual_Final_New_Void_byref_BinarySerializationContext_1_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)vargs, ref ptr);
+            System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_Serialization_Binary_IBinaryAdapter_System_String__Serialize_Private_Virtual_Final_New_Void_byref_BinarySerializationContext_1_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)vargs, out ptr);
             // A native exception is turned into a managed one here. This check must stay right
             // after the invoke and before any use of the return value, because that value means
             // nothing when the call threw.
@@ -160,7 +159,7 @@ namespace Unity.Serialization.Binary
             *vargs = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
             // There is a single argument slot, for the context. A by-reference parameter is passed
             // as a pointer to the unboxed data.
-            System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_Serialization_Binary_IBinaryAdapter_System_SByte__Deserialize_Private_Virtual_Final_New_SByte_byref_BinaryDeserializationContext_1_SByte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)vargs, ref ptr);
+            System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_Serialization_Binary_IBinaryAdapter_System_SByte__Deserialize_Private_Virtual_Final_New_SByte_byref_BinaryDeserializationContext_1_SByte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)vargs, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             // Runtime invoke returns value types boxed. Unboxing gives a pointer to the payload,
             // and dereferencing it with the matching width copies the value out. Reading a
@@ -180,7 +179,7 @@ namespace Unity.Serialization.Binary
             System.IntPtr ptr = default;
             System.IntPtr* vargs = stackalloc System.IntPtr[1];
             *vargs = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
-            System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_Serialization_Binary_IBinaryAdapter_System_Int16__Deserialize_Private_Virtual_Final_New_Int16_byref_BinaryDeserializationContext_1_Int16_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)vargs, ref ptr);
+            System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_Serialization_Binary_IBinaryAdapter_System_Int16__Deserialize_Private_Virtual_Final_New_Int16_byref_BinaryDeserializationContext_1_Int16_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)vargs, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(short*)IL2CPP.il2cpp_object_unbox(returnValue);
         }
@@ -196,7 +195,7 @@ namespace Unity.Serialization.Binary
             System.IntPtr ptr = default;
             System.IntPtr* vargs = stackalloc System.IntPtr[1];
             *vargs = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
-            System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_Serialization_Binary_IBinaryAdapter_System_Int32__Deserialize_Private_Virtual_Final_New_Int32_byref_BinaryDeserializationContext_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)vargs, ref ptr);
+            System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_Serialization_Binary_IBinaryAdapter_System_Int32__Deserialize_Private_Virtual_Final_New_Int32_byref_BinaryDeserializationContext_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)vargs, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(int*)IL2CPP.il2cpp_object_unbox(returnValue);
         }
@@ -212,7 +211,7 @@ namespace Unity.Serialization.Binary
             System.IntPtr ptr = default;
             System.IntPtr* vargs = stackalloc System.IntPtr[1];
             *vargs = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
-            System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_Serialization_Binary_IBinaryAdapter_System_Int64__Deserialize_Private_Virtual_Final_New_Int64_byref_BinaryDeserializationContext_1_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)vargs, ref ptr);
+            System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_Serialization_Binary_IBinaryAdapter_System_Int64__Deserialize_Private_Virtual_Final_New_Int64_byref_BinaryDeserializationContext_1_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)vargs, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(long*)IL2CPP.il2cpp_object_unbox(returnValue);
         }
@@ -228,7 +227,7 @@ namespace Unity.Serialization.Binary
             System.IntPtr ptr = default;
             System.IntPtr* vargs = stackalloc System.IntPtr[1];
             *vargs = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
-            System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_Serialization_Binary_IBinaryAdapter_System_Byte__Deserialize_Private_Virtual_Final_New_Byte_byref_BinaryDeserializationContext_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)vargs, ref ptr);
+            System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_Serialization_Binary_IBinaryAdapter_System_Byte__Deserialize_Private_Virtual_Final_New_Byte_byref_BinaryDeserializationContext_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)vargs, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(byte*)IL2CPP.il2cpp_object_unbox(returnValue);
         }
@@ -244,7 +243,7 @@ namespace Unity.Serialization.Binary
             System.IntPtr ptr = default;
             System.IntPtr* vargs = stackalloc System.IntPtr[1];
             *vargs = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
-            System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_Serialization_Binary_IBinaryAdapter_System_UInt16__Deserialize_Private_Virtual_Final_New_UInt16_byref_BinaryDeserializationContext_1_UInt16_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)vargs, ref ptr);
+            System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_Serialization_Binary_IBinaryAdapter_System_UInt16__Deserialize_Private_Virtual_Final_New_UInt16_byref_BinaryDeserializationContext_1_UInt16_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)vargs, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(ushort*)IL2CPP.il2cpp_object_unbox(returnValue);
         }
@@ -260,7 +259,7 @@ namespace Unity.Serialization.Binary
             System.IntPtr ptr = default;
             System.IntPtr* vargs = stackalloc System.IntPtr[1];
             *vargs = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
-            System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_Serialization_Binary_IBinaryAdapter_System_UInt32__Deserialize_Private_Virtual_Final_New_UInt32_byref_BinaryDeserializationContext_1_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)vargs, ref ptr);
+            System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_Serialization_Binary_IBinaryAdapter_System_UInt32__Deserialize_Private_Virtual_Final_New_UInt32_byref_BinaryDeserializationContext_1_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)vargs, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(uint*)IL2CPP.il2cpp_object_unbox(returnValue);
         }
@@ -276,7 +275,7 @@ namespace Unity.Serialization.Binary
             System.IntPtr ptr = default;
             System.IntPtr* vargs = stackalloc System.IntPtr[1];
             *vargs = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
-            System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_Serialization_Binary_IBinaryAdapter_System_UInt64__Deserialize_Private_Virtual_Final_New_UInt64_byref_BinaryDeserializationContext_1_UInt64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)vargs, ref ptr);
+            System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_Serialization_Binary_IBinaryAdapter_System_UInt64__Deserialize_Private_Virtual_Final_New_UInt64_byref_BinaryDeserializationContext_1_UInt64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)vargs, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(ulong*)IL2CPP.il2cpp_object_unbox(returnValue);
         }
@@ -293,7 +292,7 @@ namespace Unity.Serialization.Binary
             System.IntPtr ptr = default;
             System.IntPtr* vargs = stackalloc System.IntPtr[1];
             *vargs = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
-            System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_Serialization_Binary_IBinaryAdapter_System_Single__Deserialize_Private_Virtual_Final_New_Single_byref_BinaryDeserializationContext_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)vargs, ref ptr);
+            System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_Serialization_Binary_IBinaryAdapter_System_Single__Deserialize_Private_Virtual_Final_New_Single_byref_BinaryDeserializationContext_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)vargs, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(float*)IL2CPP.il2cpp_object_unbox(returnValue);
         }
@@ -309,7 +308,7 @@ namespace Unity.Serialization.Binary
             System.IntPtr ptr = default;
             System.IntPtr* vargs = stackalloc System.IntPtr[1];
             *vargs = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
-            System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_Serialization_Binary_IBinaryAdapter_System_Double__Deserialize_Private_Virtual_Final_New_Double_byref_BinaryDeserializationContext_1_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)vargs, ref ptr);
+            System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_Serialization_Binary_IBinaryAdapter_System_Double__Deserialize_Private_Virtual_Final_New_Double_byref_BinaryDeserializationContext_1_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)vargs, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(double*)IL2CPP.il2cpp_object_unbox(returnValue);
         }
@@ -325,7 +324,7 @@ namespace Unity.Serialization.Binary
             System.IntPtr ptr = default;
             System.IntPtr* vargs = stackalloc System.IntPtr[1];
             *vargs = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
-            System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_Serialization_Binary_IBinaryAdapter_System_Boolean__Deserialize_Private_Virtual_Final_New_Boolean_byref_BinaryDeserializationContext_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)vargs, ref ptr);
+            System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_Serialization_Binary_IBinaryAdapter_System_Boolean__Deserialize_Private_Virtual_Final_New_Boolean_byref_BinaryDeserializationContext_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)vargs, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(bool*)IL2CPP.il2cpp_object_unbox(returnValue);
         }
@@ -341,7 +340,7 @@ namespace Unity.Serialization.Binary
             System.IntPtr ptr = default;
             System.IntPtr* vargs = stackalloc System.IntPtr[1];
             *vargs = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
-            System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_Serialization_Binary_IBinaryAdapter_System_Char__Deserialize_Private_Virtual_Final_New_Char_byref_BinaryDeserializationContext_1_Char_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)vargs, ref ptr);
+            System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_Serialization_Binary_IBinaryAdapter_System_Char__Deserialize_Private_Virtual_Final_New_Char_byref_BinaryDeserializationContext_1_Char_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)vargs, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(char*)IL2CPP.il2cpp_object_unbox(returnValue);
         }
@@ -358,7 +357,7 @@ namespace Unity.Serialization.Binary
             System.IntPtr ptr = default;
             System.IntPtr* vargs = stackalloc System.IntPtr[1];
             *vargs = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
-            System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_Serialization_Binary_IBinaryAdapter_System_String__Deserialize_Private_Virtual_Final_New_String_byref_BinaryDeserializationContext_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)vargs, ref ptr);
+            System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_Serialization_Binary_IBinaryAdapter_System_String__Deserialize_Private_Virtual_Final_New_String_byref_BinaryDeserializationContext_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)vargs, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             // The returned native pointer is handed straight to the string converter. What a zero
             // pointer becomes is decided by that converter, not by this method.
@@ -377,7 +376,7 @@ namespace Unity.Serialization.Binary
             System.IntPtr ptr = default;
             System.IntPtr* vargs = stackalloc System.IntPtr[1];
             *vargs = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
-            System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_Serialization_Binary_IBinaryAdapter_System_Guid__Deserialize_Private_Virtual_Final_New_Guid_byref_BinaryDeserializationContext_1_Guid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)vargs, ref ptr);
+            System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_Serialization_Binary_IBinaryAdapter_System_Guid__Deserialize_Private_Virtual_Final_New_Guid_byref_BinaryDeserializationContext_1_Guid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)vargs, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(Il2CppSystem.Guid*)IL2CPP.il2cpp_object_unbox(returnValue);
         }
@@ -393,7 +392,7 @@ namespace Unity.Serialization.Binary
             System.IntPtr ptr = default;
             System.IntPtr* vargs = stackalloc System.IntPtr[1];
             *vargs = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
-            System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_Serialization_Binary_IBinaryAdapter_System_DateTime__Deserialize_Private_Virtual_Final_New_DateTime_byref_BinaryDeserializationContext_1_DateTime_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)vargs, ref ptr);
+            System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_Serialization_Binary_IBinaryAdapter_System_DateTime__Deserialize_Private_Virtual_Final_New_DateTime_byref_BinaryDeserializationContext_1_DateTime_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)vargs, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(Il2CppSystem.DateTime*)IL2CPP.il2cpp_object_unbox(returnValue);
         }
@@ -409,7 +408,7 @@ namespace Unity.Serialization.Binary
             System.IntPtr ptr = default;
             System.IntPtr* vargs = stackalloc System.IntPtr[1];
             *vargs = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
-            System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_Serialization_Binary_IBinaryAdapter_System_TimeSpan__Deserialize_Private_Virtual_Final_New_TimeSpan_byref_BinaryDeserializationContext_1_TimeSpan_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)vargs, ref ptr);
+            System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_Serialization_Binary_IBinaryAdapter_System_TimeSpan__Deserialize_Private_Virtual_Final_New_TimeSpan_byref_BinaryDeserializationContext_1_TimeSpan_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)vargs, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(Il2CppSystem.TimeSpan*)IL2CPP.il2cpp_object_unbox(returnValue);
         }
@@ -429,7 +428,7 @@ namespace Unity.Serialization.Binary
             System.IntPtr* vargs = stackalloc System.IntPtr[2];
             *vargs = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
             *(vargs + 1) = IL2CPP.Il2CppObjectBaseToPtr(value);
-            System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_Serialization_Binary_IBinaryAdapter_System_Version__Serialize_Private_Virtual_Final_New_Void_byref_BinarySerializationContext_1_Version_Version_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)vargs, ref ptr);
+            System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_Serialization_Binary_IBinaryAdapter_System_Version__Serialize_Private_Virtual_Final_New_Void_byref_BinarySerializationContext_1_Version_Version_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)vargs, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -445,7 +444,7 @@ namespace Unity.Serialization.Binary
             System.IntPtr ptr = default;
             System.IntPtr* vargs = stackalloc System.IntPtr[1];
             *vargs = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
-            System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_Serialization_Binary_IBinaryAdapter_System_Version__Deserialize_Private_Virtual_Final_New_Version_byref_BinaryDeserializationContext_1_Version_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)vargs, ref ptr);
+            System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_Serialization_Binary_IBinaryAdapter_System_Version__Deserialize_Private_Virtual_Final_New_Version_byref_BinaryDeserializationContext_1_Version_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)vargs, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             // The zero check has to come before the pool lookup, because the pool expects a live
             // native object pointer.
@@ -465,7 +464,7 @@ namespace Unity.Serialization.Binary
             System.IntPtr* vargs = stackalloc System.IntPtr[2];
             *vargs = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
             *(vargs + 1) = IL2CPP.Il2CppObjectBaseToPtr(value);
-            System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_Serialization_Binary_IBinaryAdapter_System_IO_DirectoryInfo__Serialize_Private_Virtual_Final_New_Void_byref_BinarySerializationContext_1_DirectoryInfo_DirectoryInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)vargs, ref ptr);
+            System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_Serialization_Binary_IBinaryAdapter_System_IO_DirectoryInfo__Serialize_Private_Virtual_Final_New_Void_byref_BinarySerializationContext_1_DirectoryInfo_DirectoryInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)vargs, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -481,7 +480,7 @@ namespace Unity.Serialization.Binary
             System.IntPtr ptr = default;
             System.IntPtr* vargs = stackalloc System.IntPtr[1];
             *vargs = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
-            System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_Serialization_Binary_IBinaryAdapter_System_IO_DirectoryInfo__Deserialize_Private_Virtual_Final_New_DirectoryInfo_byref_BinaryDeserializationContext_1_DirectoryInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)vargs, ref ptr);
+            System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_Serialization_Binary_IBinaryAdapter_System_IO_DirectoryInfo__Deserialize_Private_Virtual_Final_New_DirectoryInfo_byref_BinaryDeserializationContext_1_DirectoryInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)vargs, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return returnValue == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.IO.DirectoryInfo>(returnValue);
         }
@@ -498,7 +497,7 @@ namespace Unity.Serialization.Binary
             System.IntPtr* vargs = stackalloc System.IntPtr[2];
             *vargs = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
             *(vargs + 1) = IL2CPP.Il2CppObjectBaseToPtr(value);
-            System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_Serialization_Binary_IBinaryAdapter_System_IO_FileInfo__Serialize_Private_Virtual_Final_New_Void_byref_BinarySerializationContext_1_FileInfo_FileInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)vargs, ref ptr);
+            System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_Serialization_Binary_IBinaryAdapter_System_IO_FileInfo__Serialize_Private_Virtual_Final_New_Void_byref_BinarySerializationContext_1_FileInfo_FileInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)vargs, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -514,7 +513,7 @@ namespace Unity.Serialization.Binary
             System.IntPtr ptr = default;
             System.IntPtr* vargs = stackalloc System.IntPtr[1];
             *vargs = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
-            System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_Serialization_Binary_IBinaryAdapter_System_IO_FileInfo__Deserialize_Private_Virtual_Final_New_FileInfo_byref_BinaryDeserializationContext_1_FileInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)vargs, ref ptr);
+            System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_Serialization_Binary_IBinaryAdapter_System_IO_FileInfo__Deserialize_Private_Virtual_Final_New_FileInfo_byref_BinaryDeserializationContext_1_FileInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)vargs, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return returnValue == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.IO.FileInfo>(returnValue);
         }
@@ -535,7 +534,7 @@ namespace Unity.Serialization.Binary
             System.IntPtr* vargs = stackalloc System.IntPtr[2];
             *vargs = IL2CPP.Il2CppObjectBaseToPtr(context);
             *(vargs + 1) = IL2CPP.Il2CppObjectBaseToPtr(value);
-            System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_Serialization_Binary_IContravariantBinaryAdapter_UnityEngine_Object__Serialize_Private_Virtual_Final_New_Void_IBinarySerializationContext_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)vargs, ref ptr);
+            System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_Serialization_Binary_IContravariantBinaryAdapter_UnityEngine_Object__Serialize_Private_Virtual_Final_New_Void_IBinarySerializationContext_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)vargs, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -552,7 +551,7 @@ namespace Unity.Serialization.Binary
             System.IntPtr ptr = default;
             System.IntPtr* vargs = stackalloc System.IntPtr[1];
             *vargs = IL2CPP.Il2CppObjectBaseToPtr(context);
-            System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_Serialization_Binary_IContravariantBinaryAdapter_UnityEngine_Object__Deserialize_Private_Virtual_Final_New_Object_IBinaryDeserializationContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)vargs, ref ptr);
+            System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_Serialization_Binary_IContravariantBinaryAdapter_UnityEngine_Object__Deserialize_Private_Virtual_Final_New_Object_IBinaryDeserializationContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)vargs, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             // A zero result maps to null. Otherwise the pool returns a wrapper typed as the base
             // object, whatever the native object's real class is.
@@ -572,7 +571,7 @@ namespace Unity.Serialization.Binary
             // The native constructor takes no parameters, so no argument block is needed and a
             // null block is passed.
             System.IntPtr* vargs = null;
-            System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)vargs, ref ptr);
+            System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)vargs, out ptr);
             // If the native constructor throws, the exception surfaces here, after the native
             // object has already been allocated and bound to this wrapper.
             Il2CppException.RaiseExceptionIfNecessary(ptr);

@@ -105,7 +105,7 @@ public sealed partial class BinaryAdapterCollection : Il2CppSystem.ValueType
         IntPtr obj = default(IntPtr);
         // Instance methods on a value type are invoked on the unboxed data, not the box; a native
         // exception comes back through obj and is rethrown on the next line.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEnumerator_Public_Enumerator_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref obj);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEnumerator_Public_Enumerator_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out obj);
         Il2CppException.RaiseExceptionIfNecessary(obj);
         // The native call returns a boxed enumerator, which is wrapped as it is without copying it
         // to a managed value.

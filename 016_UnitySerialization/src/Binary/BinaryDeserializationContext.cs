@@ -4,20 +4,15 @@ using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using UnityEngine.Internal;
 using System.Runtime.CompilerServices;
 using UnityEngine;
 using Unity.Collections.LowLevel.Unsafe;
-using Unity.Burst;
 using Unity.Properties;
 using Unity.Serialization;
-using Unity.Serialization.Editor;
 using Unity.Serialization.Json;
 using Unity.Serialization.Binary;
-using Unity.Serialization.Binary.Adapters;
 namespace Unity.Serialization.Binary;
 
 // Unity.Serialization.Binary.BinaryDeserializationContext`1
@@ -53,7 +48,7 @@ public sealed unsafe class BinaryDeserializationContext<TValue> : Il2CppSystem.V
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Reader_Public_Virtual_Final_New_get_ptr_Reader_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Reader_Public_Virtual_Final_New_get_ptr_Reader_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return (UnsafeAppendBuffer.Reader*)(IntPtr)ret;
         }

@@ -90,7 +90,7 @@ public abstract unsafe class BinarySerialization : Il2CppSystem.Object
 
 	[CallerCount(1)]
 	[CachedScanResults(RefRangeStart = 1460410, RefRangeEnd = 1460411, XrefRangeStart = 1460378, XrefRangeEnd = 1460410, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public static T FromBinary<T>(UnsafeAppendBuffer.Reader* stream, BinarySerializationParameters parameters = null)
+	public static T FromBinary<T>(UnsafeAppendBuffer.Reader* stream, BinarySerializationParameters parameters = default)
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* val = stackalloc IntPtr[2];
@@ -102,7 +102,7 @@ public abstract unsafe class BinarySerialization : Il2CppSystem.Object
 		// The static receiver is IntPtr.Zero because FromBinary is static. The method pointer
 		// comes from a per-T nested class, so the generic instantiation is built once for each T
 		// and then reused.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_FromBinary_Public_Static_T_ptr_Reader_BinarySerializationParameters_0<T>.Pointer, IntPtr.Zero, (void**)val, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_FromBinary_Public_Static_T_ptr_Reader_BinarySerializationParameters_0<T>.Pointer, IntPtr.Zero, (void**)val, out exc);
 		// A native exception is stored in exc rather than thrown; this rethrows it on the managed
 		// side before the result pointer is used.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -114,7 +114,7 @@ public abstract unsafe class BinarySerialization : Il2CppSystem.Object
 	public static BinarySerializationState GetSharedState()
 	{
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSharedState_Private_Static_BinarySerializationState_0, IntPtr.Zero, null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSharedState_Private_Static_BinarySerializationState_0, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr2 = intPtr;
 		// A null native result is returned as null; any other result is wrapped through the object
@@ -127,7 +127,7 @@ public abstract unsafe class BinarySerialization : Il2CppSystem.Object
 	public static Il2CppSystem.Collections.Generic.List<IBinaryAdapter> GetGlobalAdapters()
 	{
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetGlobalAdapters_Private_Static_List_1_IBinaryAdapter_0, IntPtr.Zero, null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetGlobalAdapters_Private_Static_List_1_IBinaryAdapter_0, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr2 = intPtr;
 		return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<IBinaryAdapter>>(intPtr2);
@@ -146,7 +146,7 @@ public abstract unsafe class BinarySerialization : Il2CppSystem.Object
 		// null handling happens inside the native method.
 		val[1] = IL2CPP.Il2CppObjectBaseToPtr(value);
 		val[2] = IL2CPP.Il2CppObjectBaseToPtr(type);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WritePrimitiveBoxed_Internal_Static_Void_ptr_UnsafeAppendBuffer_Object_Type_0, IntPtr.Zero, (void**)val, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WritePrimitiveBoxed_Internal_Static_Void_ptr_UnsafeAppendBuffer_Object_Type_0, IntPtr.Zero, (void**)val, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -63,7 +63,7 @@ public class BinarySerializationState : Il2CppSystem.Object
             IntPtr exc = default(IntPtr);
             // The call returns a boxed boolean, which is unboxed below; this requires the native
             // getter to succeed, so the exception check must come before the unbox.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsLocked_Internal_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsLocked_Internal_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out exc);
             // Any exception thrown on the native side is captured into exc and rethrown here as a
             // managed exception, so nothing after this line runs on failure.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -77,7 +77,7 @@ public class BinarySerializationState : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
         IntPtr exc = default(IntPtr);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBinaryPropertyWriter_Internal_BinaryPropertyWriter_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBinaryPropertyWriter_Internal_BinaryPropertyWriter_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr intPtr2 = intPtr;
         // A zero return means the native method gave back null; only a nonzero pointer is wrapped
@@ -91,7 +91,7 @@ public class BinarySerializationState : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
         IntPtr exc = default(IntPtr);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBinaryPropertyReader_Internal_BinaryPropertyReader_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBinaryPropertyReader_Internal_BinaryPropertyReader_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr intPtr2 = intPtr;
         return (intPtr == (nint)0) ? null : Il2CppObjectPool.Get<BinaryPropertyReader>(intPtr2);
@@ -103,7 +103,7 @@ public class BinarySerializationState : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
         IntPtr exc = default(IntPtr);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSerializedReferences_Internal_SerializedReferences_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSerializedReferences_Internal_SerializedReferences_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr intPtr2 = intPtr;
         return (intPtr == (nint)0) ? null : Il2CppObjectPool.Get<SerializedReferences>(intPtr2);
@@ -120,7 +120,7 @@ public class BinarySerializationState : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
         IntPtr exc = default(IntPtr);
         // The method returns void, so the invoke result carries no value and is ignored.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearSerializedReferences_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearSerializedReferences_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -129,7 +129,7 @@ public class BinarySerializationState : Il2CppSystem.Object
     public unsafe BinarySerializationState(): this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BinarySerializationState>.NativeClassPtr))
     {
         IntPtr exc = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     

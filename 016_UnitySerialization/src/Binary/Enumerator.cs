@@ -176,7 +176,7 @@ public sealed partial class BinaryAdapterCollection : Il2CppSystem.ValueType
             ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(@internal);
             // A failure in the native constructor is rethrown on the next line, leaving this
             // wrapper over a half-set object.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_List_1_IBinaryAdapter_List_1_IBinaryAdapter_IBinaryAdapter_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref obj);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_List_1_IBinaryAdapter_List_1_IBinaryAdapter_IBinaryAdapter_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
         }
 
@@ -190,7 +190,7 @@ public sealed partial class BinaryAdapterCollection : Il2CppSystem.ValueType
                 IntPtr obj = default(IntPtr);
                 // Current is read natively and not from m_Current, so any logic the native getter
                 // has is kept.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Current_Public_get_IBinaryAdapter_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref obj);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Current_Public_get_IBinaryAdapter_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out obj);
                 Il2CppException.RaiseExceptionIfNecessary(obj);
                 IntPtr intPtr2 = intPtr;
                 // The same native adapter maps to the same pooled wrapper; a zero result means no
@@ -207,7 +207,7 @@ public sealed partial class BinaryAdapterCollection : Il2CppSystem.ValueType
             IntPtr obj = default(IntPtr);
             // MoveNext changes m_State, m_Index and m_Current inside the native box, so the change
             // is seen through this wrapper and not through a copy.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Public_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref obj);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Public_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
             // The native call returns a boxed bool; it is unboxed and read as one byte.
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);

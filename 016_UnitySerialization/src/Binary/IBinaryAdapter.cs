@@ -4,20 +4,15 @@ using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using UnityEngine.Internal;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using UnityEngine;
 using Unity.Collections.LowLevel.Unsafe;
-using Unity.Burst;
 using Unity.Properties;
 using Unity.Serialization;
-using Unity.Serialization.Editor;
 using Unity.Serialization.Binary;
-using Unity.Serialization.Binary.Adapters;
 namespace Unity.Serialization.Binary;
 
 // Unity.Serialization.Binary.IBinaryAdapter
@@ -58,7 +53,7 @@ public unsafe class IBinaryAdapter<TValue> : Il2CppObjectBase
         void** __args = stackalloc void*[1];
         *__args = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
 
-        var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Deserialize_Public_Abstract_Virtual_New_TValue_byref_BinaryDeserializationContext_1_TValue_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Deserialize_Public_Abstract_Virtual_New_TValue_byref_BinaryDeserializationContext_1_TValue_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return IL2CPP.PointerToValueGeneric<TValue>(ret, false, true);
     }

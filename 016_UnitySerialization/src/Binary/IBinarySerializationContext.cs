@@ -4,19 +4,14 @@ using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using UnityEngine.Internal;
 using System.Runtime.CompilerServices;
 using UnityEngine;
 using Unity.Collections.LowLevel.Unsafe;
-using Unity.Burst;
 using Unity.Properties;
 using Unity.Serialization;
-using Unity.Serialization.Editor;
 using Unity.Serialization.Binary;
-using Unity.Serialization.Binary.Adapters;
 namespace Unity.Serialization.Binary;
 
 // Unity.Serialization.Binary.IBinarySerializationContext
@@ -39,7 +34,7 @@ public unsafe class IBinarySerializationContext : Il2CppObjectBase
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Writer_Public_Abstract_Virtual_New_get_ptr_UnsafeAppendBuffer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Writer_Public_Abstract_Virtual_New_get_ptr_UnsafeAppendBuffer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return (UnsafeAppendBuffer*)(IntPtr)ret;
         }

@@ -39,7 +39,7 @@ namespace Unity.Serialization.Binary
             // The method is resolved through the object's own virtual table because Deserialize is
             // abstract here; invoking the interface slot directly would not reach the implementing
             // type.
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IContravariantBinaryAdapter<TValue>.NativeMethodInfoPtr_Deserialize_Public_Abstract_Virtual_New_Object_IBinaryDeserializationContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IContravariantBinaryAdapter<TValue>.NativeMethodInfoPtr_Deserialize_Public_Abstract_Virtual_New_Object_IBinaryDeserializationContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
             // A native exception is rethrown as a managed one before the result pointer is read.
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // A null native result becomes null instead of a wrapper around a zero pointer.

@@ -41,10 +41,10 @@ namespace Unity.Serialization.Json
             {
                 // Object pointer plus the runtime field offset gives the field address; the
                 // wrapper must not be null.
-                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Block);
+                byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Block);
                 // Boxes a copy of the field value, so changes made through the returned buffer do
                 // not write back into this block.
-                return new UnsafeBuffer<char>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<UnsafeBuffer<char>>.NativeClassPtr, (nint)field));
+                return new UnsafeBuffer<char>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<UnsafeBuffer<char>>.NativeClassPtr, (nint)@field));
             }
         }
 
@@ -59,13 +59,13 @@ namespace Unity.Serialization.Json
             {
                 // Reads the field in place, so the value reflects the native object at the moment
                 // of the call.
-                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsFinal);
-                return *(bool*)field;
+                byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsFinal);
+                return *(bool*)@field;
             }
             set
             {
-                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsFinal);
-                *(bool*)field = value;
+                byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsFinal);
+                *(bool*)@field = value;
             }
         }
     }

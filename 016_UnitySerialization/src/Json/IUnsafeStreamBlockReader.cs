@@ -35,7 +35,7 @@ namespace Unity.Serialization.Json
             // Resolves the override on the actual native object, since the interface method itself
             // is abstract.
             nint method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetNextBlock_Public_Abstract_Virtual_New_BlockInfo_0);
-            nint result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             // A native exception is rethrown here as a managed one, before the result pointer is
             // used.
             Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -26,7 +26,7 @@ public class JsonSerializationState : Il2CppSystem.Object
     public unsafe JsonSerializationState() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<JsonSerializationState>.NativeClassPtr))
     {
         nint exc = default;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         // A native exception from the constructor comes back through exc and is raised here as a
         // managed one.
         Il2CppException.RaiseExceptionIfNecessary(exc);

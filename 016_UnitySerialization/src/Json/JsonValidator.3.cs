@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using Unity.Burst;
 using Unity.Collections;
 using Unity.Collections.LowLevel.Unsafe;
 using Unity.Properties;

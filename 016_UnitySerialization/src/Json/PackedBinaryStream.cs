@@ -3,7 +3,6 @@ using System.Runtime.InteropServices;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
-using Unity.Burst;
 using Unity.Collections;
 namespace Unity.Serialization.Json
 {

@@ -25,7 +25,7 @@ public class SerializedObjectViewPropertyBag : PropertyBag<SerializedObjectView>
         // Resolves the override through the object's own vtable rather than calling the method
         // pointer directly, so a native subclass's GetProperties is the one that runs. The method
         // takes no arguments, so a null argument array is passed.
-        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetProperties_Public_Virtual_PropertyCollection_1_SerializedObjectView_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, ref intPtr);
+        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetProperties_Public_Virtual_PropertyCollection_1_SerializedObjectView_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, out intPtr);
         // Any exception thrown on the native side comes back through intPtr and is rethrown here
         // before the return value is used, so a failed call never wraps a garbage pointer.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -42,7 +42,7 @@ public class SerializedObjectViewPropertyBag : PropertyBag<SerializedObjectView>
         IntPtr* param_ = (IntPtr*)0;
         // The constructor is invoked non-virtually with the exact method handle, unlike the
         // virtual getters.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -112,7 +112,7 @@ public class SerializedObjectViewPropertyBag : PropertyBag<SerializedObjectView>
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
                 IntPtr* param_ = (IntPtr*)0;
-                IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, ref intPtr);
+                IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // Converts the native string into a new managed string; a null native string is
                 // passed to the converter as is.
@@ -129,7 +129,7 @@ public class SerializedObjectViewPropertyBag : PropertyBag<SerializedObjectView>
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
                 IntPtr* param_ = (IntPtr*)0;
-                IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsReadOnly_Public_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, ref intPtr);
+                IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsReadOnly_Public_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // The native getter returns a boxed Boolean; unboxing yields a pointer to the
                 // payload, which is read as a single managed bool.
@@ -144,7 +144,7 @@ public class SerializedObjectViewPropertyBag : PropertyBag<SerializedObjectView>
         {
             IntPtr intPtr = default(IntPtr);
             IntPtr* param_ = (IntPtr*)0;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 

@@ -1,11 +1,10 @@
 using Il2CppInterop.Runtime;
-using Unity.Burst;
 using Unity.Collections.LowLevel.Unsafe;
 using System;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using Handle = Unity.Serialization.Json.UnsafePackedBinaryStream.Handle;
+using Handle = Unity.Serialization.Json.Handle;
 
 namespace Unity.Serialization.Json
 {

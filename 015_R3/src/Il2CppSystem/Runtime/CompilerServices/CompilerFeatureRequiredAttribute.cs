@@ -113,16 +113,16 @@ public sealed class CompilerFeatureRequiredAttribute : Il2CppSystem.Attribute
         {
             // Field address is the object address plus the offset the runtime reports for this
             // field.
-            System.IntPtr field = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2CppSystem.Runtime.CompilerServices.CompilerFeatureRequiredAttribute.NativeFieldInfoPtr__FeatureName_k__BackingField);
-            return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(System.IntPtr*) field);
+            System.IntPtr @field = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2CppSystem.Runtime.CompilerServices.CompilerFeatureRequiredAttribute.NativeFieldInfoPtr__FeatureName_k__BackingField);
+            return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(System.IntPtr*) @field);
         }
         set
         {
             System.IntPtr objectPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr field = objectPointer + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2CppSystem.Runtime.CompilerServices.CompilerFeatureRequiredAttribute.NativeFieldInfoPtr__FeatureName_k__BackingField);
+            System.IntPtr @field = objectPointer + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2CppSystem.Runtime.CompilerServices.CompilerFeatureRequiredAttribute.NativeFieldInfoPtr__FeatureName_k__BackingField);
             // The store goes through the GC write barrier so the native collector sees the new
             // string reference. A raw pointer write would bypass it.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, field, Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, @field, Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 
@@ -130,9 +130,9 @@ public sealed class CompilerFeatureRequiredAttribute : Il2CppSystem.Attribute
     {
         get
         {
-            System.IntPtr field = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2CppSystem.Runtime.CompilerServices.CompilerFeatureRequiredAttribute.NativeFieldInfoPtr__IsOptional_k__BackingField);
+            System.IntPtr @field = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2CppSystem.Runtime.CompilerServices.CompilerFeatureRequiredAttribute.NativeFieldInfoPtr__IsOptional_k__BackingField);
             // A bool is stored inline, so it is read in place and needs no write barrier on set.
-            return *(bool*) field;
+            return *(bool*) @field;
         }
         set
         {

@@ -75,18 +75,18 @@ public sealed partial class InterpolatedStringHandlerArgumentAttribute : Il2CppS
     {
         get
         {
-            System.IntPtr field = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2CppSystem.Runtime.CompilerServices.InterpolatedStringHandlerArgumentAttribute.NativeFieldInfoPtr__Arguments_k__BackingField);
-            System.IntPtr intPtr = *(System.IntPtr*) field;
+            System.IntPtr @field = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2CppSystem.Runtime.CompilerServices.InterpolatedStringHandlerArgumentAttribute.NativeFieldInfoPtr__Arguments_k__BackingField);
+            System.IntPtr intPtr = *(System.IntPtr*) @field;
             // An empty field reads as null rather than as an empty array.
             return intPtr == System.IntPtr.Zero? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray>(intPtr);
         }
         set
         {
             System.IntPtr objectPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr field = objectPointer + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2CppSystem.Runtime.CompilerServices.InterpolatedStringHandlerArgumentAttribute.NativeFieldInfoPtr__Arguments_k__BackingField);
+            System.IntPtr @field = objectPointer + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2CppSystem.Runtime.CompilerServices.InterpolatedStringHandlerArgumentAttribute.NativeFieldInfoPtr__Arguments_k__BackingField);
             // Unlike the object pointer above, the value is converted without the not-null check.
             // The write barrier keeps the native collector aware of the new array reference.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, field, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, @field, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 }
