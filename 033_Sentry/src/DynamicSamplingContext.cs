@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using Sentry.Extensibility;
 using Sentry.Internal;
 

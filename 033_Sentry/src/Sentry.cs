@@ -4,7 +4,6 @@ using System.Runtime.CompilerServices;
 using System.Runtime.Versioning;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.XrefScans;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
@@ -56,7 +55,7 @@ namespace Sentry
             *array = IL2CPP.Il2CppObjectBaseToPtr(breadcrumb);
             // Resolves the override on the actual native object, so a derived implementation runs
             // rather than the interface slot itself.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AddBreadcrumb_Public_Abstract_Virtual_New_Void_Breadcrumb_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref boxedHandle);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AddBreadcrumb_Public_Abstract_Virtual_New_Void_Breadcrumb_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out boxedHandle);
             // A native exception is returned through boxedHandle rather than thrown; this rethrows
             // it on the managed side, so it must follow the invoke directly.
             Il2CppException.RaiseExceptionIfNecessary(boxedHandle);
@@ -73,7 +72,7 @@ namespace Sentry
             *(nint*)((nuint)(nint)array + checked((nuint)1u * (nuint)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(value);
             // Argument order in the block must match the native signature, key first and value
             // second, or the strings are swapped.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetExtra_Public_Abstract_Virtual_New_Void_String_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref boxedHandle);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetExtra_Public_Abstract_Virtual_New_Void_String_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out boxedHandle);
             Il2CppException.RaiseExceptionIfNecessary(boxedHandle);
         }
 
@@ -86,7 +85,7 @@ namespace Sentry
             nint* array = stackalloc nint[2];
             *array = IL2CPP.ManagedStringToIl2Cpp(key);
             *(nint*)((nuint)(nint)array + checked((nuint)1u * (nuint)sizeof(IntPtr))) = IL2CPP.ManagedStringToIl2Cpp(value);
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetTag_Public_Abstract_Virtual_New_Void_String_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref boxedHandle);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetTag_Public_Abstract_Virtual_New_Void_String_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out boxedHandle);
             Il2CppException.RaiseExceptionIfNecessary(boxedHandle);
         }
 
@@ -98,7 +97,7 @@ namespace Sentry
             nint boxedHandle = 0;
             nint* array = stackalloc nint[1];
             *array = IL2CPP.ManagedStringToIl2Cpp(key);
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_UnsetTag_Public_Abstract_Virtual_New_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref boxedHandle);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_UnsetTag_Public_Abstract_Virtual_New_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out boxedHandle);
             Il2CppException.RaiseExceptionIfNecessary(boxedHandle);
         }
 
@@ -110,7 +109,7 @@ namespace Sentry
             nint boxedHandle = 0;
             nint* array = stackalloc nint[1];
             *array = IL2CPP.Il2CppObjectBaseToPtr(user);
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetUser_Public_Abstract_Virtual_New_Void_SentryUser_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref boxedHandle);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetUser_Public_Abstract_Virtual_New_Void_SentryUser_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out boxedHandle);
             Il2CppException.RaiseExceptionIfNecessary(boxedHandle);
         }
 
@@ -165,7 +164,7 @@ namespace Sentry
                 // The getter takes no arguments, so a null argument block is passed instead of a
                 // stack buffer.
                 nint* array = null;
-                nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsEnabled_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref boxedHandle);
+                nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsEnabled_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out boxedHandle);
                 Il2CppException.RaiseExceptionIfNecessary(boxedHandle);
                 // The native call returns a boxed boolean; unboxing gives a pointer to the raw
                 // value, which is read in place.
@@ -181,7 +180,7 @@ namespace Sentry
             nint boxedHandle = 0;
             nint* ptr = stackalloc nint[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(envelope);
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CaptureEnvelope_Public_Abstract_Virtual_New_Boolean_Envelope_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref boxedHandle);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CaptureEnvelope_Public_Abstract_Virtual_New_Boolean_Envelope_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out boxedHandle);
             Il2CppException.RaiseExceptionIfNecessary(boxedHandle);
             // Reads the boxed boolean as one byte and treats any non-zero value as true.
             return *(byte*)IL2CPP.il2cpp_object_unbox(intPtr) != 0;
@@ -197,7 +196,7 @@ namespace Sentry
             *array = IL2CPP.Il2CppObjectBaseToPtr(evt);
             *(nint*)((nuint)(nint)array + checked((nuint)1u * (nuint)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(scope);
             *(nint*)((nuint)(nint)array + checked((nuint)2u * (nuint)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(hint);
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CaptureEvent_Public_Abstract_Virtual_New_SentryId_SentryEvent_Scope_SentryHint_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref boxedHandle);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CaptureEvent_Public_Abstract_Virtual_New_SentryId_SentryEvent_Scope_SentryHint_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out boxedHandle);
             Il2CppException.RaiseExceptionIfNecessary(boxedHandle);
             // The identifier comes back boxed; the struct is copied out of the box, so its managed
             // layout must match the native one exactly.
@@ -212,7 +211,7 @@ namespace Sentry
             nint boxedHandle = 0;
             nint* array = stackalloc nint[1];
             *array = IL2CPP.Il2CppObjectBaseToPtr(transaction);
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CaptureTransaction_Public_Abstract_Virtual_New_Void_SentryTransaction_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref boxedHandle);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CaptureTransaction_Public_Abstract_Virtual_New_Void_SentryTransaction_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out boxedHandle);
             Il2CppException.RaiseExceptionIfNecessary(boxedHandle);
         }
 
@@ -226,7 +225,7 @@ namespace Sentry
             *array = IL2CPP.Il2CppObjectBaseToPtr(transaction);
             *(nint*)((nuint)(nint)array + checked((nuint)1u * (nuint)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(scope);
             *(nint*)((nuint)(nint)array + checked((nuint)2u * (nuint)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(hint);
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CaptureTransaction_Public_Abstract_Virtual_New_Void_SentryTransaction_Scope_SentryHint_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref boxedHandle);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CaptureTransaction_Public_Abstract_Virtual_New_Void_SentryTransaction_Scope_SentryHint_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out boxedHandle);
             Il2CppException.RaiseExceptionIfNecessary(boxedHandle);
         }
 
@@ -238,7 +237,7 @@ namespace Sentry
             nint boxedHandle = 0;
             nint* array = stackalloc nint[1];
             *array = IL2CPP.Il2CppObjectBaseToPtr(sessionUpdate);
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CaptureSession_Public_Abstract_Virtual_New_Void_SessionUpdate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref boxedHandle);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CaptureSession_Public_Abstract_Virtual_New_Void_SessionUpdate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out boxedHandle);
             Il2CppException.RaiseExceptionIfNecessary(boxedHandle);
         }
 
@@ -270,7 +269,7 @@ namespace Sentry
             nint* array = stackalloc nint[2];
             *array = IL2CPP.Il2CppObjectBaseToPtr(writer);
             *(nint*)((nuint)(nint)array + checked((nuint)1u * (nuint)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(logger);
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_WriteTo_Public_Abstract_Virtual_New_Void_Utf8JsonWriter_IDiagnosticLogger_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref boxedHandle);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_WriteTo_Public_Abstract_Virtual_New_Void_Utf8JsonWriter_IDiagnosticLogger_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out boxedHandle);
             Il2CppException.RaiseExceptionIfNecessary(boxedHandle);
         }
 

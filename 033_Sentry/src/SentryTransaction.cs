@@ -1,3 +1,6 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Text;
 using System.Text.Json;
 using Sentry.Extensibility;
@@ -11,7 +14,7 @@ namespace Sentry;
 /// <summary>
 /// A finished transaction, ready to be sent.
 /// </summary>
-public class SentryTransaction : IEventLike
+public partial class SentryTransaction : IEventLike
 {
     /// <summary>
     /// The eventID of this event.

@@ -10,7 +10,7 @@ namespace Sentry
     /// accessor methods, while the members with a leading underscore read and write the backing
     /// fields directly.
     /// </summary>
-    public sealed class SentryUser : Il2CppSystem.Object
+    public sealed partial class SentryUser : Il2CppSystem.Object
     {
         /// <summary>
         /// Filled once in the static constructor and read-only afterwards. Every member below

@@ -56,7 +56,7 @@ public class ISentryTransactionProcessorWithHint : Il2CppObjectBase
     {
         // The class pointer must be stored and initialised before the method lookup below, which
         // reads it.
-        Il2CppClassPointerStore<ISentryTransactionProcessorWithHint>.NativeClassPtr = IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry.Extensibility", "ISentryTransactionProcessorWithHint", false);
+        Il2CppClassPointerStore<ISentryTransactionProcessorWithHint>.NativeClassPtr = IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry.Extensibility", "ISentryTransactionProcessorWithHint");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ISentryTransactionProcessorWithHint>.NativeClassPtr);
         ISentryTransactionProcessorWithHint.NativeMethodInfoPtr_Process_Public_Abstract_Virtual_New_SentryTransaction_SentryTransaction_SentryHint_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ISentryTransactionProcessorWithHint>.NativeClassPtr, 100666235);
     }

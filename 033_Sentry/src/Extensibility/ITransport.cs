@@ -55,7 +55,7 @@ public class ITransport : Il2CppObjectBase
     {
         // Class lookup and static init run first because the method token is resolved against this
         // class pointer.
-        Il2CppClassPointerStore<ITransport>.NativeClassPtr = IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry.Extensibility", "ITransport", false);
+        Il2CppClassPointerStore<ITransport>.NativeClassPtr = IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry.Extensibility", "ITransport");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ITransport>.NativeClassPtr);
         ITransport.NativeMethodInfoPtr_SendEnvelopeAsync_Public_Abstract_Virtual_New_Task_Envelope_CancellationToken_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ITransport>.NativeClassPtr, 100666236);
     }

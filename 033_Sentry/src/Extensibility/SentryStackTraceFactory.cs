@@ -100,7 +100,7 @@ public sealed class SentryStackTraceFactory : Il2CppSystem.Object
     static SentryStackTraceFactory()
     {
         // Must run before any field or method lookup below, all of which need this class pointer.
-        Il2CppClassPointerStore<SentryStackTraceFactory>.NativeClassPtr = IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry.Extensibility", "SentryStackTraceFactory", false);
+        Il2CppClassPointerStore<SentryStackTraceFactory>.NativeClassPtr = IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry.Extensibility", "SentryStackTraceFactory");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SentryStackTraceFactory>.NativeClassPtr);
         SentryStackTraceFactory.NativeFieldInfoPtr__options = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SentryStackTraceFactory>.NativeClassPtr, "_options");
         SentryStackTraceFactory.NativeMethodInfoPtr__ctor_Public_Void_SentryOptions_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SentryStackTraceFactory>.NativeClassPtr, 100666237);

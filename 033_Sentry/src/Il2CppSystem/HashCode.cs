@@ -42,7 +42,7 @@ public abstract class HashCode : Il2CppSystem.Object
     static HashCode()
     {
         // Lookup targets the System namespace inside Sentry.dll, not the core library.
-        Il2CppClassPointerStore<HashCode>.NativeClassPtr = IL2CPP.GetIl2CppClass("Sentry.dll", "System", "HashCode", false);
+        Il2CppClassPointerStore<HashCode>.NativeClassPtr = IL2CPP.GetIl2CppClass("Sentry.dll", "System", "HashCode");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<HashCode>.NativeClassPtr);
         HashCode.NativeMethodInfoPtr_Combine_Public_Static_Int32_T1_T2_T3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HashCode>.NativeClassPtr, 100666240);
     }

@@ -8,7 +8,7 @@ namespace Sentry.Internal;
 /// offset 0.
 /// </summary>
 [StructLayout(LayoutKind.Explicit)]
-public struct InterlockedBoolean
+public partial struct InterlockedBoolean
 {
     private unsafe static readonly nint NativeFieldInfoPtr__value;
 

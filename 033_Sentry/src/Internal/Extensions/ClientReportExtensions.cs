@@ -15,7 +15,7 @@ public static class ClientReportExtensions
         // NotNull conversion.
         nint* ptr = stackalloc nint[3] { Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(recorder), IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(reason)), IL2CPP.Il2CppObjectBaseToPtr(envelope) };
         // Null instance because the method is static.
-        nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RecordDiscardedEvents_Public_Static_Void_IClientReportRecorder_DiscardReason_Envelope_0, IntPtr.Zero, (void**)ptr, ref num);
+        nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RecordDiscardedEvents_Public_Static_Void_IClientReportRecorder_DiscardReason_Envelope_0, IntPtr.Zero, (void**)ptr, out num);
         // A native exception reported through num is rethrown here as a managed exception.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
     }

@@ -51,7 +51,7 @@ public abstract class EnumerableIList : Il2CppSystem.Object
     static EnumerableIList()
     {
         // Class and static init must finish before the token lookup uses the class pointer.
-        Il2CppClassPointerStore<EnumerableIList>.NativeClassPtr = IL2CPP.GetIl2CppClass("Sentry.dll", "System.Collections.Generic.Enumerable", "EnumerableIList", false);
+        Il2CppClassPointerStore<EnumerableIList>.NativeClassPtr = IL2CPP.GetIl2CppClass("Sentry.dll", "System.Collections.Generic.Enumerable", "EnumerableIList");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<EnumerableIList>.NativeClassPtr);
         EnumerableIList.NativeMethodInfoPtr_Create_Public_Static_EnumerableIList_1_T_IList_1_T_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EnumerableIList>.NativeClassPtr, 100666241);
     }

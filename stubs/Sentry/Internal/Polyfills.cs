@@ -1,0 +1,12 @@
+// Stand-in for Sentry.dll's own polyfill type EnumerableIList<T> (System.Collections.Generic
+// .Enumerable in Sentry.dll, Il2CppSystem.Collections.Generic.Enumerable to its proxies): the
+// wrapper that 033's EnumerableIList.Create returns; a plain native value.
+using System;
+
+namespace Il2CppSystem.Collections.Generic.Enumerable
+{
+    public sealed class EnumerableIList<T> : Il2CppSystem.ValueType
+    {
+        public EnumerableIList(IntPtr pointer) : base(pointer) { }
+    }
+}

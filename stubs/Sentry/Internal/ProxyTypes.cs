@@ -1,0 +1,103 @@
+// Stand-in for Sentry SDK classes (Sentry.dll) that 033's proxies only pass to and from the native
+// runtime: hub, transport envelope, client-report recorder, backpressure monitor, stack frames,
+// structured logger, profiling data and the rest. Each is a plain native object with the proxy
+// constructor; nothing is sent.
+using System;
+
+namespace Sentry
+{
+    /// <summary>The SDK's hub, as the proxies pass it.</summary>
+    public class IHub : Il2CppSystem.Object
+    {
+        public IHub(IntPtr pointer) : base(pointer) { }
+    }
+
+    /// <summary>A session state change handed to the native hub.</summary>
+    public class SessionUpdate : Il2CppSystem.Object
+    {
+        public SessionUpdate(IntPtr pointer) : base(pointer) { }
+    }
+
+    /// <summary>The SDK's structured logger, as the proxies pass it.</summary>
+    public class SentryStructuredLogger : Il2CppSystem.Object
+    {
+        public SentryStructuredLogger(IntPtr pointer) : base(pointer) { }
+    }
+
+    /// <summary>A transaction processor, as the proxies pass it.</summary>
+    public class ISentryTransactionProcessor : Il2CppSystem.Object
+    {
+        public ISentryTransactionProcessor(IntPtr pointer) : base(pointer) { }
+    }
+}
+
+namespace Sentry.Protocol.Envelopes
+{
+    /// <summary>A bundle of items on its way to a transport; nothing is sent.</summary>
+    public class Envelope : Il2CppSystem.Object
+    {
+        public Envelope(IntPtr pointer) : base(pointer) { }
+    }
+}
+
+namespace Sentry.Internal
+{
+    /// <summary>Counts discarded events; passed through to native code.</summary>
+    public class IClientReportRecorder : Il2CppSystem.Object
+    {
+        public IClientReportRecorder(IntPtr pointer) : base(pointer) { }
+    }
+
+    /// <summary>Why an event was discarded; a native value type.</summary>
+    public sealed class DiscardReason : Il2CppSystem.ValueType
+    {
+        public DiscardReason(IntPtr pointer) : base(pointer) { }
+    }
+
+    /// <summary>The SDK's backpressure monitor; passed through to native code.</summary>
+    public class BackpressureMonitor : Il2CppSystem.Object
+    {
+        public BackpressureMonitor(IntPtr pointer) : base(pointer) { }
+    }
+}
+
+namespace Sentry
+{
+    /// <summary>A stack trace made by the SDK's stack trace factory, as the proxies pass it.</summary>
+    public class SentryStackTrace : Il2CppSystem.Object
+    {
+        public SentryStackTrace(IntPtr pointer) : base(pointer) { }
+    }
+
+    /// <summary>The content of an attachment, as the proxies pass it.</summary>
+    public class IAttachmentContent : Il2CppSystem.Object
+    {
+        public IAttachmentContent(IntPtr pointer) : base(pointer) { }
+    }
+}
+
+namespace Sentry.Protocol.Metrics
+{
+    /// <summary>One metric recorded on a span, as the proxies pass it.</summary>
+    public class SpanMetric : Il2CppSystem.Object
+    {
+        public SpanMetric(IntPtr pointer) : base(pointer) { }
+    }
+
+    /// <summary>The aggregator that a metrics summary is made from, as the proxies pass it.</summary>
+    public class MetricsSummaryAggregator : Il2CppSystem.Object
+    {
+        public MetricsSummaryAggregator(IntPtr pointer) : base(pointer) { }
+    }
+}
+
+namespace Sentry.Protocol.Envelopes
+{
+    /// <summary>Something that writes itself into an envelope's stream.</summary>
+    public interface ISerializable
+    {
+        System.Threading.Tasks.Task SerializeAsync(System.IO.Stream stream, Sentry.Extensibility.IDiagnosticLogger logger, System.Threading.CancellationToken cancellationToken = default);
+
+        void Serialize(System.IO.Stream stream, Sentry.Extensibility.IDiagnosticLogger logger);
+    }
+}
