@@ -5,7 +5,6 @@ using GameCore.HotUpdate;
 using GameCore.HotUpdate.Battle;
 using GameCore.HotUpdate.Battle.Logic;
 using GameCore.HotUpdate.Battle.Show;
-using GameCore.HotUpdate.WorldMap.Battle.PlayAction;
 
 namespace GameCore.HotUpdate
 {

@@ -1,7 +1,6 @@
 using Vector3 = UnityEngine.Vector3;
 using GameCore.HotUpdate;
 using GameCore.HotUpdate.Battle.Show;
-using GameCore.HotUpdate.Tables;
 using GameCore.HotUpdate.Battle.Logic;
 using System;
 using MemoryPack;

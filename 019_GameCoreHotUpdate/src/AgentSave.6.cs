@@ -1,4 +1,3 @@
-using ProjectDawn.Navigation.Hybrid;
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;

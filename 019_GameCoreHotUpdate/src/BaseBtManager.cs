@@ -1,16 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Cysharp.Threading.Tasks;
-using GameBase.Manager;
-using GameBase.Managers;
-using GameCore.Const;
-using GameCore.ConstConfig;
-using GameCore.ModelObject;
-using GameCore.ModelObject.Battle;
-using GameCore.Rule;
-using HotUpdate.DataFrame.KVData.Cached;
-using HotUpdate.GameCore.GameBase.Kv;
-using HotUpdate.GameCore.HotUpdate.Managers.GameEventNetSystem;
 using MemoryPack;
 using UnityEngine;
 

@@ -7,7 +7,7 @@ namespace GameCore.HotUpdate
     /// 必选条件：必须继承自<see cref="BaseEntity"/>
     /// 性能关系：Entity.Get系统相对低效，实例数量并不收到限制。不推荐使用于需要频繁创建销毁的情况。
     /// </summary>
-    public class BaseEntity
+    public partial class BaseEntity
     {
         /// <summary>
         /// 唯一标识符

@@ -1,12 +1,5 @@
-using NodeCanvas.BehaviourTrees;
-using NodeCanvas.Framework;
-using Sirenix.OdinInspector;
 using UnityEngine;
-using FairyGUI;
 using System.Collections.Generic;
-using Sirenix.Serialization;
-using DG.Tweening;
-using GameDB;
 using UnityEngine.Playables;
 using GameCore;
 using Cysharp.Threading.Tasks;

@@ -1,8 +1,4 @@
 using System.Collections.Generic;
-using GameCore.HotUpdate.Data.ConfigManager;
-using GameCore.HotUpdate.Data.ConfigManager.GenConfigs;
-using GameCore.HotUpdate.Data.ConfigManager.GenServerConfigs;
-using GameCore.HotUpdate.Structs;
 using Newtonsoft.Json;
 using UnityEngine;
 using Random = UnityEngine.Random;

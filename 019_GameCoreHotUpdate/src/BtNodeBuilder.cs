@@ -1,5 +1,4 @@
 using System;
-using GameCore.Utility;
 using UnityEngine;
 
 namespace GameCore.HotUpdate {

@@ -6,7 +6,6 @@ using Cysharp.Threading.Tasks;
 using Cinemachine;
 using ProjectDawn;
 using ProjectDawn.Navigation;
-using ProjectDawn.Navigation.Hybrid;
 using MemoryPack;
 
 namespace GameCore.HotUpdate

@@ -1,4 +1,3 @@
-using GameLauncher.HotUpdate;
 using MemoryPack;
 
 namespace GameCore.HotUpdate

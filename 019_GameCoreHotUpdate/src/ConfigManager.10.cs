@@ -1,11 +1,8 @@
 using MemoryPack;
-using Il2CppDG.Tweening;
 using Il2CppSystem.IO;
 using System.Reflection.Emit;
-using Il2CppSystem.Linq;
 using UnityEngine;
 using Il2CppSystem.Collections.Generic;
-using Actor;
 
 namespace GameCore.HotUpdate
 {

@@ -1,7 +1,4 @@
 using Cysharp.Threading.Tasks;
-using GameCore.HotUpdate.Blueprint;
-using GameCore.HotUpdate.MiniGame.Unlock;
-using GameCore.HotUpdate.Narrative.Cache;
 using MemoryPack;
 using R3;
 using System;

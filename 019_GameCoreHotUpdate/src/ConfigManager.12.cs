@@ -1,12 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using CalnoTra.HotUpdate.LuBan;
 using MemoryPack;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using UnityEngine;
-using UnityEngine.AddressableAssets;
 
 namespace GameCore.HotUpdate
 {

@@ -5,9 +5,6 @@ using Il2CppSystem.Reflection;
 using Il2CppSystem.Text;
 using Il2CppSystem.Threading.Tasks;
 using MemoryPack;
-using PLCore;
-using PLCore.Con;
-using PLCore.Managers;
 using UnityEngine;
 using Type = System.Type;
 

@@ -2,9 +2,6 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
 using Cysharp.Threading.Tasks;
-using Game.BanSheng.Data;
-using Game.BanSheng.Net;
-using GameCore.Auth;
 
 namespace GameCore.HotUpdate
 {

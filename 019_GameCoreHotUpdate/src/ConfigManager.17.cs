@@ -1,16 +1,11 @@
 using Cysharp.Threading.Tasks;
-using GameCore.Cultivation;
-using GameCore.FightV2;
 using Il2CppSystem.IO;
 using MemoryPack;
-using Microsoft.Extensions.Logging;
 using System;
 using System.Collections.Generic;
 using System.Text;
-using UGF.GameServices.Logging;
 using UnityEngine;
 using UnityEngine.Networking;
-using UnityEngine.Windows;
 
 namespace GameCore.HotUpdate
 {

@@ -1,6 +1,5 @@
 using System.Collections;
 using Cysharp.Threading.Tasks;
-using GameCore.HotUpdate.Generated.Config;
 using Newtonsoft.Json;
 using UnityEngine;
 

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using AOT;
 using Cysharp.Threading.Tasks;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;

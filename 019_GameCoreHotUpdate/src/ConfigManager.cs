@@ -1,10 +1,6 @@
 using System.Collections.Concurrent;
 using System.Collections.Generic;
-using TEngine.Timer;
-using TEngine;
-using LightJson;
 using MemoryPack;
-using GameCore.Event;
 using System.Runtime.CompilerServices;
 using UnityEngine;
 

@@ -2,8 +2,6 @@ using MemoryPack;
 using Newtonsoft.Json;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
-using SFrame;
-using Config;
 using System.Runtime.CompilerServices;
 using Cysharp.Threading.Tasks;
 

@@ -1,9 +1,7 @@
 using MemoryPack;
 using System.Collections.Generic;
 using UnityEngine;
-using UnityEngine.AddressableAssets;
 using MemoryPack.Formatters;    
-using UnityEngine.ResourceManagement.AsyncOperations;
 namespace GameCore.HotUpdate
 {
     [MemoryPackable]

@@ -1,4 +1,3 @@
-using GameCore.Config;
 using MemoryPack;
 
 namespace GameCore.HotUpdate

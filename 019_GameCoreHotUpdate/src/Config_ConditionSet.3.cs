@@ -4,8 +4,6 @@ using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.Rendering;
 using Newtonsoft.Json;
-using UM;
-using LOCALIZATION;
 using Random = UnityEngine.Random;
 
 namespace GameCore.HotUpdate

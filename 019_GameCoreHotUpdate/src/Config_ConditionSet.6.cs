@@ -13,7 +13,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
-using Il2CppSystem.Linq;
 
 namespace GameCore.HotUpdate
 {

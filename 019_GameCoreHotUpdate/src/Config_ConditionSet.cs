@@ -6,7 +6,6 @@ using Newtonsoft.Json;
 using System;
 using UnityEngine;
 using UnityEngine.Events;
-using UnityEngine.Pool;
 
 namespace GameCore.HotUpdate
 {

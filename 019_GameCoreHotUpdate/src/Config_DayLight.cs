@@ -8,7 +8,6 @@ using MemoryPack;
 using UnityEngine.SceneManagement;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime.Injection;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem.Reflection;
 

@@ -6,7 +6,6 @@ using MemoryPack;
 using System.Runtime.CompilerServices;
 using System.Buffers;
 using GameCore;
-using GameCore.Unions;
 using static GameCore.Timer;
 using Newtonsoft.Json;
 using R3;

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using GameCore.Annotation;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using MemoryPack;

@@ -1,6 +1,4 @@
-using Dependency;
 using GameCore;
-using GameCore.Datas.Abstraction;
 using MemoryPack;
 
 // ReSharper disable once CheckNamespace

@@ -4,7 +4,6 @@ using Newtonsoft.Json;
 using UnityEngine;
 using GameCore;
 using MemoryPack;
-using Config_DataBase;
 
 
 namespace GameCore.HotUpdate

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Newtonsoft.Json;
 using MemoryPack;
-using GameCore.HotUpdate.SerializeTools;
 using UnityEngine;
 
 namespace GameCore.HotUpdate

@@ -1,11 +1,8 @@
 using Cysharp.Threading.Tasks;
-using UnityEngine.AddressableAssets;
 using UnityEngine;
-using TMPro;
 using MemoryPack;
 using R3;
 using UnityEngine.UI;
-using GameCore.Basics;
 
 namespace GameCore.HotUpdate
 {

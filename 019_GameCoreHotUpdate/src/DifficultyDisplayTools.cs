@@ -1,6 +1,4 @@
 using System;
-using Archive;
-using GameMain;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
@@ -10,14 +8,6 @@ using Il2CppSystem.Collections;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.IO;
 using Il2CppSystem.Text;
-using Search;
-using StatisticType;
-using UI;
-using UI.CG;
-using UI.DataStatistics;
-using UI.Details;
-using UI.Hub;
-using UI.Maze;
 using UnityEngine;
 using UnityEngine.Events;
 

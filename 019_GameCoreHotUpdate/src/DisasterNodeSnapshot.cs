@@ -1,11 +1,8 @@
 using System;
 using System.Runtime.CompilerServices;
-using GameCore.Schedule;
-using GameConfigs;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using UnityEngine;
-using Utils;
 #if UNITY_5_3_OR_NEWER
 using UnityEngine.Scripting;
 #endif

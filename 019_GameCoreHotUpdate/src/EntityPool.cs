@@ -1,5 +1,4 @@
 using Cysharp.Threading.Tasks;
-using GameCore.Entity;
 using System;
 using System.Collections.Generic;
 

@@ -1,14 +1,8 @@
 using System;
 using System.Runtime.CompilerServices;
-using ExcelToLua;
-using GameCore.Flow;
-using GameConfigs;
-using GameConfigs.Excel.Config;
-using GameCore.SkillSystem;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using UnityEngine;
-using Utils;
 #if UNITY_5_3_OR_NEWER
 using UnityEngine.Scripting;
 #endif

@@ -1,11 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using GameCore.DataCommon;
-using GameCore.DataConfig;
-using GameCore.DataPacket;
-using GameCore.DataSystem;
-using GameCore.JsonConfig;
 using Il2CppInterop.Runtime.Attributes;
 
 namespace GameCore.HotUpdate;

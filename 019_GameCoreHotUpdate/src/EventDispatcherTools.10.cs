@@ -1,7 +1,6 @@
 using System.Runtime.CompilerServices;
 using Cinemachine;
 using Cysharp.Threading.Tasks;
-using GameCore.Tools;
 using Il2CppInterop.Runtime.Injection;
 using UnityEngine;
 using UnityEngine.UI;

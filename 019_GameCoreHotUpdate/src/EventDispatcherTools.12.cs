@@ -1,6 +1,3 @@
-using Base.Common;
-using Base.EventSystem;
-using Base.Utils.Serializers;
 using UnityEngine;
 
 namespace GameCore.HotUpdate

@@ -1,4 +1,3 @@
-using FMOD.Studio;
 
 namespace GameCore.HotUpdate
 {

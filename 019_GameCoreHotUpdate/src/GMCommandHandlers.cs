@@ -1,11 +1,4 @@
 using Cinemachine;
-using GameCore.View;
-using HotUpdate.Scripts.Communication;
-using HotUpdate.Scripts.Communication.Channel;
-using HotUpdate.Scripts.Communication.Message;
-using HotUpdate.Scripts.Config.ArchiveConfig;
-using HotUpdate.Scripts.Game.GamePlay;
-using HotUpdate.Scripts.UIRoot;
 using UnityEngine;
 
 namespace GameCore.HotUpdate

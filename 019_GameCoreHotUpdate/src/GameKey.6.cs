@@ -1,6 +1,4 @@
 using GameCore.HotUpdate;
-using GameCore.HotUpdate.Csv;
-using Game_Entities.ExcelEntity;
 using System;
 
 namespace GameCore.HotUpdate

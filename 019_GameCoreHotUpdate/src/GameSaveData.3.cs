@@ -1,10 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
-using GameConfigNs;
 using UnityEngine;
-using Configs;
 using Il2CppSystem.Collections.Generic;
-using Battle;
 
 namespace GameCore.HotUpdate
 {

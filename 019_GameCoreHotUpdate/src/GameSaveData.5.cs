@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FMOD.Studio;
 using UnityEngine;
 using UnityEngine.AI;
 using MemoryPack;

@@ -1,6 +1,5 @@
 using System.Runtime.CompilerServices;
 using GameCore;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using UnityEngine;
 using MemoryPack;
 using Il2CppInterop.Runtime;
@@ -10,8 +9,6 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Common;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppSystem.Linq.Expressions;
-using Il2CppSystem.CodeDom;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Reflection;
 using System.Collections.Generic;

@@ -1,15 +1,7 @@
 using System.Collections.Generic;
-using Game.Business.PlayerAbility;
-using Game.Cook;
-using Game.Equipment;
-using Game.Local;
 using MemoryPack;
 using Newtonsoft.Json;
 using UnityEngine;
-using GameCore.Common.UI;
-using GameCore.Common.Utilitys;
-using GameCore.Runtime.UtilityTools;
-using GameCore.Runtime.UtilityTools.Logger;
 namespace GameCore.HotUpdate;
 
 [MemoryPackable]

@@ -9,8 +9,6 @@ using Sentry;
 using Il2CppInterop.Runtime;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using GameCore.HotUpdate.Battle.RL;
-using HotUpdate.Scripts.Debug;
 
 namespace GameCore.HotUpdate
 {

@@ -1,17 +1,10 @@
 using System.Linq;
-using Cysharp.Text;
-using Memory;
-using Memory.HistoryDatas;
 using Newtonsoft.Json;
-using FMODUnity;
-using GameCore.Data;
 using GameCore.HotUpdate;
-using GameCore.UI;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
-using Debuging;
 
 namespace GameCore.HotUpdate
 {

@@ -1,5 +1,4 @@
 using Il2CppInterop.Runtime;
-using ZG;
 
 namespace GameCore.HotUpdate;
 

@@ -1,4 +1,3 @@
-using GameCore.NetWork;
 using MemoryPack;
 
 namespace GameCore.HotUpdate

@@ -1,18 +1,9 @@
 using System;
 using System.Reflection.Emit;
 using Cinemachine;
-using Framework;
-using FTemplate;
-using Game.Main;
-using Game.Tutorial;
-using GameCore.Config;
-using GameCore.Utility.Input;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using UnityEngine;
-using GameCore.Network;
-using GameCore.Utility;
-using UnityEngine.AddressableAssets;
 
 namespace GameCore.HotUpdate
 {

@@ -1,13 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
-using GameCore.Flow;
-using GameConfigs;
-using GameConfigs.Excel.Config;
-using ExcelToLua;
-using GameCore.SkillSystem;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Utils;
 #if UNITY_5_3_OR_NEWER
 using UnityEngine;
 using UnityEngine.Scripting;

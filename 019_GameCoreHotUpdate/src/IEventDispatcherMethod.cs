@@ -1,10 +1,8 @@
 using System;
 using System.Runtime.CompilerServices;
-using GameCore.Network;
 using Il2CppInterop.Common.Attributes;
 using UnityEngine;
 using UnityEngine.Events;
-using Utils;
 #if UNITY_5_3_OR_NEWER
 using UnityEngine.Scripting;
 #endif

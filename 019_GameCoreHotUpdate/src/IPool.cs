@@ -1,4 +1,3 @@
-using GameCore.Entity;
 using System;
 
 namespace GameCore.HotUpdate

@@ -4,7 +4,6 @@ using System.Diagnostics;
 using System.Text;
 using Il2CppInterop.Runtime;
 using UnityEngine;
-using UnityEngine.Profiling;
 using Debug = UnityEngine.Debug;
 
 namespace GameCore.HotUpdate

@@ -3,7 +3,6 @@ using UnityEngine;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
-using GameCore.Entities;
 using static Il2CppInterop.Runtime.IL2CPP;
 using Il2CppObject = Il2CppSystem.Object;
 

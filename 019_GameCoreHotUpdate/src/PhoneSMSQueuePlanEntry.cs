@@ -1,5 +1,4 @@
 using UnityEngine;
-using GameCore.Utils;
 using Newtonsoft.Json;
 using MemoryPack;
 using GameCore.HotUpdate;

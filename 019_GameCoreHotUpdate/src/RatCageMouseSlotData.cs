@@ -1,5 +1,4 @@
 using System.Runtime.CompilerServices;
-using AOT;
 using UnityEngine.Events;
 using UnityEngine.UI;
 using UnityEngine;
@@ -12,9 +11,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.XrefScans;
 using ProjectDawn.Navigation;
-using ProjectDawn.Navigation.Hybrid;
 namespace GameCore.HotUpdate
 {
     /// <summary>

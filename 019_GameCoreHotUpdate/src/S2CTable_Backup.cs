@@ -1,4 +1,3 @@
-using GameCore.LogicData;
 using Il2CppInterop.Runtime.Injection;
 using MemoryPack;
 namespace GameCore.HotUpdate;

@@ -1,9 +1,6 @@
 using System;
 using GameCore;
 using GameCore.HotUpdate;
-using GameCore.HotUpdate.Event;
-using GameCore.HotUpdate.System;
-using GameCore.UI;
 using Il2CppInterop.Runtime.Injection;
 using UnityEngine;
 using Object = UnityEngine.Object;

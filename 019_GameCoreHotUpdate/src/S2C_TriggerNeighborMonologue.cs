@@ -1,6 +1,4 @@
 using GameCore;
-using GameCore.Proto;
-using GameCore.Network;
 using Cysharp.Threading.Tasks;
 using UnityEngine;
 

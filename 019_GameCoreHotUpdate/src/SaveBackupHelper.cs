@@ -3,11 +3,7 @@ using System.IO;
 using System.Collections.Generic;
 using Cysharp.Threading.Tasks;
 using MemoryPack;
-using GameCore.Proto;
 using GameCore;
-using GameCore.Network;
-using GameCore.UI;
-using GameCore.Data;
 using UnityEngine;
 
 namespace GameCore.HotUpdate

@@ -1,4 +1,3 @@
-using GameCore.Data;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using System;

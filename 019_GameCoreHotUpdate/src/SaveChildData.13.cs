@@ -1,15 +1,10 @@
-using GameCore.Data;
-using GameCore.Island;
 using Il2CppSystem.Collections.Generic;
-using Il2CppSystem.Collections.Specialized;
 using Il2CppSystem.ComponentModel;
-using Il2CppSystem.Data;
 using Il2CppSystem.IO;
 using Il2CppSystem;
 using R3;
 using System;
 using UnityEngine;
-using AOT;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using MemoryPack;

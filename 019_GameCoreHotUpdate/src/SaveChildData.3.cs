@@ -1,6 +1,4 @@
 using System;
-using GameCore.HotUpdate.Npc;
-using GameCore.HotUpdate.Systems;
 using System.Collections.Generic;
 using UnityEngine;
 using Il2CppInterop.Runtime.Injection;

@@ -5,16 +5,12 @@ using System.Collections.Generic;
 using MemoryPack;
 using Il2CppInterop.Runtime;
 using R3;
-using Il2CppSystem.Linq;
 using Cysharp.Threading.Tasks;
 using UnityEngine;
 using Newtonsoft.Json;
 using Il2CppInterop.Runtime.Injection;
-using Il2CppCyviVel.Data;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using UnityEngine.SceneManagement;
-using Il2CppI2.Loc;
-using Il2CppUI.Cellphone.CompaionSMS;
 namespace GameCore.HotUpdate;
 
 /// <summary>

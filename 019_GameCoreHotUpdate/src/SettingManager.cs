@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Text;
 using Cysharp.Threading.Tasks;
-using GameCore.HotUpdate.UI;
 using UnityEngine;
 
 namespace GameCore.HotUpdate

@@ -1,12 +1,7 @@
 using MemoryPack;
 using System;
 using System.Buffers;
-using UnityGameFramework.Runtime;
-using Game.Combat;
-using Game;
-using GameCore.HotUpdate.CardSkillSystem;
 using UnityEngine;
-using Game.Combat.cardBuffSystem;
 using System.Collections.Generic;
 
 namespace GameCore.HotUpdate

@@ -1,5 +1,4 @@
 using System;
-using UnityEngine.Rendering.Universal;
 using UnityEngine;
 using System.Net.Http;
 using System.Security.Policy;

@@ -2,14 +2,11 @@ namespace GameCore.HotUpdate
 {
     using Il2CppInterop.Common;
     using Il2CppInterop.Common.Attributes;
-    using Il2CppInterop.Common.XrefScans;
     using Il2CppInterop.Runtime;
     using Il2CppInterop.Runtime.Injection;
     using Il2CppInterop.Runtime.InteropTypes;
     using Il2CppInterop.Runtime.InteropTypes.Arrays;
     using Il2CppInterop.Runtime.Runtime;
-    using Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo;
-    using Il2CppInterop.Runtime.Runtime.VersionSpecific.PropertyInfo;
     using GameCore.HotUpdate.Battle.Logic;
     using System;
     using System.Reflection;

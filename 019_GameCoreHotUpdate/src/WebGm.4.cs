@@ -3,8 +3,6 @@ using System.Collections.Concurrent;
 using System.Collections.Generic;
 using Newtonsoft.Json;
 using UnityEngine;
-using UnityEngine.Profiling;
-using UnityEngine.Rendering.Universal;
 
 namespace GameCore.HotUpdate
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Cinemachine;
 using Cysharp.Threading.Tasks;
-using DG.Tweening;
 using MemoryPack;
 using UnityEngine;
 using Object = UnityEngine.Object;

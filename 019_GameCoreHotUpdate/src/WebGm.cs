@@ -6,12 +6,7 @@ using UnityEngine.Events;
 using Cysharp.Threading.Tasks;
 using UnityEngine.EventSystems;
 using UnityEngine.Rendering;
-using UnityEngine.Rendering.Universal;
 using GameCore;
-using GameWeb;
-using HotUpdate;
-using HotUpdate.Dialog;
-using B83.Win32;
 using Il2CppInterop.Runtime.Attributes;
 using WebSocketSharp;
 

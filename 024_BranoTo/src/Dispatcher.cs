@@ -76,7 +76,7 @@ namespace BranoTo
             args[2] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(env));
 
             var exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_String_EnvironmentInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_String_EnvironmentInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             // Any native exception is raised here as a managed exception, so a failed constructor
             // never returns silently.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -101,7 +101,7 @@ namespace BranoTo
             args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(data));
 
             var exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Enqueue_Public_Virtual_Final_New_Void_Event_0, thisPtr, (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Enqueue_Public_Virtual_Final_New_Void_Event_0, thisPtr, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -116,7 +116,7 @@ namespace BranoTo
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(data);
 
             var exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Enqueue_Private_Void_List_1_Event_0, thisPtr, (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Enqueue_Private_Void_List_1_Event_0, thisPtr, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -131,7 +131,7 @@ namespace BranoTo
             args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(data));
 
             var exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnqueueCapped_Private_Void_Event_0, thisPtr, (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnqueueCapped_Private_Void_Event_0, thisPtr, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -143,7 +143,7 @@ namespace BranoTo
 
             var exception = IntPtr.Zero;
             // A parameterless method, so no argument array is passed.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Flush_Public_Virtual_Final_New_Void_0, thisPtr, (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Flush_Public_Virtual_Final_New_Void_0, thisPtr, (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -157,7 +157,7 @@ namespace BranoTo
 
             var exception = IntPtr.Zero;
             // A static method is invoked with a zero instance pointer.
-            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SendEvents_Private_Static_Task_1_Boolean_List_1_Event_0, IntPtr.Zero, (void**)args, ref exception);
+            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SendEvents_Private_Static_Task_1_Boolean_List_1_Event_0, IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
 
             // A null native result maps to a null Task, so callers must check for null before
@@ -367,7 +367,7 @@ namespace BranoTo
                 // The state machine is a value type, so its native methods expect "this" to point
                 // at the unboxed struct data. Passing the box pointer would shift every field read
                 // by the header size.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(thisPtr), (void**)null, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(thisPtr), (void**)null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -381,7 +381,7 @@ namespace BranoTo
 
                 var exception = IntPtr.Zero;
                 // Same unboxed "this" rule as MoveNext.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(thisPtr), (void**)args, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(thisPtr), (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -532,7 +532,7 @@ namespace BranoTo
 
                 var exception = IntPtr.Zero;
                 // Same unboxed "this" rule as the Flush state machine.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(thisPtr), (void**)null, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(thisPtr), (void**)null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -545,7 +545,7 @@ namespace BranoTo
                 args[0] = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
 
                 var exception = IntPtr.Zero;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(thisPtr), (void**)args, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(thisPtr), (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 

@@ -58,7 +58,7 @@ public abstract class Environment : Il2CppSystem.Object
         // boxed object is unboxed first. A null versionInfo throws here, before any native call.
         args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(versionInfo));
         // The method is static, so it is invoked with no instance.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEnvironmentInfo_Public_Static_EnvironmentInfo_VersionInfo_0, IntPtr.Zero, (void**)args, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEnvironmentInfo_Public_Static_EnvironmentInfo_VersionInfo_0, IntPtr.Zero, (void**)args, out exception);
         // A non-zero exception pointer means the native method threw. It is rethrown as a managed
         // exception before the result pointer is wrapped.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -70,7 +70,7 @@ public abstract class Environment : Il2CppSystem.Object
     public static unsafe string GetSystemLocaleName()
     {
         IntPtr exception = IntPtr.Zero;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSystemLocaleName_Private_Static_String_0, IntPtr.Zero, null, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSystemLocaleName_Private_Static_String_0, IntPtr.Zero, null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return IL2CPP.Il2CppStringToManaged(result);
     }
@@ -80,7 +80,7 @@ public abstract class Environment : Il2CppSystem.Object
     public static unsafe OperatingSystemInfo GetOperatingSystemInfo()
     {
         IntPtr exception = IntPtr.Zero;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetOperatingSystemInfo_Private_Static_OperatingSystemInfo_0, IntPtr.Zero, null, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetOperatingSystemInfo_Private_Static_OperatingSystemInfo_0, IntPtr.Zero, null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return new OperatingSystemInfo(result);
     }

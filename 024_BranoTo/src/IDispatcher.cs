@@ -36,7 +36,7 @@ public class IDispatcher : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
         IntPtr ptr = default(IntPtr);
         void** parameters = stackalloc void*[1];
         *parameters = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(data));
-        IntPtr obj0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Enqueue_Public_Abstract_Virtual_New_Void_Event_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, ref ptr);
+        IntPtr obj0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Enqueue_Public_Abstract_Virtual_New_Void_Event_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, out ptr);
         // Rethrows a native exception as a managed one instead of losing it.
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
@@ -48,7 +48,7 @@ public class IDispatcher : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
         IntPtr ptr = default(IntPtr);
         // Flush takes no arguments, so a null parameter array is passed.
         void** parameters = null;
-        IntPtr obj0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Flush_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, ref ptr);
+        IntPtr obj0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Flush_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 }

@@ -47,7 +47,7 @@ namespace BranoTo
             arguments[2] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(env));
             arguments[3] = IL2CPP.ManagedStringToIl2Cpp(contents);
             IntPtr exception = IntPtr.Zero;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateWebRequest_Public_UnityWebRequest_String_String_EnvironmentInfo_String_0, self, (void**)arguments, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateWebRequest_Public_UnityWebRequest_String_String_EnvironmentInfo_String_0, self, (void**)arguments, out exception);
             // Native exceptions are captured into the out pointer and rethrown here as managed
             // exceptions.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -67,7 +67,7 @@ namespace BranoTo
             // Unlike this, request may be null and is passed as a zero pointer.
             arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(request);
             IntPtr exception = IntPtr.Zero;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SendWebRequestAsync_Public_Task_1_Boolean_UnityWebRequest_0, self, (void**)arguments, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SendWebRequestAsync_Public_Task_1_Boolean_UnityWebRequest_0, self, (void**)arguments, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Threading.Tasks.Task<bool>>(result);
         }
@@ -80,7 +80,7 @@ namespace BranoTo
         public unsafe WebRequestHelper() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<WebRequestHelper>.NativeClassPtr))
         {
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -132,7 +132,7 @@ namespace BranoTo
                 IntPtr exception = IntPtr.Zero;
                 // The native MoveNext is a value-type method, so it receives the unboxed data
                 // pointer, not the box itself.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(self), null, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(self), null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -146,7 +146,7 @@ namespace BranoTo
                 IntPtr exception = IntPtr.Zero;
                 // Like MoveNext, this passes the unboxed data pointer because the native method is
                 // defined on a value type.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(self), (void**)arguments, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(self), (void**)arguments, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 

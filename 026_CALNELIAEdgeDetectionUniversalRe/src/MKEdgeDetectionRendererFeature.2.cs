@@ -5,7 +5,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using CALNELIA.EdgeDetection;
-using CALNELIA.EdgeDetection.PostProcessing.Generic;
 using CALNELIA.EdgeDetection.UniversalVolumeComponents;
 using UnityEngine;
 using UnityEngine.Rendering;
@@ -13,111 +12,14 @@ using UnityEngine.Rendering.Universal;
 
 namespace CALNELIA.EdgeDetection.UniversalRendererFeatures;
 
-[Serializable]
 public sealed partial class MKEdgeDetectionRendererFeature : ScriptableRendererFeature
 {
-    /// <summary>
-    /// Read-only view of the feature's sketch noise texture setting.
-    /// </summary>
-    public unsafe Texture2DProperty sketchAdditionalNoiseMap
-    {
-        get
-        {
-            // The field's offset is looked up from the runtime on every access and added to the
-            // native object's address. The getter then reads the struct in place inside the native
-            // object, with no managed copy in between.
-            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sketchAdditionalNoiseMap));
-            // Boxing copies the struct's current bytes into a new native object. The returned
-            // wrapper is a snapshot, so changing it does not write back into this feature's field,
-            // and there is no setter to do so.
-            return new Texture2DProperty(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Texture2DProperty>.NativeClassPtr, intPtr));
-        }
-    }
 
-    public unsafe MinMaxRangeProperty sketchFadeLimits
-    {
-        get
-        {
-            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sketchFadeLimits));
-            // This returns a copy of the blittable struct. To change the fade limits, assign a
-            // whole value through the setter, because editing a field on the returned copy leaves
-            // the native object unchanged.
-            return *(MinMaxRangeProperty*)intPtr;
-        }
-        // Overwrites the struct bytes at the field offset directly. This is a value type with no
-        // object references, so no GC write barrier is needed.
-        set
-        {
-            *(MinMaxRangeProperty*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sketchFadeLimits)) = value;
-        }
-    }
 
-    public unsafe AbsFloatProperty sketchNearFade
-    {
-        get
-        {
-            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sketchNearFade));
-            // Returns a copy of the struct, so changes only reach the native object when the
-            // setter is used.
-            return *(AbsFloatProperty*)intPtr;
-        }
-        set
-        {
-            *(AbsFloatProperty*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sketchNearFade)) = value;
-        }
-    }
 
-    public unsafe AbsFloatProperty sketchFarFade
-    {
-        get
-        {
-            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sketchFarFade));
-            // Returns a copy of the struct, so changes only reach the native object when the
-            // setter is used.
-            return *(AbsFloatProperty*)intPtr;
-        }
-        set
-        {
-            *(AbsFloatProperty*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sketchFarFade)) = value;
-        }
-    }
 
-    public unsafe EnumProperty<Workflow> workflow
-    {
-        get
-        {
-            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_workflow));
-            // As with the noise map, the generic enum property is boxed into a new object. Reads
-            // reflect the value at call time and writes to the result are not seen by the feature.
-            return new EnumProperty<Workflow>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<EnumProperty<Workflow>>.NativeClassPtr, intPtr));
-        }
-    }
 
-    /// <summary>
-    /// The render pass instance owned by this feature, stored as a native reference field.
-    /// </summary>
-    public unsafe MKEdgeDetectionRenderPass _mKEdgeDetectionRenderPass
-    {
-        get
-        {
-            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__mKEdgeDetectionRenderPass));
-            // The field holds a reference to a native object, so the slot stores a pointer rather
-            // than inline data.
-            IntPtr intPtr2 = *(IntPtr*)intPtr;
-            // A zero pointer means the field is unset, and the getter gives null. Otherwise the
-            // pool hands back a managed wrapper for that native object.
-            return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<MKEdgeDetectionRenderPass>(intPtr2);
-        }
-        set
-        {
-            // The null check applies to this feature only. The value being assigned may be null.
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            // Reference fields must be stored through the GC write barrier so the collector sees
-            // the new reference. A plain pointer store here could let the assigned pass be
-            // collected while the field still points at it.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__mKEdgeDetectionRenderPass)), IL2CPP.Il2CppObjectBaseToPtr(value));
-        }
-    }
+
 
     public sealed partial class MKEdgeDetectionRenderPass : ScriptableRenderPass
     {
@@ -211,7 +113,7 @@ public sealed partial class MKEdgeDetectionRendererFeature : ScriptableRendererF
                 // The getter takes no parameters, so the argument array passed to the invoke is
                 // null.
                 IntPtr* ptr = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get__runsInEditor_Private_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get__runsInEditor_Private_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
                 // Any exception thrown by the native getter is raised here as a managed exception
                 // before the result is read. When that happens, the returned pointer is not used.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -289,7 +191,7 @@ public sealed partial class MKEdgeDetectionRendererFeature : ScriptableRendererF
                 IntPtr* ptr = null;
                 // Calls the native property getter with no arguments. Any native exception is
                 // collected in the exception slot instead of unwinding through managed code.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_volumeComponent_Private_get_MKEdgeDetection_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_volumeComponent_Private_get_MKEdgeDetection_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 IntPtr intPtr = result;
                 // A null volume component from native code comes back as null here. Callers must

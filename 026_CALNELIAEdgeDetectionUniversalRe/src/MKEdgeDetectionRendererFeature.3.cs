@@ -4,8 +4,6 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
-using UnityEngine.Experimental.Rendering.RenderGraphModule;
-using UnityEngine.Rendering.RenderGraphModule;
 using UnityEngine.Rendering.Universal;
 using UnityEngine.SceneManagement;
 
@@ -114,7 +112,7 @@ namespace CALNELIA.EdgeDetection.UniversalRendererFeatures
                         IntPtr exception = IntPtr.Zero;
                         // A getter takes no arguments, so a null argument array is passed; the
                         // native call returns a boxed value rather than the raw value.
-                        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_xrEnvironment_Public_Virtual_Final_New_get_Boolean_0, instance, (void**)null, ref exception);
+                        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_xrEnvironment_Public_Virtual_Final_New_get_Boolean_0, instance, (void**)null, out exception);
                         // Turns a native exception into a managed throw before the result is
                         // unboxed, so a failed call never reads from an invalid result pointer.
                         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -133,7 +131,7 @@ namespace CALNELIA.EdgeDetection.UniversalRendererFeatures
                         IntPtr exception = IntPtr.Zero;
                         // Same unboxing path as xrEnvironment; the width is the per-pass target
                         // width held on the native side.
-                        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_width_Public_Virtual_Final_New_get_Int32_0, instance, (void**)null, ref exception);
+                        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_width_Public_Virtual_Final_New_get_Int32_0, instance, (void**)null, out exception);
                         Il2CppException.RaiseExceptionIfNecessary(exception);
                         // Reads four bytes from the boxed Int32, so the native getter must return
                         // an Int32 for this cast to hold.
@@ -151,7 +149,7 @@ namespace CALNELIA.EdgeDetection.UniversalRendererFeatures
                         // Height comes from its own native getter, apart from width, so the two
                         // reads can see different pass state if the native object changes between
                         // them.
-                        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_height_Public_Virtual_Final_New_get_Int32_0, instance, (void**)null, ref exception);
+                        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_height_Public_Virtual_Final_New_get_Int32_0, instance, (void**)null, out exception);
                         Il2CppException.RaiseExceptionIfNecessary(exception);
                         return *(int*)IL2CPP.il2cpp_object_unbox(result);
                     }
@@ -166,7 +164,7 @@ namespace CALNELIA.EdgeDetection.UniversalRendererFeatures
                         IntPtr exception = IntPtr.Zero;
                         // Stereo state is read separately from xrEnvironment; this wrapper does
                         // not tie the two values together.
-                        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_stereoEnabled_Public_Virtual_Final_New_get_Boolean_0, instance, (void**)null, ref exception);
+                        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_stereoEnabled_Public_Virtual_Final_New_get_Boolean_0, instance, (void**)null, out exception);
                         Il2CppException.RaiseExceptionIfNecessary(exception);
                         return *(bool*)IL2CPP.il2cpp_object_unbox(result);
                     }

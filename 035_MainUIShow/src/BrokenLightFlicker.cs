@@ -251,7 +251,7 @@ public class BrokenLightFlicker : MonoBehaviour
 		IntPtr handle = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr zero = IntPtr.Zero;
 		// Null arguments are passed because the native method takes no parameters.
-		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BrokenLightFlicker.NativeMethodInfoPtr_OnEnable_Private_Void_0, handle, null, ref zero);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BrokenLightFlicker.NativeMethodInfoPtr_OnEnable_Private_Void_0, handle, null, out zero);
 		// The runtime reports a native exception through this slot rather than throwing. Skipping
 		// this check would let the call fail silently.
 		Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -263,7 +263,7 @@ public class BrokenLightFlicker : MonoBehaviour
 	{
 		IntPtr handle = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr zero = IntPtr.Zero;
-		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BrokenLightFlicker.NativeMethodInfoPtr_OnDisable_Private_Void_0, handle, null, ref zero);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BrokenLightFlicker.NativeMethodInfoPtr_OnDisable_Private_Void_0, handle, null, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -274,7 +274,7 @@ public class BrokenLightFlicker : MonoBehaviour
 		// This runs the per-frame flicker step inside the native runtime.
 		IntPtr handle = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr zero = IntPtr.Zero;
-		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BrokenLightFlicker.NativeMethodInfoPtr_Update_Private_Void_0, handle, null, ref zero);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BrokenLightFlicker.NativeMethodInfoPtr_Update_Private_Void_0, handle, null, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -284,7 +284,7 @@ public class BrokenLightFlicker : MonoBehaviour
 	{
 		IntPtr handle = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr zero = IntPtr.Zero;
-		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BrokenLightFlicker.NativeMethodInfoPtr_SamplePattern_Private_Single_0, handle, null, ref zero);
+		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BrokenLightFlicker.NativeMethodInfoPtr_SamplePattern_Private_Single_0, handle, null, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 		// The native call returns the float boxed as an object, so it is unboxed and read here. A
 		// native exception is raised on the line before, so a failed call never reaches this read.
@@ -297,7 +297,7 @@ public class BrokenLightFlicker : MonoBehaviour
 	{
 		IntPtr handle = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr zero = IntPtr.Zero;
-		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BrokenLightFlicker.NativeMethodInfoPtr__ctor_Public_Void_0, handle, null, ref zero);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BrokenLightFlicker.NativeMethodInfoPtr__ctor_Public_Void_0, handle, null, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 

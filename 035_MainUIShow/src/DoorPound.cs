@@ -276,7 +276,7 @@ public class DoorPound : MonoBehaviour
 		IntPtr exception = IntPtr.Zero;
 		// The native methods called this way take no arguments, so the argument array is null. The
 		// result is a boxed object for value-returning methods and is unused for void ones.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(methodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(methodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		// Any exception thrown on the native side is rethrown here as a managed exception before
 		// the result is used.
 		Il2CppException.RaiseExceptionIfNecessary(exception);

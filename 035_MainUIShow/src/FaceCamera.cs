@@ -17,7 +17,7 @@ public class FaceCamera : MonoBehaviour
         var il2cppException = default(IntPtr);
         // LateUpdate takes no arguments, so the argument array is null; any exception thrown
         // natively is returned through il2cppException instead of unwinding.
-        IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_LateUpdate_Private_Void_0, this.Pointer, (void**)null, ref il2cppException);
+        IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_LateUpdate_Private_Void_0, this.Pointer, (void**)null, out il2cppException);
         // Rethrows a native exception as a managed one; skipping this would silently lose errors
         // from the native call.
         Il2CppException.RaiseExceptionIfNecessary(il2cppException);
@@ -35,7 +35,7 @@ public class FaceCamera : MonoBehaviour
     public unsafe FaceCamera() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FaceCamera>.NativeClassPtr))
     {
         var il2cppException = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)null, ref il2cppException);
+        IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)null, out il2cppException);
         Il2CppException.RaiseExceptionIfNecessary(il2cppException);
     }
 

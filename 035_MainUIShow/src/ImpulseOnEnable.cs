@@ -51,7 +51,7 @@ public class ImpulseOnEnable : MonoBehaviour
     {
         var il2cppException = default(IntPtr);
         // OnEnable runs entirely in native code; this wrapper only forwards the call.
-        IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_OnEnable_Private_Void_0, this.Pointer, (void**)null, ref il2cppException);
+        IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_OnEnable_Private_Void_0, this.Pointer, (void**)null, out il2cppException);
         // Turns a native exception reported through il2cppException into a managed throw.
         Il2CppException.RaiseExceptionIfNecessary(il2cppException);
     }
@@ -61,7 +61,7 @@ public class ImpulseOnEnable : MonoBehaviour
     public unsafe ImpulseOnEnable() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ImpulseOnEnable>.NativeClassPtr))
     {
         var il2cppException = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)null, ref il2cppException);
+        IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)null, out il2cppException);
         Il2CppException.RaiseExceptionIfNecessary(il2cppException);
     }
 

@@ -16,7 +16,7 @@ public class MinimapMarker : MonoBehaviour
     public unsafe void OnEnable()
     {
         var il2cppException = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_OnEnable_Private_Void_0, this.Pointer, (void**)null, ref il2cppException);
+        IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_OnEnable_Private_Void_0, this.Pointer, (void**)null, out il2cppException);
         Il2CppException.RaiseExceptionIfNecessary(il2cppException);
     }
 
@@ -25,7 +25,7 @@ public class MinimapMarker : MonoBehaviour
     public unsafe void OnDisable()
     {
         var il2cppException = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_OnDisable_Private_Void_0, this.Pointer, (void**)null, ref il2cppException);
+        IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_OnDisable_Private_Void_0, this.Pointer, (void**)null, out il2cppException);
         Il2CppException.RaiseExceptionIfNecessary(il2cppException);
     }
 
@@ -34,7 +34,7 @@ public class MinimapMarker : MonoBehaviour
     public unsafe MinimapMarker() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MinimapMarker>.NativeClassPtr))
     {
         var il2cppException = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)null, ref il2cppException);
+        IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)null, out il2cppException);
         Il2CppException.RaiseExceptionIfNecessary(il2cppException);
     }
 

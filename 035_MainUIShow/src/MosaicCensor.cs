@@ -70,7 +70,7 @@ public class MosaicCensor : UnityEngine.MonoBehaviour {
         void* ptr = null;
         // The method takes no arguments, so a null argument array is passed. Any exception thrown
         // on the native side lands in num instead of unwinding through the native frames.
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MosaicCensor.NativeMethodInfoPtr_OnEnable_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, ref num);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MosaicCensor.NativeMethodInfoPtr_OnEnable_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, out num);
         // A nonzero num is turned into a managed exception here, so a failure inside the native
         // OnEnable reaches the caller as a normal throw.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
@@ -84,7 +84,7 @@ public class MosaicCensor : UnityEngine.MonoBehaviour {
         void* ptr = null;
         // Same call pattern as OnEnable. The enable and disable pair is where the native side
         // raises and lowers the shared active count.
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MosaicCensor.NativeMethodInfoPtr_OnDisable_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, ref num);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MosaicCensor.NativeMethodInfoPtr_OnDisable_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, out num);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
     }
 
@@ -96,7 +96,7 @@ public class MosaicCensor : UnityEngine.MonoBehaviour {
         void* ptr = null;
         // Runs the native per-frame step for following the target and shifting toward the camera.
         // It is called after Update, so it sees the target's final position for the frame.
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MosaicCensor.NativeMethodInfoPtr_LateUpdate_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, ref num);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MosaicCensor.NativeMethodInfoPtr_LateUpdate_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, out num);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
     }
 
@@ -110,7 +110,7 @@ public class MosaicCensor : UnityEngine.MonoBehaviour {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
         nint num = default(nint);
         void* ptr = null;
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MosaicCensor.NativeMethodInfoPtr_BuildQuad_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, ref num);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MosaicCensor.NativeMethodInfoPtr_BuildQuad_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, out num);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
     }
 
@@ -120,7 +120,7 @@ public class MosaicCensor : UnityEngine.MonoBehaviour {
         : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<MosaicCensor>.NativeClassPtr)) {
         nint num = default(nint);
         void* ptr = null;
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MosaicCensor.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, ref num);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MosaicCensor.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, out num);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
     }
 

@@ -319,7 +319,7 @@ public class PoliceBeacon : MonoBehaviour
         IntPtr exc = IntPtr.Zero;
         // Instance methods run natively with this object's pointer and no arguments. Any native
         // exception is captured in exc instead of unwinding through managed frames.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
         // Rethrows a captured native exception as a managed one, so a failing native OnEnable
         // surfaces to the caller here.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -330,7 +330,7 @@ public class PoliceBeacon : MonoBehaviour
     public unsafe void OnDisable()
     {
         IntPtr exc = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -340,7 +340,7 @@ public class PoliceBeacon : MonoBehaviour
     {
         IntPtr exc = IntPtr.Zero;
         // Static methods are invoked with a zero instance pointer.
-        IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MakeDoubleFlash_Private_Static_AnimationCurve_0, IntPtr.Zero, (void**)null, ref exc);
+        IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MakeDoubleFlash_Private_Static_AnimationCurve_0, IntPtr.Zero, (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // A null native result becomes a managed null; callers of the returned curve must handle
         // that.
@@ -354,7 +354,7 @@ public class PoliceBeacon : MonoBehaviour
         IntPtr exc = IntPtr.Zero;
         // Update is driven by the engine on the native side; calling it here runs one extra native
         // step of the flash timing.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -364,7 +364,7 @@ public class PoliceBeacon : MonoBehaviour
     {
         IntPtr exc = IntPtr.Zero;
         // Apply runs natively against the fields above, so they should be set before it is called.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Apply_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Apply_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -376,7 +376,7 @@ public class PoliceBeacon : MonoBehaviour
         IntPtr exc = IntPtr.Zero;
         // If the native constructor throws, the native object is already allocated and the
         // exception is raised after that.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -20,7 +20,7 @@ public class RainWetDriver : MonoBehaviour
 		IntPtr exc = default;
 		// The call runs the native method on this object; any exception it raises comes back
 		// through exc and is rethrown as a managed exception by the next line.
-		IL2CPP.il2cpp_runtime_invoke(RainWetDriver.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(RainWetDriver.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -29,7 +29,7 @@ public class RainWetDriver : MonoBehaviour
 	public unsafe void OnDidApplyAnimationProperties()
 	{
 		IntPtr exc = default;
-		IL2CPP.il2cpp_runtime_invoke(RainWetDriver.NativeMethodInfoPtr_OnDidApplyAnimationProperties_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(RainWetDriver.NativeMethodInfoPtr_OnDidApplyAnimationProperties_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -38,7 +38,7 @@ public class RainWetDriver : MonoBehaviour
 	public unsafe void ApplyIfChanged()
 	{
 		IntPtr exc = default;
-		IL2CPP.il2cpp_runtime_invoke(RainWetDriver.NativeMethodInfoPtr_ApplyIfChanged_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(RainWetDriver.NativeMethodInfoPtr_ApplyIfChanged_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -47,7 +47,7 @@ public class RainWetDriver : MonoBehaviour
 	public unsafe void OnDisable()
 	{
 		IntPtr exc = default;
-		IL2CPP.il2cpp_runtime_invoke(RainWetDriver.NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(RainWetDriver.NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -56,7 +56,7 @@ public class RainWetDriver : MonoBehaviour
 	public unsafe RainWetDriver() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RainWetDriver>.NativeClassPtr))
 	{
 		IntPtr exc = default;
-		IL2CPP.il2cpp_runtime_invoke(RainWetDriver.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(RainWetDriver.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -613,7 +613,7 @@ public class SimpleMinimap : MonoBehaviour
         System.IntPtr zero = System.IntPtr.Zero;
         // A null argument array is passed because Awake takes no parameters. Any native exception
         // is returned through zero rather than thrown.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref zero);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out zero);
         // This turns a native exception reported in zero into a managed exception, so failures in
         // native code are not silently dropped.
         Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -626,7 +626,7 @@ public class SimpleMinimap : MonoBehaviour
         System.IntPtr zero = System.IntPtr.Zero;
         // LateUpdate runs the per-frame native update. Calling it directly runs that update an
         // extra time in the same frame.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LateUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref zero);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LateUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
 
@@ -635,7 +635,7 @@ public class SimpleMinimap : MonoBehaviour
     public unsafe void UpdatePlayer()
     {
         System.IntPtr zero = System.IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdatePlayer_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref zero);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdatePlayer_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
 
@@ -645,7 +645,7 @@ public class SimpleMinimap : MonoBehaviour
     {
         System.IntPtr zero = System.IntPtr.Zero;
         // The native return value is a raw reference. Zero is mapped to null below.
-        System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResolveTarget_Private_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref zero);
+        System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResolveTarget_Private_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
         return intPtr == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<Transform>(intPtr);
     }
@@ -657,7 +657,7 @@ public class SimpleMinimap : MonoBehaviour
         System.IntPtr zero = System.IntPtr.Zero;
         // This invokes the native zombie scan once, whatever the current scanInterval or nextScan
         // timing.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ScanZombies_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref zero);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ScanZombies_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
 
@@ -666,7 +666,7 @@ public class SimpleMinimap : MonoBehaviour
     public unsafe void UpdateMarkers()
     {
         System.IntPtr zero = System.IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateMarkers_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref zero);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateMarkers_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
 
@@ -677,7 +677,7 @@ public class SimpleMinimap : MonoBehaviour
         System.IntPtr zero = System.IntPtr.Zero;
         // The native teardown runs through the runtime like the other calls. Exceptions are
         // surfaced by the check below.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref zero);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
 
@@ -687,7 +687,7 @@ public class SimpleMinimap : MonoBehaviour
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SimpleMinimap>.NativeClassPtr))
     {
         System.IntPtr zero = System.IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref zero);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
 

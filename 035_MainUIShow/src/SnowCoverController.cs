@@ -246,7 +246,7 @@ public partial class SnowCoverController : MonoBehaviour
 	private static unsafe IntPtr InvokeNative(IntPtr method, IntPtr instance, void** args)
 	{
 		IntPtr exception = IntPtr.Zero;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, instance, args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, instance, args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return result;
 	}

@@ -82,7 +82,7 @@ public class SpinConstant : MonoBehaviour
     public unsafe void Update()
     {
         IntPtr intPtr = default(IntPtr);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SpinConstant.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SpinConstant.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
         // A managed exception is raised here when the native Update reported one through the out
         // pointer; otherwise the call returns normally.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -93,7 +93,7 @@ public class SpinConstant : MonoBehaviour
     public unsafe SpinConstant() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SpinConstant>.NativeClassPtr))
     {
         IntPtr intPtr = default(IntPtr);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SpinConstant.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SpinConstant.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 

@@ -318,7 +318,7 @@ public class TVScreenGlow : MonoBehaviour
 		IntPtr exception = IntPtr.Zero;
 		// Invokes the native method on this instance with no arguments. Any native exception comes
 		// back through the out pointer and is not thrown directly.
-		IL2CPP.il2cpp_runtime_invoke(TVScreenGlow.NativeMethodInfoPtr_Reset_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(TVScreenGlow.NativeMethodInfoPtr_Reset_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		// Turns a captured native exception into a managed exception, so a failure inside the game
 		// code surfaces here.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -331,7 +331,7 @@ public class TVScreenGlow : MonoBehaviour
 		IntPtr exception = IntPtr.Zero;
 		// Calling this by hand runs the component's own enable logic. Unity also calls it when the
 		// component becomes enabled, so a manual call can run that logic twice.
-		IL2CPP.il2cpp_runtime_invoke(TVScreenGlow.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(TVScreenGlow.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -344,7 +344,7 @@ public class TVScreenGlow : MonoBehaviour
 	public unsafe void OnDisable()
 	{
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(TVScreenGlow.NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(TVScreenGlow.NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -353,7 +353,7 @@ public class TVScreenGlow : MonoBehaviour
 	public unsafe void Update()
 	{
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(TVScreenGlow.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(TVScreenGlow.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -365,7 +365,7 @@ public class TVScreenGlow : MonoBehaviour
 		// Runs the component's own routine that pushes the current settings to the renderer and
 		// light. Property writes above only change stored values, so call this afterwards for the
 		// change to show.
-		IL2CPP.il2cpp_runtime_invoke(TVScreenGlow.NativeMethodInfoPtr_Apply_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(TVScreenGlow.NativeMethodInfoPtr_Apply_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -374,7 +374,7 @@ public class TVScreenGlow : MonoBehaviour
 	public unsafe TVScreenGlow() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TVScreenGlow>.NativeClassPtr))
 	{
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(TVScreenGlow.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(TVScreenGlow.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -230,7 +230,7 @@ public class WarningLightBlinker : UnityEngine.MonoBehaviour
       IntPtr exc_3 = IntPtr.Zero;
       // Passing null for the arguments matches a method with no parameters. The NotNull conversion
       // throws before any native call if the wrapper has no native object.
-      IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exc_3);
+      IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc_3);
       // Any native exception is rethrown as Il2CppException so managed callers see the failure.
       // Without this check an error inside the native method would be lost.
       if (exc_3 != (IntPtr) 0) throw new global::Il2CppInterop.Runtime.Il2CppException(exc_3);
@@ -240,7 +240,7 @@ public class WarningLightBlinker : UnityEngine.MonoBehaviour
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
     public unsafe void OnDisable() {
       IntPtr exc_3 = IntPtr.Zero;
-      IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exc_3);
+      IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc_3);
       if (exc_3 != (IntPtr) 0) throw new global::Il2CppInterop.Runtime.Il2CppException(exc_3);
     }
 
@@ -252,7 +252,7 @@ public class WarningLightBlinker : UnityEngine.MonoBehaviour
     [Il2CppInterop.Common.Attributes.CallerCount(2)]
     public unsafe void Init() {
       IntPtr exc_3 = IntPtr.Zero;
-      IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Init_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exc_3);
+      IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Init_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc_3);
       if (exc_3 != (IntPtr) 0) throw new global::Il2CppInterop.Runtime.Il2CppException(exc_3);
     }
 
@@ -260,7 +260,7 @@ public class WarningLightBlinker : UnityEngine.MonoBehaviour
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
     public unsafe void Update() {
       IntPtr exc_3 = IntPtr.Zero;
-      IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exc_3);
+      IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc_3);
       if (exc_3 != (IntPtr) 0) throw new global::Il2CppInterop.Runtime.Il2CppException(exc_3);
     }
 
@@ -268,7 +268,7 @@ public class WarningLightBlinker : UnityEngine.MonoBehaviour
     [Il2CppInterop.Common.Attributes.CallerCount(1)]
     public unsafe void Apply() {
       IntPtr exc_3 = IntPtr.Zero;
-      IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Apply_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exc_3);
+      IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Apply_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc_3);
       if (exc_3 != (IntPtr) 0) throw new global::Il2CppInterop.Runtime.Il2CppException(exc_3);
     }
 
@@ -276,7 +276,7 @@ public class WarningLightBlinker : UnityEngine.MonoBehaviour
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
     public unsafe void Restore() {
       IntPtr exc_3 = IntPtr.Zero;
-      IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Restore_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exc_3);
+      IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Restore_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc_3);
       if (exc_3 != (IntPtr) 0) throw new global::Il2CppInterop.Runtime.Il2CppException(exc_3);
     }
 
@@ -334,7 +334,7 @@ public class WarningLightBlinker : UnityEngine.MonoBehaviour
       IntPtr exc_3 = IntPtr.Zero;
       // Without this call the native object keeps its zeroed memory and never receives the field
       // defaults its constructor sets.
-      IL2CPP.il2cpp_runtime_invoke(WarningLightBlinker.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exc_3);
+      IL2CPP.il2cpp_runtime_invoke(WarningLightBlinker.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc_3);
       if (exc_3 != IntPtr.Zero)
         throw new global::Il2CppInterop.Runtime.Il2CppException(exc_3);
     }

@@ -683,6 +683,7 @@ namespace UnityEngine
         public MeshCollider(IntPtr pointer) : base(pointer) { }
         public MeshCollider() : base() { }
         public Mesh sharedMesh { get; set; }
+        public bool convex { get; set; }
     }
 }
 

@@ -180,7 +180,7 @@ namespace UnityEngine
         public void StopCoroutine(Coroutine routine)
         {
             if (routine == null) return;
-            lock (routines) routines.RemoveAll(r => r.Handle == routine);
+            lock (routines) routines.RemoveAll(r => r.Handle == routine || r.Handle.Pointer == routine.Pointer);
             routine.Done = true;
         }
 
@@ -345,29 +345,63 @@ namespace UnityEngine
 
     // ---- what a coroutine yields ----
 
-    public class YieldInstruction
+    /// <summary>
+    /// What a coroutine yields; like every engine object it is a native object behind a pointer
+    /// (a script keeps a running Coroutine in a field of its native object).
+    /// </summary>
+    public class YieldInstruction : Il2CppSystem.Object
     {
+        static YieldInstruction()
+        {
+            Il2CppClassPointerStore<YieldInstruction>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "YieldInstruction");
+        }
+
+        public YieldInstruction(IntPtr pointer) : base(pointer) { }
+
+        public YieldInstruction() : base() { }
     }
 
     /// <summary>A running coroutine; Done once it has finished or been stopped.</summary>
     public sealed class Coroutine : YieldInstruction
     {
         internal bool Done;
+
+        static Coroutine()
+        {
+            Il2CppClassPointerStore<Coroutine>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Coroutine");
+        }
+
+        public Coroutine(IntPtr pointer) : base(pointer) { }
+
+        public Coroutine() : base() { }
     }
 
     public sealed class WaitForSeconds : YieldInstruction
     {
         internal readonly float Seconds;
 
-        public WaitForSeconds(float seconds) { Seconds = seconds; }
+        static WaitForSeconds()
+        {
+            Il2CppClassPointerStore<WaitForSeconds>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "WaitForSeconds");
+        }
+
+        public WaitForSeconds(IntPtr pointer) : base(pointer) { }
+
+        public WaitForSeconds(float seconds) : base() { Seconds = seconds; }
     }
 
     public sealed class WaitForEndOfFrame : YieldInstruction
     {
+        public WaitForEndOfFrame(IntPtr pointer) : base(pointer) { }
+
+        public WaitForEndOfFrame() : base() { }
     }
 
     public sealed class WaitForFixedUpdate : YieldInstruction
     {
+        public WaitForFixedUpdate(IntPtr pointer) : base(pointer) { }
+
+        public WaitForFixedUpdate() : base() { }
     }
 
     public abstract class CustomYieldInstruction : IEnumerator

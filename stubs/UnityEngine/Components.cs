@@ -75,6 +75,20 @@ namespace UnityEngine
     {
         public RuntimeAnimatorController(IntPtr pointer) : base(pointer) { }
         public RuntimeAnimatorController() : base() { }
+
+        /// <summary>
+        /// The states the controller holds, by layer: a controller asset is not loaded here, so a
+        /// state exists once it is added (by the host or a test).
+        /// </summary>
+        public readonly Dictionary<int, HashSet<int>> States = new();
+
+        public void AddState(int layerIndex, string stateName)
+        {
+            if (!States.TryGetValue(layerIndex, out var set)) States[layerIndex] = set = new HashSet<int>();
+            set.Add(Animator.StringToHash(stateName));
+        }
+
+        public AnimationClip[] animationClips { get; set; } = Array.Empty<AnimationClip>();
     }
 
     public struct AnimatorStateInfo
@@ -154,6 +168,12 @@ namespace UnityEngine
         public void CrossFade(string stateName, float normalizedTransitionDuration) => Play(stateName);
         public void CrossFade(string stateName, float normalizedTransitionDuration, int layer) => Play(stateName, layer);
         public void CrossFadeInFixedTime(string stateName, float fixedTransitionDuration) => Play(stateName);
+        public void CrossFadeInFixedTime(int stateHashName, float fixedTransitionDuration) => Play(stateHashName, -1, 0f);
+        public void CrossFadeInFixedTime(int stateHashName, float fixedTransitionDuration, int layer) => Play(stateHashName, layer, 0f);
+
+        /// <summary>Whether the controller has the state on the layer (see RuntimeAnimatorController.States).</summary>
+        public bool HasState(int layerIndex, int stateID)
+            => runtimeAnimatorController is RuntimeAnimatorController c && c.States.TryGetValue(layerIndex, out var set) && set.Contains(stateID);
 
         public AnimatorStateInfo GetCurrentAnimatorStateInfo(int layerIndex)
             => new AnimatorStateInfo { fullPathHashValue = stateHash, normalizedTimeValue = stateTime };
@@ -176,10 +196,19 @@ namespace UnityEngine
     [AttributeUsage(AttributeTargets.Field)]
     public sealed class HideInInspector : Attribute { }
 
-    public class PropertyAttribute : Attribute { }
+    /// <summary>
+    /// The engine's base of inspector attributes as a native object (a library's attribute class
+    /// such as Cinemachine's wraps it by pointer). The script attributes below ([Range], [Header],
+    /// [Tooltip]) are written on fields, so they are plain C# attributes.
+    /// </summary>
+    public class PropertyAttribute : Il2CppSystem.Attribute
+    {
+        public PropertyAttribute(IntPtr pointer) : base(pointer) { }
+        public PropertyAttribute() : base() { }
+    }
 
     [AttributeUsage(AttributeTargets.Field, Inherited = true, AllowMultiple = false)]
-    public sealed class RangeAttribute : PropertyAttribute
+    public sealed class RangeAttribute : Attribute
     {
         public readonly float min;
         public readonly float max;
@@ -192,7 +221,7 @@ namespace UnityEngine
     }
 
     [AttributeUsage(AttributeTargets.Field, Inherited = true, AllowMultiple = true)]
-    public class HeaderAttribute : PropertyAttribute
+    public class HeaderAttribute : Attribute
     {
         public readonly string header;
 
@@ -200,7 +229,7 @@ namespace UnityEngine
     }
 
     [AttributeUsage(AttributeTargets.Field | AttributeTargets.Property, Inherited = true, AllowMultiple = false)]
-    public class TooltipAttribute : PropertyAttribute
+    public class TooltipAttribute : Attribute
     {
         public readonly string tooltip;
 

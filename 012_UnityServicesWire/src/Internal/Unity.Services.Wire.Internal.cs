@@ -8,7 +8,6 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Object = Il2CppSystem.Object;
 namespace Unity.Services.Wire.Internal;
@@ -25,7 +24,7 @@ public class IWebsocketFactory : Il2CppObjectBase
 		Il2CppClassPointerStore<IWebsocketFactory>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Services.Wire.Internal.dll", "Unity.Services.Wire.Internal", "IWebsocketFactory");
 		// The class pointer must be stored first, because every method lookup by token reads it.
 		// The tokens only match the assembly they were resolved from.
-		NativeMethodInfoPtr_CreateInstance_Public_Abstract_Virtual_New_IWebSocket_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IWebsocketFactory>.NativeClassPtr, 100663443u);
+		NativeMethodInfoPtr_CreateInstance_Public_Abstract_Virtual_New_IWebSocket_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IWebsocketFactory>.NativeClassPtr, 100663443);
 	}
 
 	[CallerCount(0)]
@@ -69,8 +68,8 @@ public class IBackoffStrategy : Il2CppObjectBase
 	static IBackoffStrategy()
 	{
 		Il2CppClassPointerStore<IBackoffStrategy>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Services.Wire.Internal.dll", "Unity.Services.Wire.Internal", "IBackoffStrategy");
-		NativeMethodInfoPtr_GetNext_Public_Abstract_Virtual_New_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IBackoffStrategy>.NativeClassPtr, 100663444u);
-		NativeMethodInfoPtr_Reset_Public_Abstract_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IBackoffStrategy>.NativeClassPtr, 100663445u);
+		NativeMethodInfoPtr_GetNext_Public_Abstract_Virtual_New_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IBackoffStrategy>.NativeClassPtr, 100663444);
+		NativeMethodInfoPtr_Reset_Public_Abstract_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IBackoffStrategy>.NativeClassPtr, 100663445);
 	}
 
 	[CallerCount(0)]
@@ -109,7 +108,7 @@ public class INetworkUtil : Il2CppObjectBase
 	static INetworkUtil()
 	{
 		Il2CppClassPointerStore<INetworkUtil>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Services.Wire.Internal.dll", "Unity.Services.Wire.Internal", "INetworkUtil");
-		NativeMethodInfoPtr_IsInternetReachable_Public_Abstract_Virtual_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<INetworkUtil>.NativeClassPtr, 100663450u);
+		NativeMethodInfoPtr_IsInternetReachable_Public_Abstract_Virtual_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<INetworkUtil>.NativeClassPtr, 100663450);
 	}
 
 	[CallerCount(0)]
@@ -142,8 +141,8 @@ public class NetworkUtil : Object
 		// The native static initializer is forced to run here, before any method is resolved or
 		// any instance is created.
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<NetworkUtil>.NativeClassPtr);
-		NativeMethodInfoPtr_IsInternetReachable_Public_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkUtil>.NativeClassPtr, 100663451u);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkUtil>.NativeClassPtr, 100663452u);
+		NativeMethodInfoPtr_IsInternetReachable_Public_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkUtil>.NativeClassPtr, 100663451);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkUtil>.NativeClassPtr, 100663452);
 	}
 
 	[CallerCount(0)]
@@ -190,8 +189,8 @@ public sealed class WebSocketOpenEventHandler : Il2CppSystem.MulticastDelegate
 	static WebSocketOpenEventHandler()
 	{
 		Il2CppClassPointerStore<WebSocketOpenEventHandler>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Services.Wire.Internal.dll", "Unity.Services.Wire.Internal", "WebSocketOpenEventHandler");
-		NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebSocketOpenEventHandler>.NativeClassPtr, 100663453u);
-		NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebSocketOpenEventHandler>.NativeClassPtr, 100663454u);
+		NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebSocketOpenEventHandler>.NativeClassPtr, 100663453);
+		NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebSocketOpenEventHandler>.NativeClassPtr, 100663454);
 	}
 
 	[CallerCount(0)]
@@ -246,8 +245,8 @@ public sealed class WebSocketMessageEventHandler : Il2CppSystem.MulticastDelegat
 	static WebSocketMessageEventHandler()
 	{
 		Il2CppClassPointerStore<WebSocketMessageEventHandler>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Services.Wire.Internal.dll", "Unity.Services.Wire.Internal", "WebSocketMessageEventHandler");
-		NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebSocketMessageEventHandler>.NativeClassPtr, 100663455u);
-		NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_Il2CppStructArray_1_Byte_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebSocketMessageEventHandler>.NativeClassPtr, 100663456u);
+		NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebSocketMessageEventHandler>.NativeClassPtr, 100663455);
+		NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_Il2CppStructArray_1_Byte_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebSocketMessageEventHandler>.NativeClassPtr, 100663456);
 	}
 
 	[CallerCount(0)]
@@ -298,8 +297,8 @@ public sealed class WebSocketErrorEventHandler : Il2CppSystem.MulticastDelegate
 	static WebSocketErrorEventHandler()
 	{
 		Il2CppClassPointerStore<WebSocketErrorEventHandler>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Services.Wire.Internal.dll", "Unity.Services.Wire.Internal", "WebSocketErrorEventHandler");
-		NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebSocketErrorEventHandler>.NativeClassPtr, 100663457u);
-		NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebSocketErrorEventHandler>.NativeClassPtr, 100663458u);
+		NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebSocketErrorEventHandler>.NativeClassPtr, 100663457);
+		NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebSocketErrorEventHandler>.NativeClassPtr, 100663458);
 	}
 
 	[CallerCount(0)]

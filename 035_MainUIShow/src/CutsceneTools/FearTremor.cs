@@ -321,7 +321,7 @@ namespace CutsceneTools
             // Forwards to the native OnEnable; Unity calls this when the component is enabled. Any
             // managed exception thrown natively is returned through intPtr rather than unwinding
             // here.
-            IL2CPP.il2cpp_runtime_invoke(FearTremor.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(FearTremor.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             // Rethrows a native exception as a managed one; without this check native failures
             // would pass silently.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -333,7 +333,7 @@ namespace CutsceneTools
         {
             IntPtr intPtr = default;
             // Forwards to the native OnDisable with the same exception handling as OnEnable.
-            IL2CPP.il2cpp_runtime_invoke(FearTremor.NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(FearTremor.NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
         
@@ -344,7 +344,7 @@ namespace CutsceneTools
             IntPtr intPtr = default;
             // Forwards to the native LateUpdate, which runs after all Update calls each frame, so
             // offsets are applied after other scripts have moved the camera.
-            IL2CPP.il2cpp_runtime_invoke(FearTremor.NativeMethodInfoPtr_LateUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(FearTremor.NativeMethodInfoPtr_LateUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
         
@@ -355,7 +355,7 @@ namespace CutsceneTools
             IntPtr intPtr = default;
             // The native constructor takes no arguments; exceptions from it surface through intPtr
             // like the other calls.
-            IL2CPP.il2cpp_runtime_invoke(FearTremor.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(FearTremor.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
         

@@ -275,7 +275,7 @@ namespace FXTools
             nint exception = 0;
             // Every wrapped method takes no arguments, so a null argument array is passed; the
             // instance pointer must be non-null.
-            nint result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             // A native exception is rethrown as a managed one here, so callers see failures from
             // the native method instead of a silent zero result.
             Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -25,7 +25,7 @@ namespace MainUIShow
                 // The native exception slot starts at zero; any non-zero value after the invoke is
                 // rethrown on the managed side by the next line, so native failures are not
                 // silently lost.
-                IL2CPP.il2cpp_runtime_invoke(_CirclePlayer_d__49.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+                IL2CPP.il2cpp_runtime_invoke(_CirclePlayer_d__49.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
             }
 
@@ -36,7 +36,7 @@ namespace MainUIShow
                 var ex = IntPtr.Zero;
                 // MoveNext returns a boxed native bool; it is unboxed and read directly, so a null
                 // return would be dereferenced without a check.
-                var obj = IL2CPP.il2cpp_runtime_invoke(_CirclePlayer_d__49.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+                var obj = IL2CPP.il2cpp_runtime_invoke(_CirclePlayer_d__49.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
                 // True means the routine yielded another step, false means it finished.
                 return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
@@ -53,7 +53,7 @@ namespace MainUIShow
                 get
                 {
                     var ex = IntPtr.Zero;
-                    var intPtr = IL2CPP.il2cpp_runtime_invoke(_CirclePlayer_d__49.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+                    var intPtr = IL2CPP.il2cpp_runtime_invoke(_CirclePlayer_d__49.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
                     Il2CppException.RaiseExceptionIfNecessary(ex);
                     Il2CppSystem.Object result;
                     if (intPtr == IntPtr.Zero)
@@ -79,7 +79,7 @@ namespace MainUIShow
             public unsafe void System_Collections_IEnumerator_Reset()
             {
                 var ex = IntPtr.Zero;
-                IL2CPP.il2cpp_runtime_invoke(_CirclePlayer_d__49.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+                IL2CPP.il2cpp_runtime_invoke(_CirclePlayer_d__49.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
             }
 
@@ -94,7 +94,7 @@ namespace MainUIShow
                 get
                 {
                     var ex = IntPtr.Zero;
-                    var intPtr = IL2CPP.il2cpp_runtime_invoke(_CirclePlayer_d__49.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+                    var intPtr = IL2CPP.il2cpp_runtime_invoke(_CirclePlayer_d__49.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
                     Il2CppException.RaiseExceptionIfNecessary(ex);
                     Il2CppSystem.Object result;
                     if (intPtr == IntPtr.Zero)
@@ -328,7 +328,7 @@ namespace MainUIShow
             public unsafe void System_IDisposable_Dispose()
             {
                 var ex = IntPtr.Zero;
-                IL2CPP.il2cpp_runtime_invoke(_Jump_d__47.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+                IL2CPP.il2cpp_runtime_invoke(_Jump_d__47.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
             }
 
@@ -339,7 +339,7 @@ namespace MainUIShow
                 var ex = IntPtr.Zero;
                 // Steps the jump routine once; the boxed bool result is unboxed without a null
                 // check.
-                var obj = IL2CPP.il2cpp_runtime_invoke(_Jump_d__47.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+                var obj = IL2CPP.il2cpp_runtime_invoke(_Jump_d__47.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
             }

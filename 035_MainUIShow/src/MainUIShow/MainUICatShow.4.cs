@@ -108,7 +108,7 @@ namespace MainUIShow
 						var noArguments = (IntPtr*)null;
 						// The call passes no arguments, because Dispose takes none. The return
 						// pointer is ignored since the method returns void.
-						IntPtr returned = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MainUICatShow._Loop_d__43.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)noArguments, ref exception);
+						IntPtr returned = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MainUICatShow._Loop_d__43.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)noArguments, out exception);
 						// A native exception is reported through the out pointer rather than
 						// thrown. This call rethrows it on the managed side, so the method never
 						// returns silently after a native failure.
@@ -125,7 +125,7 @@ namespace MainUIShow
 						// MoveNext advances the idle routine by one step. It changes the native
 						// state, current and lieY fields, so values read before the call are stale
 						// afterwards.
-						IntPtr returned = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MainUICatShow._Loop_d__43.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)noArguments, ref exception);
+						IntPtr returned = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MainUICatShow._Loop_d__43.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)noArguments, out exception);
 						global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 						// The native call returns a boxed bool. Unboxing gives the result: true
 						// means the routine produced another step, and false means it has
@@ -142,7 +142,7 @@ namespace MainUIShow
 						global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr exception = IntPtr.Zero;
 						var noArguments = (IntPtr*)null;
-						IntPtr returned = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MainUICatShow._Loop_d__43.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)noArguments, ref exception);
+						IntPtr returned = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MainUICatShow._Loop_d__43.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)noArguments, out exception);
 						global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 						IntPtr resultPtr = returned;
 						global::Il2CppSystem.Object result;
@@ -173,7 +173,7 @@ namespace MainUIShow
 						// Reset calls the native implementation unchanged. Whether it is supported
 						// is decided there, and any exception it raises surfaces through the check
 						// below.
-						IntPtr returned = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MainUICatShow._Loop_d__43.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)noArguments, ref exception);
+						IntPtr returned = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MainUICatShow._Loop_d__43.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)noArguments, out exception);
 						global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -186,7 +186,7 @@ namespace MainUIShow
 						global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr exception = IntPtr.Zero;
 						var noArguments = (IntPtr*)null;
-						IntPtr returned = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MainUICatShow._Loop_d__43.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)noArguments, ref exception);
+						IntPtr returned = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MainUICatShow._Loop_d__43.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)noArguments, out exception);
 						global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 						IntPtr resultPtr = returned;
 						global::Il2CppSystem.Object result;
@@ -312,7 +312,7 @@ namespace MainUIShow
 						var noArguments = (IntPtr*)null;
 						// Reset on the jump routine goes through the same path as on the loop. A
 						// native exception is rethrown here rather than swallowed.
-						IntPtr returned = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MainUICatShow._Jump_d__47.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)noArguments, ref exception);
+						IntPtr returned = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MainUICatShow._Jump_d__47.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)noArguments, out exception);
 						global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -325,7 +325,7 @@ namespace MainUIShow
 						global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr exception = IntPtr.Zero;
 						var noArguments = (IntPtr*)null;
-						IntPtr returned = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MainUICatShow._Jump_d__47.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)noArguments, ref exception);
+						IntPtr returned = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MainUICatShow._Jump_d__47.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)noArguments, out exception);
 						global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 						IntPtr resultPtr = returned;
 						global::Il2CppSystem.Object result;
@@ -350,7 +350,7 @@ namespace MainUIShow
 						global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr exception = IntPtr.Zero;
 						var noArguments = (IntPtr*)null;
-						IntPtr returned = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MainUICatShow._Jump_d__47.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)noArguments, ref exception);
+						IntPtr returned = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MainUICatShow._Jump_d__47.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)noArguments, out exception);
 						global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 						IntPtr resultPtr = returned;
 						global::Il2CppSystem.Object result;

@@ -34,7 +34,7 @@ public class MainUIDiscSpinner : MonoBehaviour
     IntPtr zero = IntPtr.Zero;
     // The native Awake takes no arguments, so the argument array is a null pointer; any native
     // exception comes back through the last parameter.
-    IL2CPP.il2cpp_runtime_invoke(MainUIDiscSpinner.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) 0, ref zero);
+    IL2CPP.il2cpp_runtime_invoke(MainUIDiscSpinner.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) 0, out zero);
     // A native exception is rethrown here as a managed one; without this check, failures in the
     // native code would pass silently.
     Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -47,7 +47,7 @@ public class MainUIDiscSpinner : MonoBehaviour
     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
     IntPtr zero = IntPtr.Zero;
     // Update forwards to the native per-frame method in the same way as Awake, with no arguments.
-    IL2CPP.il2cpp_runtime_invoke(MainUIDiscSpinner.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) 0, ref zero);
+    IL2CPP.il2cpp_runtime_invoke(MainUIDiscSpinner.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) 0, out zero);
     Il2CppException.RaiseExceptionIfNecessary(zero);
   }
 
@@ -57,7 +57,7 @@ public class MainUIDiscSpinner : MonoBehaviour
     : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MainUIDiscSpinner>.NativeClassPtr))
   {
     IntPtr zero = IntPtr.Zero;
-    IL2CPP.il2cpp_runtime_invoke(MainUIDiscSpinner.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) 0, ref zero);
+    IL2CPP.il2cpp_runtime_invoke(MainUIDiscSpinner.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) 0, out zero);
     Il2CppException.RaiseExceptionIfNecessary(zero);
   }
 

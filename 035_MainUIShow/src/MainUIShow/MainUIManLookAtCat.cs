@@ -67,7 +67,7 @@ namespace MainUIShow
 			IntPtr intPtr = IntPtr.Zero;
 			// An instance method with no arguments: the native object pointer is passed as the
 			// target and the argument list is null.
-			IL2CPP.il2cpp_runtime_invoke(MainUIManLookAtCat.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(MainUIManLookAtCat.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			// Any exception thrown in the native method comes back through this out pointer and is
 			// rethrown here as a managed exception.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -79,7 +79,7 @@ namespace MainUIShow
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(MainUIManLookAtCat.NativeMethodInfoPtr_Glance_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(MainUIManLookAtCat.NativeMethodInfoPtr_Glance_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -89,7 +89,7 @@ namespace MainUIShow
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(MainUIManLookAtCat.NativeMethodInfoPtr_LateUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(MainUIManLookAtCat.NativeMethodInfoPtr_LateUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -99,7 +99,7 @@ namespace MainUIShow
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(MainUIManLookAtCat.NativeMethodInfoPtr_FindMan_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(MainUIManLookAtCat.NativeMethodInfoPtr_FindMan_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -110,7 +110,7 @@ namespace MainUIShow
 			IntPtr intPtr = IntPtr.Zero;
 			IntPtr* args = stackalloc IntPtr[1];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(animator);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MainUIManLookAtCat.NativeMethodInfoPtr_FindHead_Private_Static_Transform_Animator_0, IntPtr.Zero, (void**)args, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MainUIManLookAtCat.NativeMethodInfoPtr_FindHead_Private_Static_Transform_Animator_0, IntPtr.Zero, (void**)args, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr3 = intPtr2;
 			Transform transform;
@@ -134,7 +134,7 @@ namespace MainUIShow
 			IntPtr* args = stackalloc IntPtr[2];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(root);
 			args[1] = IL2CPP.ManagedStringToIl2Cpp(key);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MainUIManLookAtCat.NativeMethodInfoPtr_FindBone_Private_Static_Transform_Transform_String_0, IntPtr.Zero, (void**)args, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MainUIManLookAtCat.NativeMethodInfoPtr_FindBone_Private_Static_Transform_Transform_String_0, IntPtr.Zero, (void**)args, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr3 = intPtr2;
 			Transform transform;
@@ -155,7 +155,7 @@ namespace MainUIShow
 		public unsafe MainUIManLookAtCat() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MainUIManLookAtCat>.NativeClassPtr))
 		{
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(MainUIManLookAtCat.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(MainUIManLookAtCat.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

@@ -124,7 +124,7 @@ public  class  UnitySourceGeneratedAssemblyMonoScriptTypes_v1 : Il2CppSystem.Obj
     {
         var il2cppException = IntPtr.Zero;
         // Static method: the instance pointer is zero and no arguments are passed.
-        var __result = (IntPtr) IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Private_Static_MonoScriptData_0, IntPtr.Zero, (void**) null, ref il2cppException);
+        var __result = (IntPtr) IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Private_Static_MonoScriptData_0, IntPtr.Zero, (void**) null, out il2cppException);
         // A native exception is reported through the out pointer and rethrown here as a managed
         // exception before the result is used.
         Il2CppException.RaiseExceptionIfNecessary(il2cppException);
@@ -137,7 +137,7 @@ public  class  UnitySourceGeneratedAssemblyMonoScriptTypes_v1 : Il2CppSystem.Obj
     public unsafe  UnitySourceGeneratedAssemblyMonoScriptTypes_v1() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UnitySourceGeneratedAssemblyMonoScriptTypes_v1>.NativeClassPtr))
     {
         var il2cppException = IntPtr.Zero;
-        var __result = (IntPtr) IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref il2cppException);
+        var __result = (IntPtr) IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out il2cppException);
         Il2CppException.RaiseExceptionIfNecessary(il2cppException);
     }
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -212,7 +212,7 @@ public  class ZombieHordeArea : UnityEngine.MonoBehaviour
     {
         var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var il2cppException = IntPtr.Zero;
-        var __result = (IntPtr) IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDrawGizmos_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref il2cppException);
+        var __result = (IntPtr) IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDrawGizmos_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out il2cppException);
         Il2CppException.RaiseExceptionIfNecessary(il2cppException);
     }
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -221,7 +221,7 @@ public  class ZombieHordeArea : UnityEngine.MonoBehaviour
     public unsafe  ZombieHordeArea() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ZombieHordeArea>.NativeClassPtr))
     {
         var il2cppException = IntPtr.Zero;
-        var __result = (IntPtr) IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref il2cppException);
+        var __result = (IntPtr) IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out il2cppException);
         Il2CppException.RaiseExceptionIfNecessary(il2cppException);
     }
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -294,7 +294,7 @@ public  class ZombieHordePolyArea : UnityEngine.MonoBehaviour
     {
         var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var il2cppException = IntPtr.Zero;
-        var __result = (IntPtr) IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LocalBounds_Public_Rect_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref il2cppException);
+        var __result = (IntPtr) IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LocalBounds_Public_Rect_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out il2cppException);
         Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         // The native call returns the Rect boxed as an object; unboxing yields a pointer to its
         // raw fields, which are copied out by value here.
@@ -306,7 +306,7 @@ public  class ZombieHordePolyArea : UnityEngine.MonoBehaviour
     {
         var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var il2cppException = IntPtr.Zero;
-        var __result = (IntPtr) IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDrawGizmos_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref il2cppException);
+        var __result = (IntPtr) IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDrawGizmos_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out il2cppException);
         Il2CppException.RaiseExceptionIfNecessary(il2cppException);
     }
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -315,7 +315,7 @@ public  class ZombieHordePolyArea : UnityEngine.MonoBehaviour
     public unsafe  ZombieHordePolyArea() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ZombieHordePolyArea>.NativeClassPtr))
     {
         var il2cppException = IntPtr.Zero;
-        var __result = (IntPtr) IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref il2cppException);
+        var __result = (IntPtr) IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out il2cppException);
         Il2CppException.RaiseExceptionIfNecessary(il2cppException);
     }
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -346,7 +346,7 @@ public class ZombieIdleRandomizer : MonoBehaviour
         nint exc = 0;
         // Calls the native method with no arguments. Any native exception comes back through exc
         // rather than being thrown.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, base.Pointer, null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, base.Pointer, null, out exc);
         // Turns a nonzero exc into a managed exception. Without this call a native failure would
         // pass silently.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -357,21 +357,21 @@ public class ZombieIdleRandomizer : MonoBehaviour
         nint exc = 0;
         // Same call pattern as OnEnable: no arguments, and exceptions are returned through exc and
         // then raised.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LateUpdate_Private_Void_0, base.Pointer, null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LateUpdate_Private_Void_0, base.Pointer, null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     public unsafe void Update()
     {
         nint exc = 0;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, base.Pointer, null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, base.Pointer, null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     public unsafe void OnDisable()
     {
         nint exc = 0;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, base.Pointer, null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, base.Pointer, null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -381,7 +381,7 @@ public class ZombieIdleRandomizer : MonoBehaviour
         nint exc = 0;
         // Runs the native constructor on the new object. A failure there is raised as a managed
         // exception after allocation has already happened.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

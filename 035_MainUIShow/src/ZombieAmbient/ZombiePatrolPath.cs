@@ -59,7 +59,7 @@ public class ZombiePatrolPath : MonoBehaviour
         IntPtr obj = IntPtr.Zero;
         // A native exception is not thrown across the call; it comes back in obj and is rethrown
         // on the next line, so the check must stay directly after the invoke.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RebuildCache_Public_Void_0, instance, (void**) null, ref obj);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RebuildCache_Public_Void_0, instance, (void**) null, out obj);
         Il2CppException.RaiseExceptionIfNecessary(obj);
     }
 
@@ -69,7 +69,7 @@ public class ZombiePatrolPath : MonoBehaviour
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr obj = IntPtr.Zero;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Count_Public_get_Int32_0, instance, (void**) null, ref obj);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Count_Public_get_Int32_0, instance, (void**) null, out obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
             // The int return comes back boxed, so it is unboxed and read at the payload address.
             return *(int*) IL2CPP.il2cpp_object_unbox(result);
@@ -82,7 +82,7 @@ public class ZombiePatrolPath : MonoBehaviour
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr obj = IntPtr.Zero;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TotalLength_Public_get_Single_0, instance, (void**) null, ref obj);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TotalLength_Public_get_Single_0, instance, (void**) null, out obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
             // As with Count, the float return is boxed and read through the unboxed pointer.
             return *(float*) IL2CPP.il2cpp_object_unbox(result);
@@ -95,7 +95,7 @@ public class ZombiePatrolPath : MonoBehaviour
     {
         IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr obj = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, instance, (void**) null, ref obj);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, instance, (void**) null, out obj);
         Il2CppException.RaiseExceptionIfNecessary(obj);
     }
 
@@ -105,7 +105,7 @@ public class ZombiePatrolPath : MonoBehaviour
     {
         IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr obj = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDrawGizmos_Private_Void_0, instance, (void**) null, ref obj);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDrawGizmos_Private_Void_0, instance, (void**) null, out obj);
         Il2CppException.RaiseExceptionIfNecessary(obj);
     }
 
@@ -115,7 +115,7 @@ public class ZombiePatrolPath : MonoBehaviour
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ZombiePatrolPath>.NativeClassPtr))
     {
         IntPtr obj = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref obj);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out obj);
         Il2CppException.RaiseExceptionIfNecessary(obj);
     }
 

@@ -312,9 +312,9 @@ public class ZombiePatrolWalker : MonoBehaviour
 		// Methods are found by metadata token rather than by name, so these numbers must match the
 		// loaded Assembly-CSharp build. Start, Update and the constructor use three consecutive
 		// tokens.
-		NativeMethodInfoPtr_Start_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ZombiePatrolWalker>.NativeClassPtr, 100663494u);
-		NativeMethodInfoPtr_Update_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ZombiePatrolWalker>.NativeClassPtr, 100663495u);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ZombiePatrolWalker>.NativeClassPtr, 100663496u);
+		NativeMethodInfoPtr_Start_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ZombiePatrolWalker>.NativeClassPtr, 100663494);
+		NativeMethodInfoPtr_Update_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ZombiePatrolWalker>.NativeClassPtr, 100663495);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ZombiePatrolWalker>.NativeClassPtr, 100663496);
 	}
 
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1432864, XrefRangeEnd = 1432886, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -328,7 +328,7 @@ public class ZombiePatrolWalker : MonoBehaviour
 		// Start runs only in the native runtime; this wrapper passes no arguments and turns any
 		// native exception written to intPtr into a managed throw, so the call either finishes or
 		// throws and never fails silently.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -341,7 +341,7 @@ public class ZombiePatrolWalker : MonoBehaviour
 		// Update is forwarded the same way as Start. The per-frame walking, turning and animation
 		// logic lives in the native method, so changing this wrapper changes nothing about how the
 		// walker moves.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -354,7 +354,7 @@ public class ZombiePatrolWalker : MonoBehaviour
 		// The native object is allocated by the chained constructor, and then its native
 		// constructor is run here. Doing both is what gives the serialized fields their native
 		// default values.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
