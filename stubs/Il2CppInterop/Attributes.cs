@@ -14,12 +14,14 @@ namespace Il2CppInterop.Common.Attributes
     [AttributeUsage(AttributeTargets.All, Inherited = false)]
     public sealed class CachedScanResultsAttribute : Attribute
     {
-        public long RefRangeStart;
-        public long RefRangeEnd;
-        public long XrefRangeStart;
-        public long XrefRangeEnd;
-        public long MetadataInitTokenRva;
-        public long MetadataInitFlagRva;
+        public ulong RefRangeStart;
+        public ulong RefRangeEnd;
+        public ulong XrefRangeStart;
+        public ulong XrefRangeEnd;
+        public ulong MetadataInitTokenRva;
+        public ulong MetadataInitFlagRva;
+        public ulong MetadataOffset;
+        public ulong MethodOffsetInRam;
     }
 
     [AttributeUsage(AttributeTargets.All, Inherited = false)]

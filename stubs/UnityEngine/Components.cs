@@ -271,4 +271,16 @@ namespace UnityEngine.Scripting
     /// <summary>Keeps a member from being stripped by the engine's linker (no effect here).</summary>
     [AttributeUsage(AttributeTargets.All, Inherited = false)]
     public class PreserveAttribute : Attribute { }
+
+    /// <summary>The engine's proxy of the attribute that marks members the engine must keep.</summary>
+    public class RequiredMemberAttribute : Il2CppSystem.Attribute
+    {
+        static RequiredMemberAttribute()
+        {
+            Il2CppInterop.Runtime.Il2CppClassPointerStore<RequiredMemberAttribute>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine.Scripting", "RequiredMemberAttribute");
+        }
+
+        public RequiredMemberAttribute(System.IntPtr pointer) : base(pointer) { }
+        public RequiredMemberAttribute() : base() { }
+    }
 }

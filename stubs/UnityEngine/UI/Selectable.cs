@@ -70,5 +70,24 @@ namespace UnityEngine.UI
 
         public InputField(IntPtr pointer) : base(pointer) { }
         public InputField() : base() { }
+
+        public string text { get; set; } = "";
+    }
+}
+
+namespace UnityEngine.UI
+{
+    /// <summary>A check box: keeps whether it is on.</summary>
+    public class Toggle : Selectable
+    {
+        static Toggle()
+        {
+            Il2CppClassPointerStore<Toggle>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.UI.dll", "UnityEngine.UI", "Toggle");
+        }
+
+        public Toggle(IntPtr pointer) : base(pointer) { }
+        public Toggle() : base() { }
+
+        public bool isOn { get; set; }
     }
 }
