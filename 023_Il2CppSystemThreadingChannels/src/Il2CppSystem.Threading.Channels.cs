@@ -14,7 +14,7 @@ using Il2CppSystem.Threading.Tasks.Sources;
 
 namespace Il2CppSystem.Threading.Channels;
 
-public class ChannelReader<T> : Object
+public partial class ChannelReader<T> : Object
 {
 	private static readonly nint NativeMethodInfoPtr_TryRead_Public_Abstract_Virtual_New_Boolean_byref_T_0;
 

@@ -27,12 +27,12 @@ namespace ObservableCollections
 
             // The delegate is stored so Dispose can remove the same instance; a fresh lambda would
             // not unsubscribe.
-            this.handlerDelegate = (in NotifyCollectionChangedEventArgs<T> e) =>
+            this.handlerDelegate = (NotifyCollectionChangedAction<T>)((in NotifyCollectionChangedEventArgs<T> e) =>
             {
                 Handler(in e);
-            };
+            });
 
-            collection.CollectionChanged += handlerDelegate;
+            collection.add_CollectionChanged(handlerDelegate);
         }
 
         /// <summary>
@@ -42,7 +42,7 @@ namespace ObservableCollections
         public void Dispose()
         {
             cancellationTokenRegistration.Dispose();
-            collection.CollectionChanged -= handlerDelegate;
+            collection.remove_CollectionChanged(handlerDelegate);
         }
 
         protected abstract void Handler(in NotifyCollectionChangedEventArgs<T> eventArgs);

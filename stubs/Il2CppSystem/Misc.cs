@@ -1,5 +1,5 @@
 // Stand-in for more of the game's mscorlib proxies (Il2CppSystem): the async state-machine
-// interfaces, reflection enums, text, IO, random and date types that the proxies name.
+// interfaces, reflection enums, text, IO, serialization, random and date types that the proxies name.
 using System;
 using Il2CppInterop.Runtime;
 
@@ -60,6 +60,36 @@ namespace Il2CppSystem.IO
     {
         public FileStream(IntPtr pointer) : base(pointer) { }
     }
+
+    public class FileSystemInfo : Object
+    {
+        public FileSystemInfo(IntPtr pointer) : base(pointer) { }
+    }
+
+    public sealed class FileInfo : FileSystemInfo
+    {
+        public FileInfo(IntPtr pointer) : base(pointer) { }
+    }
+
+    public sealed class DirectoryInfo : FileSystemInfo
+    {
+        public DirectoryInfo(IntPtr pointer) : base(pointer) { }
+    }
+}
+
+namespace Il2CppSystem.Runtime.Serialization
+{
+    /// <summary>The record that an exception's serialization fills; a native object behind its pointer.</summary>
+    public sealed class SerializationInfo : Object
+    {
+        public SerializationInfo(IntPtr pointer) : base(pointer) { }
+    }
+
+    /// <summary>Where a serialization goes to or comes from; a native value behind its pointer.</summary>
+    public sealed class StreamingContext : ValueType
+    {
+        public StreamingContext(IntPtr pointer) : base(pointer) { }
+    }
 }
 
 namespace Il2CppSystem.Threading.Tasks
@@ -101,6 +131,11 @@ namespace Il2CppSystem.ComponentModel.Design
 
 namespace Il2CppSystem
 {
+    public class Span<T> : ValueType
+    {
+        public Span(IntPtr pointer) : base(pointer) { }
+    }
+
     public class ReadOnlySpan<T> : ValueType
     {
         public ReadOnlySpan(IntPtr pointer) : base(pointer) { }

@@ -61,6 +61,9 @@ namespace Il2CppSystem
     {
         public Exception(IntPtr pointer) : base(pointer) { }
         public Exception() : base() { }
+
+        /// <summary>Fills a serialization record with the exception's data; a native exception's own data is the host's.</summary>
+        public virtual void GetObjectData(Runtime.Serialization.SerializationInfo info, Runtime.Serialization.StreamingContext context) { }
     }
 
     /// <summary>A native delegate; one made from a managed delegate runs it when invoked.</summary>

@@ -9,7 +9,7 @@ namespace ObservableCollections {
     /// Managed proxy for a native generic delegate; the native class is built for each T by closing
     /// the open generic type.
     /// </summary>
-    public sealed class NotifyCollectionChangedEventHandler<T> : Il2CppSystem.MulticastDelegate
+    public sealed partial class NotifyCollectionChangedEventHandler<T> : Il2CppSystem.MulticastDelegate
     {
         private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
         private static readonly nint NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_NotifyCollectionChangedEventArgs_1_T_0;
