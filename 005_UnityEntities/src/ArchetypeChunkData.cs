@@ -4,8 +4,6 @@ using System.Runtime.InteropServices;
 using Il2CppInterop.Runtime;
 using Unity.Collections;
 using Unity.Collections.LowLevel.Unsafe;
-using Unity.Entities.LowLevel.Unsafe;
-using Unity.Jobs.LowLevel.Unsafe;
 using Unity.Mathematics;
 
 namespace Unity.Entities;

@@ -54,6 +54,6 @@ public struct BlobAssetHeader
 		NativeFieldInfoPtr_Allocator = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BlobAssetHeader>.NativeClassPtr, "Allocator");
 		NativeFieldInfoPtr_Hash = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BlobAssetHeader>.NativeClassPtr, "Hash");
 		NativeFieldInfoPtr_Padding = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BlobAssetHeader>.NativeClassPtr, "Padding");
-		NativeMethodInfoPtr_Invalidate_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BlobAssetHeader>.NativeClassPtr, 100663343u);
+		NativeMethodInfoPtr_Invalidate_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BlobAssetHeader>.NativeClassPtr, 100663343);
 	}
 }

@@ -58,16 +58,16 @@ public sealed class BlobAssetReference<T> : Il2CppSystem.ValueType where T : new
 		// it.
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BlobAssetReference<T>>.NativeClassPtr);
 		NativeFieldInfoPtr_m_data = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BlobAssetReference<T>>.NativeClassPtr, "m_data");
-		NativeMethodInfoPtr_get_IsCreated_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BlobAssetReference<T>>.NativeClassPtr, 100663350u);
-		NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BlobAssetReference<T>>.NativeClassPtr, 100663351u);
-		NativeMethodInfoPtr_get_Value_Public_get_byref_T_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BlobAssetReference<T>>.NativeClassPtr, 100663352u);
-		NativeMethodInfoPtr_TryRead_Public_Static_Boolean_U_Int32_byref_BlobAssetReference_1_T_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BlobAssetReference<T>>.NativeClassPtr, 100663353u);
-		NativeMethodInfoPtr_TryRead_Public_Static_Boolean_String_Int32_byref_BlobAssetReference_1_T_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BlobAssetReference<T>>.NativeClassPtr, 100663354u);
-		NativeMethodInfoPtr_TryReadInplace_Internal_Static_Boolean_ptr_Byte_Int64_Int32_byref_BlobAssetReference_1_T_byref_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BlobAssetReference<T>>.NativeClassPtr, 100663355u);
-		NativeMethodInfoPtr_op_Equality_Public_Static_Boolean_BlobAssetReference_1_T_BlobAssetReference_1_T_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BlobAssetReference<T>>.NativeClassPtr, 100663356u);
-		NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_BlobAssetReference_1_T_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BlobAssetReference<T>>.NativeClassPtr, 100663357u);
-		NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BlobAssetReference<T>>.NativeClassPtr, 100663358u);
-		NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BlobAssetReference<T>>.NativeClassPtr, 100663359u);
+		NativeMethodInfoPtr_get_IsCreated_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BlobAssetReference<T>>.NativeClassPtr, 100663350);
+		NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BlobAssetReference<T>>.NativeClassPtr, 100663351);
+		NativeMethodInfoPtr_get_Value_Public_get_byref_T_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BlobAssetReference<T>>.NativeClassPtr, 100663352);
+		NativeMethodInfoPtr_TryRead_Public_Static_Boolean_U_Int32_byref_BlobAssetReference_1_T_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BlobAssetReference<T>>.NativeClassPtr, 100663353);
+		NativeMethodInfoPtr_TryRead_Public_Static_Boolean_String_Int32_byref_BlobAssetReference_1_T_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BlobAssetReference<T>>.NativeClassPtr, 100663354);
+		NativeMethodInfoPtr_TryReadInplace_Internal_Static_Boolean_ptr_Byte_Int64_Int32_byref_BlobAssetReference_1_T_byref_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BlobAssetReference<T>>.NativeClassPtr, 100663355);
+		NativeMethodInfoPtr_op_Equality_Public_Static_Boolean_BlobAssetReference_1_T_BlobAssetReference_1_T_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BlobAssetReference<T>>.NativeClassPtr, 100663356);
+		NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_BlobAssetReference_1_T_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BlobAssetReference<T>>.NativeClassPtr, 100663357);
+		NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BlobAssetReference<T>>.NativeClassPtr, 100663358);
+		NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BlobAssetReference<T>>.NativeClassPtr, 100663359);
 	}
 
 	/// <summary>

@@ -50,11 +50,11 @@ public struct BlobAssetReferenceData
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BlobAssetReferenceData>.NativeClassPtr);
 		NativeFieldInfoPtr_m_Ptr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BlobAssetReferenceData>.NativeClassPtr, "m_Ptr");
 		NativeFieldInfoPtr_m_Align8Union = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BlobAssetReferenceData>.NativeClassPtr, "m_Align8Union");
-		NativeMethodInfoPtr_get_Header_Internal_get_ptr_BlobAssetHeader_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BlobAssetReferenceData>.NativeClassPtr, 100663344u);
-		NativeMethodInfoPtr_get_SerializedHash_Private_get_Int64_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BlobAssetReferenceData>.NativeClassPtr, 100663345u);
-		NativeMethodInfoPtr_set_SerializedHash_Private_set_Void_Int64_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BlobAssetReferenceData>.NativeClassPtr, 100663346u);
-		NativeMethodInfoPtr_Dispose_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BlobAssetReferenceData>.NativeClassPtr, 100663347u);
-		NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_BlobAssetReferenceData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BlobAssetReferenceData>.NativeClassPtr, 100663348u);
-		NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BlobAssetReferenceData>.NativeClassPtr, 100663349u);
+		NativeMethodInfoPtr_get_Header_Internal_get_ptr_BlobAssetHeader_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BlobAssetReferenceData>.NativeClassPtr, 100663344);
+		NativeMethodInfoPtr_get_SerializedHash_Private_get_Int64_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BlobAssetReferenceData>.NativeClassPtr, 100663345);
+		NativeMethodInfoPtr_set_SerializedHash_Private_set_Void_Int64_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BlobAssetReferenceData>.NativeClassPtr, 100663346);
+		NativeMethodInfoPtr_Dispose_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BlobAssetReferenceData>.NativeClassPtr, 100663347);
+		NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_BlobAssetReferenceData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BlobAssetReferenceData>.NativeClassPtr, 100663348);
+		NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BlobAssetReferenceData>.NativeClassPtr, 100663349);
 	}
 }

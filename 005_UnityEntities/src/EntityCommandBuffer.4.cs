@@ -3,7 +3,6 @@ using Unity.Collections;
 using Unity.Collections.LowLevel.Unsafe;
 using Unity.Jobs;
 using Unity.Mathematics;
-using Unity.Entities.LowLevel.Unsafe;
 using Unity.Properties;
 using Unity.Burst.CompilerServices;
 

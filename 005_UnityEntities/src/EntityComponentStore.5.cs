@@ -26,8 +26,8 @@ public sealed partial class EntityComponentStore : Il2CppSystem.ValueType
 			NativeFieldInfoPtr_ArchetypeTrackingHead = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ChunkListChanges>.NativeClassPtr, "ArchetypeTrackingHead");
 			// The token numbers identify methods in the native metadata and must match it exactly.
 			// Looking up the wrong token binds a different method.
-			NativeMethodInfoPtr_Init_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChunkListChanges>.NativeClassPtr, 100664303u);
-			NativeMethodInfoPtr_TrackArchetype_Public_Void_ptr_Archetype_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChunkListChanges>.NativeClassPtr, 100664304u);
+			NativeMethodInfoPtr_Init_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChunkListChanges>.NativeClassPtr, 100664303);
+			NativeMethodInfoPtr_TrackArchetype_Public_Void_ptr_Archetype_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChunkListChanges>.NativeClassPtr, 100664304);
 		}
 	}
 
@@ -79,7 +79,7 @@ public sealed partial class EntityComponentStore : Il2CppSystem.ValueType
 			NativeFieldInfoPtr_UseEnabledMask = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ChunkAndEnabledMask>.NativeClassPtr, "UseEnabledMask");
 			// CompareTo is bound by token rather than by name, since a name alone would not pick
 			// out a single overload.
-			NativeMethodInfoPtr_CompareTo_Public_Virtual_Final_New_Int32_ChunkAndEnabledMask_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChunkAndEnabledMask>.NativeClassPtr, 100664305u);
+			NativeMethodInfoPtr_CompareTo_Public_Virtual_Final_New_Int32_ChunkAndEnabledMask_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChunkAndEnabledMask>.NativeClassPtr, 100664305);
 		}
 	}
 
@@ -138,7 +138,7 @@ public sealed partial class EntityComponentStore : Il2CppSystem.ValueType
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ArchetypeChunkFilter>.NativeClassPtr);
 			NativeFieldInfoPtr_Archetype = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ArchetypeChunkFilter>.NativeClassPtr, "Archetype");
 			NativeFieldInfoPtr_SharedComponentValues = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ArchetypeChunkFilter>.NativeClassPtr, "SharedComponentValues");
-			NativeMethodInfoPtr__ctor_Public_Void_ptr_Archetype_SharedComponentValues_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ArchetypeChunkFilter>.NativeClassPtr, 100664306u);
+			NativeMethodInfoPtr__ctor_Public_Void_ptr_Archetype_SharedComponentValues_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ArchetypeChunkFilter>.NativeClassPtr, 100664306);
 		}
 	}
 
@@ -283,7 +283,7 @@ public sealed partial class EntityComponentStore : Il2CppSystem.ValueType
 			NativeFieldInfoPtr_NewState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GetCreatedAndDestroyedEntitiesJob>.NativeClassPtr, "NewState");
 			NativeFieldInfoPtr_CreatedEntities = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GetCreatedAndDestroyedEntitiesJob>.NativeClassPtr, "CreatedEntities");
 			NativeFieldInfoPtr_DestroyedEntities = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GetCreatedAndDestroyedEntitiesJob>.NativeClassPtr, "DestroyedEntities");
-			NativeMethodInfoPtr_Execute_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GetCreatedAndDestroyedEntitiesJob>.NativeClassPtr, 100664307u);
+			NativeMethodInfoPtr_Execute_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GetCreatedAndDestroyedEntitiesJob>.NativeClassPtr, 100664307);
 		}
 	}
 
@@ -396,22 +396,22 @@ public sealed partial class EntityComponentStore : Il2CppSystem.ValueType
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<EntityStore>.NativeClassPtr);
 			NativeFieldInfoPtr_m_DataBlocks = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EntityStore>.NativeClassPtr, "m_DataBlocks");
 			NativeFieldInfoPtr_m_EntityCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EntityStore>.NativeClassPtr, "m_EntityCount");
-			NativeMethodInfoPtr_Exists_Internal_Boolean_Entity_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EntityStore>.NativeClassPtr, 100664308u);
-			NativeMethodInfoPtr_SetEntityInChunk_Public_Void_Entity_EntityInChunk_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EntityStore>.NativeClassPtr, 100664309u);
-			NativeMethodInfoPtr_SetEntityVersion_Public_Void_Entity_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EntityStore>.NativeClassPtr, 100664310u);
-			NativeMethodInfoPtr_GetEntityInChunk_Public_EntityInChunk_Entity_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EntityStore>.NativeClassPtr, 100664311u);
+			NativeMethodInfoPtr_Exists_Internal_Boolean_Entity_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EntityStore>.NativeClassPtr, 100664308);
+			NativeMethodInfoPtr_SetEntityInChunk_Public_Void_Entity_EntityInChunk_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EntityStore>.NativeClassPtr, 100664309);
+			NativeMethodInfoPtr_SetEntityVersion_Public_Void_Entity_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EntityStore>.NativeClassPtr, 100664310);
+			NativeMethodInfoPtr_GetEntityInChunk_Public_EntityInChunk_Entity_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EntityStore>.NativeClassPtr, 100664311);
 			// One AllocateEntities overload takes a NativeArray, while the next two take a raw
 			// pointer and count, and the last of them also takes a target chunk and an index.
-			NativeMethodInfoPtr_AllocateEntities_Internal_Void_NativeArray_1_Entity_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EntityStore>.NativeClassPtr, 100664312u);
-			NativeMethodInfoPtr_AllocateEntities_Internal_Void_ptr_Entity_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EntityStore>.NativeClassPtr, 100664313u);
-			NativeMethodInfoPtr_AllocateEntities_Internal_Void_ptr_Entity_Int32_ChunkIndex_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EntityStore>.NativeClassPtr, 100664314u);
-			NativeMethodInfoPtr_DeallocateEntities_Internal_Void_ptr_Entity_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EntityStore>.NativeClassPtr, 100664315u);
-			NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EntityStore>.NativeClassPtr, 100664316u);
+			NativeMethodInfoPtr_AllocateEntities_Internal_Void_NativeArray_1_Entity_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EntityStore>.NativeClassPtr, 100664312);
+			NativeMethodInfoPtr_AllocateEntities_Internal_Void_ptr_Entity_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EntityStore>.NativeClassPtr, 100664313);
+			NativeMethodInfoPtr_AllocateEntities_Internal_Void_ptr_Entity_Int32_ChunkIndex_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EntityStore>.NativeClassPtr, 100664314);
+			NativeMethodInfoPtr_DeallocateEntities_Internal_Void_ptr_Entity_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EntityStore>.NativeClassPtr, 100664315);
+			NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EntityStore>.NativeClassPtr, 100664316);
 			// GetEntityName is likewise overloaded, one form taking an Entity and the other an
 			// int, so each gets its own token.
-			NativeMethodInfoPtr_GetEntityName_Internal_EntityName_Entity_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EntityStore>.NativeClassPtr, 100664317u);
-			NativeMethodInfoPtr_GetEntityName_Internal_EntityName_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EntityStore>.NativeClassPtr, 100664318u);
-			NativeMethodInfoPtr_SetEntityName_Public_Void_Entity_EntityName_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EntityStore>.NativeClassPtr, 100664319u);
+			NativeMethodInfoPtr_GetEntityName_Internal_EntityName_Entity_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EntityStore>.NativeClassPtr, 100664317);
+			NativeMethodInfoPtr_GetEntityName_Internal_EntityName_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EntityStore>.NativeClassPtr, 100664318);
+			NativeMethodInfoPtr_SetEntityName_Public_Void_Entity_EntityName_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EntityStore>.NativeClassPtr, 100664319);
 		}
 	}
 }

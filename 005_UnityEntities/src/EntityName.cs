@@ -35,8 +35,8 @@ public struct EntityName
 		NativeFieldInfoPtr_Index = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EntityName>.NativeClassPtr, "Index");
 		// Methods are resolved by metadata token rather than by name, so these constants must
 		// match the loaded Unity.Entities assembly.
-		NativeMethodInfoPtr_ToFixedString_Public_Void_byref_FixedString64Bytes_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EntityName>.NativeClassPtr, 100664587u);
-		NativeMethodInfoPtr_ToString_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EntityName>.NativeClassPtr, 100664588u);
-		NativeMethodInfoPtr_SetFixedString_Public_Void_byref_FixedString64Bytes_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EntityName>.NativeClassPtr, 100664589u);
+		NativeMethodInfoPtr_ToFixedString_Public_Void_byref_FixedString64Bytes_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EntityName>.NativeClassPtr, 100664587);
+		NativeMethodInfoPtr_ToString_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EntityName>.NativeClassPtr, 100664588);
+		NativeMethodInfoPtr_SetFixedString_Public_Void_byref_FixedString64Bytes_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EntityName>.NativeClassPtr, 100664589);
 	}
 }

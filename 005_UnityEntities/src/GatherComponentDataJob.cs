@@ -5,7 +5,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using UnityEngine;
 using Il2CppInterop.Runtime.Runtime;
 using System.Runtime.CompilerServices;
-using Il2CppInterop.Common.XrefScans;
 using Unity.Collections.LowLevel.Unsafe;
 
 namespace Unity.Entities;

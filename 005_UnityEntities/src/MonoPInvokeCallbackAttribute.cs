@@ -1,7 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using Unity.Assertions;
-using AOT;
 
 #if UNITY_DOTSRUNTIME
 using Unity.TinyFoundation;

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using Unity.Entities;
-using Unity.Entities.LowLevel.Unsafe;
 using Unity.Mathematics;
 using UnityEngine;
 using UnityEngine.Bindings;
@@ -9,11 +8,9 @@ using UnityEngine.Scripting;
 using Unity.Entities.Content;
 using Unity.Collections;
 using Unity.Collections.LowLevel.Unsafe;
-using UnityEngine.Scripting.APIUpdating;
 using il2cpp = Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Common;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 namespace Unity.Entities {

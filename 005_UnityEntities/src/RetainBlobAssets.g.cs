@@ -1,6 +1,5 @@
 using System;
 using Unity.Entities;
-using Unity.Entities.LowLevel.Unsafe;
 using Unity.Mathematics;
 using UnityEngine;
 using UnityEngine.Bindings;
@@ -12,11 +11,9 @@ using Unity.Serialization.Json;
 using Unity.Serialization.Binary;
 using Unity.Collections;
 using Unity.Collections.LowLevel.Unsafe;
-using UnityEngine.Scripting.APIUpdating;
 using il2cpp = Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Common;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 namespace Unity.Entities {

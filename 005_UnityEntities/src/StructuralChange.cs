@@ -9,7 +9,6 @@ using Il2CppSystem;
 using Unity.Mathematics;
 using Unity.Burst.CompilerServices;
 using Unity.Collections.LowLevel.Unsafe;
-using Unity.Entities.Exposed;
 
 namespace Unity.Entities;
 

@@ -1,13 +1,11 @@
  using System;
 using System.Runtime.CompilerServices;
-using AOT;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Unity.Collections.LowLevel.Unsafe;
-using Unity.Entities.LowLevel.Unsafe;
 using UnityEngine;
 using UnityEngine.Rendering;
 

@@ -9,7 +9,7 @@ namespace Unity.Entities
     ///     static class
     ///     handles allocation and look-up of those IDs.
     /// </summary>
-    public static unsafe partial class TypeManager
+    public abstract unsafe partial class TypeManager
     {
         /// <summary>
         ///     Holds the index of a shared component type.

@@ -5,7 +5,6 @@ using System.Runtime.InteropServices;
 using Unity.Assertions;
 using Unity.Burst.LowLevel;
 using UnityEngine.Scripting;
-using Unity.Entities.LowLevel.Unsafe;
 using Unity.Mathematics;
 using System.Reflection;
 using Unity.Collections;

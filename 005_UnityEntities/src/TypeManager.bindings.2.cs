@@ -9,7 +9,6 @@ using Il2CppInterop.Runtime.Runtime;
 using Unity.Burst;
 using Unity.Collections;
 using Unity.Collections.LowLevel.Unsafe;
-using Unity.Entities.LowLevel.Unsafe;
 using UnityEngine;
 using UnityEngine.Scripting;
 namespace Unity.Entities

@@ -9,12 +9,9 @@ using BindingFlags = System.Reflection.BindingFlags;
 using Assembly = System.Reflection.Assembly;
 using System.Reflection;
 using System.Runtime.CompilerServices;
-using Unity.Assertions;
 using System.Diagnostics;
-using AOT;
 using Debug = UnityEngine.Debug;
 using Unity.Mathematics;
-using DebugEx = Unity.Entities.Hybrid.Internal.DebugEx;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 

@@ -1,9 +1,7 @@
 using Unity.Mathematics;
 using System;
-using Unity.Assertions;
 using Unity.Burst;
 using Unity.Collections.LowLevel.Unsafe;
-using Unity.Entities.LowLevel.Unsafe;
 using System.Collections.Generic;
 using Unity.Collections;
 using UnityEngine;

@@ -5,7 +5,6 @@ using Unity.Burst;
 using Unity.Collections;
 using Unity.Collections.LowLevel.Unsafe;
 using Unity.Entities;
-using Unity.Entities.LowLevel.Unsafe;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace Unity.Entities

@@ -26,6 +26,15 @@ public sealed partial class WithNoneAttribute : Il2CppSystem.Attribute
 	{
 	}
 
+	public unsafe WithNoneAttribute(Il2CppReferenceArray<Il2CppSystem.Type> types)
+		: base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<WithNoneAttribute>.NativeClassPtr))
+	{
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(types);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Il2CppReferenceArray_1_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
 	public WithNoneAttribute(IntPtr pointer)
 		: base(pointer)
 	{

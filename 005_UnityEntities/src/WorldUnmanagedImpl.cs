@@ -21,7 +21,6 @@ using Unity.Collections.LowLevel.Unsafe;
 using Unity.Mathematics;
 using Unity.Burst;
 using Unity.Burst.Intrinsics;
-using Unity.Entities.LowLevel.Unsafe;
 using Unity.Jobs;
 using Unity.Profiling;
 using Unity.Profiling.LowLevel;

@@ -7,7 +7,7 @@ using Unity.Collections.LowLevel.Unsafe;
 
 namespace Unity.Collections
 {
-    public sealed class NativeList<T> : Il2CppSystem.ValueType
+    public sealed unsafe class NativeList<T> : Il2CppSystem.ValueType
     {
         private static readonly IntPtr NativeFieldInfoPtr_m_ListData;
 
@@ -22,13 +22,11 @@ namespace Unity.Collections
 
         public NativeList(Allocator allocator) : this(1, allocator) { }
 
-        /// <summary>A new list: its UnsafeList value is a native object of its own, and the elements a block of unmanaged memory.</summary>
+        /// <summary>A new list: its UnsafeList value is a block of its own, and the elements a block of unmanaged memory.</summary>
         public NativeList(int initialCapacity, Allocator allocator)
             : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NativeList<T>>.NativeClassPtr))
         {
-            IntPtr list = IL2CPP.il2cpp_object_unbox(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UnsafeList<T>>.NativeClassPtr));
-            UnsafeList<T>.Initialize(list, initialCapacity, allocator);
-            m_ListData = list;
+            m_ListData = (IntPtr)UnsafeList<T>.Create(initialCapacity, allocator);
         }
 
         /// <summary>The address of the list's UnsafeList value.</summary>
@@ -38,21 +36,27 @@ namespace Unity.Collections
             set => *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ListData)) = value;
         }
 
-        public bool IsCreated => UnsafeList<T>.IsCreatedAt(m_ListData);
-        public int Length => UnsafeList<T>.LengthAt(m_ListData);
-        public int Capacity => UnsafeList<T>.CapacityAt(m_ListData);
+        UnsafeList<T>* List => (UnsafeList<T>*)m_ListData;
+
+        public bool IsCreated => List != null && List->IsCreated;
+        public int Length => List == null ? 0 : List->Length;
+        public int Capacity => List == null ? 0 : List->Capacity;
 
         public T this[int index]
         {
-            get => UnsafeList<T>.Get(m_ListData, index);
-            set => UnsafeList<T>.Set(m_ListData, index, value);
+            get => List == null ? throw new IndexOutOfRangeException($"Index {index} is out of range of '0' Length.") : (*List)[index];
+            set { if (List == null) throw new IndexOutOfRangeException($"Index {index} is out of range of '0' Length."); (*List)[index] = value; }
         }
 
-        public void Add(T value) => UnsafeList<T>.AddAt(m_ListData, value);
+        public void Add(T value)
+        {
+            if (List == null) throw new InvalidOperationException("The list has not been allocated.");
+            List->Add(value);
+        }
 
-        public void Clear() => UnsafeList<T>.ClearAt(m_ListData);
+        public void Clear() { if (List != null) List->Clear(); }
 
         /// <summary>Frees the elements; every copy of this list then reads as not created.</summary>
-        public void Dispose() => UnsafeList<T>.DisposeAt(m_ListData);
+        public void Dispose() { if (List != null) List->Dispose(); }
     }
 }

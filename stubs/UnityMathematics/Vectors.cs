@@ -1,4 +1,4 @@
-// Stand-in for Unity.Mathematics' vector and rotation types (float2, float3, quaternion, int3): plain
+// Stand-in for Unity.Mathematics' vector and rotation types (float2, float3, quaternion, int3, uint4): plain
 // blittable structs with the layout that the proxies read from native memory (two, three or four
 // 4-byte components in order) and the component-wise float3 arithmetic.
 using System;
@@ -82,5 +82,22 @@ namespace Unity.Mathematics
         public override bool Equals(object o) => o is quaternion other && Equals(other);
         public override int GetHashCode() => HashCode.Combine(x, y, z, w);
         public override string ToString() => string.Format(CultureInfo.InvariantCulture, "quaternion({0}f, {1}f, {2}f, {3}f)", x, y, z, w);
+    }
+
+    /// <summary>Four unsigned components (a 128-bit value such as a hash), 16 bytes.</summary>
+    [Serializable]
+    public struct uint4 : IEquatable<uint4>
+    {
+        public uint x;
+        public uint y;
+        public uint z;
+        public uint w;
+
+        public uint4(uint x, uint y, uint z, uint w) { this.x = x; this.y = y; this.z = z; this.w = w; }
+
+        public bool Equals(uint4 other) => x == other.x && y == other.y && z == other.z && w == other.w;
+        public override bool Equals(object o) => o is uint4 other && Equals(other);
+        public override int GetHashCode() => HashCode.Combine(x, y, z, w);
+        public override string ToString() => string.Format(CultureInfo.InvariantCulture, "uint4({0}, {1}, {2}, {3})", x, y, z, w);
     }
 }

@@ -1,5 +1,4 @@
 using System;
-using Unity.Entities.LowLevel.Unsafe;
 using Unity.Mathematics;
 using AOT;
 using Unity.Collections;

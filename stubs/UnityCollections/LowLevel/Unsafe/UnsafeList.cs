@@ -1,110 +1,118 @@
-// Stand-in for Unity.Collections.LowLevel.Unsafe.UnsafeList<T> as the game's code sees it: a proxy
-// of the native value (a boxed object holding Ptr, m_length, m_capacity and Allocator), whose
-// elements live in a real block of unmanaged memory. The static helpers work on an unboxed value
-// wherever it sits, which is how NativeList<T> shares one list between its copies.
+// Stand-in for Unity.Collections.LowLevel.Unsafe.UnsafeList<T>: the native list value itself (Ptr,
+// m_length, m_capacity, Allocator, in that order), a plain struct so that the code can hold it by
+// value, box it (a proxy reads a field of this type with `new UnsafeList<T>(boxedObject)`, which
+// copies the value out of the box) and point at it (`UnsafeList<T>*` with Create/Destroy). Its
+// elements live in a real block of unmanaged memory; a copy of the value shares that block.
 using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
 using Il2CppInterop.Runtime;
 
 namespace Unity.Collections.LowLevel.Unsafe
 {
-    public sealed class UnsafeList<T> : Il2CppSystem.ValueType
+    [StructLayout(LayoutKind.Sequential)]
+    public unsafe struct UnsafeList<T>
     {
-        private static readonly IntPtr NativeFieldInfoPtr_Ptr;
-        private static readonly IntPtr NativeFieldInfoPtr_m_length;
-        private static readonly IntPtr NativeFieldInfoPtr_m_capacity;
-        private static readonly IntPtr NativeFieldInfoPtr_Allocator;
+        /// <summary>The elements' block (each element as <see cref="Element{T}"/> stores it).</summary>
+        public IntPtr Ptr;
+        public int m_length;
+        public int m_capacity;
+        public Allocator Allocator;
 
         static UnsafeList()
         {
             Il2CppClassPointerStore<UnsafeList<T>>.NativeClassPtr = GenericClass.Close("Unity.Collections.LowLevel.Unsafe", "UnsafeList`1", Il2CppClassPointerStore<T>.NativeClassPtr);
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UnsafeList<T>>.NativeClassPtr);
-            NativeFieldInfoPtr_Ptr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnsafeList<T>>.NativeClassPtr, "Ptr");
-            NativeFieldInfoPtr_m_length = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnsafeList<T>>.NativeClassPtr, "m_length");
-            NativeFieldInfoPtr_m_capacity = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnsafeList<T>>.NativeClassPtr, "m_capacity");
-            NativeFieldInfoPtr_Allocator = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnsafeList<T>>.NativeClassPtr, "Allocator");
         }
 
-        public UnsafeList(IntPtr pointer) : base(pointer) { }
+        /// <summary>The value held by a boxed native object (a copy: it shares the elements, not the header).</summary>
+        public UnsafeList(IntPtr boxedObject)
+        {
+            this = boxedObject == IntPtr.Zero ? default : *(UnsafeList<T>*)IL2CPP.il2cpp_object_unbox(boxedObject);
+        }
 
         public UnsafeList(int initialCapacity, Allocator allocator)
-            : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UnsafeList<T>>.NativeClassPtr))
-        {
-            Initialize(Data, initialCapacity, allocator);
-        }
-
-        IntPtr Data => IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
-
-        public unsafe IntPtr Ptr { get => *(IntPtr*)At(Data, NativeFieldInfoPtr_Ptr); set => *(IntPtr*)At(Data, NativeFieldInfoPtr_Ptr) = value; }
-        public unsafe int m_length { get => *(int*)At(Data, NativeFieldInfoPtr_m_length); set => *(int*)At(Data, NativeFieldInfoPtr_m_length) = value; }
-        public unsafe int m_capacity { get => *(int*)At(Data, NativeFieldInfoPtr_m_capacity); set => *(int*)At(Data, NativeFieldInfoPtr_m_capacity) = value; }
-        public unsafe Allocator Allocator { get => *(Allocator*)At(Data, NativeFieldInfoPtr_Allocator); set => *(Allocator*)At(Data, NativeFieldInfoPtr_Allocator) = value; }
-
-        public bool IsCreated => IsCreatedAt(Data);
-        public int Length => LengthAt(Data);
-        public int Capacity => CapacityAt(Data);
-        public T this[int index] { get => Get(Data, index); set => Set(Data, index, value); }
-        public void Add(T value) => AddAt(Data, value);
-        public void Clear() => ClearAt(Data);
-        public void Dispose() => DisposeAt(Data);
-
-        // The same operations on an unboxed value at `data` (a field offset counts from the start
-        // of the boxed object, whose value begins 16 bytes in).
-        static IntPtr At(IntPtr data, IntPtr field) => data + (IL2CPP.il2cpp_field_get_offset(field) - 16);
-
-        internal static unsafe void Initialize(IntPtr data, int initialCapacity, Allocator allocator)
         {
             if (initialCapacity < 0) throw new ArgumentOutOfRangeException(nameof(initialCapacity));
-            int capacity = Math.Max(initialCapacity, 1);
-            *(IntPtr*)At(data, NativeFieldInfoPtr_Ptr) = AllocatorMemory.Allocate((long)capacity * Element<T>.Size, allocator);
-            *(int*)At(data, NativeFieldInfoPtr_m_length) = 0;
-            *(int*)At(data, NativeFieldInfoPtr_m_capacity) = capacity;
-            *(Allocator*)At(data, NativeFieldInfoPtr_Allocator) = allocator;
+            m_capacity = Math.Max(initialCapacity, 1);
+            Ptr = AllocatorMemory.Allocate((long)m_capacity * Element<T>.Size, allocator);
+            m_length = 0;
+            Allocator = allocator;
         }
 
-        internal static unsafe bool IsCreatedAt(IntPtr data) => data != IntPtr.Zero && *(IntPtr*)At(data, NativeFieldInfoPtr_Ptr) != IntPtr.Zero;
-
-        internal static unsafe int LengthAt(IntPtr data) => IsCreatedAt(data) ? *(int*)At(data, NativeFieldInfoPtr_m_length) : 0;
-
-        internal static unsafe int CapacityAt(IntPtr data) => IsCreatedAt(data) ? *(int*)At(data, NativeFieldInfoPtr_m_capacity) : 0;
-
-        static unsafe IntPtr ElementAt(IntPtr data, int index)
+        /// <summary>A list value of its own in unmanaged memory; free it with <see cref="Destroy"/>.</summary>
+        public static UnsafeList<T>* Create(int initialCapacity, Allocator allocator)
         {
-            if ((uint)index >= (uint)LengthAt(data)) throw new IndexOutOfRangeException($"Index {index} is out of range of '{LengthAt(data)}' Length.");
-            return *(IntPtr*)At(data, NativeFieldInfoPtr_Ptr) + index * Element<T>.Size;
+            var list = (UnsafeList<T>*)AllocatorMemory.Allocate(sizeof(UnsafeList<T>), allocator);
+            *list = new UnsafeList<T>(initialCapacity, allocator);
+            return list;
         }
 
-        internal static T Get(IntPtr data, int index) => Element<T>.Read(ElementAt(data, index));
-
-        internal static void Set(IntPtr data, int index, T value) => Element<T>.Write(ElementAt(data, index), value);
-
-        internal static unsafe void AddAt(IntPtr data, T value)
+        /// <summary>Frees the elements of a list made by <see cref="Create"/> and the list value itself.</summary>
+        public static void Destroy(UnsafeList<T>* list)
         {
-            if (!IsCreatedAt(data)) throw new InvalidOperationException("The list has not been allocated.");
-            int length = *(int*)At(data, NativeFieldInfoPtr_m_length);
-            int capacity = *(int*)At(data, NativeFieldInfoPtr_m_capacity);
-            if (length == capacity)
+            if (list == null) throw new ArgumentNullException(nameof(list));
+            list->Dispose();
+            AllocatorMemory.Free((IntPtr)list);
+        }
+
+        public bool IsCreated => Ptr != IntPtr.Zero;
+        public int Length => IsCreated ? m_length : 0;
+        public int Capacity => IsCreated ? m_capacity : 0;
+
+        public T this[int index]
+        {
+            get => Element<T>.Read(Slot(index));
+            set => Element<T>.Write(Slot(index), value);
+        }
+
+        /// <summary>The element itself, for an element stored inline (a plain value).</summary>
+        public ref T ElementAt(int index)
+        {
+            if (!typeof(T).IsValueType) throw new NotSupportedException($"{typeof(T)} elements are native objects; read them with the indexer.");
+            return ref System.Runtime.CompilerServices.Unsafe.AsRef<T>((void*)Slot(index));
+        }
+
+        IntPtr Slot(int index)
+        {
+            if ((uint)index >= (uint)Length) throw new IndexOutOfRangeException($"Index {index} is out of range of '{Length}' Length.");
+            return Ptr + index * Element<T>.Size;
+        }
+
+        public void Add(T value)
+        {
+            if (!IsCreated) throw new InvalidOperationException("The list has not been allocated.");
+            if (m_length == m_capacity)
             {
-                int grown = Math.Max(capacity * 2, 8);
-                ref IntPtr ptr = ref *(IntPtr*)At(data, NativeFieldInfoPtr_Ptr);
-                ptr = AllocatorMemory.Resize(ptr, (long)capacity * Element<T>.Size, (long)grown * Element<T>.Size);
-                *(int*)At(data, NativeFieldInfoPtr_m_capacity) = grown;
+                int grown = Math.Max(m_capacity * 2, 8);
+                Ptr = AllocatorMemory.Resize(Ptr, (long)m_capacity * Element<T>.Size, (long)grown * Element<T>.Size);
+                m_capacity = grown;
             }
-            *(int*)At(data, NativeFieldInfoPtr_m_length) = length + 1;
-            Element<T>.Write(*(IntPtr*)At(data, NativeFieldInfoPtr_Ptr) + length * Element<T>.Size, value);
+            AddNoResize(value);
         }
 
-        internal static unsafe void ClearAt(IntPtr data)
+        /// <summary>Adds an element within the capacity that the list already has.</summary>
+        public void AddNoResize(T value)
         {
-            if (IsCreatedAt(data)) *(int*)At(data, NativeFieldInfoPtr_m_length) = 0;
+            if (!IsCreated) throw new InvalidOperationException("The list has not been allocated.");
+            if (m_length >= m_capacity) throw new InvalidOperationException($"AddNoResize: the list is full (capacity {m_capacity}).");
+            m_length++;
+            Element<T>.Write(Slot(m_length - 1), value);
         }
 
-        internal static unsafe void DisposeAt(IntPtr data)
+        public void Clear()
         {
-            if (!IsCreatedAt(data)) return;
-            AllocatorMemory.Free(*(IntPtr*)At(data, NativeFieldInfoPtr_Ptr));
-            *(IntPtr*)At(data, NativeFieldInfoPtr_Ptr) = IntPtr.Zero;
-            *(int*)At(data, NativeFieldInfoPtr_m_length) = 0;
-            *(int*)At(data, NativeFieldInfoPtr_m_capacity) = 0;
+            if (IsCreated) m_length = 0;
+        }
+
+        /// <summary>Frees the elements; this value then reads as not created (other copies keep a dangling header).</summary>
+        public void Dispose()
+        {
+            if (!IsCreated) return;
+            AllocatorMemory.Free(Ptr);
+            Ptr = IntPtr.Zero;
+            m_length = 0;
+            m_capacity = 0;
         }
     }
 }
