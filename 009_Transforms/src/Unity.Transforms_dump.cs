@@ -25,7 +25,7 @@ public class __UnmanagedPostProcessorOutput__17410405008362739185 : Il2CppSystem
 		IntPtr exc = default(IntPtr);
 		// The call is static, so the instance pointer is zero and there are no arguments. The
 		// return pointer is never used.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EarlyInit_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EarlyInit_Public_Static_Void_0, IntPtr.Zero, null, out exc);
 		// A native exception comes back through exc and is raised here as a managed exception, so
 		// it has to come right after the invoke.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -62,7 +62,7 @@ public class __JobReflectionRegistrationOutput__17410405008362739185 : Il2CppSys
 	public unsafe static void CreateJobReflectionData()
 	{
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateJobReflectionData_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateJobReflectionData_Public_Static_Void_0, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -71,7 +71,7 @@ public class __JobReflectionRegistrationOutput__17410405008362739185 : Il2CppSys
 	public unsafe static void EarlyInit()
 	{
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EarlyInit_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EarlyInit_Public_Static_Void_0, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -103,7 +103,7 @@ public abstract class BurstDirectCallInitializer : Il2CppSystem.Object
 	public unsafe static void Initialize()
 	{
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Private_Static_Void_0, IntPtr.Zero, null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Private_Static_Void_0, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

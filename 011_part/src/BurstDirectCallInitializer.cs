@@ -16,7 +16,7 @@ public abstract class BurstDirectCallInitializer : Il2CppSystem.Object {
 		IntPtr exception = IntPtr.Zero;
 		// A zero instance pointer is used because Initialize is static. The native method is
 		// private, and this public stub is the only way to reach it.
-		IL2CPP.il2cpp_runtime_invoke(BurstDirectCallInitializer.NativeMethodInfoPtr_Initialize_Private_Static_Void_0, IntPtr.Zero, null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(BurstDirectCallInitializer.NativeMethodInfoPtr_Initialize_Private_Static_Void_0, IntPtr.Zero, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -2,7 +2,6 @@ using System;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.Runtime;
 
 public class __JobReflectionRegistrationOutput__16892858388369750051 : Il2CppSystem.Object {
@@ -23,7 +22,7 @@ public class __JobReflectionRegistrationOutput__16892858388369750051 : Il2CppSys
 		IntPtr exception = IntPtr.Zero;
 		// The call is static, so no instance is passed. A native exception is passed back through
 		// exception rather than thrown across the boundary.
-		IL2CPP.il2cpp_runtime_invoke(__JobReflectionRegistrationOutput__16892858388369750051.NativeMethodInfoPtr_CreateJobReflectionData_Public_Static_Void_0, IntPtr.Zero, null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(__JobReflectionRegistrationOutput__16892858388369750051.NativeMethodInfoPtr_CreateJobReflectionData_Public_Static_Void_0, IntPtr.Zero, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -32,7 +31,7 @@ public class __JobReflectionRegistrationOutput__16892858388369750051 : Il2CppSys
 	public unsafe static void EarlyInit()
 	{
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(__JobReflectionRegistrationOutput__16892858388369750051.NativeMethodInfoPtr_EarlyInit_Public_Static_Void_0, IntPtr.Zero, null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(__JobReflectionRegistrationOutput__16892858388369750051.NativeMethodInfoPtr_EarlyInit_Public_Static_Void_0, IntPtr.Zero, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -16,7 +16,7 @@ public class __UnmanagedPostProcessorOutput__16892858388369750051 : Il2CppSystem
 		// code threw.
 		IntPtr exception = IntPtr.Zero;
 		// The instance pointer is zero because the target is static.
-		IL2CPP.il2cpp_runtime_invoke(__UnmanagedPostProcessorOutput__16892858388369750051.NativeMethodInfoPtr_EarlyInit_Public_Static_Void_0, IntPtr.Zero, null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(__UnmanagedPostProcessorOutput__16892858388369750051.NativeMethodInfoPtr_EarlyInit_Public_Static_Void_0, IntPtr.Zero, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -5,7 +5,6 @@ using Unity.Entities;
 using Unity.Entities.Serialization.DotsSerialization;
 using Unity.Entities.Serialization;
 using Unity.Burst;
-using Unity.Entities.LowLevel.Unsafe;
 using UnityEngine;
 using UnityEngine.Scripting;
 using Unity.Scenes;

@@ -23,7 +23,7 @@ public abstract class EditorUpdateUtility : Il2CppSystem.Object
         var exception = default(IntPtr);
         // A static method takes IntPtr.Zero as its instance. The boxed result of a void call is
         // never read.
-        var ___retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EditModeQueuePlayerLoopUpdate_Public_Static_Void_0, IntPtr.Zero, null, ref exception);
+        var ___retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EditModeQueuePlayerLoopUpdate_Public_Static_Void_0, IntPtr.Zero, null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

@@ -24,7 +24,7 @@ public abstract class FileUtilityHybrid : Il2CppSystem.Object
         // The managed string is copied into a new runtime string, because the native side cannot
         // read a .NET string.
         __arg0[0] = IL2CPP.ManagedStringToIl2Cpp(path);
-        var ___retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FileExists_Public_Static_Boolean_String_0, IntPtr.Zero, (void**)__arg0, ref exception);
+        var ___retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FileExists_Public_Static_Boolean_String_0, IntPtr.Zero, (void**)__arg0, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The bool comes back boxed. Unboxing yields a pointer to its payload. This is reached
         // only when no exception was raised.

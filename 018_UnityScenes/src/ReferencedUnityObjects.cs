@@ -58,7 +58,7 @@ public class ReferencedUnityObjects : ScriptableObject
         // The chained constructor only allocates the native object. This invoke runs its native
         // constructor, so both steps are needed before use.
         var exception = default(IntPtr);
-        var ___retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        var ___retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

@@ -236,7 +236,7 @@ public class ResolveSceneReferenceSystem : SystemBase
 			IntPtr intPtr4 = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr3);
 			// The handle is invoked directly, with no virtual lookup, because a value type's
 			// method cannot be overridden.
-			IntPtr intPtr5 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___AssignHandles_Public_Void_byref_SystemState_0, intPtr4, (void**)ptr, ref intPtr);
+			IntPtr intPtr5 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___AssignHandles_Public_Void_byref_SystemState_0, intPtr4, (void**)ptr, out intPtr);
 			// Rethrows any native exception that the invoke wrote into intPtr.
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
@@ -408,7 +408,7 @@ public class ResolveSceneReferenceSystem : SystemBase
 		IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// A native exception is written into intPtr, not thrown across the boundary. The next line
 		// turns it into a managed exception, so that check must stay directly after the invoke.
-		IntPtr intPtr4 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(intPtr2, intPtr3, (void**)parms, ref intPtr);
+		IntPtr intPtr4 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(intPtr2, intPtr3, (void**)parms, out intPtr);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -422,7 +422,7 @@ public class ResolveSceneReferenceSystem : SystemBase
 		// Dispatched virtually for the same reason as OnCreate, so a subclass's teardown runs.
 		IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDestroy_Protected_Virtual_Void_0);
 		IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr4 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(intPtr2, intPtr3, (void**)parms, ref intPtr);
+		IntPtr intPtr4 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(intPtr2, intPtr3, (void**)parms, out intPtr);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -436,7 +436,7 @@ public class ResolveSceneReferenceSystem : SystemBase
 		// Dispatched virtually, so an overriding native update runs instead of this class's own.
 		IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnUpdate_Protected_Virtual_Void_0);
 		IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr4 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(intPtr2, intPtr3, (void**)parms, ref intPtr);
+		IntPtr intPtr4 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(intPtr2, intPtr3, (void**)parms, out intPtr);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -451,7 +451,7 @@ public class ResolveSceneReferenceSystem : SystemBase
 		IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// Private, non-virtual native method, so the cached handle is invoked directly with no
 		// virtual lookup.
-		IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResolveSceneReferenceSystem_2E14F795_LambdaJob_0_Execute_Private_Void_0, intPtr2, (void**)parms, ref intPtr);
+		IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResolveSceneReferenceSystem_2E14F795_LambdaJob_0_Execute_Private_Void_0, intPtr2, (void**)parms, out intPtr);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -464,7 +464,7 @@ public class ResolveSceneReferenceSystem : SystemBase
 		void** parms = null;
 		IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// Invoked directly through its cached handle, like the first lambda job.
-		IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResolveSceneReferenceSystem_2E14F795_LambdaJob_1_Execute_Private_Void_0, intPtr2, (void**)parms, ref intPtr);
+		IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResolveSceneReferenceSystem_2E14F795_LambdaJob_1_Execute_Private_Void_0, intPtr2, (void**)parms, out intPtr);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -482,7 +482,7 @@ public class ResolveSceneReferenceSystem : SystemBase
 		IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// Here the receiver is the system object itself, because it is a reference type and is
 		// passed boxed.
-		IntPtr intPtr4 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___AssignQueries_Private_Void_byref_SystemState_0, intPtr3, (void**)ptr, ref intPtr);
+		IntPtr intPtr4 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___AssignQueries_Private_Void_byref_SystemState_0, intPtr3, (void**)ptr, out intPtr);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -496,7 +496,7 @@ public class ResolveSceneReferenceSystem : SystemBase
 		// Dispatched virtually, like the other lifecycle hooks.
 		IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnCreateForCompiler_Protected_Virtual_Void_0);
 		IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr4 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(intPtr2, intPtr3, (void**)parms, ref intPtr);
+		IntPtr intPtr4 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(intPtr2, intPtr3, (void**)parms, out intPtr);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -521,7 +521,7 @@ public class ResolveSceneReferenceSystem : SystemBase
 		IntPtr intPtr = default(IntPtr);
 		void** parms = null;
 		IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, intPtr2, (void**)parms, ref intPtr);
+		IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, intPtr2, (void**)parms, out intPtr);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 }

@@ -129,7 +129,7 @@ public sealed partial class SceneSystem : Il2CppSystem.ValueType
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = null;
 			// Static call with no arguments, so both the instance and the argument array are null.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0, IntPtr.Zero, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The native IntPtr comes back boxed, so it is unboxed and dereferenced to get the raw
 			// function pointer.

@@ -31,7 +31,7 @@ public class SceneSystemGroup : ComponentSystemGroup
         void** args = null;
         // Allocation happens in the this(...) initializer; this call then runs the native
         // constructor on that fresh object with no arguments.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
         // A native exception is rethrown here, after the native object already exists.
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }

@@ -130,7 +130,7 @@ public sealed class WeakAssetReferenceLoadingSystem : Il2CppSystem.ValueType
 				// Value-type instance methods receive a pointer to the unboxed data as their
 				// receiver. Passing the boxed object pointer instead would shift every field by
 				// the header size.
-				IL2CPP.il2cpp_runtime_invoke(WeakAssetReferenceLoadingSystem.IFE_1823237996_0.TypeHandle.NativeMethodInfoPtr__ctor_Public_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)arguments, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(WeakAssetReferenceLoadingSystem.IFE_1823237996_0.TypeHandle.NativeMethodInfoPtr__ctor_Public_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)arguments, out exception);
 				// Converts a native exception into a managed throw. Without this, a failed call
 				// would return as if it had succeeded.
 				Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -150,7 +150,7 @@ public sealed class WeakAssetReferenceLoadingSystem : Il2CppSystem.ValueType
 				IntPtr* arguments = stackalloc IntPtr[1];
 				*arguments = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(systemState));
 				IntPtr exception = default(IntPtr);
-				IL2CPP.il2cpp_runtime_invoke(WeakAssetReferenceLoadingSystem.IFE_1823237996_0.TypeHandle.NativeMethodInfoPtr_Update_Public_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)arguments, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(WeakAssetReferenceLoadingSystem.IFE_1823237996_0.TypeHandle.NativeMethodInfoPtr_Update_Public_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)arguments, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -293,7 +293,7 @@ public sealed class WeakAssetReferenceLoadingSystem : Il2CppSystem.ValueType
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = default(IntPtr);
-				IL2CPP.il2cpp_runtime_invoke(WeakAssetReferenceLoadingSystem.IFE_1823237996_0.Enumerator.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(WeakAssetReferenceLoadingSystem.IFE_1823237996_0.Enumerator.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -303,7 +303,7 @@ public sealed class WeakAssetReferenceLoadingSystem : Il2CppSystem.ValueType
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = default(IntPtr);
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(WeakAssetReferenceLoadingSystem.IFE_1823237996_0.Enumerator.NativeMethodInfoPtr_MoveNext_Public_Virtual_Final_New_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(WeakAssetReferenceLoadingSystem.IFE_1823237996_0.Enumerator.NativeMethodInfoPtr_MoveNext_Public_Virtual_Final_New_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The native call returns the bool boxed, so it is unboxed and dereferenced. If
 				// the exception check were skipped, a failed call could leave result at zero and
@@ -323,7 +323,7 @@ public sealed class WeakAssetReferenceLoadingSystem : Il2CppSystem.ValueType
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exception = default(IntPtr);
-					IntPtr result = IL2CPP.il2cpp_runtime_invoke(WeakAssetReferenceLoadingSystem.IFE_1823237996_0.Enumerator.NativeMethodInfoPtr_get_Current_Public_Virtual_Final_New_get_QueryEnumerableWithEntity_1_RequestEntityPrefabLoaded_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exception);
+					IntPtr result = IL2CPP.il2cpp_runtime_invoke(WeakAssetReferenceLoadingSystem.IFE_1823237996_0.Enumerator.NativeMethodInfoPtr_get_Current_Public_Virtual_Final_New_get_QueryEnumerableWithEntity_1_RequestEntityPrefabLoaded_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 					// Wraps the returned native object pointer directly, without copying it into
 					// managed memory.
@@ -336,7 +336,7 @@ public sealed class WeakAssetReferenceLoadingSystem : Il2CppSystem.ValueType
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = default(IntPtr);
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(WeakAssetReferenceLoadingSystem.IFE_1823237996_0.Enumerator.NativeMethodInfoPtr_GetEnumerator_Public_Enumerator_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(WeakAssetReferenceLoadingSystem.IFE_1823237996_0.Enumerator.NativeMethodInfoPtr_GetEnumerator_Public_Enumerator_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return new WeakAssetReferenceLoadingSystem.IFE_1823237996_0.Enumerator(result);
 			}
@@ -347,7 +347,7 @@ public sealed class WeakAssetReferenceLoadingSystem : Il2CppSystem.ValueType
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = default(IntPtr);
-				IL2CPP.il2cpp_runtime_invoke(WeakAssetReferenceLoadingSystem.IFE_1823237996_0.Enumerator.NativeMethodInfoPtr_Reset_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(WeakAssetReferenceLoadingSystem.IFE_1823237996_0.Enumerator.NativeMethodInfoPtr_Reset_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -363,7 +363,7 @@ public sealed class WeakAssetReferenceLoadingSystem : Il2CppSystem.ValueType
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exception = default(IntPtr);
-					IntPtr result = IL2CPP.il2cpp_runtime_invoke(WeakAssetReferenceLoadingSystem.IFE_1823237996_0.Enumerator.NativeMethodInfoPtr_get_CurrentObject_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exception);
+					IntPtr result = IL2CPP.il2cpp_runtime_invoke(WeakAssetReferenceLoadingSystem.IFE_1823237996_0.Enumerator.NativeMethodInfoPtr_get_CurrentObject_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 					// A zero pointer means there is no object, so null is returned without going
 					// to the object pool.
@@ -427,7 +427,7 @@ public sealed class WeakAssetReferenceLoadingSystem : Il2CppSystem.ValueType
 			IntPtr exception = default(IntPtr);
 			// The method is static, so the receiver is IntPtr.Zero. Only the SystemState pointer
 			// goes in the argument slot.
-			IL2CPP.il2cpp_runtime_invoke(WeakAssetReferenceLoadingSystem.IFE_1823237996_0.NativeMethodInfoPtr_CompleteDependencies_Public_Static_Void_byref_SystemState_0, IntPtr.Zero, (void**)arguments, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(WeakAssetReferenceLoadingSystem.IFE_1823237996_0.NativeMethodInfoPtr_CompleteDependencies_Public_Static_Void_byref_SystemState_0, IntPtr.Zero, (void**)arguments, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -535,7 +535,7 @@ public sealed class WeakAssetReferenceLoadingSystem : Il2CppSystem.ValueType
 				*arguments = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(systemState));
 				IntPtr exception = default(IntPtr);
 				// Passes the unboxed receiver, as value-type instance methods require.
-				IL2CPP.il2cpp_runtime_invoke(WeakAssetReferenceLoadingSystem.IFE_1823237996_1.TypeHandle.NativeMethodInfoPtr__ctor_Public_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)arguments, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(WeakAssetReferenceLoadingSystem.IFE_1823237996_1.TypeHandle.NativeMethodInfoPtr__ctor_Public_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)arguments, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -547,7 +547,7 @@ public sealed class WeakAssetReferenceLoadingSystem : Il2CppSystem.ValueType
 				IntPtr* arguments = stackalloc IntPtr[1];
 				*arguments = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(systemState));
 				IntPtr exception = default(IntPtr);
-				IL2CPP.il2cpp_runtime_invoke(WeakAssetReferenceLoadingSystem.IFE_1823237996_1.TypeHandle.NativeMethodInfoPtr_Update_Public_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)arguments, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(WeakAssetReferenceLoadingSystem.IFE_1823237996_1.TypeHandle.NativeMethodInfoPtr_Update_Public_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)arguments, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -669,7 +669,7 @@ public sealed class WeakAssetReferenceLoadingSystem : Il2CppSystem.ValueType
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = default(IntPtr);
-				IL2CPP.il2cpp_runtime_invoke(WeakAssetReferenceLoadingSystem.IFE_1823237996_1.Enumerator.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(WeakAssetReferenceLoadingSystem.IFE_1823237996_1.Enumerator.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -679,7 +679,7 @@ public sealed class WeakAssetReferenceLoadingSystem : Il2CppSystem.ValueType
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = default(IntPtr);
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(WeakAssetReferenceLoadingSystem.IFE_1823237996_1.Enumerator.NativeMethodInfoPtr_MoveNext_Public_Virtual_Final_New_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(WeakAssetReferenceLoadingSystem.IFE_1823237996_1.Enumerator.NativeMethodInfoPtr_MoveNext_Public_Virtual_Final_New_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 			}
@@ -695,7 +695,7 @@ public sealed class WeakAssetReferenceLoadingSystem : Il2CppSystem.ValueType
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exception = default(IntPtr);
-					IntPtr result = IL2CPP.il2cpp_runtime_invoke(WeakAssetReferenceLoadingSystem.IFE_1823237996_1.Enumerator.NativeMethodInfoPtr_get_Current_Public_Virtual_Final_New_get_QueryEnumerableWithEntity_1_PrefabAssetReference_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exception);
+					IntPtr result = IL2CPP.il2cpp_runtime_invoke(WeakAssetReferenceLoadingSystem.IFE_1823237996_1.Enumerator.NativeMethodInfoPtr_get_Current_Public_Virtual_Final_New_get_QueryEnumerableWithEntity_1_PrefabAssetReference_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 					return new Unity.Entities.QueryEnumerableWithEntity<PrefabAssetReference>(result);
 				}
@@ -706,7 +706,7 @@ public sealed class WeakAssetReferenceLoadingSystem : Il2CppSystem.ValueType
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = default(IntPtr);
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(WeakAssetReferenceLoadingSystem.IFE_1823237996_1.Enumerator.NativeMethodInfoPtr_GetEnumerator_Public_Enumerator_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(WeakAssetReferenceLoadingSystem.IFE_1823237996_1.Enumerator.NativeMethodInfoPtr_GetEnumerator_Public_Enumerator_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return new WeakAssetReferenceLoadingSystem.IFE_1823237996_1.Enumerator(result);
 			}
@@ -717,7 +717,7 @@ public sealed class WeakAssetReferenceLoadingSystem : Il2CppSystem.ValueType
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = default(IntPtr);
-				IL2CPP.il2cpp_runtime_invoke(WeakAssetReferenceLoadingSystem.IFE_1823237996_1.Enumerator.NativeMethodInfoPtr_Reset_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(WeakAssetReferenceLoadingSystem.IFE_1823237996_1.Enumerator.NativeMethodInfoPtr_Reset_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -729,7 +729,7 @@ public sealed class WeakAssetReferenceLoadingSystem : Il2CppSystem.ValueType
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exception = default(IntPtr);
-					IntPtr result = IL2CPP.il2cpp_runtime_invoke(WeakAssetReferenceLoadingSystem.IFE_1823237996_1.Enumerator.NativeMethodInfoPtr_get_CurrentObject_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exception);
+					IntPtr result = IL2CPP.il2cpp_runtime_invoke(WeakAssetReferenceLoadingSystem.IFE_1823237996_1.Enumerator.NativeMethodInfoPtr_get_CurrentObject_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 					// A zero result maps to null instead of a pooled wrapper.
 					if (result == IntPtr.Zero)
@@ -785,7 +785,7 @@ public sealed class WeakAssetReferenceLoadingSystem : Il2CppSystem.ValueType
 			*arguments = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
 			IntPtr exception = default(IntPtr);
 			// Static call: the receiver is zero and the only argument is the SystemState pointer.
-			IL2CPP.il2cpp_runtime_invoke(WeakAssetReferenceLoadingSystem.IFE_1823237996_1.NativeMethodInfoPtr_CompleteDependencies_Public_Static_Void_byref_SystemState_0, IntPtr.Zero, (void**)arguments, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(WeakAssetReferenceLoadingSystem.IFE_1823237996_1.NativeMethodInfoPtr_CompleteDependencies_Public_Static_Void_byref_SystemState_0, IntPtr.Zero, (void**)arguments, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -818,7 +818,7 @@ public sealed class WeakAssetReferenceLoadingSystem : Il2CppSystem.ValueType
 			IntPtr* arguments = stackalloc IntPtr[1];
 			*arguments = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
 			IntPtr exception = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(WeakAssetReferenceLoadingSystem.TypeHandle.NativeMethodInfoPtr___AssignHandles_Public_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)arguments, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(WeakAssetReferenceLoadingSystem.TypeHandle.NativeMethodInfoPtr___AssignHandles_Public_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)arguments, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -952,7 +952,7 @@ public sealed class WeakAssetReferenceLoadingSystem : Il2CppSystem.ValueType
 		IntPtr* arguments = stackalloc IntPtr[1];
 		*arguments = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
 		IntPtr exception = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(WeakAssetReferenceLoadingSystem.NativeMethodInfoPtr_OnCreate_Public_Virtual_Final_New_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)arguments, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(WeakAssetReferenceLoadingSystem.NativeMethodInfoPtr_OnCreate_Public_Virtual_Final_New_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)arguments, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -964,7 +964,7 @@ public sealed class WeakAssetReferenceLoadingSystem : Il2CppSystem.ValueType
 		IntPtr* arguments = stackalloc IntPtr[1];
 		*arguments = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
 		IntPtr exception = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(WeakAssetReferenceLoadingSystem.NativeMethodInfoPtr_OnDestroy_Public_Virtual_Final_New_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)arguments, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(WeakAssetReferenceLoadingSystem.NativeMethodInfoPtr_OnDestroy_Public_Virtual_Final_New_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)arguments, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -976,7 +976,7 @@ public sealed class WeakAssetReferenceLoadingSystem : Il2CppSystem.ValueType
 		IntPtr* arguments = stackalloc IntPtr[1];
 		*arguments = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
 		IntPtr exception = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(WeakAssetReferenceLoadingSystem.NativeMethodInfoPtr_OnUpdate_Public_Virtual_Final_New_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)arguments, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(WeakAssetReferenceLoadingSystem.NativeMethodInfoPtr_OnUpdate_Public_Virtual_Final_New_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)arguments, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -988,7 +988,7 @@ public sealed class WeakAssetReferenceLoadingSystem : Il2CppSystem.ValueType
 		IntPtr* arguments = stackalloc IntPtr[1];
 		*arguments = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
 		IntPtr exception = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(WeakAssetReferenceLoadingSystem.NativeMethodInfoPtr___AssignQueries_Private_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)arguments, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(WeakAssetReferenceLoadingSystem.NativeMethodInfoPtr___AssignQueries_Private_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)arguments, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -1000,7 +1000,7 @@ public sealed class WeakAssetReferenceLoadingSystem : Il2CppSystem.ValueType
 		IntPtr* arguments = stackalloc IntPtr[1];
 		*arguments = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
 		IntPtr exception = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(WeakAssetReferenceLoadingSystem.NativeMethodInfoPtr_OnCreateForCompiler_Public_Virtual_Final_New_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)arguments, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(WeakAssetReferenceLoadingSystem.NativeMethodInfoPtr_OnCreateForCompiler_Public_Virtual_Final_New_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)arguments, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -1245,7 +1245,7 @@ public sealed class WeakAssetReferenceLoadingSystem : Il2CppSystem.ValueType
 		unsafe public static IntPtr GetFunctionPointer()
 		{
 			IntPtr exception = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(WeakAssetReferenceLoadingSystem.OnCreateBurstDirectCall.NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0, IntPtr.Zero, (void**)null, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(WeakAssetReferenceLoadingSystem.OnCreateBurstDirectCall.NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0, IntPtr.Zero, (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The IntPtr comes back boxed and is unboxed here. The exception check has to come
 			// first, because a failed call gives no usable result.
@@ -1304,7 +1304,7 @@ public sealed class WeakAssetReferenceLoadingSystem : Il2CppSystem.ValueType
 		unsafe public static IntPtr GetFunctionPointer()
 		{
 			IntPtr exception = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(WeakAssetReferenceLoadingSystem.OnUpdateBurstDirectCall.NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0, IntPtr.Zero, (void**)null, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(WeakAssetReferenceLoadingSystem.OnUpdateBurstDirectCall.NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0, IntPtr.Zero, (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Unboxes the returned IntPtr after the exception check.
 			return *(IntPtr*)IL2CPP.il2cpp_object_unbox(result);
@@ -1358,7 +1358,7 @@ public sealed class WeakAssetReferenceLoadingSystem : Il2CppSystem.ValueType
 		unsafe public static IntPtr GetFunctionPointer()
 		{
 			IntPtr exception = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(WeakAssetReferenceLoadingSystem.OnDestroyBurstDirectCall.NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0, IntPtr.Zero, (void**)null, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(WeakAssetReferenceLoadingSystem.OnDestroyBurstDirectCall.NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0, IntPtr.Zero, (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Unboxes the returned IntPtr after the exception check.
 			return *(IntPtr*)IL2CPP.il2cpp_object_unbox(result);

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Il2CppInterop.Runtime;
-using Unity.Burst.CompilerServices;
 using Unity.Mathematics;
 using UnityEngine;
 #pragma warning disable 0169

@@ -2,7 +2,6 @@ using Unity.Assertions;
 using Unity.Collections;
 using Unity.Entities.Serialization;
 using Unity.Collections.LowLevel.Unsafe;
-using Unity.Entities.LowLevel.Unsafe;
 using Unity.Jobs;
 using UnityEngine;
 using UnityEngine.Scripting;
