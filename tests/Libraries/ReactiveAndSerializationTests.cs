@@ -31,3 +31,29 @@ namespace Tests.Libraries
         }
     }
 }
+
+namespace Tests.Libraries
+{
+    using Il2CppInterop.Runtime;
+    using Xunit;
+
+    /// <summary>Jobs 30 (native collections) and 31 (properties).</summary>
+    public class CollectionsAndPropertiesTests
+    {
+        [Fact]
+        public void Hash_map_debugger_proxy_closes_its_native_class_over_its_type_arguments()
+        {
+            var klass = Il2CppClassPointerStore<Unity.Collections.LowLevel.Unsafe.UnsafeHashMapDebuggerTypeProxy<int, float>>.NativeClassPtr;
+            Assert.Equal("Unity.Collections.LowLevel.Unsafe.UnsafeHashMapDebuggerTypeProxy`2[System.Int32,System.Single]", Il2CppHost.ClassName(klass));
+        }
+
+        [Fact]
+        public void Invalid_container_exception_hands_its_type_to_the_native_constructor()
+        {
+            var type = Il2CppType.Of<int>();
+            var e = new Unity.Properties.InvalidContainerTypeException(type);
+            Assert.Equal(e.Pointer, Il2CppHost.LastCall.Instance);
+            Assert.Equal(type.Pointer, Il2CppHost.LastCall.Args[0]);
+        }
+    }
+}
