@@ -9,7 +9,7 @@ namespace Sentry;
 /// The information that Sentry will use for throttling is the Dynamic Sampling Context (DSC).
 /// This is the proposal of the Dynamic Sampling Context.
 /// </summary>
-public class DynamicSamplingContext
+public partial class DynamicSamplingContext
 {
     /// <summary>
     /// These constants are the key names written into the baggage header.

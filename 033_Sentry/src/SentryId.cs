@@ -12,7 +12,7 @@ namespace Sentry;
 /// as this struct. Adding fields or moving _guid breaks every unbox-and-dereference below.
 /// </summary>
 [StructLayout(LayoutKind.Explicit)]
-public struct SentryId
+public partial struct SentryId
 {
 	private static readonly IntPtr NativeFieldInfoPtr__guid;
 

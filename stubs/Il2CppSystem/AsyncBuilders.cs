@@ -9,6 +9,11 @@ namespace Il2CppSystem.Runtime.CompilerServices
         public TaskAwaiter(IntPtr pointer) : base(pointer) { }
     }
 
+    public class AsyncTaskMethodBuilder : ValueType
+    {
+        public AsyncTaskMethodBuilder(IntPtr pointer) : base(pointer) { }
+    }
+
     public class AsyncTaskMethodBuilder<TResult> : ValueType
     {
         public AsyncTaskMethodBuilder(IntPtr pointer) : base(pointer) { }

@@ -73,6 +73,11 @@ namespace Il2CppSystem.Collections.Generic
         public IDictionary(IntPtr pointer) : base(pointer) { }
     }
 
+    public class IReadOnlyDictionary<TKey, TValue> : Object
+    {
+        public IReadOnlyDictionary(IntPtr pointer) : base(pointer) { }
+    }
+
     public class IAsyncEnumerable<T> : Object
     {
         public IAsyncEnumerable(IntPtr pointer) : base(pointer) { }
@@ -245,5 +250,13 @@ namespace Il2CppSystem.Collections.Generic
         public TKey Key => Items.Key;
         public TValue Value => Items.Value;
         public void Deconstruct(out TKey k, out TValue v) { k = Key; v = Value; }
+    }
+}
+
+namespace Il2CppSystem.Collections.Concurrent
+{
+    public class ConcurrentDictionary<TKey, TValue> : Object
+    {
+        public ConcurrentDictionary(IntPtr pointer) : base(pointer) { }
     }
 }

@@ -66,6 +66,18 @@ namespace Il2CppSystem
         public virtual void GetObjectData(Runtime.Serialization.SerializationInfo info, Runtime.Serialization.StreamingContext context) { }
     }
 
+    public class SystemException : Exception
+    {
+        public SystemException(IntPtr pointer) : base(pointer) { }
+        public SystemException() : base() { }
+    }
+
+    public class InvalidOperationException : SystemException
+    {
+        public InvalidOperationException(IntPtr pointer) : base(pointer) { }
+        public InvalidOperationException() : base() { }
+    }
+
     /// <summary>A native delegate; one made from a managed delegate runs it when invoked.</summary>
     public class Delegate : Object
     {

@@ -1,43 +1,44 @@
 // Stand-in for Sentry's SentryId and SpanId (Sentry.dll): the ids of events, traces and spans.
-// 033's src/SentryId.cs (the proxy of SentryId) waits for Il2CppSystem.Guid, so the id is made
-// here from a System.Guid; a span id is eight random bytes. Both print as lower-case hex.
+// 033's src/SentryId.cs is the proxy of SentryId (its Create, Parse and Empty go to the native
+// runtime); this completes it with what the event sources call. A span id is eight random bytes.
+// Both print as lower-case hex.
 using System;
 using System.Text.Json;
 
 namespace Sentry
 {
-    public readonly struct SentryId : IEquatable<SentryId>
+    /// <summary>What the event sources call on a SentryId beyond 033's proxy (src/SentryId.cs): equality,
+    /// the lower-case hex text, and reading one from System.Text.Json. All of it works on the
+    /// native <c>_guid</c> the proxy lays out.</summary>
+    public partial struct SentryId : IEquatable<SentryId>
     {
-        readonly Guid guid;
+        SentryId(Guid guid)
+        {
+            var b = guid.ToByteArray();
+            _guid = new Il2CppSystem.Guid
+            {
+                _a = BitConverter.ToInt32(b, 0), _b = BitConverter.ToInt16(b, 4), _c = BitConverter.ToInt16(b, 6),
+                _d = b[8], _e = b[9], _f = b[10], _g = b[11], _h = b[12], _i = b[13], _j = b[14], _k = b[15]
+            };
+        }
 
-        public SentryId(Guid guid) => this.guid = guid;
+        Guid Value => new(_guid._a, _guid._b, _guid._c, _guid._d, _guid._e, _guid._f, _guid._g, _guid._h, _guid._i, _guid._j, _guid._k);
 
-        /// <summary>The id with all zeroes.</summary>
-        public static readonly SentryId Empty = default;
-
-        /// <summary>A new random id.</summary>
-        public static SentryId Create() => new(Guid.NewGuid());
-
-        /// <summary>Reads an id written by <see cref="ToString"/> (or any Guid form).</summary>
-        public static SentryId Parse(string value) => new(Guid.Parse(value));
-
-        /// <summary>Reads an id from a JSON string.</summary>
+        /// <summary>Reads an id from a JSON string (any Guid form).</summary>
         public static SentryId FromJson(JsonElement json) =>
-            json.GetString() is { Length: > 0 } s ? Parse(s) : Empty;
+            json.GetString() is { Length: > 0 } s ? new SentryId(Guid.Parse(s)) : default;
 
-        public override string ToString() => guid.ToString("n");
+        public override string ToString() => Value.ToString("n");
 
-        public bool Equals(SentryId other) => guid.Equals(other.guid);
+        public bool Equals(SentryId other) => Value.Equals(other.Value);
 
         public override bool Equals(object obj) => obj is SentryId other && Equals(other);
 
-        public override int GetHashCode() => guid.GetHashCode();
+        public override int GetHashCode() => Value.GetHashCode();
 
         public static bool operator ==(SentryId left, SentryId right) => left.Equals(right);
 
         public static bool operator !=(SentryId left, SentryId right) => !left.Equals(right);
-
-        public static implicit operator Guid(SentryId id) => id.guid;
     }
 
     public readonly struct SpanId : IEquatable<SpanId>

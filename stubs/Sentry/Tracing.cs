@@ -1,7 +1,8 @@
 // Stand-in for Sentry's tracing classes (Sentry.dll) that 033's SentryTransaction and
 // DynamicSamplingContext sources use: the transaction tracer and its spans, the finished span
-// that a transaction carries, the trace and baggage headers, the propagation context and the
-// unsampled transaction. They hold what is set; nothing is sent.
+// that a transaction carries, the trace and baggage headers, the propagation context, the
+// unsampled transaction and the replay id of 033's IReplaySession. They hold what is set; nothing
+// is sent.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -121,7 +122,7 @@ namespace Sentry
             writer.WriteString("trace_id", TraceId.ToString());
             writer.WriteStringIfNotWhiteSpace("op", Operation);
             writer.WriteStringIfNotWhiteSpace("description", Description);
-            if (Status is { } status) writer.WriteString("status", Trace.SpanStatusText(status));
+            if (Status is { } status) writer.WriteString("status", TraceContext.SpanStatusText(status));
             writer.WriteString("start_timestamp", StartTimestamp);
             if (EndTimestamp is { } end) writer.WriteString("timestamp", end);
             writer.WriteDictionaryIfNotEmpty("tags", tags, logger);
@@ -136,7 +137,7 @@ namespace Sentry
             TraceId = json.GetPropertyOrNull("trace_id") is { } t ? SentryId.FromJson(t) : SentryId.Empty,
             Operation = json.GetPropertyOrNull("op")?.GetString(),
             Description = json.GetPropertyOrNull("description")?.GetString(),
-            Status = json.GetPropertyOrNull("status")?.GetString() is { } st ? Trace.ParseSpanStatus(st) : null,
+            Status = json.GetPropertyOrNull("status")?.GetString() is { } st ? TraceContext.ParseSpanStatus(st) : null,
             StartTimestamp = json.GetPropertyOrNull("start_timestamp")?.GetDateTimeOffset() ?? default,
             EndTimestamp = json.GetPropertyOrNull("timestamp")?.GetDateTimeOffset(),
             tags = json.GetPropertyOrNull("tags")?.GetStringDictionaryOrNull(),
@@ -308,15 +309,11 @@ namespace Sentry.Internal
         }
     }
 
-    /// <summary>The session replay the SDK may record. (033's src/Internal/IReplaySession.cs, its
-    /// proxy, waits for Il2CppSystem.Nullable.) No replay is recorded, so the id stays empty
-    /// unless set.</summary>
-    public class IReplaySession : Il2CppSystem.Object
+    /// <summary>The id that the sampling context reads off the session replay (033's
+    /// src/Internal/IReplaySession.cs holds the rest): the active replay's id, or empty when none
+    /// is recording.</summary>
+    public partial class IReplaySession
     {
-        public IReplaySession(IntPtr pointer) : base(pointer) { }
-
-        public IReplaySession() : base() { }
-
-        public SentryId Id { get; set; } = SentryId.Empty;
+        public SentryId Id => ActiveReplayId is { HasValue: true } id ? id.Value : SentryId.Empty;
     }
 }

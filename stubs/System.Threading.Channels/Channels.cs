@@ -46,7 +46,7 @@ namespace Il2CppSystem.Threading.Channels
 
         public void Complete(System.Exception error = null)
         {
-            if (!TryComplete(error)) throw new InvalidOperationException("The channel has already been closed.");
+            if (!TryComplete(error)) throw new System.InvalidOperationException("The channel has already been closed.");
         }
     }
 

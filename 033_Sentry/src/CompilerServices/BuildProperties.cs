@@ -85,7 +85,7 @@ public abstract class BuildProperties : Il2CppSystem.Object
 
     static BuildProperties()
     {
-        Il2CppClassPointerStore<BuildProperties>.NativeClassPtr = IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry.CompilerServices", "BuildProperties", false);
+        Il2CppClassPointerStore<BuildProperties>.NativeClassPtr = IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry.CompilerServices", "BuildProperties");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BuildProperties>.NativeClassPtr);
         // The compiler-generated backing field name must match exactly or the lookup fails.
         BuildProperties.NativeFieldInfoPtr__Values_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BuildProperties>.NativeClassPtr, "<Values>k__BackingField");

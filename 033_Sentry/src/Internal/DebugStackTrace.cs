@@ -111,7 +111,7 @@ namespace Sentry.Internal
 			*ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(options);
 			// Non-static methods receive the native instance pointer; the NotNull conversion
 			// throws if this wrapper has no native object behind it.
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_SentryOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_SentryOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
 			// Converts a native exception reported through ptr into a managed one; without this
 			// check a native failure would pass silently and val would be meaningless.
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -127,7 +127,7 @@ namespace Sentry.Internal
 				// is made.
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr ptr = default(IntPtr);
-				IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DebugImages_Protected_get_List_1_DebugImage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+				IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DebugImages_Protected_get_List_1_DebugImage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 				Il2CppException.RaiseExceptionIfNecessary(ptr);
 				// A zero pointer maps to null; otherwise the object pool returns a wrapper for the
 				// existing native object rather than copying it.
@@ -143,7 +143,7 @@ namespace Sentry.Internal
 			IntPtr ptr = default(IntPtr);
 			void** ptr2 = stackalloc void*[1];
 			*ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(@event);
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MergeDebugImagesInto_Internal_Void_SentryEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MergeDebugImagesInto_Internal_Void_SentryEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 
@@ -155,7 +155,7 @@ namespace Sentry.Internal
 			IntPtr ptr = default(IntPtr);
 			void** ptr2 = stackalloc void*[1];
 			*ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(stackFrame);
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryCreateManagedFrame_Private_SentryStackFrame_IStackFrame_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryCreateManagedFrame_Private_SentryStackFrame_IStackFrame_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			return (val == IntPtr.Zero) ? null : Il2CppObjectPool.Get<SentryStackFrame>(val);
 		}
@@ -168,7 +168,7 @@ namespace Sentry.Internal
 			IntPtr ptr = default(IntPtr);
 			void** ptr2 = stackalloc void*[1];
 			*ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(stackFrame);
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateFrame_Internal_SentryStackFrame_IStackFrame_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateFrame_Internal_SentryStackFrame_IStackFrame_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			return (val == IntPtr.Zero) ? null : Il2CppObjectPool.Get<SentryStackFrame>(val);
 		}
@@ -180,7 +180,7 @@ namespace Sentry.Internal
 			IntPtr ptr = default(IntPtr);
 			void** ptr2 = stackalloc void*[1];
 			*ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(frame);
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DemangleAsyncFunctionName_Private_Static_Void_SentryStackFrame_0, IntPtr.Zero, (void**)ptr2, ref ptr);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DemangleAsyncFunctionName_Private_Static_Void_SentryStackFrame_0, IntPtr.Zero, (void**)ptr2, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 
@@ -191,7 +191,7 @@ namespace Sentry.Internal
 			IntPtr ptr = default(IntPtr);
 			void** ptr2 = stackalloc void*[1];
 			*ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(frame);
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DemangleAnonymousFunction_Internal_Static_Void_SentryStackFrame_0, IntPtr.Zero, (void**)ptr2, ref ptr);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DemangleAnonymousFunction_Internal_Static_Void_SentryStackFrame_0, IntPtr.Zero, (void**)ptr2, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 
@@ -202,7 +202,7 @@ namespace Sentry.Internal
 			IntPtr ptr = default(IntPtr);
 			void** ptr2 = stackalloc void*[1];
 			*ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(frame);
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DemangleLambdaReturnType_Private_Static_Void_SentryStackFrame_0, IntPtr.Zero, (void**)ptr2, ref ptr);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DemangleLambdaReturnType_Private_Static_Void_SentryStackFrame_0, IntPtr.Zero, (void**)ptr2, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 
@@ -214,7 +214,7 @@ namespace Sentry.Internal
 			IntPtr ptr = default(IntPtr);
 			void** ptr2 = stackalloc void*[1];
 			*ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(module);
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddManagedModuleDebugImage_Private_Nullable_1_Int32_Module_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddManagedModuleDebugImage_Private_Nullable_1_Int32_Module_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			// The native method returns a boxed Nullable<int>, so the raw pointer is handed to the
 			// Nullable wrapper instead of being looked up in the object pool; a null result still
@@ -231,7 +231,7 @@ namespace Sentry.Internal
 			void** ptr2 = stackalloc void*[2];
 			*ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(module);
 			ptr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(options);
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetManagedModuleDebugImage_Internal_Static_DebugImage_Module_SentryOptions_0, IntPtr.Zero, (void**)ptr2, ref ptr);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetManagedModuleDebugImage_Internal_Static_DebugImage_Module_SentryOptions_0, IntPtr.Zero, (void**)ptr2, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			return (val == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Sentry.Protocol.DebugImage>(val);
 		}
@@ -467,7 +467,7 @@ namespace Sentry.Internal
 				: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c>.NativeClassPtr))
 			{
 				IntPtr ptr = default(IntPtr);
-				IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+				IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 				Il2CppException.RaiseExceptionIfNecessary(ptr);
 			}
 
@@ -479,7 +479,7 @@ namespace Sentry.Internal
 				IntPtr ptr = default(IntPtr);
 				void** ptr2 = stackalloc void*[1];
 				*ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(p);
-				IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CreateFrames_b__15_0_Internal_RealStackFrame_EnhancedStackFrame_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+				IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CreateFrames_b__15_0_Internal_RealStackFrame_EnhancedStackFrame_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
 				Il2CppException.RaiseExceptionIfNecessary(ptr);
 				return (val == IntPtr.Zero) ? null : Il2CppObjectPool.Get<RealStackFrame>(val);
 			}
@@ -492,7 +492,7 @@ namespace Sentry.Internal
 				IntPtr ptr = default(IntPtr);
 				void** ptr2 = stackalloc void*[1];
 				*ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(p);
-				IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CreateFrames_b__15_1_Internal_RealStackFrame_StackFrame_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+				IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CreateFrames_b__15_1_Internal_RealStackFrame_StackFrame_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
 				Il2CppException.RaiseExceptionIfNecessary(ptr);
 				return (val == IntPtr.Zero) ? null : Il2CppObjectPool.Get<RealStackFrame>(val);
 			}
@@ -565,7 +565,7 @@ namespace Sentry.Internal
 				: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass12_0>.NativeClassPtr))
 			{
 				IntPtr ptr = default(IntPtr);
-				IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+				IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 				Il2CppException.RaiseExceptionIfNecessary(ptr);
 			}
 
@@ -577,7 +577,7 @@ namespace Sentry.Internal
 				IntPtr ptr = default(IntPtr);
 				void** ptr2 = stackalloc void*[1];
 				*ptr2 = (void*)IL2CPP.ManagedStringToIl2Cpp(frameInfo);
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Create_b__0_Internal_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Create_b__0_Internal_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
 				Il2CppException.RaiseExceptionIfNecessary(ptr);
 				// The boolean comes back boxed from il2cpp_runtime_invoke, so it must be unboxed
 				// before reading; dereferencing the returned pointer directly would read the
@@ -853,7 +853,7 @@ namespace Sentry.Internal
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr ptr = default(IntPtr);
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 				Il2CppException.RaiseExceptionIfNecessary(ptr);
 			}
 
@@ -863,7 +863,7 @@ namespace Sentry.Internal
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr ptr = default(IntPtr);
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 				Il2CppException.RaiseExceptionIfNecessary(ptr);
 				// MoveNext returns a boxed bool like any value-type result of
 				// il2cpp_runtime_invoke, so the value is read through il2cpp_object_unbox rather
@@ -877,7 +877,7 @@ namespace Sentry.Internal
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr ptr = default(IntPtr);
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___m__Finally1_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___m__Finally1_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 				Il2CppException.RaiseExceptionIfNecessary(ptr);
 			}
 
@@ -889,7 +889,7 @@ namespace Sentry.Internal
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr ptr = default(IntPtr);
-					IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Sentry_SentryStackFrame__get_Current_Private_Virtual_Final_New_get_SentryStackFrame_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+					IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Sentry_SentryStackFrame__get_Current_Private_Virtual_Final_New_get_SentryStackFrame_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 					Il2CppException.RaiseExceptionIfNecessary(ptr);
 					return (val == IntPtr.Zero) ? null : Il2CppObjectPool.Get<SentryStackFrame>(val);
 				}
@@ -901,7 +901,7 @@ namespace Sentry.Internal
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr ptr = default(IntPtr);
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 				Il2CppException.RaiseExceptionIfNecessary(ptr);
 			}
 
@@ -913,7 +913,7 @@ namespace Sentry.Internal
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr ptr = default(IntPtr);
-					IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+					IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 					Il2CppException.RaiseExceptionIfNecessary(ptr);
 					return (val == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(val);
 				}
@@ -925,7 +925,7 @@ namespace Sentry.Internal
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr ptr = default(IntPtr);
-				IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Sentry_SentryStackFrame__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_SentryStackFrame_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+				IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Sentry_SentryStackFrame__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_SentryStackFrame_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 				Il2CppException.RaiseExceptionIfNecessary(ptr);
 				return (val == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<SentryStackFrame>>(val);
 			}
@@ -936,7 +936,7 @@ namespace Sentry.Internal
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr ptr = default(IntPtr);
-				IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+				IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 				Il2CppException.RaiseExceptionIfNecessary(ptr);
 				return (val == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(val);
 			}

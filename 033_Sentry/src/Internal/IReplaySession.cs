@@ -13,7 +13,7 @@ namespace Sentry.Internal;
 /// Managed view of a native Sentry.Internal.IReplaySession object. It holds only the native
 /// pointer, and every call goes through the IL2CPP runtime.
 /// </summary>
-public class IReplaySession : Il2CppObjectBase
+public partial class IReplaySession : Il2CppObjectBase
 {
     static IReplaySession()
     {

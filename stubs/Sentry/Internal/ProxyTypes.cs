@@ -1,7 +1,7 @@
 // Stand-in for Sentry SDK classes (Sentry.dll) that 033's proxies only pass to and from the native
 // runtime: hub, transport envelope, client-report recorder, backpressure monitor, stack frames,
-// structured logger, profiling data and the rest. Each is a plain native object with the proxy
-// constructor; nothing is sent.
+// structured logger, transaction context, lock signal, PE debug data, profiling data and the
+// rest. Each is a plain native object with the proxy constructor; nothing is sent.
 using System;
 
 namespace Sentry
@@ -22,6 +22,18 @@ namespace Sentry
     public class SentryStructuredLogger : Il2CppSystem.Object
     {
         public SentryStructuredLogger(IntPtr pointer) : base(pointer) { }
+    }
+
+    /// <summary>What a transaction is started from, as the proxies pass it.</summary>
+    public class ITransactionContext : Il2CppSystem.Object
+    {
+        public ITransactionContext(IntPtr pointer) : base(pointer) { }
+    }
+
+    /// <summary>One frame of a stack trace made by the SDK, as the proxies pass it.</summary>
+    public class SentryStackFrame : Il2CppSystem.Object
+    {
+        public SentryStackFrame(IntPtr pointer) : base(pointer) { }
     }
 
     /// <summary>A transaction processor, as the proxies pass it.</summary>
@@ -54,6 +66,24 @@ namespace Sentry.Internal
         public DiscardReason(IntPtr pointer) : base(pointer) { }
     }
 
+    /// <summary>A runtime stack frame as the SDK's stack trace factory reads it; passed through to native code.</summary>
+    public class IStackFrame : Il2CppSystem.Object
+    {
+        public IStackFrame(IntPtr pointer) : base(pointer) { }
+    }
+
+    /// <summary>A plain runtime stack frame behind an <see cref="IStackFrame"/>; a native object.</summary>
+    public class RealStackFrame : IStackFrame
+    {
+        public RealStackFrame(IntPtr pointer) : base(pointer) { }
+    }
+
+    /// <summary>The signal that the SDK's async lock waits on; a native object.</summary>
+    public class Signal : Il2CppSystem.Object
+    {
+        public Signal(IntPtr pointer) : base(pointer) { }
+    }
+
     /// <summary>The SDK's backpressure monitor; passed through to native code.</summary>
     public class BackpressureMonitor : Il2CppSystem.Object
     {
@@ -73,6 +103,15 @@ namespace Sentry
     public class IAttachmentContent : Il2CppSystem.Object
     {
         public IAttachmentContent(IntPtr pointer) : base(pointer) { }
+    }
+}
+
+namespace Sentry.Internal.Extensions
+{
+    /// <summary>The debug data read off a PE file, as the proxies pass it.</summary>
+    public class PEDebugImageData : Il2CppSystem.Object
+    {
+        public PEDebugImageData(IntPtr pointer) : base(pointer) { }
     }
 }
 

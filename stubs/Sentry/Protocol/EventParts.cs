@@ -160,13 +160,13 @@ namespace Sentry
         readonly Dictionary<string, object> items = new();
 
         /// <summary>The trace context; made on first use.</summary>
-        public Trace Trace
+        public TraceContext Trace
         {
             get
             {
-                if (items.TryGetValue(Trace.Type, out var value) && value is Trace trace) return trace;
-                trace = new Trace();
-                items[Trace.Type] = trace;
+                if (items.TryGetValue(TraceContext.Type, out var value) && value is TraceContext trace) return trace;
+                trace = new TraceContext();
+                items[TraceContext.Type] = trace;
                 return trace;
             }
         }
@@ -192,8 +192,8 @@ namespace Sentry
             var contexts = new SentryContexts();
             if (json.ValueKind != JsonValueKind.Object) return contexts;
             foreach (var property in json.EnumerateObject())
-                contexts.items[property.Name] = property.Name == Trace.Type
-                    ? Trace.FromJson(property.Value)
+                contexts.items[property.Name] = property.Name == TraceContext.Type
+                    ? TraceContext.FromJson(property.Value)
                     : property.Value.GetDynamicOrNull();
             return contexts;
         }
@@ -202,9 +202,11 @@ namespace Sentry
 
 namespace Sentry.Protocol
 {
-    /// <summary>The trace context of an event or transaction. (033's src/Protocol/Trace.cs, the
-    /// proxy of this class, waits for Il2CppSystem.Nullable; this stand-in holds the values.)</summary>
-    public sealed class Trace : IJsonSerializable
+    /// <summary>The trace context of an event or transaction as the event sources keep it, managed
+    /// values under the "trace" key of <see cref="SentryContexts"/>. (033's src/Protocol/Trace.cs is the
+    /// proxy of the native Trace; its values live in the native object, so the sources' context is
+    /// this one.)</summary>
+    public sealed class TraceContext : IJsonSerializable
     {
         public const string Type = "trace";
 
@@ -245,9 +247,9 @@ namespace Sentry.Protocol
             writer.WriteEndObject();
         }
 
-        public static Trace FromJson(JsonElement json)
+        public static TraceContext FromJson(JsonElement json)
         {
-            var trace = new Trace
+            var trace = new TraceContext
             {
                 SpanId = json.GetPropertyOrNull("span_id") is { } s ? SpanId.FromJson(s) : SpanId.Empty,
                 ParentSpanId = json.GetPropertyOrNull("parent_span_id") is { } p ? SpanId.FromJson(p) : null,
