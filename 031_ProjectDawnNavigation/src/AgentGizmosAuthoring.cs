@@ -6,7 +6,7 @@ namespace ProjectDawn.Navigation
     /// <summary>
     /// Declared without fields, so instances carry no data.
     /// </summary>
-    public struct GizmosCommandBuffer
+    public partial struct GizmosCommandBuffer
     {
     }
     

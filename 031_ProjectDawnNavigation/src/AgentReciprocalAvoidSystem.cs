@@ -10,18 +10,14 @@ using Unity.Mathematics;
 using Il2CppInterop.Runtime.Injection;
 using Unity.Collections.LowLevel.Unsafe;
 using Unity.Burst;
-using Unity.Burst.CompilerServices;
 using Unity.Jobs;
 using Unity.Collections;
 using Unity.Core;
-using Unity.Entities.LowLevel.Unsafe;
-using Unity.Profiling;
 using static Unity.Entities.SystemAPI;
 using ProjectDawn.LocalAvoidance;
 using Condition = System.Diagnostics.ConditionalAttribute;
 using static Unity.Burst.FloatPrecision;
 using static Unity.Burst.FloatMode;
-using ProjectDawn.LocalAvoidance.LowLevel.Unsafe;
 
 namespace ProjectDawn.Navigation
 {
@@ -77,7 +73,7 @@ namespace ProjectDawn.Navigation
             // The managed struct copy in state is boxed and unboxed to get a pointer; the native
             // method receives that pointer as its by-ref argument, so writes it makes land in the
             // boxed copy, not in the caller's state variable.
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnUpdate_Public_Virtual_Final_New_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) param, ref exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnUpdate_Public_Virtual_Final_New_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) param, out exc);
             // A native exception is only reported through exc; this rethrows it as a managed
             // Il2CppException, so the call never fails silently.
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -95,7 +91,7 @@ namespace ProjectDawn.Navigation
             IntPtr exc = default(IntPtr);
             IntPtr* param = stackalloc IntPtr[ 1 ];
             *param = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___AssignQueries_Private_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) param, ref exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___AssignQueries_Private_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) param, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -111,7 +107,7 @@ namespace ProjectDawn.Navigation
             IntPtr exc = default(IntPtr);
             IntPtr* param = stackalloc IntPtr[ 1 ];
             *param = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCreateForCompiler_Public_Virtual_Final_New_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) param, ref exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCreateForCompiler_Public_Virtual_Final_New_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) param, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -303,7 +299,7 @@ namespace ProjectDawn.Navigation
                     IntPtr exc = default(IntPtr);
                     IntPtr* param = stackalloc IntPtr[ 1 ];
                     *param = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
-                    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___AssignQueries_Private_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) param, ref exc);
+                    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___AssignQueries_Private_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) param, out exc);
                     global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 }
                 
@@ -369,7 +365,7 @@ namespace ProjectDawn.Navigation
                         IntPtr exc = default(IntPtr);
                         IntPtr* param = stackalloc IntPtr[ 1 ];
                         *param = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
-                        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___AssignHandles_Public_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) param, ref exc);
+                        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___AssignHandles_Public_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) param, out exc);
                         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                     }
                     
@@ -381,7 +377,7 @@ namespace ProjectDawn.Navigation
                         IntPtr exc = default(IntPtr);
                         IntPtr* param = stackalloc IntPtr[ 1 ];
                         *param = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
-                        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) param, ref exc);
+                        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) param, out exc);
                         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                     }
                     
@@ -478,7 +474,7 @@ namespace ProjectDawn.Navigation
                 IntPtr exc = default(IntPtr);
                 IntPtr* param = stackalloc IntPtr[ 1 ];
                 *param = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___AssignHandles_Public_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) param, ref exc);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___AssignHandles_Public_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) param, out exc);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             }
             
@@ -562,7 +558,7 @@ namespace ProjectDawn.Navigation
                 IntPtr exc = default(IntPtr);
                 // Static method with no arguments: no instance and no argument array are passed.
                 IntPtr* param = null;
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0, IntPtr.Zero, (void**) param, ref exc);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0, IntPtr.Zero, (void**) param, out exc);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The IntPtr result arrives boxed; unboxing gives a pointer to the raw value,
                 // which is then read.

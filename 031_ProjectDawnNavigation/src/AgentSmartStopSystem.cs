@@ -96,7 +96,7 @@ namespace ProjectDawn.Navigation
             args[0] = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
             // The receiver is passed unboxed because the native type is a value type and its
             // instance methods expect a pointer to the data, not to the box header.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ProjectDawn.Navigation.AgentSmartStopSystem.NativeMethodInfoPtr_OnCreate_Public_Virtual_Final_New_Void_byref_SystemState_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ProjectDawn.Navigation.AgentSmartStopSystem.NativeMethodInfoPtr_OnCreate_Public_Virtual_Final_New_Void_byref_SystemState_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exc);
             // This must run straight after the invoke. It turns a captured native exception into a
             // managed throw, and without it a failure in the native method would go unnoticed.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -118,7 +118,7 @@ namespace ProjectDawn.Navigation
             // The native update reads and writes the system state through this pointer, so it has
             // to address the caller's state data and not a temporary.
             args[0] = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ProjectDawn.Navigation.AgentSmartStopSystem.NativeMethodInfoPtr_OnUpdate_Public_Virtual_Final_New_Void_byref_SystemState_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ProjectDawn.Navigation.AgentSmartStopSystem.NativeMethodInfoPtr_OnUpdate_Public_Virtual_Final_New_Void_byref_SystemState_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exc);
             // Exceptions raised inside the native update reach managed code only through this
             // check.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -138,7 +138,7 @@ namespace ProjectDawn.Navigation
             args[0] = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
             // The same invoke pattern applies here: an unboxed receiver, one state pointer, and an
             // exception slot checked right after the call.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ProjectDawn.Navigation.AgentSmartStopSystem.NativeMethodInfoPtr___AssignQueries_Private_Void_byref_SystemState_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ProjectDawn.Navigation.AgentSmartStopSystem.NativeMethodInfoPtr___AssignQueries_Private_Void_byref_SystemState_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -154,7 +154,7 @@ namespace ProjectDawn.Navigation
             var exc = System.IntPtr.Zero;
             System.IntPtr* args = stackalloc System.IntPtr[1];
             args[0] = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ProjectDawn.Navigation.AgentSmartStopSystem.NativeMethodInfoPtr_OnCreateForCompiler_Public_Virtual_Final_New_Void_byref_SystemState_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ProjectDawn.Navigation.AgentSmartStopSystem.NativeMethodInfoPtr_OnCreateForCompiler_Public_Virtual_Final_New_Void_byref_SystemState_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -615,7 +615,7 @@ namespace ProjectDawn.Navigation
                     args[0] = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
                     // The receiver is unboxed because this is a value-type method. The state goes
                     // in by its data address.
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ProjectDawn.Navigation.AgentSmartStopSystem.AgentSmartStopJob.InternalCompilerQueryAndHandleData.NativeMethodInfoPtr___AssignQueries_Private_Void_byref_SystemState_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ProjectDawn.Navigation.AgentSmartStopSystem.AgentSmartStopJob.InternalCompilerQueryAndHandleData.NativeMethodInfoPtr___AssignQueries_Private_Void_byref_SystemState_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exc);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 }
 
@@ -731,7 +731,7 @@ namespace ProjectDawn.Navigation
                         var exc = System.IntPtr.Zero;
                         System.IntPtr* args = stackalloc System.IntPtr[1];
                         args[0] = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
-                        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ProjectDawn.Navigation.AgentSmartStopSystem.AgentSmartStopJob.InternalCompilerQueryAndHandleData.TypeHandle.NativeMethodInfoPtr___AssignHandles_Public_Void_byref_SystemState_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
+                        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ProjectDawn.Navigation.AgentSmartStopSystem.AgentSmartStopJob.InternalCompilerQueryAndHandleData.TypeHandle.NativeMethodInfoPtr___AssignHandles_Public_Void_byref_SystemState_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exc);
                         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                     }
 
@@ -749,7 +749,7 @@ namespace ProjectDawn.Navigation
                         var exc = System.IntPtr.Zero;
                         System.IntPtr* args = stackalloc System.IntPtr[1];
                         args[0] = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
-                        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ProjectDawn.Navigation.AgentSmartStopSystem.AgentSmartStopJob.InternalCompilerQueryAndHandleData.TypeHandle.NativeMethodInfoPtr_Update_Public_Void_byref_SystemState_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
+                        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ProjectDawn.Navigation.AgentSmartStopSystem.AgentSmartStopJob.InternalCompilerQueryAndHandleData.TypeHandle.NativeMethodInfoPtr_Update_Public_Void_byref_SystemState_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exc);
                         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                     }
 
@@ -879,7 +879,7 @@ namespace ProjectDawn.Navigation
                 args[0] = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
                 // The same value-type invoke pattern is used here: an unboxed receiver, one state
                 // pointer, and an exception check right after.
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ProjectDawn.Navigation.AgentSmartStopSystem.TypeHandle.NativeMethodInfoPtr___AssignHandles_Public_Void_byref_SystemState_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ProjectDawn.Navigation.AgentSmartStopSystem.TypeHandle.NativeMethodInfoPtr___AssignHandles_Public_Void_byref_SystemState_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exc);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -1005,7 +1005,7 @@ namespace ProjectDawn.Navigation
                 var exc = System.IntPtr.Zero;
                 // The instance argument is zero and the argument array is null because the method
                 // is static and takes no parameters.
-                var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ProjectDawn.Navigation.AgentSmartStopSystem.OnCreateBurstDirectCall.NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0, System.IntPtr.Zero, (void**)null, ref exc);
+                var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ProjectDawn.Navigation.AgentSmartStopSystem.OnCreateBurstDirectCall.NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0, System.IntPtr.Zero, (void**)null, out exc);
                 // This has to be checked before the result is unboxed, because after a native
                 // throw the result is not a valid box.
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -1129,7 +1129,7 @@ namespace ProjectDawn.Navigation
             {
                 var exc = System.IntPtr.Zero;
                 // A static invoke with no receiver and no arguments.
-                var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ProjectDawn.Navigation.AgentSmartStopSystem.OnUpdateBurstDirectCall.NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0, System.IntPtr.Zero, (void**)null, ref exc);
+                var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ProjectDawn.Navigation.AgentSmartStopSystem.OnUpdateBurstDirectCall.NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0, System.IntPtr.Zero, (void**)null, out exc);
                 // This must be checked before unboxing, because a thrown native call leaves no
                 // usable result.
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -62,7 +62,7 @@ public sealed class AgentSteeringSystem : Il2CppSystem.ValueType
         *(nint*)ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
         // The instance argument is the unboxed address of this value type, so the native OnUpdate
         // runs on this wrapper's own storage and sees any change it makes to its fields.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnUpdate_Public_Virtual_Final_New_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref value);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnUpdate_Public_Virtual_Final_New_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out value);
         // A managed exception thrown inside the native call comes back through value and is
         // rethrown here, so a failure inside the update stops this wrapper instead of passing
         // silently.
@@ -77,7 +77,7 @@ public sealed class AgentSteeringSystem : Il2CppSystem.ValueType
         nint value = 0;
         void* ptr = stackalloc nint[1];
         *(nint*)ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___AssignQueries_Private_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref value);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___AssignQueries_Private_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out value);
         Il2CppException.RaiseExceptionIfNecessary(value);
     }
 
@@ -89,7 +89,7 @@ public sealed class AgentSteeringSystem : Il2CppSystem.ValueType
         nint value = 0;
         void* ptr = stackalloc nint[1];
         *(nint*)ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCreateForCompiler_Public_Virtual_Final_New_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref value);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCreateForCompiler_Public_Virtual_Final_New_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out value);
         Il2CppException.RaiseExceptionIfNecessary(value);
     }
 
@@ -209,7 +209,7 @@ public sealed class AgentSteeringSystem : Il2CppSystem.ValueType
                 nint value = 0;
                 void* ptr = stackalloc nint[1];
                 *(nint*)ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___AssignQueries_Private_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref value);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___AssignQueries_Private_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out value);
                 Il2CppException.RaiseExceptionIfNecessary(value);
             }
 
@@ -286,7 +286,7 @@ public sealed class AgentSteeringSystem : Il2CppSystem.ValueType
                     nint value = 0;
                     void* ptr = stackalloc nint[1];
                     *(nint*)ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
-                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___AssignHandles_Public_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref value);
+                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___AssignHandles_Public_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out value);
                     Il2CppException.RaiseExceptionIfNecessary(value);
                 }
 
@@ -298,7 +298,7 @@ public sealed class AgentSteeringSystem : Il2CppSystem.ValueType
                     nint value = 0;
                     void* ptr = stackalloc nint[1];
                     *(nint*)ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
-                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref value);
+                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out value);
                     Il2CppException.RaiseExceptionIfNecessary(value);
                 }
 
@@ -370,7 +370,7 @@ public sealed class AgentSteeringSystem : Il2CppSystem.ValueType
             nint value = 0;
             void* ptr = stackalloc nint[1];
             *(nint*)ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___AssignHandles_Public_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref value);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___AssignHandles_Public_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out value);
             Il2CppException.RaiseExceptionIfNecessary(value);
         }
 
@@ -471,7 +471,7 @@ public sealed class AgentSteeringSystem : Il2CppSystem.ValueType
             void* value2 = null;
             // A static method, so the instance is zero and there are no arguments; the returned
             // IntPtr comes back boxed and is unboxed below.
-            IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0, (IntPtr)0, (void**)value2, ref value);
+            IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0, (IntPtr)0, (void**)value2, out value);
             Il2CppException.RaiseExceptionIfNecessary(value);
             // Unboxing a null result would fault here, so this assumes the native call either
             // returns a boxed pointer or raised an exception above.

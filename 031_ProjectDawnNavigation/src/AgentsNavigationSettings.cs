@@ -25,7 +25,7 @@ namespace ProjectDawn.Navigation
         IntPtr exception = default(IntPtr);
         void** param = null;
         // IntPtr.Zero stands for the instance because the target is static.
-        var ___retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance_Public_Static_get_AgentsNavigationSettings_0, IntPtr.Zero, param, ref exception);
+        var ___retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance_Public_Static_get_AgentsNavigationSettings_0, IntPtr.Zero, param, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // A zero native pointer maps to null. Otherwise the pool returns the wrapper for that
         // object.
@@ -40,7 +40,7 @@ namespace ProjectDawn.Navigation
         // One-slot argument array holding the native object pointer of value.
         IntPtr* param = stackalloc IntPtr[1];
         *param = IL2CPP.Il2CppObjectBaseToPtr(___arg1);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Instance_Public_Static_set_Void_AgentsNavigationSettings_0, IntPtr.Zero, (void**) param, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Instance_Public_Static_set_Void_AgentsNavigationSettings_0, IntPtr.Zero, (void**) param, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
       }
     }
@@ -99,7 +99,7 @@ namespace ProjectDawn.Navigation
         IL2CPP.Il2CppObjectBaseToPtrNotNull(__this);
         IntPtr exception = default(IntPtr);
         void** param = null;
-        var ___retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SubSettings_Public_get_List_1_ISubSettings_0, __this.Pointer, param, ref exception);
+        var ___retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SubSettings_Public_get_List_1_ISubSettings_0, __this.Pointer, param, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         var __result = ___retval == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<ISubSettings>>(___retval);
         return __result;
@@ -115,7 +115,7 @@ namespace ProjectDawn.Navigation
     public unsafe AgentsNavigationSettings() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AgentsNavigationSettings>.NativeClassPtr)) {
       IntPtr exception = default(IntPtr);
       void** param = null;
-      IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exception);
+      IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     private static readonly IntPtr NativeMethodInfoPtr_Contains_Public_Boolean_Type_0;
@@ -132,7 +132,7 @@ namespace ProjectDawn.Navigation
       IntPtr* param = stackalloc IntPtr[1];
       *param = IL2CPP.Il2CppObjectBaseToPtr(___type_param);
       // The single argument is the native pointer of type, passed in a one-slot array.
-      var ___retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Contains_Public_Boolean_Type_0, __this.Pointer, (void**) param, ref exception);
+      var ___retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Contains_Public_Boolean_Type_0, __this.Pointer, (void**) param, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
       // The runtime returns value types boxed, so the bool is read from the unboxed data.
       return *(bool*) IL2CPP.il2cpp_object_unbox(___retval);
@@ -144,7 +144,7 @@ namespace ProjectDawn.Navigation
     public static unsafe T Get<T>() {
       IntPtr exception = default(IntPtr);
       void** param = null;
-      var ___retval = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Get_Public_Static_T_0<T>.Pointer, IntPtr.Zero, param, ref exception);
+      var ___retval = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Get_Public_Static_T_0<T>.Pointer, IntPtr.Zero, param, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
       // Converts the returned native pointer into T.
       return IL2CPP.PointerToValueGeneric<T>(___retval, false, true);
@@ -157,7 +157,7 @@ namespace ProjectDawn.Navigation
       IL2CPP.Il2CppObjectBaseToPtrNotNull(__this);
       IntPtr exception = default(IntPtr);
       void** param = null;
-      IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Private_Void_0, __this.Pointer, param, ref exception);
+      IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Private_Void_0, __this.Pointer, param, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     
@@ -166,7 +166,7 @@ namespace ProjectDawn.Navigation
     public static unsafe Il2CppSystem.Collections.Generic.List<Il2CppSystem.Type> FindTypesInAssemblies() {
       IntPtr exception = default(IntPtr);
       void** param = null;
-      var ___retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindTypesInAssemblies_Public_Static_List_1_Type_0, IntPtr.Zero, param, ref exception);
+      var ___retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindTypesInAssemblies_Public_Static_List_1_Type_0, IntPtr.Zero, param, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
       // A zero return maps to null rather than an empty list.
       var __result = ___retval == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Il2CppSystem.Type>>(___retval);

@@ -63,7 +63,7 @@ public sealed class ChangeCapacityJob : Il2CppSystem.ValueType
 		IntPtr* args = null;
 		// The native method runs on the unboxed struct data, so values set through MapCapacity and
 		// Capacity are what it sees. Execute takes no arguments, so the argument array stays null.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Execute_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Execute_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exc);
 		// An exception thrown inside the native call comes back in exc and is raised here as a
 		// managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -9,7 +9,6 @@ using Unity.Collections;
 using Unity.Burst;
 using Unity.Jobs;
 using Unity.Transforms;
-using Unity.Entities.LowLevel.Unsafe;
 using Unity.Entities.Internal;
 
 namespace ProjectDawn.Navigation;
@@ -110,7 +109,7 @@ public sealed class CopyJob : Il2CppSystem.ValueType
 				*intPtr = (void*)(IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state)));
 				// The struct is passed unboxed as the instance, so the native call writes into
 				// this wrapper's own storage.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___AssignHandles_Public_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), intPtr, ref exc);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___AssignHandles_Public_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), intPtr, out exc);
 				// Turns any native exception caught by runtime_invoke into a managed exception;
 				// without it a native failure would be silently ignored.
 				Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -124,7 +123,7 @@ public sealed class CopyJob : Il2CppSystem.ValueType
 				IntPtr exc = default(IntPtr);
 				void** intPtr = stackalloc void*[1];
 				*intPtr = (void*)(IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state)));
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), intPtr, ref exc);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), intPtr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
@@ -208,7 +207,7 @@ public sealed class CopyJob : Il2CppSystem.ValueType
 			IntPtr exc = default(IntPtr);
 			void** intPtr = stackalloc void*[1];
 			*intPtr = (void*)(IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state)));
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___AssignQueries_Private_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), intPtr, ref exc);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___AssignQueries_Private_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

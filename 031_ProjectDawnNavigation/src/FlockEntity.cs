@@ -5,7 +5,6 @@ using Unity.Collections;
 using Unity.Collections.LowLevel.Unsafe;
 using System;
 using System.Runtime.InteropServices;
-using Unity.Assertions;
 using Il2CppInterop.Runtime;
 
 namespace ProjectDawn.Navigation

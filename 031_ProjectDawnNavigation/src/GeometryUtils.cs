@@ -31,8 +31,8 @@ public class GeometryUtils : Il2CppSystem.Object
 	{
 		Il2CppClassPointerStore<GeometryUtils>.NativeClassPtr = IL2CPP.GetIl2CppClass("ProjectDawn.Navigation.dll", "ProjectDawn.Navigation", "GeometryUtils");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GeometryUtils>.NativeClassPtr);
-		NativeMethodInfoPtr_SegmentSegmentCPA_Public_Static_Boolean_byref_float3_byref_float3_float3_float3_float3_float3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GeometryUtils>.NativeClassPtr, 100663660u);
-		NativeMethodInfoPtr_ClosestPointOnSegment_Public_Static_float3_float3_float3_float3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GeometryUtils>.NativeClassPtr, 100663661u);
+		NativeMethodInfoPtr_SegmentSegmentCPA_Public_Static_Boolean_byref_float3_byref_float3_float3_float3_float3_float3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GeometryUtils>.NativeClassPtr, 100663660);
+		NativeMethodInfoPtr_ClosestPointOnSegment_Public_Static_float3_float3_float3_float3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GeometryUtils>.NativeClassPtr, 100663661);
 	}
 
 	public GeometryUtils(IntPtr pointer)

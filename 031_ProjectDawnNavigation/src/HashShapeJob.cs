@@ -1,6 +1,5 @@
 using System.Runtime.CompilerServices;
 using Unity.Burst;
-using Unity.Assertions;
 using Unity.Collections;
 using Unity.Entities;
 using Unity.Jobs;

@@ -4,10 +4,8 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
-using ProjectDawn.ReciprocalAvoidance;
 using Unity.Collections;
 using Unity.Entities;
-using Unity.Entities.LowLevel.Unsafe;
 using Unity.Mathematics;
 using Unity.Transforms;
 using UnityEngine;
@@ -107,7 +105,7 @@ public sealed class NavMeshBoundarySystem : Il2CppSystem.ValueType
 					*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
 					// The instance is unboxed so the native method gets a pointer to the struct's
 					// data, as a value-type method expects, and not to the box header.
-					IntPtr value = IL2CPP.il2cpp_runtime_invoke(TypeHandle.NativeMethodInfoPtr___AssignHandles_Public_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)ptr, ref intPtr);
+					IntPtr value = IL2CPP.il2cpp_runtime_invoke(TypeHandle.NativeMethodInfoPtr___AssignHandles_Public_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)ptr, out intPtr);
 					// A native exception comes back through intPtr and not as a thrown error. This
 					// rethrows it as a managed exception, so it has to follow the invoke directly.
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -121,7 +119,7 @@ public sealed class NavMeshBoundarySystem : Il2CppSystem.ValueType
 					IntPtr intPtr = default(IntPtr);
 					IntPtr* ptr = stackalloc IntPtr[1];
 					*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
-					IntPtr value = IL2CPP.il2cpp_runtime_invoke(TypeHandle.NativeMethodInfoPtr_Update_Public_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)ptr, ref intPtr);
+					IntPtr value = IL2CPP.il2cpp_runtime_invoke(TypeHandle.NativeMethodInfoPtr_Update_Public_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)ptr, out intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				}
 
@@ -212,7 +210,7 @@ public sealed class NavMeshBoundarySystem : Il2CppSystem.ValueType
 				IntPtr intPtr = default(IntPtr);
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(NavMeshBoundarySystem.NavMeshBoundaryJob.InternalCompilerQueryAndHandleData.NativeMethodInfoPtr___AssignQueries_Private_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)ptr, ref intPtr);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(NavMeshBoundarySystem.NavMeshBoundaryJob.InternalCompilerQueryAndHandleData.NativeMethodInfoPtr___AssignQueries_Private_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 
@@ -424,7 +422,7 @@ public sealed class NavMeshBoundarySystem : Il2CppSystem.ValueType
 			nint intPtr = default(nint);
 			void** ptr = null;
 			// A static method, so the instance pointer is zero and no argument array is passed.
-			nint value = IL2CPP.il2cpp_runtime_invoke(OnUpdateBurstDirectCall.NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0, (nint)0, ptr, ref intPtr);
+			nint value = IL2CPP.il2cpp_runtime_invoke(OnUpdateBurstDirectCall.NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0, (nint)0, ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The native return value is a boxed IntPtr. It is unboxed and dereferenced to get the
 			// raw function pointer.
@@ -500,7 +498,7 @@ public sealed class NavMeshBoundarySystem : Il2CppSystem.ValueType
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NavMeshBoundarySystem.TypeHandle.NativeMethodInfoPtr___AssignHandles_Public_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)ptr, ref intPtr);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NavMeshBoundarySystem.TypeHandle.NativeMethodInfoPtr___AssignHandles_Public_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -589,7 +587,7 @@ public sealed class NavMeshBoundarySystem : Il2CppSystem.ValueType
 		*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
 		// Runs the native OnUpdate on this struct's unboxed data, using the caller's SystemState
 		// by reference.
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NavMeshBoundarySystem.NativeMethodInfoPtr_OnUpdate_Public_Virtual_Final_New_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)ptr, ref intPtr);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NavMeshBoundarySystem.NativeMethodInfoPtr_OnUpdate_Public_Virtual_Final_New_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -601,7 +599,7 @@ public sealed class NavMeshBoundarySystem : Il2CppSystem.ValueType
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NavMeshBoundarySystem.NativeMethodInfoPtr___AssignQueries_Private_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)ptr, ref intPtr);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NavMeshBoundarySystem.NativeMethodInfoPtr___AssignQueries_Private_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -614,7 +612,7 @@ public sealed class NavMeshBoundarySystem : Il2CppSystem.ValueType
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
 		// Forwards to the native creation hook with the same by-ref state passing as OnUpdate.
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NavMeshBoundarySystem.NativeMethodInfoPtr_OnCreateForCompiler_Public_Virtual_Final_New_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)ptr, ref intPtr);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NavMeshBoundarySystem.NativeMethodInfoPtr_OnCreateForCompiler_Public_Virtual_Final_New_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

@@ -39,10 +39,10 @@ public sealed class NavMeshData : Il2CppSystem.ValueType
 		// Field is found by name, so renaming it natively leaves this handle unresolved and breaks
 		// Value.
 		NativeFieldInfoPtr_Value = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NavMeshData>.NativeClassPtr, "Value");
-		NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_NavMeshData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NavMeshData>.NativeClassPtr, 100663662u);
-		NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NavMeshData>.NativeClassPtr, 100663663u);
-		NativeMethodInfoPtr___codegen__Equals_Public_Static_Boolean_ptr_Void_ptr_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NavMeshData>.NativeClassPtr, 100663664u);
-		NativeMethodInfoPtr___codegen__GetHashCode_Public_Static_Int32_ptr_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NavMeshData>.NativeClassPtr, 100663665u);
+		NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_NavMeshData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NavMeshData>.NativeClassPtr, 100663662);
+		NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NavMeshData>.NativeClassPtr, 100663663);
+		NativeMethodInfoPtr___codegen__Equals_Public_Static_Boolean_ptr_Void_ptr_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NavMeshData>.NativeClassPtr, 100663664);
+		NativeMethodInfoPtr___codegen__GetHashCode_Public_Static_Int32_ptr_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NavMeshData>.NativeClassPtr, 100663665);
 	}
 
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1380114, XrefRangeEnd = 1380118, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -56,7 +56,7 @@ public sealed class NavMeshData : Il2CppSystem.ValueType
 		*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
 		// Instance calls on a value type need the unboxed data pointer as the receiver, not the
 		// box itself.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_NavMeshData_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref result);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_NavMeshData_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out result);
 		// Native exceptions come back through result and are rethrown here, before the return
 		// value is read.
 		Il2CppException.RaiseExceptionIfNecessary(result);
@@ -72,7 +72,7 @@ public sealed class NavMeshData : Il2CppSystem.ValueType
 		IntPtr result = default(IntPtr);
 		// No arguments, so a null argument array is passed.
 		void** intPtr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), intPtr, ref result);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), intPtr, out result);
 		Il2CppException.RaiseExceptionIfNecessary(result);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -87,7 +87,7 @@ public sealed class NavMeshData : Il2CppSystem.ValueType
 		ptr[1] = a;
 		// Static native method, so no receiver is passed; self and a must already point at raw
 		// struct data.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___codegen__Equals_Public_Static_Boolean_ptr_Void_ptr_Void_0, IntPtr.Zero, ptr, ref result);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___codegen__Equals_Public_Static_Boolean_ptr_Void_ptr_Void_0, IntPtr.Zero, ptr, out result);
 		Il2CppException.RaiseExceptionIfNecessary(result);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -99,7 +99,7 @@ public sealed class NavMeshData : Il2CppSystem.ValueType
 		IntPtr result = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*ptr = self;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___codegen__GetHashCode_Public_Static_Int32_ptr_Void_0, IntPtr.Zero, ptr, ref result);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___codegen__GetHashCode_Public_Static_Int32_ptr_Void_0, IntPtr.Zero, ptr, out result);
 		Il2CppException.RaiseExceptionIfNecessary(result);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}

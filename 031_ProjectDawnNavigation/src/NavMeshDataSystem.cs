@@ -141,7 +141,7 @@ namespace ProjectDawn.Navigation
             var __exc0 = IntPtr.Zero;
             // Dispatch goes through the object's virtual table, so a native override in a subclass
             // runs instead of this class's own method.
-            var __result0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnUpdate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exc0);
+            var __result0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnUpdate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exc0);
             // A native exception is only captured in __exc0 by the invoke call; this line rethrows
             // it on the managed side, so skipping it would let failures pass silently.
             Il2CppException.RaiseExceptionIfNecessary(__exc0);
@@ -153,7 +153,7 @@ namespace ProjectDawn.Navigation
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __exc0 = IntPtr.Zero;
-            var __result0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDestroy_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exc0);
+            var __result0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDestroy_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exc0);
             Il2CppException.RaiseExceptionIfNecessary(__exc0);
         }
 
@@ -165,7 +165,7 @@ namespace ProjectDawn.Navigation
             var __exc0 = IntPtr.Zero;
             // Unlike the overrides, the lambda job bodies are called directly by method pointer
             // with no virtual lookup, because they are private, non-virtual methods.
-            var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NavMeshDataSystem_6C69BE3F_LambdaJob_0_Execute_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exc0);
+            var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NavMeshDataSystem_6C69BE3F_LambdaJob_0_Execute_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exc0);
             Il2CppException.RaiseExceptionIfNecessary(__exc0);
         }
 
@@ -175,7 +175,7 @@ namespace ProjectDawn.Navigation
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __exc0 = IntPtr.Zero;
-            var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NavMeshDataSystem_6C69BE3F_LambdaJob_1_Execute_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exc0);
+            var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NavMeshDataSystem_6C69BE3F_LambdaJob_1_Execute_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exc0);
             Il2CppException.RaiseExceptionIfNecessary(__exc0);
         }
 
@@ -189,7 +189,7 @@ namespace ProjectDawn.Navigation
             // SystemState is passed by reference, so the native method gets a pointer to the
             // unboxed struct data rather than to the box itself.
             __args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
-            var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___AssignQueries_Private_Void_byref_SystemState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exc0);
+            var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___AssignQueries_Private_Void_byref_SystemState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exc0);
             Il2CppException.RaiseExceptionIfNecessary(__exc0);
         }
 
@@ -199,7 +199,7 @@ namespace ProjectDawn.Navigation
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __exc0 = IntPtr.Zero;
-            var __result0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnCreateForCompiler_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exc0);
+            var __result0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnCreateForCompiler_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exc0);
             Il2CppException.RaiseExceptionIfNecessary(__exc0);
         }
 
@@ -208,7 +208,7 @@ namespace ProjectDawn.Navigation
         public NavMeshDataSystem() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NavMeshDataSystem>.NativeClassPtr))
         {
             var __exc0 = IntPtr.Zero;
-            var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exc0);
+            var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exc0);
             Il2CppException.RaiseExceptionIfNecessary(__exc0);
         }
 
@@ -367,7 +367,7 @@ namespace ProjectDawn.Navigation
                 // TypeHandle is a value type, so the instance pointer passed as "this" is the
                 // unboxed data; passing the box would shift every field access in the native
                 // method by the object header.
-                var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___AssignHandles_Public_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, ref __exc0);
+                var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___AssignHandles_Public_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, out __exc0);
                 Il2CppException.RaiseExceptionIfNecessary(__exc0);
             }
 

@@ -94,7 +94,7 @@ public sealed class NavMeshPathSystem : Il2CppSystem.ValueType
         args[0] = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
         // The native method belongs to a value type, so it expects a pointer to the unboxed data,
         // not to the object header. Both "this" and the argument are unboxed for that reason.
-        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnUpdate_Public_Virtual_Final_New_Void_byref_SystemState_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
+        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnUpdate_Public_Virtual_Final_New_Void_byref_SystemState_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
         // Any native exception is returned through "exception" rather than thrown. This line turns
         // a non-zero value into a managed exception, so failures are never silently ignored.
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -117,7 +117,7 @@ public sealed class NavMeshPathSystem : Il2CppSystem.ValueType
         global::System.IntPtr exception = default(global::System.IntPtr);
         global::System.IntPtr* args = stackalloc global::System.IntPtr[1];
         args[0] = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
-        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___AssignQueries_Private_Void_byref_SystemState_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
+        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___AssignQueries_Private_Void_byref_SystemState_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -138,7 +138,7 @@ public sealed class NavMeshPathSystem : Il2CppSystem.ValueType
         global::System.IntPtr exception = default(global::System.IntPtr);
         global::System.IntPtr* args = stackalloc global::System.IntPtr[1];
         args[0] = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
-        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCreateForCompiler_Public_Virtual_Final_New_Void_byref_SystemState_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
+        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCreateForCompiler_Public_Virtual_Final_New_Void_byref_SystemState_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -218,7 +218,7 @@ public sealed class NavMeshPathSystem : Il2CppSystem.ValueType
                 global::System.IntPtr exception = default(global::System.IntPtr);
                 global::System.IntPtr* args = stackalloc global::System.IntPtr[1];
                 args[0] = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
-                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NavMeshPathSystem.NavMeshPathJob.InternalCompilerQueryAndHandleData.NativeMethodInfoPtr___AssignQueries_Private_Void_byref_SystemState_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NavMeshPathSystem.NavMeshPathJob.InternalCompilerQueryAndHandleData.NativeMethodInfoPtr___AssignQueries_Private_Void_byref_SystemState_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -325,7 +325,7 @@ public sealed class NavMeshPathSystem : Il2CppSystem.ValueType
                     global::System.IntPtr exception = default(global::System.IntPtr);
                     global::System.IntPtr* args = stackalloc global::System.IntPtr[1];
                     args[0] = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
-                    global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NavMeshPathSystem.NavMeshPathJob.InternalCompilerQueryAndHandleData.TypeHandle.NativeMethodInfoPtr___AssignHandles_Public_Void_byref_SystemState_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
+                    global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NavMeshPathSystem.NavMeshPathJob.InternalCompilerQueryAndHandleData.TypeHandle.NativeMethodInfoPtr___AssignHandles_Public_Void_byref_SystemState_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
                     global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 }
 
@@ -347,7 +347,7 @@ public sealed class NavMeshPathSystem : Il2CppSystem.ValueType
                     global::System.IntPtr exception = default(global::System.IntPtr);
                     global::System.IntPtr* args = stackalloc global::System.IntPtr[1];
                     args[0] = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
-                    global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NavMeshPathSystem.NavMeshPathJob.InternalCompilerQueryAndHandleData.TypeHandle.NativeMethodInfoPtr_Update_Public_Void_byref_SystemState_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
+                    global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NavMeshPathSystem.NavMeshPathJob.InternalCompilerQueryAndHandleData.TypeHandle.NativeMethodInfoPtr_Update_Public_Void_byref_SystemState_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
                     global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 }
 
@@ -563,7 +563,7 @@ public sealed class NavMeshPathSystem : Il2CppSystem.ValueType
             global::System.IntPtr exception = default(global::System.IntPtr);
             global::System.IntPtr* args = stackalloc global::System.IntPtr[1];
             args[0] = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NavMeshPathSystem.TypeHandle.NativeMethodInfoPtr___AssignHandles_Public_Void_byref_SystemState_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NavMeshPathSystem.TypeHandle.NativeMethodInfoPtr___AssignHandles_Public_Void_byref_SystemState_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -711,7 +711,7 @@ public sealed class NavMeshPathSystem : Il2CppSystem.ValueType
             // The native method takes no parameters, so no argument array is passed. Because the
             // method is static, the instance argument below is default(IntPtr).
             void** args = null;
-            global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NavMeshPathSystem.OnUpdateBurstDirectCall.NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0, default(IntPtr), args, ref exception);
+            global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NavMeshPathSystem.OnUpdateBurstDirectCall.NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0, default(IntPtr), args, out exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native call hands back the IntPtr result boxed as an object. Unboxing it yields
             // a pointer to the raw value, which is read here so the caller gets a plain IntPtr and

@@ -168,7 +168,7 @@ namespace ProjectDawn.Navigation
                     // The getter takes no arguments, so the argument array pointer is left zero.
                     // The instance is passed as the unboxed data address because value-type
                     // methods expect a pointer to the fields, not to the box.
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_World_Public_get_NavMeshWorld_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)(void*)intPtr, ref exc);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_World_Public_get_NavMeshWorld_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)(void*)intPtr, out exc);
                     // A native exception is turned into a managed one here, before the result is
                     // unboxed. On failure the null result is therefore never read.
                     Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -547,7 +547,7 @@ namespace ProjectDawn.Navigation
                 // Execute takes no arguments, so null is passed for the argument array. The
                 // instance is unboxed so that the job runs on this box's own data, and any fields
                 // it writes land there.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Execute_Public_Virtual_Final_New_Void_0, (IntPtr)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Execute_Public_Virtual_Final_New_Void_0, (IntPtr)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
                 // Exceptions from the job body are rethrown here. Without this check a failed run
                 // would go unnoticed.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -722,7 +722,7 @@ namespace ProjectDawn.Navigation
                 IntPtr intPtr = default(IntPtr);
                 // The method is static, so the instance pointer is zero, and it takes no
                 // arguments.
-                IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0, (IntPtr)0, (void**)(void*)intPtr, ref exc);
+                IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0, (IntPtr)0, (void**)(void*)intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The native function pointer comes back boxed and is unboxed to a raw address. A
                 // failure has already been raised as an exception on the line before.
@@ -811,7 +811,7 @@ namespace ProjectDawn.Navigation
                 IntPtr intPtr = default(IntPtr);
                 // The method is static, so zero is passed as the instance. The result is unboxed
                 // to the function pointer.
-                IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0, (IntPtr)0, (void**)(void*)intPtr, ref exc);
+                IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0, (IntPtr)0, (void**)(void*)intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(IntPtr*)(void*)IL2CPP.il2cpp_object_unbox(value);
             }
@@ -829,7 +829,7 @@ namespace ProjectDawn.Navigation
             *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
             // The system is a value type, so its unboxed address is passed as the instance.
             // Changes made by OnCreate stay in this box.
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCreate_Public_Virtual_Final_New_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exc);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCreate_Public_Virtual_Final_New_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
             // An exception from native OnCreate surfaces here. Any native state changes made
             // before the throw are not rolled back.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -845,7 +845,7 @@ namespace ProjectDawn.Navigation
             *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
             // OnDestroy runs natively against the same box and state. The containers read through
             // the accessors after this point may no longer be valid.
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Public_Virtual_Final_New_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exc);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Public_Virtual_Final_New_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -859,7 +859,7 @@ namespace ProjectDawn.Navigation
             *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
             // OnUpdate mutates this box's fields in place. Copies taken earlier through the
             // getters do not reflect what it changes.
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnUpdate_Public_Virtual_Final_New_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exc);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnUpdate_Public_Virtual_Final_New_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -873,7 +873,7 @@ namespace ProjectDawn.Navigation
             *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
             // __AssignQueries uses the same calling pattern. It writes into the generated query
             // field of this box.
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___AssignQueries_Private_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exc);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___AssignQueries_Private_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -886,7 +886,7 @@ namespace ProjectDawn.Navigation
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
             // OnCreateForCompiler is invoked in the same way against this box and the given state.
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCreateForCompiler_Public_Virtual_Final_New_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exc);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCreateForCompiler_Public_Virtual_Final_New_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

@@ -71,7 +71,7 @@ namespace ProjectDawn.Navigation
       *arguments = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
       // Instance methods on a native value type take a pointer to the unboxed data as `this`, so
       // the box is unboxed before the call.
-      IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_Entities_ISystem_OnCreate_Private_Virtual_Final_New_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)arguments, ref exception);
+      IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_Entities_ISystem_OnCreate_Private_Virtual_Final_New_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)arguments, out exception);
       // Any native exception captured by the invoke is rethrown here as a managed exception.
       // Without this call a native failure would pass silently.
       Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -87,7 +87,7 @@ namespace ProjectDawn.Navigation
       *arguments = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
       // Same calling pattern as creation. This runs the native per-frame update through the
       // runtime invoke path, not the burst entry point below.
-      IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_Entities_ISystem_OnUpdate_Private_Virtual_Final_New_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)arguments, ref exception);
+      IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unity_Entities_ISystem_OnUpdate_Private_Virtual_Final_New_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)arguments, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -100,7 +100,7 @@ namespace ProjectDawn.Navigation
       IntPtr* arguments = stackalloc IntPtr[1];
       *arguments = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
       // Runs the native query setup for this system against the given state.
-      IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___AssignQueries_Private_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)arguments, ref exception);
+      IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___AssignQueries_Private_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)arguments, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -114,7 +114,7 @@ namespace ProjectDawn.Navigation
       *arguments = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
       // Forwards to the native creation hook meant for generated setup, with the same by-reference
       // state passing.
-      IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCreateForCompiler_Public_Virtual_Final_New_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)arguments, ref exception);
+      IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCreateForCompiler_Public_Virtual_Final_New_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)arguments, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -416,7 +416,7 @@ namespace ProjectDawn.Navigation
           *arguments = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
           // Native query assignment for the job's default query, given the system state by
           // reference.
-          IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___AssignQueries_Private_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)arguments, ref exception);
+          IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___AssignQueries_Private_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)arguments, out exception);
           Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -494,7 +494,7 @@ namespace ProjectDawn.Navigation
             *arguments = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
             // Assigns the handles from the given state. They must be assigned before Update is
             // called on them.
-            IL2CPP.il2cpp_runtime_invoke(NavMeshSteeringJob.InternalCompilerQueryAndHandleData.TypeHandle.NativeMethodInfoPtr___AssignHandles_Public_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)arguments, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NavMeshSteeringJob.InternalCompilerQueryAndHandleData.TypeHandle.NativeMethodInfoPtr___AssignHandles_Public_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)arguments, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
           }
 
@@ -508,7 +508,7 @@ namespace ProjectDawn.Navigation
             *arguments = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
             // Refreshes the handles against the state. Handles are normally refreshed each frame
             // before the job is scheduled, so that they match the current component data.
-            IL2CPP.il2cpp_runtime_invoke(NavMeshSteeringJob.InternalCompilerQueryAndHandleData.TypeHandle.NativeMethodInfoPtr_Update_Public_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)arguments, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NavMeshSteeringJob.InternalCompilerQueryAndHandleData.TypeHandle.NativeMethodInfoPtr_Update_Public_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)arguments, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
           }
 
@@ -607,7 +607,7 @@ namespace ProjectDawn.Navigation
         IntPtr* arguments = stackalloc IntPtr[1];
         *arguments = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
         // Assigns the nested job handles from the state through the native method.
-        IL2CPP.il2cpp_runtime_invoke(NavMeshSteeringSystem.TypeHandle.NativeMethodInfoPtr___AssignHandles_Public_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)arguments, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NavMeshSteeringSystem.TypeHandle.NativeMethodInfoPtr___AssignHandles_Public_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)arguments, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
       }
 
@@ -693,7 +693,7 @@ namespace ProjectDawn.Navigation
         IntPtr* arguments = null;
         // This is a static native method, so the instance argument is IntPtr.Zero; no `this` is
         // unboxed here, unlike the instance wrappers above.
-        IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NavMeshSteeringSystem.OnUpdateBurstDirectCall.NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0, IntPtr.Zero, (void**)arguments, ref exception);
+        IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NavMeshSteeringSystem.OnUpdateBurstDirectCall.NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0, IntPtr.Zero, (void**)arguments, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         // The native call returns the IntPtr boxed as an object, so the box is unboxed to reach
         // its data and that data is read as the pointer value. Returning `result` itself would

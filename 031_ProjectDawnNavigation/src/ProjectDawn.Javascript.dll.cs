@@ -17,8 +17,8 @@ public class __JobReflectionRegistrationOutput__8277478737305287730 : Il2CppSyst
 		Il2CppClassPointerStore<__JobReflectionRegistrationOutput__8277478737305287730>.NativeClassPtr = IL2CPP.GetIl2CppClass("ProjectDawn.Navigation.dll", "", "__JobReflectionRegistrationOutput__8277478737305287730");
 		// Methods are resolved by metadata token, so these numbers must match the loaded native
 		// assembly or the lookup fails.
-		NativeMethodInfoPtr_CreateJobReflectionData_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__JobReflectionRegistrationOutput__8277478737305287730>.NativeClassPtr, 100663923u);
-		NativeMethodInfoPtr_EarlyInit_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__JobReflectionRegistrationOutput__8277478737305287730>.NativeClassPtr, 100663924u);
+		NativeMethodInfoPtr_CreateJobReflectionData_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__JobReflectionRegistrationOutput__8277478737305287730>.NativeClassPtr, 100663923);
+		NativeMethodInfoPtr_EarlyInit_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__JobReflectionRegistrationOutput__8277478737305287730>.NativeClassPtr, 100663924);
 	}
 
 	[CallerCount(1)]
@@ -28,7 +28,7 @@ public class __JobReflectionRegistrationOutput__8277478737305287730 : Il2CppSyst
 		IntPtr exception = default;
 		// Static method with no arguments, so the instance pointer is zero and the argument array
 		// is null; the returned object pointer is unused.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateJobReflectionData_Public_Static_Void_0, IntPtr.Zero, null, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateJobReflectionData_Public_Static_Void_0, IntPtr.Zero, null, out exception);
 		// Rethrows any native exception as a managed one; without this, failures in the native
 		// routine would pass silently.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -39,7 +39,7 @@ public class __JobReflectionRegistrationOutput__8277478737305287730 : Il2CppSyst
 	public unsafe static void EarlyInit()
 	{
 		IntPtr exception = default;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EarlyInit_Public_Static_Void_0, IntPtr.Zero, null, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EarlyInit_Public_Static_Void_0, IntPtr.Zero, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -60,7 +60,7 @@ public abstract class BurstDirectCallInitializer : Il2CppSystem.Object
 		// this type registers its direct calls there; the job registration class does not request
 		// this.
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BurstDirectCallInitializer>.NativeClassPtr);
-		NativeMethodInfoPtr_Initialize_Private_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BurstDirectCallInitializer>.NativeClassPtr, 100663925u);
+		NativeMethodInfoPtr_Initialize_Private_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BurstDirectCallInitializer>.NativeClassPtr, 100663925);
 	}
 
 	[CallerCount(0)]
@@ -68,7 +68,7 @@ public abstract class BurstDirectCallInitializer : Il2CppSystem.Object
 	public unsafe static void Initialize()
 	{
 		IntPtr exception = default;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Private_Static_Void_0, IntPtr.Zero, null, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Private_Static_Void_0, IntPtr.Zero, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -10,7 +10,6 @@ using Unity.Jobs;
 using Unity.Mathematics;
 using Unity.Transforms;
 using UnityEngine;
-using ProjectDawn.ReciprocalAvoidance;
 using ProjectDawn.LocalAvoidance;
 
 namespace ProjectDawn.Navigation

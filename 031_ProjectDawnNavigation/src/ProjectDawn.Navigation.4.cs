@@ -19,7 +19,7 @@ namespace ProjectDawn.Navigation
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ret = default;
                 void** args = null;
-                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MaxIterations_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ret);
+                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MaxIterations_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ret);
                 // Rethrows any native exception as a managed one before the result is unboxed;
                 // without it a failed call would unbox an invalid pointer.
                 Il2CppException.RaiseExceptionIfNecessary(ret);
@@ -39,7 +39,7 @@ namespace ProjectDawn.Navigation
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ret = default;
                 void** args = null;
-                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IterationsPerFrame_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ret);
+                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IterationsPerFrame_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ret);
                 Il2CppException.RaiseExceptionIfNecessary(ret);
                 return *(Int32*)IL2CPP.il2cpp_object_unbox(ptr);
             }
@@ -56,7 +56,7 @@ namespace ProjectDawn.Navigation
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ret = default;
                 void** args = null;
-                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MaxPath_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ret);
+                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MaxPath_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ret);
                 Il2CppException.RaiseExceptionIfNecessary(ret);
                 return *(Int32*)IL2CPP.il2cpp_object_unbox(ptr);
             }
@@ -68,7 +68,7 @@ namespace ProjectDawn.Navigation
         {
             IntPtr ret = default;
             void** args = null;
-            var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ret);
+            var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ret);
             Il2CppException.RaiseExceptionIfNecessary(ret);
         }
 

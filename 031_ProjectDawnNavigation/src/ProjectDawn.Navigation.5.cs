@@ -26,7 +26,7 @@ namespace ProjectDawn.Navigation
             get
             {
                 IntPtr exception = IntPtr.Zero;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CellSize_Public_get_float3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CellSize_Public_get_float3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The runtime returns the float3 boxed, so the value is copied out of the box; a
                 // native exception is rethrown first, before any unboxing.
@@ -40,7 +40,7 @@ namespace ProjectDawn.Navigation
             get
             {
                 IntPtr exception = IntPtr.Zero;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_QueryCapacity_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_QueryCapacity_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(Int32*)IL2CPP.il2cpp_object_unbox(result);
             }
@@ -55,7 +55,7 @@ namespace ProjectDawn.Navigation
             get
             {
                 IntPtr exception = IntPtr.Zero;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_QueryChecks_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_QueryChecks_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(Int32*)IL2CPP.il2cpp_object_unbox(result);
             }
@@ -66,7 +66,7 @@ namespace ProjectDawn.Navigation
         public unsafe SpatialPartitioningSubSettings() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SpatialPartitioningSubSettings>.NativeClassPtr))
         {
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

@@ -63,7 +63,7 @@ public sealed unsafe class AgentForceSystem : Il2CppSystem.ValueType
         // parameter of the native method.
         args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
         nint exception = default;
-        IL2CPP.il2cpp_runtime_invoke(method, instance, (void**)args, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(method, instance, (void**)args, out exception);
         // A native exception is reported through the out slot, not thrown. This line turns it into
         // a managed exception, so a failed call never returns normally.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -376,7 +376,7 @@ public sealed unsafe class AgentForceSystem : Il2CppSystem.ValueType
         {
             nint exception = default;
             // Static method, so the instance argument is zero and no arguments are passed.
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFunctionPointer, 0, null, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFunctionPointer, 0, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The result comes back boxed, so it is unboxed and its pointer-sized value is read
             // out.

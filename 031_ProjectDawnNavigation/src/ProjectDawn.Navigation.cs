@@ -52,7 +52,7 @@ namespace ProjectDawn.Navigation
 			// The receiver is also unboxed, since FlockGroupSystem is a value type and native
 			// instance methods on value types take a pointer to the raw fields. The returned
 			// object pointer is unused because the method returns void.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FlockGroupSystem.NativeMethodInfoPtr_OnCreate_Public_Virtual_Final_New_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FlockGroupSystem.NativeMethodInfoPtr_OnCreate_Public_Virtual_Final_New_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
 			// Native exceptions are caught into exc rather than unwinding through managed frames.
 			// This call turns a non-zero exc into a managed exception, so it has to come straight
 			// after the invoke.
@@ -67,7 +67,7 @@ namespace ProjectDawn.Navigation
 			IntPtr exc = default(IntPtr);
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FlockGroupSystem.NativeMethodInfoPtr_OnUpdate_Public_Virtual_Final_New_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FlockGroupSystem.NativeMethodInfoPtr_OnUpdate_Public_Virtual_Final_New_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -79,7 +79,7 @@ namespace ProjectDawn.Navigation
 			IntPtr exc = default(IntPtr);
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FlockGroupSystem.NativeMethodInfoPtr___AssignQueries_Private_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FlockGroupSystem.NativeMethodInfoPtr___AssignQueries_Private_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -91,7 +91,7 @@ namespace ProjectDawn.Navigation
 			IntPtr exc = default(IntPtr);
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FlockGroupSystem.NativeMethodInfoPtr_OnCreateForCompiler_Public_Virtual_Final_New_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FlockGroupSystem.NativeMethodInfoPtr_OnCreateForCompiler_Public_Virtual_Final_New_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -277,7 +277,7 @@ namespace ProjectDawn.Navigation
 					IntPtr exc = default(IntPtr);
 					void** ptr = stackalloc void*[1];
 					*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FlockGroupSystem.FlockGroupJob.InternalCompilerQueryAndHandleData.NativeMethodInfoPtr___AssignQueries_Private_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exc);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FlockGroupSystem.FlockGroupJob.InternalCompilerQueryAndHandleData.NativeMethodInfoPtr___AssignQueries_Private_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 				}
 
@@ -354,7 +354,7 @@ namespace ProjectDawn.Navigation
 						IntPtr exc = default(IntPtr);
 						void** ptr = stackalloc void*[1];
 						*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
-						IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FlockGroupSystem.FlockGroupJob.InternalCompilerQueryAndHandleData.TypeHandle.NativeMethodInfoPtr___AssignHandles_Public_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exc);
+						IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FlockGroupSystem.FlockGroupJob.InternalCompilerQueryAndHandleData.TypeHandle.NativeMethodInfoPtr___AssignHandles_Public_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
 						Il2CppException.RaiseExceptionIfNecessary(exc);
 					}
 
@@ -366,7 +366,7 @@ namespace ProjectDawn.Navigation
 						IntPtr exc = default(IntPtr);
 						void** ptr = stackalloc void*[1];
 						*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
-						IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FlockGroupSystem.FlockGroupJob.InternalCompilerQueryAndHandleData.TypeHandle.NativeMethodInfoPtr_Update_Public_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exc);
+						IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FlockGroupSystem.FlockGroupJob.InternalCompilerQueryAndHandleData.TypeHandle.NativeMethodInfoPtr_Update_Public_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
 						Il2CppException.RaiseExceptionIfNecessary(exc);
 					}
 
@@ -423,7 +423,7 @@ namespace ProjectDawn.Navigation
 				IntPtr exc = default(IntPtr);
 				void** ptr = stackalloc void*[1];
 				*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FlockGroupSystem.TypeHandle.NativeMethodInfoPtr___AssignHandles_Public_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FlockGroupSystem.TypeHandle.NativeMethodInfoPtr___AssignHandles_Public_Void_byref_SystemState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
@@ -536,7 +536,7 @@ namespace ProjectDawn.Navigation
 				void** ptr = null;
 				// This is a static method, so the instance is IntPtr.Zero and there is no argument
 				// array.
-				IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(FlockGroupSystem.OnCreateBurstDirectCall.NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0, IntPtr.Zero, (void**)ptr, ref exc);
+				IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(FlockGroupSystem.OnCreateBurstDirectCall.NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0, IntPtr.Zero, (void**)ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The runtime hands back the IntPtr result boxed, so it is unboxed and
 				// dereferenced to get the raw function pointer value.
@@ -624,7 +624,7 @@ namespace ProjectDawn.Navigation
 			{
 				IntPtr exc = default(IntPtr);
 				void** ptr = null;
-				IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(FlockGroupSystem.OnUpdateBurstDirectCall.NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0, IntPtr.Zero, (void**)ptr, ref exc);
+				IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(FlockGroupSystem.OnUpdateBurstDirectCall.NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0, IntPtr.Zero, (void**)ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// Like the OnCreate version, this unboxes the returned boxed IntPtr to get the
 				// function pointer.

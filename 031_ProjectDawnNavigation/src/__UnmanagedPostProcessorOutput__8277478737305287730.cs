@@ -26,7 +26,7 @@ public class __UnmanagedPostProcessorOutput__8277478737305287730 : Il2CppSystem.
 		IntPtr* args = null;
 		// EarlyInit is static, so a zero instance pointer is passed; a native exception is
 		// rethrown as a managed one.
-		IntPtr resultPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EarlyInit_Public_Static_Void_0, (IntPtr)0, (void**)args, ref exceptionPtr);
+		IntPtr resultPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EarlyInit_Public_Static_Void_0, (IntPtr)0, (void**)args, out exceptionPtr);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 	}
 

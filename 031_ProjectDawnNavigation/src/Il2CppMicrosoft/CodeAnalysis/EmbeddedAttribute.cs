@@ -30,7 +30,7 @@ namespace Il2CppMicrosoft.CodeAnalysis
       // native exception is rethrown as a managed one.
       IntPtr exception = default(IntPtr);
       void** param = null;
-      IntPtr val = IL2CPP.il2cpp_runtime_invoke(EmbeddedAttribute.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), param, ref exception);
+      IntPtr val = IL2CPP.il2cpp_runtime_invoke(EmbeddedAttribute.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), param, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
