@@ -2,7 +2,6 @@ using System;
 using Unity.Entities;
 using Unity.Collections;
 using Unity.Collections.LowLevel.Unsafe;
-using Unity.Jobs.LowLevel.Unsafe;
 using UnityEngine;
 using Unity.Jobs;
 using Il2CppInterop.Runtime;

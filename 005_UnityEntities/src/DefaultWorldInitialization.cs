@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using Unity.Collections;
-using UnityEngine.Profiling;
 
 namespace Unity.Entities
 {

@@ -4,7 +4,6 @@ using Unity.Collections.LowLevel.Unsafe;
 using Unity.Jobs;
 using Unity.Mathematics;
 using Unity.Properties;
-using Unity.Burst.CompilerServices;
 
 namespace Unity.Entities
 {

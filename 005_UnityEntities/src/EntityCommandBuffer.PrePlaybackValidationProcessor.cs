@@ -11,7 +11,6 @@ using Unity.Burst;
 using Unity.Entities;
 using Unity.Profiling;
 using Unity.Jobs;
-using Unity.Jobs.LowLevel.Unsafe;
 using Unity.Properties;
 using Unity.Burst.Intrinsics;
 using Unity.Transforms;
@@ -21,7 +20,6 @@ using Unity.Collections.LowLevel.Unsafe;
 using Unity.Collections;
 using System.Diagnostics.CodeAnalysis;
 using Unity.Mathematics;
-using Unity.IL2CPP.CompilerServices;
 
 namespace Unity.Entities;
 

@@ -8,7 +8,6 @@ using Unity.Collections.LowLevel.Unsafe;
 using Unity.Entities;
 using Unity.Mathematics;
 using UnityEngine;
-using AtomicSafetyHandle = Unity.Collections.LowLevel.Unsafe.AtomicSafetyHandle;
 
 namespace Unity.Entities;
 

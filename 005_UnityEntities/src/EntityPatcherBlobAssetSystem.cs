@@ -2,15 +2,12 @@ using System;
 using Il2CppInterop.Common.Attributes;
 using Unity.Burst.Intrinsics;
 using Unity.Collections.LowLevel.Unsafe;
-using Unity.Entities.Conversion;
 using Unity.Entities.Serialization;
-using Unity.IL2CPP.CompilerServices;
 using Unity.Mathematics;
 using Unity.Properties;
 using Unity.Serialization.Binary;
 using Unity.Serialization.Json;
 using UnityEngine;
-using UnityEngine.Profiling;
 using UnityEngine.Scripting;
 
 namespace Unity.Entities

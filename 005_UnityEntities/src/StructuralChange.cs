@@ -7,7 +7,6 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem;
 using Unity.Mathematics;
-using Unity.Burst.CompilerServices;
 using Unity.Collections.LowLevel.Unsafe;
 
 namespace Unity.Entities;

@@ -7,7 +7,6 @@ using Unity.Collections;
 using Unity.Collections.LowLevel.Unsafe;
 using Unity.Entities.Serialization;
 using UnityEngine;
-using UnityEngine.LowLevel;
 using Debug = UnityEngine.Debug;
 
 namespace Unity.Entities

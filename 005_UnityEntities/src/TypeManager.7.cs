@@ -3,7 +3,6 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Unity.Assertions;
-using Unity.Burst.LowLevel;
 using UnityEngine.Scripting;
 using Unity.Mathematics;
 using System.Reflection;

@@ -11,8 +11,6 @@ using Unity.Burst;
 using Unity.Mathematics;
 using Unity.Entities.Serialization;
 using UnityEngine.Bindings;
-using UnityEngine.Profiling;
-using UnityEngine.LowLevel;
 using Unity.Collections;
 using Unity.Collections.LowLevel.Unsafe;
 

@@ -10,8 +10,6 @@ using Unity.Collections.LowLevel.Unsafe;
 using Unity.Core;
 using System.Runtime.CompilerServices;
 using Unity.Profiling;
-using Unity.Profiling.LowLevel;
-using Unity.Profiling.LowLevel.Unsafe;
 using System.Runtime.InteropServices;
 using System;
 using System.Linq;
@@ -23,8 +21,6 @@ using Unity.Burst;
 using Unity.Burst.Intrinsics;
 using Unity.Jobs;
 using Unity.Profiling;
-using Unity.Profiling.LowLevel;
-using Unity.Profiling.LowLevel.Unsafe;
 using System.Runtime.CompilerServices;
 
 namespace Unity.Entities

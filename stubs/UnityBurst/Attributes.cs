@@ -9,6 +9,20 @@ namespace Unity.Burst
     {
         public bool CompileSynchronously { get; set; }
         public bool DisableSafetyChecks { get; set; }
+        public FloatMode FloatMode { get; set; }
+        public FloatPrecision FloatPrecision { get; set; }
+    }
+
+    /// <summary>How strictly Burst keeps to IEEE float rules.</summary>
+    public enum FloatMode
+    {
+        Default = 0,
+    }
+
+    /// <summary>The float precision that Burst may use for maths functions.</summary>
+    public enum FloatPrecision
+    {
+        Standard = 0,
     }
 
     /// <summary>A method that Burst leaves out of compiled code; managed code runs it as written.</summary>

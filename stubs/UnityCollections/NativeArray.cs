@@ -62,5 +62,17 @@ namespace Unity.Collections
             m_Buffer = IntPtr.Zero;
             m_Length = 0;
         }
+
+        /// <summary>A walk over an array's elements (a proxy of the native enumerator value).</summary>
+        public sealed class Enumerator : Il2CppSystem.ValueType
+        {
+            static Enumerator()
+            {
+                Il2CppClassPointerStore<Enumerator>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<NativeArray<T>>.NativeClassPtr, "Enumerator");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Enumerator>.NativeClassPtr);
+            }
+
+            public Enumerator(IntPtr pointer) : base(pointer) { }
+        }
     }
 }

@@ -8,7 +8,6 @@ using Unity.Entities.Serialization;
 using Unity.Mathematics;
 using UnityEngine;
 using UnityEngine.Scripting;
-using UnityEngine.Scripting.APIUpdating;
 using Unity.Properties;
 using UnityEngine.Rendering;
 using Unity.Core;

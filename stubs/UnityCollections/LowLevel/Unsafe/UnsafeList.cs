@@ -114,5 +114,23 @@ namespace Unity.Collections.LowLevel.Unsafe
             m_length = 0;
             m_capacity = 0;
         }
+
+        /// <summary>A walk over the list's elements as the native value holds it: the elements' block,
+        /// the length, and the index reached.</summary>
+        [StructLayout(LayoutKind.Sequential)]
+        public struct Enumerator
+        {
+            public IntPtr m_Ptr;
+            public int m_Length;
+            public int m_Index;
+
+            static Enumerator()
+            {
+                Il2CppClassPointerStore<Enumerator>.NativeClassPtr = Boxed.Nested(Il2CppClassPointerStore<UnsafeList<T>>.NativeClassPtr, "Enumerator");
+            }
+
+            /// <summary>The value held by a boxed native object (a copy of the walk's state).</summary>
+            public Enumerator(IntPtr boxedObject) { this = Boxed.Unbox<Enumerator>(boxedObject); }
+        }
     }
 }
