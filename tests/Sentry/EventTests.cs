@@ -1,0 +1,35 @@
+using System.IO;
+using System.Text.Json;
+using Sentry;
+using Xunit;
+
+namespace Tests.Sentry
+{
+    /// <summary>Job 36: the SDK's events and sessions, as its own source writes and counts them.</summary>
+    public class EventTests
+    {
+        [Fact]
+        public void An_event_written_to_json_reads_back_its_release_level_and_tags()
+        {
+            var evt = new SentryEvent { Release = "1.0.0", Level = SentryLevel.Warning };
+            evt.SetTag("Language", "en");
+            var stream = new MemoryStream();
+            using (var writer = new Utf8JsonWriter(stream)) evt.WriteTo(writer, null);
+
+            var back = SentryEvent.FromJson(JsonDocument.Parse(stream.ToArray()).RootElement);
+
+            Assert.Equal("1.0.0", back.Release);
+            Assert.Equal(SentryLevel.Warning, back.Level);
+            Assert.Equal("en", back.Tags["Language"]);
+        }
+
+        [Fact]
+        public void A_session_counts_its_errors()
+        {
+            var session = new SentrySession("player", "1.0.0", "production");
+            session.ReportError();
+            session.ReportError();
+            Assert.Equal(2, session.ErrorCount);
+        }
+    }
+}
