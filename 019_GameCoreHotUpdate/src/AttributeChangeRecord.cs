@@ -75,7 +75,7 @@ public class AttributeChangeRecord : Il2CppSystem.Object
 			// Receives the native exception pointer; invoke always writes it, so it is left
 			// uninitialised.
 			Unsafe.SkipInit<IntPtr>(out IntPtr value);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Timestamp_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref value);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Timestamp_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
 			// A native exception is rethrown here before the return value is touched, because the
 			// result pointer is not meaningful after a failure.
 			Il2CppException.RaiseExceptionIfNecessary(value);
@@ -95,7 +95,7 @@ public class AttributeChangeRecord : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			Unsafe.SkipInit<IntPtr>(out IntPtr value);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AttrNameId_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref value);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AttrNameId_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -112,7 +112,7 @@ public class AttributeChangeRecord : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			Unsafe.SkipInit<IntPtr>(out IntPtr value);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ChangeValue_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref value);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ChangeValue_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 			// The getter returns a boxed Single, so the unboxed data is read as a float; reading
 			// it as an int would return the raw bits instead.
@@ -130,7 +130,7 @@ public class AttributeChangeRecord : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			Unsafe.SkipInit<IntPtr>(out IntPtr value);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ValueBefore_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref value);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ValueBefore_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 			return *(float*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -146,7 +146,7 @@ public class AttributeChangeRecord : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			Unsafe.SkipInit<IntPtr>(out IntPtr value);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ValueAfter_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref value);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ValueAfter_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 			return *(float*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -162,7 +162,7 @@ public class AttributeChangeRecord : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			Unsafe.SkipInit<IntPtr>(out IntPtr value);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SourceTypeId_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref value);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SourceTypeId_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -178,7 +178,7 @@ public class AttributeChangeRecord : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			Unsafe.SkipInit<IntPtr>(out IntPtr value);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ConfigId_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref value);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ConfigId_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -231,7 +231,7 @@ public class AttributeChangeRecord : Il2CppSystem.Object
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AttributeChangeRecord>.NativeClassPtr))
 	{
 		Unsafe.SkipInit<IntPtr>(out IntPtr value);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref value);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
 

@@ -36,7 +36,7 @@ namespace GameCore.HotUpdate
             // Invocation goes through the native runtime, which reports failure through the out
             // exception pointer rather than throwing; the next line turns a non-zero pointer into
             // a managed exception.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(target), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(target), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return result;
         }

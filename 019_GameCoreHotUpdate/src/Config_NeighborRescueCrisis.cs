@@ -505,10 +505,10 @@ namespace GameCore.HotUpdate
             // barrier. A raw pointer store could leave the collector unaware of the new reference.
             set {
                 nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint field = (nint)((byte*)self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__TagKey_k__BackingField));
+                nint @field = (nint)((byte*)self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__TagKey_k__BackingField));
                 // A null value is converted and stored here just as the native setter would store
                 // it.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(self, field, IL2CPP.ManagedStringToIl2Cpp(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(self, @field, IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
     }

@@ -314,7 +314,7 @@ public class EndlessSettlementPayload : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		// Throws if the wrapper has no native pointer, which cannot happen here because the
 		// chained constructor has already allocated the object.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		// Turns a native exception into a managed one so that a failed constructor is not silently
 		// ignored.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);

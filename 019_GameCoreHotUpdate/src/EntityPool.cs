@@ -8,7 +8,7 @@ namespace GameCore.HotUpdate
     /// <summary>
     /// 实体对象池，已弃用！
     /// </summary>
-    public class EntityPool : IPool
+    public partial class EntityPool : IPool
     {
         /// <summary>
         /// 存储的实体数据

@@ -5,7 +5,7 @@ namespace GameCore.HotUpdate
     /// <summary>
     /// 事件类型转发
     /// </summary>
-    public class EventDispatcherTools
+    public partial class EventDispatcherTools
     {
         /// <summary>
         /// The Enum constraint restricts event keys to enum types at compile time. The callback is

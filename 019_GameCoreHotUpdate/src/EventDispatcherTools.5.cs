@@ -3,7 +3,7 @@ namespace GameCore.HotUpdate
     /// <summary>
     /// 事件系统工具。
     /// </summary>
-    public static partial class EventDispatcherTools
+    public partial class EventDispatcherTools
     {
         #region 全局事件
         /// <summary>

@@ -113,7 +113,7 @@ public abstract class EventGreenhouseProgressCache : Il2CppSystem.Object
 	{
 		IntPtr intPtr = default(IntPtr);
 		// No arguments are passed; the exception slot is filled only when the native call throws.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Static_Void_0, IntPtr.Zero, null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Static_Void_0, IntPtr.Zero, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

@@ -74,8 +74,8 @@ namespace GameCore.HotUpdate
         public unsafe int _PreyConfigId_k__BackingField {
             get
             {
-                ref var field = ref *(int*) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(GameCore.HotUpdate.TrapPreyRateData.NativeFieldInfoPtr__PreyConfigId_k__BackingField));
-                return field;
+                ref var @field = ref *(int*) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(GameCore.HotUpdate.TrapPreyRateData.NativeFieldInfoPtr__PreyConfigId_k__BackingField));
+                return @field;
             }
             set
             {
@@ -86,8 +86,8 @@ namespace GameCore.HotUpdate
         public unsafe float _FinalRate_k__BackingField {
             get
             {
-                ref var field = ref *(float*) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(GameCore.HotUpdate.TrapPreyRateData.NativeFieldInfoPtr__FinalRate_k__BackingField));
-                return field;
+                ref var @field = ref *(float*) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(GameCore.HotUpdate.TrapPreyRateData.NativeFieldInfoPtr__FinalRate_k__BackingField));
+                return @field;
             }
             set
             {

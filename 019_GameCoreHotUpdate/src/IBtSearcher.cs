@@ -15,7 +15,7 @@ public class IBtSearcher : Il2CppObjectBase
 	static IBtSearcher()
 	{
 		Il2CppClassPointerStore<IBtSearcher>.NativeClassPtr = IL2CPP.GetIl2CppClass("HotUpdate.dll", "GameCore.HotUpdate", "IBtSearcher");
-		NativeMethodInfoPtr_GetBtNodeConfig_Public_Abstract_Virtual_New_BtNode_String_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IBtSearcher>.NativeClassPtr, 100675610u);
+		NativeMethodInfoPtr_GetBtNodeConfig_Public_Abstract_Virtual_New_BtNode_String_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IBtSearcher>.NativeClassPtr, 100675610);
 	}
 
 	public IBtSearcher(nint pointer)

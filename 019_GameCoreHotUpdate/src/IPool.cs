@@ -6,7 +6,7 @@ namespace GameCore.HotUpdate
     /// <summary>
     /// 实体对象池
     /// </summary>
-    public interface IPool
+    public partial interface IPool
     {
         /// <summary>
         /// Implementations choose whether an entity is recycled or created fresh.

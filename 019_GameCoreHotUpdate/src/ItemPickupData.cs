@@ -42,7 +42,7 @@ public class ItemPickupData : Object
             IntPtr exc = default(IntPtr);
             // The native call returns the long boxed in a runtime object; the result is unboxed
             // before reading, not read from the returned pointer itself.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InstanceId_Public_get_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null,  ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InstanceId_Public_get_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null,  out exc);
             // Converts a native exception reported through exc into a managed throw, so the unbox
             // below only runs after a successful call.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -58,7 +58,7 @@ public class ItemPickupData : Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ConfigId_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null,  ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ConfigId_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null,  out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // ConfigId is a 32-bit value, so only four bytes are read from the unboxed result.
             return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -72,7 +72,7 @@ public class ItemPickupData : Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Count_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null,  ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Count_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null,  out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -84,7 +84,7 @@ public class ItemPickupData : Object
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ItemPickupData>.NativeClassPtr))
     {
         IntPtr exc = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null,  ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null,  out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -31,7 +31,7 @@ public abstract class MapPointRules : Il2CppSystem.Object
 	{
 		Il2CppClassPointerStore<MapPointRules>.NativeClassPtr = IL2CPP.GetIl2CppClass("HotUpdate.dll", "GameCore.HotUpdate", "MapPointRules");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MapPointRules>.NativeClassPtr);
-		NativeMethodInfoPtr_GetTravelTime_Public_Static_Int32_Config_MapPoint_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MapPointRules>.NativeClassPtr, 100675726u);
+		NativeMethodInfoPtr_GetTravelTime_Public_Static_Int32_Config_MapPoint_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MapPointRules>.NativeClassPtr, 100675726);
 	}
 
 	public MapPointRules(IntPtr pointer)

@@ -75,22 +75,22 @@ public class TemporaryFile : Il2CppSystem.Object
 		// before any field or method pointer is used.
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TemporaryFile>.NativeClassPtr);
 		NativeFieldInfoPtr__rootPath = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TemporaryFile>.NativeClassPtr, "_rootPath");
-		NativeMethodInfoPtr_get_RootPath_Private_Static_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TemporaryFile>.NativeClassPtr, 100675703u);
-		NativeMethodInfoPtr_GetRootPath_Public_Static_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TemporaryFile>.NativeClassPtr, 100675704u);
-		NativeMethodInfoPtr_GetFilePath_Public_Static_String_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TemporaryFile>.NativeClassPtr, 100675705u);
-		NativeMethodInfoPtr_GetBackupPath_Public_Static_String_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TemporaryFile>.NativeClassPtr, 100675706u);
-		NativeMethodInfoPtr_DeleteFile_Public_Static_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TemporaryFile>.NativeClassPtr, 100675707u);
-		NativeMethodInfoPtr_IsFileExists_Public_Static_Boolean_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TemporaryFile>.NativeClassPtr, 100675708u);
-		NativeMethodInfoPtr_ReadFile_Public_Static_String_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TemporaryFile>.NativeClassPtr, 100675709u);
-		NativeMethodInfoPtr_ReadFileBytes_Public_Static_Il2CppStructArray_1_Byte_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TemporaryFile>.NativeClassPtr, 100675710u);
-		NativeMethodInfoPtr_WritFile_Public_Static_Void_String_String_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TemporaryFile>.NativeClassPtr, 100675711u);
-		NativeMethodInfoPtr_WritFile_Public_Static_Void_String_Il2CppStructArray_1_Byte_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TemporaryFile>.NativeClassPtr, 100675712u);
-		NativeMethodInfoPtr_WritFileAsync_Public_Static_Void_String_String_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TemporaryFile>.NativeClassPtr, 100675713u);
-		NativeMethodInfoPtr_WritFileAsync_Public_Static_Void_String_Il2CppStructArray_1_Byte_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TemporaryFile>.NativeClassPtr, 100675714u);
-		NativeMethodInfoPtr_FlushPendingWrites_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TemporaryFile>.NativeClassPtr, 100675715u);
-		NativeMethodInfoPtr_RestoreMainFromBackup_Public_Static_Void_String_Il2CppStructArray_1_Byte_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TemporaryFile>.NativeClassPtr, 100675716u);
-		NativeMethodInfoPtr_WriteAtomicNoFlush_Internal_Static_Void_String_Il2CppStructArray_1_Byte_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TemporaryFile>.NativeClassPtr, 100675717u);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TemporaryFile>.NativeClassPtr, 100675718u);
+		NativeMethodInfoPtr_get_RootPath_Private_Static_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TemporaryFile>.NativeClassPtr, 100675703);
+		NativeMethodInfoPtr_GetRootPath_Public_Static_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TemporaryFile>.NativeClassPtr, 100675704);
+		NativeMethodInfoPtr_GetFilePath_Public_Static_String_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TemporaryFile>.NativeClassPtr, 100675705);
+		NativeMethodInfoPtr_GetBackupPath_Public_Static_String_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TemporaryFile>.NativeClassPtr, 100675706);
+		NativeMethodInfoPtr_DeleteFile_Public_Static_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TemporaryFile>.NativeClassPtr, 100675707);
+		NativeMethodInfoPtr_IsFileExists_Public_Static_Boolean_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TemporaryFile>.NativeClassPtr, 100675708);
+		NativeMethodInfoPtr_ReadFile_Public_Static_String_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TemporaryFile>.NativeClassPtr, 100675709);
+		NativeMethodInfoPtr_ReadFileBytes_Public_Static_Il2CppStructArray_1_Byte_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TemporaryFile>.NativeClassPtr, 100675710);
+		NativeMethodInfoPtr_WritFile_Public_Static_Void_String_String_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TemporaryFile>.NativeClassPtr, 100675711);
+		NativeMethodInfoPtr_WritFile_Public_Static_Void_String_Il2CppStructArray_1_Byte_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TemporaryFile>.NativeClassPtr, 100675712);
+		NativeMethodInfoPtr_WritFileAsync_Public_Static_Void_String_String_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TemporaryFile>.NativeClassPtr, 100675713);
+		NativeMethodInfoPtr_WritFileAsync_Public_Static_Void_String_Il2CppStructArray_1_Byte_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TemporaryFile>.NativeClassPtr, 100675714);
+		NativeMethodInfoPtr_FlushPendingWrites_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TemporaryFile>.NativeClassPtr, 100675715);
+		NativeMethodInfoPtr_RestoreMainFromBackup_Public_Static_Void_String_Il2CppStructArray_1_Byte_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TemporaryFile>.NativeClassPtr, 100675716);
+		NativeMethodInfoPtr_WriteAtomicNoFlush_Internal_Static_Void_String_Il2CppStructArray_1_Byte_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TemporaryFile>.NativeClassPtr, 100675717);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TemporaryFile>.NativeClassPtr, 100675718);
 	}
 
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 146790, XrefRangeEnd = 146794, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -65,10 +65,10 @@ public class UpdateArgs : BaseEntity
 		// The field is found by its compiler-generated backing-field name, so renaming the native
 		// property breaks this lookup.
 		NativeFieldInfoPtr__EventMsg_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UpdateArgs>.NativeClassPtr, "<EventMsg>k__BackingField");
-		NativeMethodInfoPtr_get_EventMsg_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UpdateArgs>.NativeClassPtr, 100675612u);
-		NativeMethodInfoPtr_set_EventMsg_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UpdateArgs>.NativeClassPtr, 100675613u);
-		NativeMethodInfoPtr_OnDestroy_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UpdateArgs>.NativeClassPtr, 100675614u);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UpdateArgs>.NativeClassPtr, 100675615u);
+		NativeMethodInfoPtr_get_EventMsg_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UpdateArgs>.NativeClassPtr, 100675612);
+		NativeMethodInfoPtr_set_EventMsg_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UpdateArgs>.NativeClassPtr, 100675613);
+		NativeMethodInfoPtr_OnDestroy_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UpdateArgs>.NativeClassPtr, 100675614);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UpdateArgs>.NativeClassPtr, 100675615);
 	}
 
 	[CallerCount(0)]

@@ -1,23 +1,6 @@
 using System;
 using Cysharp.Threading.Tasks;
-using GameCore.HotUpdate.Battle.Animation;
-using GameCore.HotUpdate.Battle.Core;
-using GameCore.HotUpdate.Battle.Services;
-using GameCore.HotUpdate.Data;
-using GameCore.HotUpdate.Data.Persistence;
-using GameCore.HotUpdate.Debugging;
-using GameCore.HotUpdate.Domains.Config;
-using GameCore.HotUpdate.Domains.Puzzle;
-using GameCore.HotUpdate.Domains.User;
-using GameCore.HotUpdate.Domains.UserLevelRecord;
-using GameCore.HotUpdate.Tutorial;
-using GameCore.HotUpdate.UI;
-using GameCore.HotUpdate.UI.UIView.GameScene.Warehouse.BackpackModule;
 using Newtonsoft.Json;
-using UI;
-using UI.UIView.GameScene.GameBattle;
-using UI.UIView.GameScene.GameBattle.BattleOperationModule;
-using UI.UIView.GameScene.GameBattle.Debug;
 using UnityEngine;
 
 namespace GameCore.HotUpdate.Battle

@@ -1,11 +1,6 @@
 using System.Linq;
 using System.Runtime.CompilerServices;
 using Cysharp.Threading.Tasks;
-using GameCore.HotUpdate.Battle.Character;
-using GameCore.HotUpdate.Battle.UI;
-using GameCore.HotUpdate.ConfigData;
-using GameCore.HotUpdate.I18N;
-using GameCore.HotUpdate.Manager;
 using Il2CppSystem;
 using UnityEngine;
 using UnityEngine.Rendering;

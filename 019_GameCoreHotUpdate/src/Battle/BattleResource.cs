@@ -1,6 +1,5 @@
 using System;
 using Cysharp.Threading.Tasks;
-using GameCore.HotUpdate.UI;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
@@ -9,7 +8,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem;
 using Il2CppSystem.Collections.Generic;
-using Il2CppSystem.Diagnostics;
 using Il2CppSystem.IO;
 using Il2CppSystem.Reflection;
 using Il2CppSystem.Runtime.CompilerServices;

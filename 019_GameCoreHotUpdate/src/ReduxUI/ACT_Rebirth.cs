@@ -1,16 +1,7 @@
-using GameCore.Audio;
-using GameCore.ReduxUI;
-using HotUpdate.Scripts.NetWork;
-using HotUpdate.Scripts.Tool.ResManager;
-using VALLAVAN.Map.RTS;
-using VALLAVAN.SkillSystem;
-using VALLAVAN.Audios;
 using MemoryPack;
 using R3;
-using ReduxUI;
 using Sentry;
 using UnityEngine;
-using UnityEngine.Serialization;
 
 namespace GameCore.HotUpdate.ReduxUI
 {

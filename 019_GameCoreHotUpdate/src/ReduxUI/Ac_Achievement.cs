@@ -1,15 +1,10 @@
 using System;
-using GameCore.ReduxUI;
-using Authoring.ReduxUI;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem;
-using DalraTra;
-using dd;
 using Newtonsoft.Json;
-using DalraTra.ReduxUI;
 
 namespace GameCore.HotUpdate.ReduxUI
 {

@@ -1,21 +1,11 @@
-using GameCore.ReduxUI;
-using GameCore.ReduxUI.ReduxFeatures.BackpackUI;
-using GameCore.ReduxUI.ReduxFeatures.BackpackUI.ToolShortcut;
-using HotUpdate.Scripts.Framework.ReduxUI;
-using HotUpdate.Scripts.Framework.ReduxUI.BackpackUI;
-using HotUpdate.Scripts.Game.Client.ReduxUI;
-using HotUpdate.Scripts.Game.ReduxUI.View.Components;
 using MemoryPack;
 using System;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
 using System.Collections.Concurrent;
-using UnityEngine.Profiling;
 using R3;
 using ObservableCollections;
-using World.Game.Client.ReduxUI.View.Components;
-using World.Game.Client.ReduxUI.Controller;
 
 namespace GameCore.HotUpdate.ReduxUI
 {

@@ -1,7 +1,6 @@
 using System;
 using MemoryPack;
 using Object = UnityEngine.Object;
-using GameCore.Network;
 
 namespace GameCore.HotUpdate.ReduxUI
 {

@@ -57,8 +57,8 @@ namespace GameCore.HotUpdate.ReduxUI
         {
             Il2CppClassPointerStore<Ac_BattleBag_CloseUI>.NativeClassPtr = IL2CPP.GetIl2CppClass("HotUpdate.dll", "GameCore.HotUpdate.ReduxUI", "Ac_BattleBag_CloseUI");
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Ac_BattleBag_CloseUI>.NativeClassPtr);
-            NativeMethodInfoPtr_SendAction_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_BattleBag_CloseUI>.NativeClassPtr, 100675987u);
-            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_BattleBag_CloseUI>.NativeClassPtr, 100675988u);
+            NativeMethodInfoPtr_SendAction_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_BattleBag_CloseUI>.NativeClassPtr, 100675987);
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_BattleBag_CloseUI>.NativeClassPtr, 100675988);
         }
 
         #endregion

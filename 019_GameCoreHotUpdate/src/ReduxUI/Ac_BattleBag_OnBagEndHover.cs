@@ -147,16 +147,16 @@ namespace GameCore.HotUpdate.ReduxUI
             NativeFieldInfoPtr__ItemId_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Ac_BattleBag_OnBagEndHover>.NativeClassPtr, "<ItemId>k__BackingField");
             NativeFieldInfoPtr__BagId_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Ac_BattleBag_OnBagEndHover>.NativeClassPtr, "<BagId>k__BackingField");
             NativeFieldInfoPtr__Position_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Ac_BattleBag_OnBagEndHover>.NativeClassPtr, "<Position>k__BackingField");
-            NativeMethodInfoPtr_get_ItemId_Public_get_Int64_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_BattleBag_OnBagEndHover>.NativeClassPtr, 100675989u);
-            NativeMethodInfoPtr_set_ItemId_Public_set_Void_Int64_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_BattleBag_OnBagEndHover>.NativeClassPtr, 100675990u);
-            NativeMethodInfoPtr_get_BagId_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_BattleBag_OnBagEndHover>.NativeClassPtr, 100675991u);
-            NativeMethodInfoPtr_set_BagId_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_BattleBag_OnBagEndHover>.NativeClassPtr, 100675992u);
-            NativeMethodInfoPtr_get_Position_Public_get_Vector2_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_BattleBag_OnBagEndHover>.NativeClassPtr, 100675993u);
-            NativeMethodInfoPtr_set_Position_Public_set_Void_Vector2_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_BattleBag_OnBagEndHover>.NativeClassPtr, 100675994u);
+            NativeMethodInfoPtr_get_ItemId_Public_get_Int64_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_BattleBag_OnBagEndHover>.NativeClassPtr, 100675989);
+            NativeMethodInfoPtr_set_ItemId_Public_set_Void_Int64_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_BattleBag_OnBagEndHover>.NativeClassPtr, 100675990);
+            NativeMethodInfoPtr_get_BagId_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_BattleBag_OnBagEndHover>.NativeClassPtr, 100675991);
+            NativeMethodInfoPtr_set_BagId_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_BattleBag_OnBagEndHover>.NativeClassPtr, 100675992);
+            NativeMethodInfoPtr_get_Position_Public_get_Vector2_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_BattleBag_OnBagEndHover>.NativeClassPtr, 100675993);
+            NativeMethodInfoPtr_set_Position_Public_set_Void_Vector2_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_BattleBag_OnBagEndHover>.NativeClassPtr, 100675994);
             // This method takes the item id, bag id and position, matching the three fields, in
             // that order.
-            NativeMethodInfoPtr_SendAction_Public_Static_Void_Int64_Int32_Vector2_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_BattleBag_OnBagEndHover>.NativeClassPtr, 100675995u);
-            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_BattleBag_OnBagEndHover>.NativeClassPtr, 100675996u);
+            NativeMethodInfoPtr_SendAction_Public_Static_Void_Int64_Int32_Vector2_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_BattleBag_OnBagEndHover>.NativeClassPtr, 100675995);
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_BattleBag_OnBagEndHover>.NativeClassPtr, 100675996);
         }
 
         #endregion

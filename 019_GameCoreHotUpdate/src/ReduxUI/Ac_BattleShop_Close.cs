@@ -1,5 +1,3 @@
-using GameCore.Configs;
-using GamePlay.Pojo;
 using ObservableCollections;
 using R3;
 using UnityEngine;

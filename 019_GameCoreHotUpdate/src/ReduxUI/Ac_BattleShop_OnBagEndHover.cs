@@ -1,6 +1,4 @@
 using System;
-using GameCore.Configs;
-using GamePlay.Pojo;
 using ObservableCollections;
 using R3;
 using UnityEngine;

@@ -34,7 +34,7 @@ public class Ac_Brew_RefreshBag : BaseReduxAction
 	{
 		nint exc = default(nint);
 		// Static method, so the instance pointer is zero and no argument array is passed.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SendAction_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SendAction_Public_Static_Void_0, IntPtr.Zero, null, out exc);
 		// Turns a native exception reported through exc into a managed throw; without it a failure
 		// would pass silently.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -48,7 +48,7 @@ public class Ac_Brew_RefreshBag : BaseReduxAction
 		nint exc = default(nint);
 		// Runs the native constructor on the object just allocated by il2cpp_object_new, which
 		// does not run any constructor itself.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

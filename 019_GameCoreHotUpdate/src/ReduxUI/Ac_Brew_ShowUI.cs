@@ -34,7 +34,7 @@ public class Ac_Brew_ShowUI : BaseReduxAction
 	{
 		nint exc = default(nint);
 		// No instance and no arguments, so both the target and argument array are null.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SendAction_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SendAction_Public_Static_Void_0, IntPtr.Zero, null, out exc);
 		// Rethrows any native exception as a managed one after the call returns.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -46,7 +46,7 @@ public class Ac_Brew_ShowUI : BaseReduxAction
 	{
 		nint exc = default(nint);
 		// il2cpp_object_new only allocates, so the native constructor has to be invoked here.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -1,4 +1,3 @@
-using GameCore.ReduxUI;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using MemoryPack;

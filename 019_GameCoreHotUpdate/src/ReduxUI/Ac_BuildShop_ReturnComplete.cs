@@ -1,5 +1,4 @@
 using System;
-using GameCore.Redux.ReduxAction;
 using ObservableCollections;
 using UnityEngine;
 using UnityEngine.Events;

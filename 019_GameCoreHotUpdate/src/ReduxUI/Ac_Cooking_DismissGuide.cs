@@ -1,6 +1,4 @@
 using System.Runtime.CompilerServices;
-using ReduxLib;
-using HotUpdate.Scripts.UI.Redux;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;

@@ -1,4 +1,3 @@
-using Data_Bag_Class;
 
 namespace GameCore.HotUpdate.ReduxUI;
 

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using GameCore.HotUpdate.ReduxUI;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.XrefScans;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 namespace GameCore.HotUpdate.ReduxUI;

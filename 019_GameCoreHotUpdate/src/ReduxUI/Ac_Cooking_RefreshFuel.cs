@@ -6,7 +6,6 @@ using Unity.Mathematics;
 using UnityEngine;
 using Object = Il2CppSystem.Object;
 using System.Reflection.Emit;
-using HotUpdate.Scripts.UI.UIFrame;
 using Il2CppSystem.IO;
 
 namespace GameCore.HotUpdate.ReduxUI

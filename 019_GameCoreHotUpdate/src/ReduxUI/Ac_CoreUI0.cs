@@ -7,25 +7,13 @@ using Il2CppInterop.Runtime.InteropTypes;
 using MemoryPack;
 using Newtonsoft.Json;
 using ObservableCollections;
-using ObservableCollections.R3;
 using R3;
 using UnityEngine;
 using UnityEngine.AI;
 using UnityEngine.UI;
-using R3.Triggers;
-using Unity.VisualScripting;
 using Sentry;
-using UnityEngine.Rendering.PostProcessing;
-using GameCore.Effect;
-using GfLocalTipsDemo.Event;
-using GfLocalTipsDemo.Event.ReduxEvent;
 using GameCore.HotUpdate;
-using GameCore.HotUpdate.Scripts.Player2;
-using GameCore.HotUpdate.UI.FrameScene;
-using GameCore.HotUpdate.UI.Popup;
-using GameCore.HotUpdate.Scripts.Common;
 #if UNITY_IOS || UNITY_VISION
-using Vuplex.WebView;
 #else
 #endif
 

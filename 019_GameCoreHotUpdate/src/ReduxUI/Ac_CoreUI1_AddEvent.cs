@@ -1,8 +1,4 @@
 using Cysharp.Threading.Tasks;
-using GameCore.HotUpdate.Const;
-using GameCore.HotUpdate.Manager;
-using GameCore.HotUpdate.RedOps.Runtime;
-using GameCore.HotUpdate.RedOps.Runtime.Actions;
 using UnityEngine;
 
 namespace GameCore.HotUpdate.ReduxUI

@@ -1,5 +1,4 @@
 using System;
-using GameCore.HotUpdate.Redux;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;

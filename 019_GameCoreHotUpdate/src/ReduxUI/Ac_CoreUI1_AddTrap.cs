@@ -6,7 +6,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
 using GameCore.HotUpdate.ReduxUI;
-using GameCore.HotUpdate.ReduxUI.UIs;
 using R3;
 using UnityEngine;
 using UnityEngine.Events;

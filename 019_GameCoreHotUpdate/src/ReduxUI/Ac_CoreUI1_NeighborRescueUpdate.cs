@@ -1,4 +1,3 @@
-using GameApp.Common.Redux;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
@@ -218,22 +217,22 @@ public class Ac_CoreUI1_NeighborRescueUpdate : BaseReduxAction
 		NativeFieldInfoPtr__WishCategoryNames_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Ac_CoreUI1_NeighborRescueUpdate>.NativeClassPtr, "<WishCategoryNames>k__BackingField");
 		// Methods are found by metadata token, not name; the tokens only hold for the matching
 		// native assembly build and must change together with it.
-		NativeMethodInfoPtr_get_IsShow_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_CoreUI1_NeighborRescueUpdate>.NativeClassPtr, 100676721u);
-		NativeMethodInfoPtr_set_IsShow_Public_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_CoreUI1_NeighborRescueUpdate>.NativeClassPtr, 100676722u);
-		NativeMethodInfoPtr_get_Current_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_CoreUI1_NeighborRescueUpdate>.NativeClassPtr, 100676723u);
-		NativeMethodInfoPtr_set_Current_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_CoreUI1_NeighborRescueUpdate>.NativeClassPtr, 100676724u);
-		NativeMethodInfoPtr_get_Max_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_CoreUI1_NeighborRescueUpdate>.NativeClassPtr, 100676725u);
-		NativeMethodInfoPtr_set_Max_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_CoreUI1_NeighborRescueUpdate>.NativeClassPtr, 100676726u);
-		NativeMethodInfoPtr_get_RemainingDays_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_CoreUI1_NeighborRescueUpdate>.NativeClassPtr, 100676727u);
-		NativeMethodInfoPtr_set_RemainingDays_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_CoreUI1_NeighborRescueUpdate>.NativeClassPtr, 100676728u);
-		NativeMethodInfoPtr_get_PerDay_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_CoreUI1_NeighborRescueUpdate>.NativeClassPtr, 100676729u);
-		NativeMethodInfoPtr_set_PerDay_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_CoreUI1_NeighborRescueUpdate>.NativeClassPtr, 100676730u);
-		NativeMethodInfoPtr_get_Tier_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_CoreUI1_NeighborRescueUpdate>.NativeClassPtr, 100676731u);
-		NativeMethodInfoPtr_set_Tier_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_CoreUI1_NeighborRescueUpdate>.NativeClassPtr, 100676732u);
-		NativeMethodInfoPtr_get_WishCategoryNames_Public_get_List_1_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_CoreUI1_NeighborRescueUpdate>.NativeClassPtr, 100676733u);
-		NativeMethodInfoPtr_set_WishCategoryNames_Public_set_Void_List_1_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_CoreUI1_NeighborRescueUpdate>.NativeClassPtr, 100676734u);
-		NativeMethodInfoPtr_SendAction_Public_Static_Void_Boolean_Int32_Int32_Int32_Int32_Int32_List_1_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_CoreUI1_NeighborRescueUpdate>.NativeClassPtr, 100676735u);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_CoreUI1_NeighborRescueUpdate>.NativeClassPtr, 100676736u);
+		NativeMethodInfoPtr_get_IsShow_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_CoreUI1_NeighborRescueUpdate>.NativeClassPtr, 100676721);
+		NativeMethodInfoPtr_set_IsShow_Public_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_CoreUI1_NeighborRescueUpdate>.NativeClassPtr, 100676722);
+		NativeMethodInfoPtr_get_Current_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_CoreUI1_NeighborRescueUpdate>.NativeClassPtr, 100676723);
+		NativeMethodInfoPtr_set_Current_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_CoreUI1_NeighborRescueUpdate>.NativeClassPtr, 100676724);
+		NativeMethodInfoPtr_get_Max_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_CoreUI1_NeighborRescueUpdate>.NativeClassPtr, 100676725);
+		NativeMethodInfoPtr_set_Max_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_CoreUI1_NeighborRescueUpdate>.NativeClassPtr, 100676726);
+		NativeMethodInfoPtr_get_RemainingDays_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_CoreUI1_NeighborRescueUpdate>.NativeClassPtr, 100676727);
+		NativeMethodInfoPtr_set_RemainingDays_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_CoreUI1_NeighborRescueUpdate>.NativeClassPtr, 100676728);
+		NativeMethodInfoPtr_get_PerDay_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_CoreUI1_NeighborRescueUpdate>.NativeClassPtr, 100676729);
+		NativeMethodInfoPtr_set_PerDay_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_CoreUI1_NeighborRescueUpdate>.NativeClassPtr, 100676730);
+		NativeMethodInfoPtr_get_Tier_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_CoreUI1_NeighborRescueUpdate>.NativeClassPtr, 100676731);
+		NativeMethodInfoPtr_set_Tier_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_CoreUI1_NeighborRescueUpdate>.NativeClassPtr, 100676732);
+		NativeMethodInfoPtr_get_WishCategoryNames_Public_get_List_1_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_CoreUI1_NeighborRescueUpdate>.NativeClassPtr, 100676733);
+		NativeMethodInfoPtr_set_WishCategoryNames_Public_set_Void_List_1_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_CoreUI1_NeighborRescueUpdate>.NativeClassPtr, 100676734);
+		NativeMethodInfoPtr_SendAction_Public_Static_Void_Boolean_Int32_Int32_Int32_Int32_Int32_List_1_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_CoreUI1_NeighborRescueUpdate>.NativeClassPtr, 100676735);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_CoreUI1_NeighborRescueUpdate>.NativeClassPtr, 100676736);
 	}
 
 	public unsafe bool _IsShow_k__BackingField

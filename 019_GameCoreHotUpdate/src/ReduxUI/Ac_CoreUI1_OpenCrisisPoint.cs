@@ -1,8 +1,6 @@
 using System;
 using GameCore;
 using GameCore.HotUpdate;
-using GameCore.ReduxStateMap;
-using GameCore.HotUpdate.Main;
 
 namespace GameCore.HotUpdate.ReduxUI {
     // Il2CppInterop Generated from GameCore.HotUpdate.ReduxUI
@@ -44,7 +42,7 @@ public class Ac_CoreUI1_OpenCrisisPoint : BaseReduxAction
             // The getter runs in the native runtime and returns a boxed Int32, which is unboxed
             // and dereferenced below; a native exception is captured in exc instead of unwinding
             // through managed frames.
-            var ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ConfigId_Public_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            var ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ConfigId_Public_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             // Must come before the unbox, because on a native exception ret is not a valid boxed
             // value.
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -88,7 +86,7 @@ public class Ac_CoreUI1_OpenCrisisPoint : BaseReduxAction
         {
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exc = default;
-            var ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NextCrisis_Public_get_CrisisPointSave_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            var ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NextCrisis_Public_get_CrisisPointSave_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             // A zero pointer maps to null; otherwise the object pool returns a managed wrapper for
             // the native object.
@@ -106,7 +104,7 @@ public class Ac_CoreUI1_OpenCrisisPoint : BaseReduxAction
             var __0 = stackalloc IntPtr[1];
             *__0 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
             // A null value passes a zero pointer, so the native setter receives null.
-            var __1result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_NextCrisis_Public_set_Void_CrisisPointSave_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__0, ref exc);
+            var __1result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_NextCrisis_Public_set_Void_CrisisPointSave_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__0, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
@@ -144,7 +142,7 @@ public class Ac_CoreUI1_OpenCrisisPoint : BaseReduxAction
         {
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exc = default;
-            var ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SaveChild_Public_get_SaveChildData_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            var ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SaveChild_Public_get_SaveChildData_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             // Null when the native getter returns no object.
             return ret == System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<SaveChildData>(ret);
@@ -158,7 +156,7 @@ public class Ac_CoreUI1_OpenCrisisPoint : BaseReduxAction
             System.IntPtr exc = default;
             var __0 = stackalloc IntPtr[1];
             *__0 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-            var __1result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SaveChild_Public_set_Void_SaveChildData_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__0, ref exc);
+            var __1result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SaveChild_Public_set_Void_SaveChildData_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__0, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
@@ -194,7 +192,7 @@ public class Ac_CoreUI1_OpenCrisisPoint : BaseReduxAction
     public unsafe Ac_CoreUI1_OpenCrisisPoint() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<Ac_CoreUI1_OpenCrisisPoint>.NativeClassPtr))
     {
         System.IntPtr exc = default;
-        var ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+        var ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -1,8 +1,6 @@
 using System;
 using GameCore;
 using GameCore.HotUpdate;
-using GameCore.ReduxStateMap;
-using GameCore.HotUpdate.Main;
 
 namespace GameCore.HotUpdate.ReduxUI {
     // Il2CppInterop Generated from GameCore.HotUpdate.ReduxUI
@@ -27,7 +25,7 @@ public class Ac_CoreUI1_OpenGameCountTips : BaseReduxAction
     {
         System.IntPtr exc = default;
         // Static call: the instance pointer is zero and there are no arguments.
-        var ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SendAction_Public_Static_Void_0, System.IntPtr.Zero, (void**)null, ref exc);
+        var ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SendAction_Public_Static_Void_0, System.IntPtr.Zero, (void**)null, out exc);
         // Rethrows any native exception as a managed one.
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -39,7 +37,7 @@ public class Ac_CoreUI1_OpenGameCountTips : BaseReduxAction
     public unsafe Ac_CoreUI1_OpenGameCountTips() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<Ac_CoreUI1_OpenGameCountTips>.NativeClassPtr))
     {
         System.IntPtr exc = default;
-        var ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+        var ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using AOT;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
@@ -14,7 +13,7 @@ namespace GameCore.HotUpdate.ReduxUI;
 /// Managed proxy over a native action object; every property and constructor forwards to the native
 /// runtime rather than holding state in managed memory.
 /// </summary>
-public class Ac_CoreUI1_RefreshGuideList : BaseReduxAction
+public partial class Ac_CoreUI1_RefreshGuideList : BaseReduxAction
 {
 	private static readonly IntPtr NativeFieldInfoPtr__GuideIdList_k__BackingField;
 

@@ -1,8 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using GameCore.Core;
-using GameCore.Framework;
-using GameCore.Framework.Utils;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;

@@ -1,4 +1,3 @@
-using GameCore.ReduxActions;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using System;

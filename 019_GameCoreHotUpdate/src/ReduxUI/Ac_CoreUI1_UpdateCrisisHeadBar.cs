@@ -1,5 +1,3 @@
-using GameCore.ConfigData;
-using GameCore.HotUpdate.Utility;
 using R3;
 
 namespace GameCore.HotUpdate.ReduxUI

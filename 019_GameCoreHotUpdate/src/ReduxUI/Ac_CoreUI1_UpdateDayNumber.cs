@@ -1,4 +1,3 @@
-using GameCore.HotUpdate.Utility;
 
 namespace GameCore.HotUpdate.ReduxUI
 {

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using GameCore.Data;
-using GameCore.Gameplay.Dynamic;
 
 namespace GameCore.HotUpdate.ReduxUI
 {

@@ -1,7 +1,4 @@
 using System;
-using HotUpdate.Scripts.Config.ArrayConfig;
-using HotUpdate.Scripts.Config.JsonConfig;
-using Il2CppDomain;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;

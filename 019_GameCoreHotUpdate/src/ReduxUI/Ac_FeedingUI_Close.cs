@@ -2,9 +2,7 @@ using System;
 using UnityEngine;
 using Object = UnityEngine.Object;
 using Cysharp.Threading.Tasks;
-using I2.Loc;
 using MemoryPack;
-using GameCore.ReduxUI;
 
 //------------------------- Feeding 喂鱼 -------------------------//
 namespace GameCore.HotUpdate.ReduxUI

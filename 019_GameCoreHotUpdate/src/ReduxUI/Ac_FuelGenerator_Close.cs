@@ -27,8 +27,8 @@ public class Ac_FuelGenerator_Close : BaseReduxAction
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Ac_FuelGenerator_Close>.NativeClassPtr);
 		// Methods are found by metadata token, so these numbers must match the loaded assembly
 		// exactly or the pointers will not resolve to the intended methods.
-		NativeMethodInfoPtr_SendAction_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_FuelGenerator_Close>.NativeClassPtr, 100677303u);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_FuelGenerator_Close>.NativeClassPtr, 100677304u);
+		NativeMethodInfoPtr_SendAction_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_FuelGenerator_Close>.NativeClassPtr, 100677303);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_FuelGenerator_Close>.NativeClassPtr, 100677304);
 	}
 
 	[CallerCount(1)]

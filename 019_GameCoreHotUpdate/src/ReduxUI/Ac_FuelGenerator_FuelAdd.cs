@@ -31,11 +31,11 @@ public class Ac_FuelGenerator_FuelAdd : BaseReduxAction
 		// The backing field is looked up by its compiler-generated name, so renaming the native
 		// property would break this lookup.
 		NativeFieldInfoPtr__JsonData_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Ac_FuelGenerator_FuelAdd>.NativeClassPtr, "<JsonData>k__BackingField");
-		NativeMethodInfoPtr_get_JsonData_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_FuelGenerator_FuelAdd>.NativeClassPtr, 100677305u);
+		NativeMethodInfoPtr_get_JsonData_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_FuelGenerator_FuelAdd>.NativeClassPtr, 100677305);
 		// Token values must match the loaded assembly, in the same order as the members they name.
-		NativeMethodInfoPtr_set_JsonData_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_FuelGenerator_FuelAdd>.NativeClassPtr, 100677306u);
-		NativeMethodInfoPtr_SendAction_Public_Static_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_FuelGenerator_FuelAdd>.NativeClassPtr, 100677307u);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_FuelGenerator_FuelAdd>.NativeClassPtr, 100677308u);
+		NativeMethodInfoPtr_set_JsonData_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_FuelGenerator_FuelAdd>.NativeClassPtr, 100677306);
+		NativeMethodInfoPtr_SendAction_Public_Static_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_FuelGenerator_FuelAdd>.NativeClassPtr, 100677307);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_FuelGenerator_FuelAdd>.NativeClassPtr, 100677308);
 	}
 
 	/// <summary>

@@ -31,11 +31,11 @@ public class Ac_FuelGenerator_FuelReturn : BaseReduxAction
 		// The backing field is looked up by its compiler-generated name, so renaming the native
 		// property would break this lookup.
 		NativeFieldInfoPtr__JsonData_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Ac_FuelGenerator_FuelReturn>.NativeClassPtr, "<JsonData>k__BackingField");
-		NativeMethodInfoPtr_get_JsonData_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_FuelGenerator_FuelReturn>.NativeClassPtr, 100677309u);
+		NativeMethodInfoPtr_get_JsonData_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_FuelGenerator_FuelReturn>.NativeClassPtr, 100677309);
 		// Token values must match the loaded assembly, in the same order as the members they name.
-		NativeMethodInfoPtr_set_JsonData_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_FuelGenerator_FuelReturn>.NativeClassPtr, 100677310u);
-		NativeMethodInfoPtr_SendAction_Public_Static_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_FuelGenerator_FuelReturn>.NativeClassPtr, 100677311u);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_FuelGenerator_FuelReturn>.NativeClassPtr, 100677312u);
+		NativeMethodInfoPtr_set_JsonData_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_FuelGenerator_FuelReturn>.NativeClassPtr, 100677310);
+		NativeMethodInfoPtr_SendAction_Public_Static_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_FuelGenerator_FuelReturn>.NativeClassPtr, 100677311);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_FuelGenerator_FuelReturn>.NativeClassPtr, 100677312);
 	}
 
 	/// <summary>

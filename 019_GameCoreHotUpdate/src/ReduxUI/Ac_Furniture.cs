@@ -1,10 +1,8 @@
 using Newtonsoft.Json;
 using UnityEngine;
 using System.Collections.Generic;
-using GameCore.ReduxState;
 using ObservableCollections;
 using R3;
-using UnityEngine.Assertions;
 
 
 namespace GameCore.HotUpdate.ReduxUI

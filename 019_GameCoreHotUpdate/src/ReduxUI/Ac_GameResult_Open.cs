@@ -104,7 +104,7 @@ public class Ac_GameResult_Open : BaseReduxAction
 			void** intPtr = null;
 			// Value-type results come back boxed in a native object and are unboxed below; the
 			// pointer is assumed to be non-null once no exception was raised.
-			nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Result_Public_get_BattleResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
+			nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Result_Public_get_BattleResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
 			// Converts a native exception reported through exc into a managed one; it has to run
 			// before the result is unboxed, since after a failure the returned pointer is not a
 			// valid box.
@@ -121,7 +121,7 @@ public class Ac_GameResult_Open : BaseReduxAction
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
 			void** intPtr = null;
-			nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ConfigId_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
+			nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ConfigId_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(value);
 		}
@@ -136,7 +136,7 @@ public class Ac_GameResult_Open : BaseReduxAction
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
 			void** intPtr = null;
-			nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FileName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
+			nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FileName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Converts the native string to a managed string; a zero pointer is passed straight
 			// into the conversion.
@@ -152,7 +152,7 @@ public class Ac_GameResult_Open : BaseReduxAction
 			// the call; it is not kept afterwards.
 			void** intPtr = stackalloc void*[(int)1];
 			*intPtr = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_FileName_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_FileName_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -166,7 +166,7 @@ public class Ac_GameResult_Open : BaseReduxAction
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
 			void** intPtr = null;
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GameSave_Public_get_GameSaveData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GameSave_Public_get_GameSaveData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A zero pointer maps to null; otherwise the object pool returns a managed wrapper for
 			// that native pointer.
@@ -180,7 +180,7 @@ public class Ac_GameResult_Open : BaseReduxAction
 			nint exc = default(nint);
 			void** intPtr = stackalloc void*[(int)1];
 			*intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_GameSave_Public_set_Void_GameSaveData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_GameSave_Public_set_Void_GameSaveData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -194,7 +194,7 @@ public class Ac_GameResult_Open : BaseReduxAction
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
 			void** intPtr = null;
-			nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SurvivalTime_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
+			nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SurvivalTime_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(value);
 		}
@@ -209,7 +209,7 @@ public class Ac_GameResult_Open : BaseReduxAction
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
 			void** intPtr = null;
-			nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BeliefTotalValue_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
+			nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BeliefTotalValue_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(value);
 		}
@@ -228,7 +228,7 @@ public class Ac_GameResult_Open : BaseReduxAction
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
 			void** intPtr = null;
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BeliefStageValues_Public_get_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BeliefStageValues_Public_get_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Null when the native field holds no array, so callers have to check for null before
 			// reading elements.
@@ -242,7 +242,7 @@ public class Ac_GameResult_Open : BaseReduxAction
 			nint exc = default(nint);
 			void** intPtr = stackalloc void*[(int)1];
 			*intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_BeliefStageValues_Public_set_Void_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_BeliefStageValues_Public_set_Void_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -255,7 +255,7 @@ public class Ac_GameResult_Open : BaseReduxAction
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
 			void** intPtr = null;
-			nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsRebirthExceeded_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
+			nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsRebirthExceeded_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
 		}
@@ -269,7 +269,7 @@ public class Ac_GameResult_Open : BaseReduxAction
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
 			void** intPtr = null;
-			nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsMajorRebirthExhausted_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
+			nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsMajorRebirthExhausted_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
 		}
@@ -284,7 +284,7 @@ public class Ac_GameResult_Open : BaseReduxAction
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
 			void** intPtr = null;
-			nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GameModeKey_Public_get_GameMode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
+			nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GameModeKey_Public_get_GameMode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(GameMode*)(void*)IL2CPP.il2cpp_object_unbox(value);
 		}
@@ -299,7 +299,7 @@ public class Ac_GameResult_Open : BaseReduxAction
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
 			void** intPtr = null;
-			nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DeathCauseKey_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
+			nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DeathCauseKey_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return IL2CPP.Il2CppStringToManaged(value);
 		}
@@ -311,7 +311,7 @@ public class Ac_GameResult_Open : BaseReduxAction
 			nint exc = default(nint);
 			void** intPtr = stackalloc void*[(int)1];
 			*intPtr = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_DeathCauseKey_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_DeathCauseKey_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -324,7 +324,7 @@ public class Ac_GameResult_Open : BaseReduxAction
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
 			void** intPtr = null;
-			nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsMainUI_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
+			nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsMainUI_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
 		}
@@ -341,7 +341,7 @@ public class Ac_GameResult_Open : BaseReduxAction
 	{
 		nint exc = default(nint);
 		void** intPtr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
 		// If the native constructor throws, the exception surfaces here after the native object
 		// has already been allocated.
 		Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -35,7 +35,7 @@ public class Ac_GameResult_ShowUI : BaseReduxAction
 	{
 		nint exc = default(nint);
 		// Static call, so the instance pointer is zero and no arguments are passed.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SendAction_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SendAction_Public_Static_Void_0, IntPtr.Zero, null, out exc);
 		// Rethrows any native exception as a managed one; without it failures would pass silently.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -46,7 +46,7 @@ public class Ac_GameResult_ShowUI : BaseReduxAction
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Ac_GameResult_ShowUI>.NativeClassPtr))
 	{
 		nint exc = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

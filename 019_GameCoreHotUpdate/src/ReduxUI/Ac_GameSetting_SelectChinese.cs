@@ -33,7 +33,7 @@ public class Ac_GameSetting_SelectChinese : BaseReduxAction
 	{
 		nint exc = default(nint);
 		// Static native method, so the instance is zero and no arguments are passed.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SendAction_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SendAction_Public_Static_Void_0, IntPtr.Zero, null, out exc);
 		// Without this a native exception would leave only a value in exc and be lost.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -44,7 +44,7 @@ public class Ac_GameSetting_SelectChinese : BaseReduxAction
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Ac_GameSetting_SelectChinese>.NativeClassPtr))
 	{
 		nint exc = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -33,7 +33,7 @@ public class Ac_GameSetting_SelectEnglish : BaseReduxAction
 	{
 		nint exc = default(nint);
 		// The native method is static: zero instance pointer, null arguments.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SendAction_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SendAction_Public_Static_Void_0, IntPtr.Zero, null, out exc);
 		// Rethrows any native exception from the call as a managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -44,7 +44,7 @@ public class Ac_GameSetting_SelectEnglish : BaseReduxAction
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Ac_GameSetting_SelectEnglish>.NativeClassPtr))
 	{
 		nint exc = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -1,7 +1,6 @@
 using UnityEngine;
 using Newtonsoft.Json;
 using Cysharp.Threading.Tasks;
-using Cysharp.Threading.Tasks.Linq;
 using ObservableCollections;
 using R3;
 using MemoryPack;

@@ -1,4 +1,3 @@
-using HotUpdate.Scripts.Tool.ReduxFramework;
 using R3;
 using UnityEngine;
 

@@ -1,5 +1,4 @@
 using System.Runtime.CompilerServices;
-using GameCore.HotUpdate.ReduxApp;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;

@@ -1,4 +1,3 @@
-using GameCore.HotUpdate.RedeuxLogic.CDTK;
 using System.Collections.Generic;
 using MemoryPack;
 using R3;

@@ -1,4 +1,3 @@
-using ET;
 using GameCore;
 using UnityEngine;
 

@@ -25,8 +25,8 @@ public class Ac_ItemDetailPopup_RefreshUI : BaseReduxAction
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Ac_ItemDetailPopup_RefreshUI>.NativeClassPtr);
 		// The token must match the runtime assembly's metadata for this method; a mismatched token
 		// resolves a different method or none.
-		NativeMethodInfoPtr_SendAction_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_ItemDetailPopup_RefreshUI>.NativeClassPtr, 100677787u);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_ItemDetailPopup_RefreshUI>.NativeClassPtr, 100677788u);
+		NativeMethodInfoPtr_SendAction_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_ItemDetailPopup_RefreshUI>.NativeClassPtr, 100677787);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_ItemDetailPopup_RefreshUI>.NativeClassPtr, 100677788);
 	}
 
 	[CallerCount(1)]

@@ -25,8 +25,8 @@ public class Ac_ItemDetailPopup_SeeDetails : BaseReduxAction
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Ac_ItemDetailPopup_SeeDetails>.NativeClassPtr);
 		// Tokens are fixed to the runtime assembly's metadata and must change with it; a stale
 		// token resolves the wrong method or none.
-		NativeMethodInfoPtr_SendAction_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_ItemDetailPopup_SeeDetails>.NativeClassPtr, 100677789u);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_ItemDetailPopup_SeeDetails>.NativeClassPtr, 100677790u);
+		NativeMethodInfoPtr_SendAction_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_ItemDetailPopup_SeeDetails>.NativeClassPtr, 100677789);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_ItemDetailPopup_SeeDetails>.NativeClassPtr, 100677790);
 	}
 
 	[CallerCount(1)]

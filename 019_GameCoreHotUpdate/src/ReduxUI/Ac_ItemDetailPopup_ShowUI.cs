@@ -25,8 +25,8 @@ public class Ac_ItemDetailPopup_ShowUI : BaseReduxAction
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Ac_ItemDetailPopup_ShowUI>.NativeClassPtr);
 		// These tokens follow the runtime assembly's metadata; if they drift, the lookup returns a
 		// different method or nothing.
-		NativeMethodInfoPtr_SendAction_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_ItemDetailPopup_ShowUI>.NativeClassPtr, 100677791u);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_ItemDetailPopup_ShowUI>.NativeClassPtr, 100677792u);
+		NativeMethodInfoPtr_SendAction_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_ItemDetailPopup_ShowUI>.NativeClassPtr, 100677791);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_ItemDetailPopup_ShowUI>.NativeClassPtr, 100677792);
 	}
 
 	[CallerCount(1)]

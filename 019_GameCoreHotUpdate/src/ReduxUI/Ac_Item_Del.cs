@@ -1,5 +1,4 @@
 using MemoryPack;
-using GameCore.StateCore;
 
 namespace GameCore.HotUpdate.ReduxUI
 {

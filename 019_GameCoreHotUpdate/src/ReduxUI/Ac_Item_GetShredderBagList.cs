@@ -3,12 +3,9 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using System;
 using System.Runtime.CompilerServices;
 using Il2CppSystem.Collections.Generic;
-using GameCore.Model;
-using GameCore.ReduxUI;
 using GameCore.HotUpdate.ReduxUI;
 
 namespace GameCore.HotUpdate.ReduxUI;

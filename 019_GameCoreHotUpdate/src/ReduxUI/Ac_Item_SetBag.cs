@@ -1,5 +1,4 @@
 using Cysharp.Threading.Tasks;
-using GameCore.HotUpdate.Config.BaseData;
 
 namespace GameCore.HotUpdate.ReduxUI
 {

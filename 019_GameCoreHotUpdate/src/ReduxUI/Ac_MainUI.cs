@@ -1,6 +1,5 @@
 using UnityEngine;
 using UnityEngine.EventSystems;
-using TMPro;
 using Cysharp.Threading.Tasks;
 
 namespace GameCore.HotUpdate.ReduxUI

@@ -1,5 +1,4 @@
 using System;
-using GameCore.Define;
 using GameCore.HotUpdate.ReduxUI;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;

@@ -23,7 +23,7 @@ public class Ac_MainUI_LoadSave : BaseReduxAction
 			Unsafe.SkipInit(out IntPtr value);
 			// Instance getter, so the object pointer is passed; the boxed int result comes back as
 			// a pointer.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Index_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref value);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Index_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
 			// Converts a native exception into a managed throw before the result is read.
 			Il2CppException.RaiseExceptionIfNecessary(value);
 			// Reads the int straight from the boxed result; this is only valid because the getter
@@ -70,7 +70,7 @@ public class Ac_MainUI_LoadSave : BaseReduxAction
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Ac_MainUI_LoadSave>.NativeClassPtr))
 	{
 		Unsafe.SkipInit(out IntPtr value);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref value);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
 

@@ -41,7 +41,7 @@ public class Ac_MainUI_NewGame : BaseReduxAction
 	{
 		Unsafe.SkipInit(out IntPtr value);
 		// Static native method, so no instance pointer is passed and IntPtr.Zero stands in.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SendAction_Public_Static_Void_0, IntPtr.Zero, null, ref value);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SendAction_Public_Static_Void_0, IntPtr.Zero, null, out value);
 		// Converts a native exception into a managed throw.
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
@@ -52,7 +52,7 @@ public class Ac_MainUI_NewGame : BaseReduxAction
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Ac_MainUI_NewGame>.NativeClassPtr))
 	{
 		Unsafe.SkipInit(out IntPtr value);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref value);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
 }

@@ -55,8 +55,8 @@ namespace GameCore.HotUpdate.ReduxUI
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Ac_MainUI_NewGameConfirm>.NativeClassPtr);
 			// Method handles are looked up by metadata token, so the token values must match the
 			// loaded assembly.
-			Ac_MainUI_NewGameConfirm.NativeMethodInfoPtr_SendAction_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_MainUI_NewGameConfirm>.NativeClassPtr, 100679565U);
-			Ac_MainUI_NewGameConfirm.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_MainUI_NewGameConfirm>.NativeClassPtr, 100679566U);
+			Ac_MainUI_NewGameConfirm.NativeMethodInfoPtr_SendAction_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_MainUI_NewGameConfirm>.NativeClassPtr, 100679565);
+			Ac_MainUI_NewGameConfirm.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_MainUI_NewGameConfirm>.NativeClassPtr, 100679566);
 		}
 	}
 }

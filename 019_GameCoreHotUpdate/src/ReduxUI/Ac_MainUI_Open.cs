@@ -109,10 +109,10 @@ namespace GameCore.HotUpdate.ReduxUI
 			// The field name must match the native auto-property backing field exactly or the
 			// lookup finds nothing.
 			Ac_MainUI_Open.NativeFieldInfoPtr__Version_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Ac_MainUI_Open>.NativeClassPtr, "<Version>k__BackingField");
-			Ac_MainUI_Open.NativeMethodInfoPtr_get_Version_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_MainUI_Open>.NativeClassPtr, 100679567U);
-			Ac_MainUI_Open.NativeMethodInfoPtr_set_Version_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_MainUI_Open>.NativeClassPtr, 100679568U);
-			Ac_MainUI_Open.NativeMethodInfoPtr_SendAction_Public_Static_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_MainUI_Open>.NativeClassPtr, 100679569U);
-			Ac_MainUI_Open.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_MainUI_Open>.NativeClassPtr, 100679570U);
+			Ac_MainUI_Open.NativeMethodInfoPtr_get_Version_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_MainUI_Open>.NativeClassPtr, 100679567);
+			Ac_MainUI_Open.NativeMethodInfoPtr_set_Version_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_MainUI_Open>.NativeClassPtr, 100679568);
+			Ac_MainUI_Open.NativeMethodInfoPtr_SendAction_Public_Static_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_MainUI_Open>.NativeClassPtr, 100679569);
+			Ac_MainUI_Open.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_MainUI_Open>.NativeClassPtr, 100679570);
 		}
 	}
 }

@@ -50,8 +50,8 @@ namespace GameCore.HotUpdate.ReduxUI
 		{
 			Il2CppClassPointerStore<Ac_MainUI_OpenAchievement>.NativeClassPtr = IL2CPP.GetIl2CppClass("HotUpdate.dll", "GameCore.HotUpdate.ReduxUI", "Ac_MainUI_OpenAchievement");
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Ac_MainUI_OpenAchievement>.NativeClassPtr);
-			Ac_MainUI_OpenAchievement.NativeMethodInfoPtr_SendAction_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_MainUI_OpenAchievement>.NativeClassPtr, 100679571U);
-			Ac_MainUI_OpenAchievement.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_MainUI_OpenAchievement>.NativeClassPtr, 100679572U);
+			Ac_MainUI_OpenAchievement.NativeMethodInfoPtr_SendAction_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_MainUI_OpenAchievement>.NativeClassPtr, 100679571);
+			Ac_MainUI_OpenAchievement.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_MainUI_OpenAchievement>.NativeClassPtr, 100679572);
 		}
 	}
 }

@@ -79,10 +79,10 @@ namespace GameCore.HotUpdate.ReduxUI
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Ac_MainUI_OpenEndless>.NativeClassPtr);
 			// Name must match the native backing field of the Index auto-property.
 			Ac_MainUI_OpenEndless.NativeFieldInfoPtr__Index_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Ac_MainUI_OpenEndless>.NativeClassPtr, "<Index>k__BackingField");
-			Ac_MainUI_OpenEndless.NativeMethodInfoPtr_get_Index_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_MainUI_OpenEndless>.NativeClassPtr, 100679573U);
-			Ac_MainUI_OpenEndless.NativeMethodInfoPtr_set_Index_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_MainUI_OpenEndless>.NativeClassPtr, 100679574U);
-			Ac_MainUI_OpenEndless.NativeMethodInfoPtr_SendAction_Public_Static_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_MainUI_OpenEndless>.NativeClassPtr, 100679575U);
-			Ac_MainUI_OpenEndless.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_MainUI_OpenEndless>.NativeClassPtr, 100679576U);
+			Ac_MainUI_OpenEndless.NativeMethodInfoPtr_get_Index_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_MainUI_OpenEndless>.NativeClassPtr, 100679573);
+			Ac_MainUI_OpenEndless.NativeMethodInfoPtr_set_Index_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_MainUI_OpenEndless>.NativeClassPtr, 100679574);
+			Ac_MainUI_OpenEndless.NativeMethodInfoPtr_SendAction_Public_Static_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_MainUI_OpenEndless>.NativeClassPtr, 100679575);
+			Ac_MainUI_OpenEndless.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_MainUI_OpenEndless>.NativeClassPtr, 100679576);
 		}
 	}
 }

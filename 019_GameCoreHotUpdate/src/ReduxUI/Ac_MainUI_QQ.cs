@@ -50,8 +50,8 @@ namespace GameCore.HotUpdate.ReduxUI
 		{
 			Il2CppClassPointerStore<Ac_MainUI_QQ>.NativeClassPtr = IL2CPP.GetIl2CppClass("HotUpdate.dll", "GameCore.HotUpdate.ReduxUI", "Ac_MainUI_QQ");
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Ac_MainUI_QQ>.NativeClassPtr);
-			Ac_MainUI_QQ.NativeMethodInfoPtr_SendAction_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_MainUI_QQ>.NativeClassPtr, 100679577U);
-			Ac_MainUI_QQ.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_MainUI_QQ>.NativeClassPtr, 100679578U);
+			Ac_MainUI_QQ.NativeMethodInfoPtr_SendAction_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_MainUI_QQ>.NativeClassPtr, 100679577);
+			Ac_MainUI_QQ.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_MainUI_QQ>.NativeClassPtr, 100679578);
 		}
 	}
 }

@@ -77,10 +77,10 @@ namespace GameCore.HotUpdate.ReduxUI
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Ac_MainUI_RebirthSave>.NativeClassPtr);
 			// Name must match the native backing field of the Index auto-property.
 			Ac_MainUI_RebirthSave.NativeFieldInfoPtr__Index_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Ac_MainUI_RebirthSave>.NativeClassPtr, "<Index>k__BackingField");
-			Ac_MainUI_RebirthSave.NativeMethodInfoPtr_get_Index_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_MainUI_RebirthSave>.NativeClassPtr, 100679579U);
-			Ac_MainUI_RebirthSave.NativeMethodInfoPtr_set_Index_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_MainUI_RebirthSave>.NativeClassPtr, 100679580U);
-			Ac_MainUI_RebirthSave.NativeMethodInfoPtr_SendAction_Public_Static_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_MainUI_RebirthSave>.NativeClassPtr, 100679581U);
-			Ac_MainUI_RebirthSave.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_MainUI_RebirthSave>.NativeClassPtr, 100679582U);
+			Ac_MainUI_RebirthSave.NativeMethodInfoPtr_get_Index_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_MainUI_RebirthSave>.NativeClassPtr, 100679579);
+			Ac_MainUI_RebirthSave.NativeMethodInfoPtr_set_Index_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_MainUI_RebirthSave>.NativeClassPtr, 100679580);
+			Ac_MainUI_RebirthSave.NativeMethodInfoPtr_SendAction_Public_Static_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_MainUI_RebirthSave>.NativeClassPtr, 100679581);
+			Ac_MainUI_RebirthSave.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_MainUI_RebirthSave>.NativeClassPtr, 100679582);
 		}
 	}
 }

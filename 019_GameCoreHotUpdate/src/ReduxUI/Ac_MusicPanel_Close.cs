@@ -1,10 +1,8 @@
-using GameCore.ReduxUI;
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using UnityEngine;
 
 namespace GameCore.HotUpdate.ReduxUI

@@ -1,6 +1,4 @@
-using GameCore.HotUpdate.R3Operator;
 using Newtonsoft.Json;
-using ULib.Base;
 
 namespace GameCore.HotUpdate.ReduxUI
 {

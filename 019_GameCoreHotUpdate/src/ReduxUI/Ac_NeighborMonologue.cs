@@ -1,4 +1,3 @@
-using GameCore.HotUpdate.R3Operator;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using UnityEngine;

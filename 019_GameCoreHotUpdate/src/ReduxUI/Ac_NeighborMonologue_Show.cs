@@ -1,6 +1,5 @@
 using global::Il2CppInterop.Runtime;
 using global::Il2CppInterop.Runtime.InteropTypes.Arrays;
-using global::Il2CppInterop.Runtime.InteropTypes.Fields;
 using global::Il2CppInterop.Runtime.Runtime;
 using global::System;
 

@@ -1,7 +1,6 @@
 #region
 
 using System;
-using GameCore.HotUpdate.Redux;
 
 #endregion
 

@@ -3,11 +3,9 @@ using R3;
 using Newtonsoft.Json;
 using Cysharp.Threading.Tasks;
 using GameCore;
-using Zaldetix.Unity.Tmp;
 using ObservableCollections;
 using System.Diagnostics;
 using Debug = UnityEngine.Debug;
-using Zaldetix.Unity;
 namespace GameCore.HotUpdate.ReduxUI
 {
     /// <summary>

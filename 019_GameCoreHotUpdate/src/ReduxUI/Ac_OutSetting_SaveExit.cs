@@ -59,7 +59,7 @@ public class Ac_OutSetting_SaveExit : BaseReduxAction
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Ac_OutSetting_SaveExit>.NativeClassPtr);
 		// Method lookups use metadata tokens, so they hold only while the native assembly keeps
 		// the same token numbering.
-		NativeMethodInfoPtr_SendAction_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_OutSetting_SaveExit>.NativeClassPtr, 100678094u);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_OutSetting_SaveExit>.NativeClassPtr, 100678095u);
+		NativeMethodInfoPtr_SendAction_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_OutSetting_SaveExit>.NativeClassPtr, 100678094);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_OutSetting_SaveExit>.NativeClassPtr, 100678095);
 	}
 }

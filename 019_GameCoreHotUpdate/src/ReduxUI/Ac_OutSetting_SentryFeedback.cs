@@ -57,7 +57,7 @@ public class Ac_OutSetting_SentryFeedback : BaseReduxAction
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Ac_OutSetting_SentryFeedback>.NativeClassPtr);
 		// Tokens are fixed numbers tied to the native assembly's metadata; a rebuilt assembly can
 		// shift them.
-		NativeMethodInfoPtr_SendAction_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_OutSetting_SentryFeedback>.NativeClassPtr, 100678096u);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_OutSetting_SentryFeedback>.NativeClassPtr, 100678097u);
+		NativeMethodInfoPtr_SendAction_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_OutSetting_SentryFeedback>.NativeClassPtr, 100678096);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_OutSetting_SentryFeedback>.NativeClassPtr, 100678097);
 	}
 }

@@ -89,10 +89,10 @@ public class Ac_OutSetting_SetActionVolume : BaseReduxAction
 		// Field lookup by name depends on the compiler-generated backing-field name staying
 		// unchanged.
 		NativeFieldInfoPtr__Volume_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Ac_OutSetting_SetActionVolume>.NativeClassPtr, "<Volume>k__BackingField");
-		NativeMethodInfoPtr_get_Volume_Public_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_OutSetting_SetActionVolume>.NativeClassPtr, 100678098u);
-		NativeMethodInfoPtr_set_Volume_Public_set_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_OutSetting_SetActionVolume>.NativeClassPtr, 100678099u);
+		NativeMethodInfoPtr_get_Volume_Public_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_OutSetting_SetActionVolume>.NativeClassPtr, 100678098);
+		NativeMethodInfoPtr_set_Volume_Public_set_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_OutSetting_SetActionVolume>.NativeClassPtr, 100678099);
 		// The static SendAction pointer takes one float but has no managed wrapper in this class.
-		NativeMethodInfoPtr_SendAction_Public_Static_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_OutSetting_SetActionVolume>.NativeClassPtr, 100678100u);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_OutSetting_SetActionVolume>.NativeClassPtr, 100678101u);
+		NativeMethodInfoPtr_SendAction_Public_Static_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_OutSetting_SetActionVolume>.NativeClassPtr, 100678100);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_OutSetting_SetActionVolume>.NativeClassPtr, 100678101);
 	}
 }

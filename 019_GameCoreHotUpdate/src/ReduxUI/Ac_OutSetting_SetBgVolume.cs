@@ -85,10 +85,10 @@ public class Ac_OutSetting_SetBgVolume : BaseReduxAction
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Ac_OutSetting_SetBgVolume>.NativeClassPtr);
 		// Lookup by the generated backing-field name breaks if that name changes.
 		NativeFieldInfoPtr__Volume_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Ac_OutSetting_SetBgVolume>.NativeClassPtr, "<Volume>k__BackingField");
-		NativeMethodInfoPtr_get_Volume_Public_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_OutSetting_SetBgVolume>.NativeClassPtr, 100678102u);
-		NativeMethodInfoPtr_set_Volume_Public_set_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_OutSetting_SetBgVolume>.NativeClassPtr, 100678103u);
+		NativeMethodInfoPtr_get_Volume_Public_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_OutSetting_SetBgVolume>.NativeClassPtr, 100678102);
+		NativeMethodInfoPtr_set_Volume_Public_set_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_OutSetting_SetBgVolume>.NativeClassPtr, 100678103);
 		// Native SendAction taking a float is resolved but not wrapped as a managed method.
-		NativeMethodInfoPtr_SendAction_Public_Static_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_OutSetting_SetBgVolume>.NativeClassPtr, 100678104u);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_OutSetting_SetBgVolume>.NativeClassPtr, 100678105u);
+		NativeMethodInfoPtr_SendAction_Public_Static_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_OutSetting_SetBgVolume>.NativeClassPtr, 100678104);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_OutSetting_SetBgVolume>.NativeClassPtr, 100678105);
 	}
 }

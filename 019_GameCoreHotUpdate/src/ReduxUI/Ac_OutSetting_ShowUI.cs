@@ -45,7 +45,7 @@ public class Ac_OutSetting_ShowUI : BaseReduxAction
 	{
 		Il2CppClassPointerStore<Ac_OutSetting_ShowUI>.NativeClassPtr = IL2CPP.GetIl2CppClass("HotUpdate.dll", "GameCore.HotUpdate.ReduxUI", "Ac_OutSetting_ShowUI");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Ac_OutSetting_ShowUI>.NativeClassPtr);
-		NativeMethodInfoPtr_SendAction_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_OutSetting_ShowUI>.NativeClassPtr, 100678106u);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_OutSetting_ShowUI>.NativeClassPtr, 100678107u);
+		NativeMethodInfoPtr_SendAction_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_OutSetting_ShowUI>.NativeClassPtr, 100678106);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_OutSetting_ShowUI>.NativeClassPtr, 100678107);
 	}
 }

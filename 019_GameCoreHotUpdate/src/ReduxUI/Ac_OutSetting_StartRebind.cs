@@ -111,10 +111,10 @@ public class Ac_OutSetting_StartRebind : BaseReduxAction
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Ac_OutSetting_StartRebind>.NativeClassPtr);
 		// Depends on the generated name of the ActionId backing field.
 		NativeFieldInfoPtr__ActionId_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Ac_OutSetting_StartRebind>.NativeClassPtr, "<ActionId>k__BackingField");
-		NativeMethodInfoPtr_get_ActionId_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_OutSetting_StartRebind>.NativeClassPtr, 100678108u);
-		NativeMethodInfoPtr_set_ActionId_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_OutSetting_StartRebind>.NativeClassPtr, 100678109u);
+		NativeMethodInfoPtr_get_ActionId_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_OutSetting_StartRebind>.NativeClassPtr, 100678108);
+		NativeMethodInfoPtr_set_ActionId_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_OutSetting_StartRebind>.NativeClassPtr, 100678109);
 		// Tokens stay valid only while the native assembly's metadata is unchanged.
-		NativeMethodInfoPtr_SendAction_Public_Static_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_OutSetting_StartRebind>.NativeClassPtr, 100678110u);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_OutSetting_StartRebind>.NativeClassPtr, 100678111u);
+		NativeMethodInfoPtr_SendAction_Public_Static_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_OutSetting_StartRebind>.NativeClassPtr, 100678110);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_OutSetting_StartRebind>.NativeClassPtr, 100678111);
 	}
 }

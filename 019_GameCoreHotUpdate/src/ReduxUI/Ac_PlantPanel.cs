@@ -1,39 +1,35 @@
 using Cysharp.Threading.Tasks;
-using FlatBuffers;
-using GameConfigs;
-using HotUpdate.GameCore.YooAsset;
 using UnityEngine;
 using YooAsset;
-using ZeroReflectIL2CPPLib;
 
 namespace GameCore.HotUpdate.ReduxUI
 {
     /// <summary>
     /// 种植面板打开 Action。
     /// </summary>
-    public class Ac_PlantPanel_Open : BaseReduxAction
+    public partial class Ac_PlantPanel_Open : BaseReduxAction
     {
     }
 
     /// <summary>种植面板关闭 Action</summary>
-    public class Ac_PlantPanel_Close : BaseReduxAction
+    public partial class Ac_PlantPanel_Close : BaseReduxAction
     {
     }
 
     /// <summary>选中种子/作物条目</summary>
-    public class Ac_PlantPanel_SelectSeed : BaseReduxAction
+    public partial class Ac_PlantPanel_SelectSeed : BaseReduxAction
     {
     }
 
     /// <summary>选中肥料条目</summary>
-    public class Ac_PlantPanel_SelectFert : BaseReduxAction
+    public partial class Ac_PlantPanel_SelectFert : BaseReduxAction
     {
     }
 
     /// <summary>
     /// PlantPanel.Button 种植按钮 Action。
     /// </summary>
-    public class Ac_PlantPanel_StartPlant : BaseReduxAction
+    public partial class Ac_PlantPanel_StartPlant : BaseReduxAction
     {
     }
 

@@ -1,5 +1,4 @@
 using System;
-using GameCore.EventBus;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
@@ -7,15 +6,13 @@ using System;
 using Il2CppInterop.Common.Attributes;
 using System.Text.Json;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using GameCore.Gameplay;
-using GameCore.ReduxUI;
 namespace GameCore.HotUpdate.ReduxUI;
 
 /// <summary>
 /// Managed proxy for the native select-seed action, which carries its payload as a single data
 /// string. Every member forwards to the native object through a cached method or field handle.
 /// </summary>
-public class Ac_PlantPanel_SelectSeed : BaseReduxAction
+public partial class Ac_PlantPanel_SelectSeed : BaseReduxAction
 {
     // Fields
     private static readonly IntPtr NativeFieldInfoPtr__JsonData_k__BackingField;

@@ -1,5 +1,4 @@
 using System;
-using GameCore.EventBus;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
@@ -7,15 +6,13 @@ using System;
 using Il2CppInterop.Common.Attributes;
 using System.Text.Json;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using GameCore.Gameplay;
-using GameCore.ReduxUI;
 namespace GameCore.HotUpdate.ReduxUI;
 
 /// <summary>
 /// Proxy for the native action that starts planting. It has no payload, and its structure matches
 /// the show-panel action.
 /// </summary>
-public class Ac_PlantPanel_StartPlant : BaseReduxAction
+public partial class Ac_PlantPanel_StartPlant : BaseReduxAction
 {
     // Methods
     private static readonly IntPtr NativeMethodInfoPtr_SendAction_Public_Static_Void_0;

@@ -5,7 +5,6 @@ using UnityEngine.UI;
 using Cysharp.Threading.Tasks;
 using R3;
 using GameCore.HotUpdate;
-using GameCore.HotUpdate.UI;
 
 namespace GameCore.HotUpdate.ReduxUI;
 

@@ -1,5 +1,4 @@
 using System;
-using GameCore.EventBus;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
@@ -7,8 +6,6 @@ using System;
 using Il2CppInterop.Common.Attributes;
 using System.Text.Json;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using GameCore.Gameplay;
-using GameCore.ReduxUI;
 namespace GameCore.HotUpdate.ReduxUI;
 
 /// <summary>

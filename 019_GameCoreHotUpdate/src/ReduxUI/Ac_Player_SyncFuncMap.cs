@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using GameCore.HotUpdate;
 using UnityEngine;
 using Object = Il2CppSystem.Object;
-using GameCore.HotUpdate.Core;
 
 namespace GameCore.HotUpdate.ReduxUI;
 

@@ -2,7 +2,6 @@ using System;
 using GameCore.HotUpdate;
 using UnityEngine;
 using Object = Il2CppSystem.Object;
-using GameCore.HotUpdate.Core;
 
 namespace GameCore.HotUpdate.ReduxUI;
 

@@ -1,14 +1,7 @@
-using GameCore.Managers;
 using GameCore;
-using GameCore.Domain;
-using GameCore.Components;
-using GameCore.Model;
 using ObservableCollections;
-using GameCore.Utils;
-using GameCore.Interface;
 using R3;
 using UnityEngine;
-using UnityEngine.Profiling;
 
 namespace GameCore.HotUpdate.ReduxUI
 {

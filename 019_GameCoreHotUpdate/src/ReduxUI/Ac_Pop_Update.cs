@@ -126,13 +126,13 @@ public class Ac_Pop_Update : BaseReduxAction
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Ac_Pop_Update>.NativeClassPtr);
 		NativeFieldInfoPtr__ItemMap_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Ac_Pop_Update>.NativeClassPtr, "<ItemMap>k__BackingField");
 		NativeFieldInfoPtr__Presentation_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Ac_Pop_Update>.NativeClassPtr, "<Presentation>k__BackingField");
-		NativeMethodInfoPtr_get_ItemMap_Public_get_Dictionary_2_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_Pop_Update>.NativeClassPtr, 100678286u);
-		NativeMethodInfoPtr_set_ItemMap_Public_set_Void_Dictionary_2_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_Pop_Update>.NativeClassPtr, 100678287u);
-		NativeMethodInfoPtr_get_Presentation_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_Pop_Update>.NativeClassPtr, 100678288u);
-		NativeMethodInfoPtr_set_Presentation_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_Pop_Update>.NativeClassPtr, 100678289u);
-		NativeMethodInfoPtr_SendAction_Public_Static_Void_Dictionary_2_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_Pop_Update>.NativeClassPtr, 100678290u);
-		NativeMethodInfoPtr_SendAction_Public_Static_Void_Dictionary_2_Int32_Int32_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_Pop_Update>.NativeClassPtr, 100678291u);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_Pop_Update>.NativeClassPtr, 100678292u);
+		NativeMethodInfoPtr_get_ItemMap_Public_get_Dictionary_2_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_Pop_Update>.NativeClassPtr, 100678286);
+		NativeMethodInfoPtr_set_ItemMap_Public_set_Void_Dictionary_2_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_Pop_Update>.NativeClassPtr, 100678287);
+		NativeMethodInfoPtr_get_Presentation_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_Pop_Update>.NativeClassPtr, 100678288);
+		NativeMethodInfoPtr_set_Presentation_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_Pop_Update>.NativeClassPtr, 100678289);
+		NativeMethodInfoPtr_SendAction_Public_Static_Void_Dictionary_2_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_Pop_Update>.NativeClassPtr, 100678290);
+		NativeMethodInfoPtr_SendAction_Public_Static_Void_Dictionary_2_Int32_Int32_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_Pop_Update>.NativeClassPtr, 100678291);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_Pop_Update>.NativeClassPtr, 100678292);
 	}
 
 	/// <summary>

@@ -75,10 +75,10 @@ public class Ac_Pop_UpdateAttr : BaseReduxAction
         Il2CppClassPointerStore<Ac_Pop_UpdateAttr>.NativeClassPtr = IL2CPP.GetIl2CppClass("HotUpdate.dll", "GameCore.HotUpdate.ReduxUI", "Ac_Pop_UpdateAttr");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Ac_Pop_UpdateAttr>.NativeClassPtr);
         NativeFieldInfoPtr__AttrAdditions_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Ac_Pop_UpdateAttr>.NativeClassPtr, "<AttrAdditions>k__BackingField");
-        NativeMethodInfoPtr_get_AttrAdditions_Public_get_Dictionary_2_AttrName_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_Pop_UpdateAttr>.NativeClassPtr, 100678293u);
-        NativeMethodInfoPtr_set_AttrAdditions_Public_set_Void_Dictionary_2_AttrName_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_Pop_UpdateAttr>.NativeClassPtr, 100678294u);
-        NativeMethodInfoPtr_SendAction_Public_Static_Void_Dictionary_2_AttrName_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_Pop_UpdateAttr>.NativeClassPtr, 100678295u);
-        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_Pop_UpdateAttr>.NativeClassPtr, 100678296u);
+        NativeMethodInfoPtr_get_AttrAdditions_Public_get_Dictionary_2_AttrName_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_Pop_UpdateAttr>.NativeClassPtr, 100678293);
+        NativeMethodInfoPtr_set_AttrAdditions_Public_set_Void_Dictionary_2_AttrName_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_Pop_UpdateAttr>.NativeClassPtr, 100678294);
+        NativeMethodInfoPtr_SendAction_Public_Static_Void_Dictionary_2_AttrName_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_Pop_UpdateAttr>.NativeClassPtr, 100678295);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_Pop_UpdateAttr>.NativeClassPtr, 100678296);
     }
 
     public Ac_Pop_UpdateAttr(IntPtr pointer)

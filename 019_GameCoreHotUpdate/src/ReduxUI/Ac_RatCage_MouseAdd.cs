@@ -1,4 +1,3 @@
-using GameCore.ReduxUI;
 using System;
 
 namespace GameCore.HotUpdate.ReduxUI

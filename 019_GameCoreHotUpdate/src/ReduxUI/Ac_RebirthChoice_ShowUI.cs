@@ -25,7 +25,7 @@ public class Ac_RebirthChoice_ShowUI : BaseReduxAction
     {
         IntPtr value = default(IntPtr);
         void* intPtr = null;
-        IL2CPP.il2cpp_runtime_invoke(Ac_RebirthChoice_ShowUI.NativeMethodInfoPtr_SendAction_Public_Static_Void_0, IntPtr.Zero, (void**)(void*)intPtr, ref value);
+        IL2CPP.il2cpp_runtime_invoke(Ac_RebirthChoice_ShowUI.NativeMethodInfoPtr_SendAction_Public_Static_Void_0, IntPtr.Zero, (void**)(void*)intPtr, out value);
         // Turns a native exception reported through value into a managed throw. Without it, a
         // native failure would pass silently.
         Il2CppException.RaiseExceptionIfNecessary(value);
@@ -40,7 +40,7 @@ public class Ac_RebirthChoice_ShowUI : BaseReduxAction
     {
         IntPtr value = default(IntPtr);
         void* intPtr = null;
-        IL2CPP.il2cpp_runtime_invoke(Ac_RebirthChoice_ShowUI.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)intPtr, ref value);
+        IL2CPP.il2cpp_runtime_invoke(Ac_RebirthChoice_ShowUI.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)intPtr, out value);
         Il2CppException.RaiseExceptionIfNecessary(value);
     }
 

@@ -41,7 +41,7 @@ public class Ac_RebirthUpgrade_AbilityClick : BaseReduxAction
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr value = default(IntPtr);
             void* intPtr = null;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(Ac_RebirthUpgrade_AbilityClick.NativeMethodInfoPtr_get_TalentConfigId_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)intPtr, ref value);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(Ac_RebirthUpgrade_AbilityClick.NativeMethodInfoPtr_get_TalentConfigId_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)intPtr, out value);
             Il2CppException.RaiseExceptionIfNecessary(value);
             // The getter returns a boxed value, so the result has to be unboxed before it is read
             // as an int.
@@ -56,7 +56,7 @@ public class Ac_RebirthUpgrade_AbilityClick : BaseReduxAction
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr value = default(IntPtr);
             void* intPtr = null;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(Ac_RebirthUpgrade_AbilityClick.NativeMethodInfoPtr_get_TalentLv_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)intPtr, ref value);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(Ac_RebirthUpgrade_AbilityClick.NativeMethodInfoPtr_get_TalentLv_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)intPtr, out value);
             Il2CppException.RaiseExceptionIfNecessary(value);
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -106,7 +106,7 @@ public class Ac_RebirthUpgrade_AbilityClick : BaseReduxAction
     {
         IntPtr value = default(IntPtr);
         void* intPtr = null;
-        IL2CPP.il2cpp_runtime_invoke(Ac_RebirthUpgrade_AbilityClick.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)intPtr, ref value);
+        IL2CPP.il2cpp_runtime_invoke(Ac_RebirthUpgrade_AbilityClick.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)intPtr, out value);
         Il2CppException.RaiseExceptionIfNecessary(value);
     }
 

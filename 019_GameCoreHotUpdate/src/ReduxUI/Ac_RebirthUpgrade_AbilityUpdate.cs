@@ -29,7 +29,7 @@ public class Ac_RebirthUpgrade_AbilityUpdate : BaseReduxAction
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr value = default(IntPtr);
             void* intPtr = null;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(Ac_RebirthUpgrade_AbilityUpdate.NativeMethodInfoPtr_get_Result_Public_get_TalentUpgradeResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)intPtr, ref value);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(Ac_RebirthUpgrade_AbilityUpdate.NativeMethodInfoPtr_get_Result_Public_get_TalentUpgradeResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)intPtr, out value);
             Il2CppException.RaiseExceptionIfNecessary(value);
             // The cast assumes the managed TalentUpgradeResult layout matches the native one byte
             // for byte. A mismatch would read the wrong data.
@@ -66,7 +66,7 @@ public class Ac_RebirthUpgrade_AbilityUpdate : BaseReduxAction
     {
         IntPtr value = default(IntPtr);
         void* intPtr = null;
-        IL2CPP.il2cpp_runtime_invoke(Ac_RebirthUpgrade_AbilityUpdate.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)intPtr, ref value);
+        IL2CPP.il2cpp_runtime_invoke(Ac_RebirthUpgrade_AbilityUpdate.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)intPtr, out value);
         Il2CppException.RaiseExceptionIfNecessary(value);
     }
 

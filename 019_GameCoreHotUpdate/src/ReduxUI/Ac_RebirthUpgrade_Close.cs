@@ -25,7 +25,7 @@ public class Ac_RebirthUpgrade_Close : BaseReduxAction
     {
         IntPtr value = default(IntPtr);
         void* intPtr = null;
-        IL2CPP.il2cpp_runtime_invoke(Ac_RebirthUpgrade_Close.NativeMethodInfoPtr_SendAction_Public_Static_Void_0, IntPtr.Zero, (void**)(void*)intPtr, ref value);
+        IL2CPP.il2cpp_runtime_invoke(Ac_RebirthUpgrade_Close.NativeMethodInfoPtr_SendAction_Public_Static_Void_0, IntPtr.Zero, (void**)(void*)intPtr, out value);
         Il2CppException.RaiseExceptionIfNecessary(value);
     }
 
@@ -38,7 +38,7 @@ public class Ac_RebirthUpgrade_Close : BaseReduxAction
     {
         IntPtr value = default(IntPtr);
         void* intPtr = null;
-        IL2CPP.il2cpp_runtime_invoke(Ac_RebirthUpgrade_Close.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)intPtr, ref value);
+        IL2CPP.il2cpp_runtime_invoke(Ac_RebirthUpgrade_Close.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)intPtr, out value);
         Il2CppException.RaiseExceptionIfNecessary(value);
     }
 

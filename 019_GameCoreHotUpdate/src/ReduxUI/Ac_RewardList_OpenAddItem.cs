@@ -1,5 +1,3 @@
-using Il2CppActionReduxCore;
-using UnityUtility;
 
 //
 // 受け取った賞品を並べる用のReduxアクション

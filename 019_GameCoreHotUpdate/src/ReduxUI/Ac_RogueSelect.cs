@@ -1,7 +1,5 @@
 using System;
 using Cysharp.Threading.Tasks;
-using GameCore.HotUpdate.ReduxUI.Redux;
-using GameCore.HotUpdate.ReduxUI.Redux.Attributes;
 using UnityEngine;
 
 namespace GameCore.HotUpdate.ReduxUI;

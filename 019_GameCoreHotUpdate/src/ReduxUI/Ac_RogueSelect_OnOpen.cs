@@ -104,12 +104,12 @@ public class Ac_RogueSelect_OnOpen : BaseReduxAction
 		NativeFieldInfoPtr__Day_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Ac_RogueSelect_OnOpen>.NativeClassPtr, "<Day>k__BackingField");
 		// Methods are found by metadata token, so these numbers must match the loaded
 		// HotUpdate.dll exactly; the six tokens run in one consecutive block in declaration order.
-		NativeMethodInfoPtr_get_SurvivalPlanIds_Public_get_List_1_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_RogueSelect_OnOpen>.NativeClassPtr, 100678570u);
-		NativeMethodInfoPtr_set_SurvivalPlanIds_Public_set_Void_List_1_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_RogueSelect_OnOpen>.NativeClassPtr, 100678571u);
-		NativeMethodInfoPtr_get_Day_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_RogueSelect_OnOpen>.NativeClassPtr, 100678572u);
-		NativeMethodInfoPtr_set_Day_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_RogueSelect_OnOpen>.NativeClassPtr, 100678573u);
-		NativeMethodInfoPtr_SendAction_Public_Static_Void_List_1_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_RogueSelect_OnOpen>.NativeClassPtr, 100678574u);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_RogueSelect_OnOpen>.NativeClassPtr, 100678575u);
+		NativeMethodInfoPtr_get_SurvivalPlanIds_Public_get_List_1_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_RogueSelect_OnOpen>.NativeClassPtr, 100678570);
+		NativeMethodInfoPtr_set_SurvivalPlanIds_Public_set_Void_List_1_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_RogueSelect_OnOpen>.NativeClassPtr, 100678571);
+		NativeMethodInfoPtr_get_Day_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_RogueSelect_OnOpen>.NativeClassPtr, 100678572);
+		NativeMethodInfoPtr_set_Day_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_RogueSelect_OnOpen>.NativeClassPtr, 100678573);
+		NativeMethodInfoPtr_SendAction_Public_Static_Void_List_1_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_RogueSelect_OnOpen>.NativeClassPtr, 100678574);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_RogueSelect_OnOpen>.NativeClassPtr, 100678575);
 	}
 
 	public unsafe Il2CppSystem.Collections.Generic.List<int> _SurvivalPlanIds_k__BackingField

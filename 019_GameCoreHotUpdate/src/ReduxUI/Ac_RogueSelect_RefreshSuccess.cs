@@ -89,10 +89,10 @@ public class Ac_RogueSelect_RefreshSuccess : BaseReduxAction
 		NativeFieldInfoPtr__NewPlanIds_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Ac_RogueSelect_RefreshSuccess>.NativeClassPtr, "<NewPlanIds>k__BackingField");
 		// Tokens run consecutively right after those of Ac_RogueSelect_OnOpen and must match the
 		// loaded HotUpdate.dll.
-		NativeMethodInfoPtr_get_NewPlanIds_Public_get_List_1_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_RogueSelect_RefreshSuccess>.NativeClassPtr, 100678576u);
-		NativeMethodInfoPtr_set_NewPlanIds_Public_set_Void_List_1_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_RogueSelect_RefreshSuccess>.NativeClassPtr, 100678577u);
-		NativeMethodInfoPtr_SendAction_Public_Static_Void_List_1_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_RogueSelect_RefreshSuccess>.NativeClassPtr, 100678578u);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_RogueSelect_RefreshSuccess>.NativeClassPtr, 100678579u);
+		NativeMethodInfoPtr_get_NewPlanIds_Public_get_List_1_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_RogueSelect_RefreshSuccess>.NativeClassPtr, 100678576);
+		NativeMethodInfoPtr_set_NewPlanIds_Public_set_Void_List_1_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_RogueSelect_RefreshSuccess>.NativeClassPtr, 100678577);
+		NativeMethodInfoPtr_SendAction_Public_Static_Void_List_1_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_RogueSelect_RefreshSuccess>.NativeClassPtr, 100678578);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_RogueSelect_RefreshSuccess>.NativeClassPtr, 100678579);
 	}
 
 	public unsafe Il2CppSystem.Collections.Generic.List<int> _NewPlanIds_k__BackingField

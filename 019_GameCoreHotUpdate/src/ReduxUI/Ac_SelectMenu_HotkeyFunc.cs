@@ -1,4 +1,3 @@
-using GameCore.HotUpdate.ReduxSystem;
 using ObservableCollections;
 
 namespace GameCore.HotUpdate.ReduxUI

@@ -6,10 +6,8 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Attributes;
 using UnityEngine;
-using TEngine;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Common;
-using Il2CppInterop.Runtime.XrefScans;
 using Il2CppSystem.Linq;
 
 

@@ -1,7 +1,4 @@
 using GameCore;
-using GameCore.ReduxDataStore;
-using GameCore.ReduxUI;
-using UI;
 
 namespace GameCore.HotUpdate.ReduxUI
 {

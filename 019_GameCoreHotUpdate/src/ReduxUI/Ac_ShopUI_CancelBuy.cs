@@ -1,6 +1,4 @@
-using Cysharp.Threading.Tasks.Triggers;
 using MemoryPack;
-using Talmenex.Redux;
 
 namespace GameCore.HotUpdate.ReduxUI
 {

@@ -1,5 +1,4 @@
 using Cysharp.Threading.Tasks;
-using GameCore.HotUpdate.ReduxUI.Reducers;
 using Il2CppInterop.Runtime;
 using ObservableCollections;
 using R3;
@@ -7,9 +6,7 @@ using System;
 using System.Runtime;
 using System.Runtime.CompilerServices;
 using UnityEngine;
-using UnityEngine.Pool;
 using UnityEngine.UI;
-using Traits;
 namespace GameCore.HotUpdate.ReduxUI;
 /// <summary>
 /// Proxy for the action raised when an ability is clicked on the survival log screen, carrying the

@@ -24,7 +24,7 @@ public class Ac_SurvivalLogs_DismissMemoGuide : BaseReduxAction
 		IntPtr intPtr = default(IntPtr);
 		// The method is static, so no instance pointer (IntPtr.Zero) and no argument array are
 		// passed.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SendAction_Public_Static_Void_0, IntPtr.Zero, null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SendAction_Public_Static_Void_0, IntPtr.Zero, null, out intPtr);
 		// Native exceptions come back through intPtr instead of unwinding. This rethrows them as
 		// managed exceptions; without it a failed call would go unnoticed.
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -38,7 +38,7 @@ public class Ac_SurvivalLogs_DismissMemoGuide : BaseReduxAction
 		IntPtr intPtr = default(IntPtr);
 		// The object was already allocated by il2cpp_object_new in the chained constructor. This
 		// call runs the native constructor on that allocation, so the order cannot be swapped.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out intPtr);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

@@ -1,19 +1,14 @@
 using UnityEngine;
 using Il2CppInterop.Runtime.Injection;
-using GameCore.HotUpdate.SCAssetBundle;
 using Cysharp.Threading.Tasks;
 using Il2CppInterop.Runtime;
-using UnityEngine.U2D;
 using Il2CppInterop.Runtime.Attributes;
-using ED;
-using GalleRia.SCAssetBundle;
 using Il2CppInterop.Runtime.InteropTypes;
 using Newtonsoft.Json;
 using Vector2 = Unity.Mathematics.float2;
 using Vector3 = Unity.Mathematics.float3;
 using Quaternion = Unity.Mathematics.quaternion;
 using R3;
-using GameCore.HotUpdate.Script.Util;
 
 namespace GameCore.HotUpdate.ReduxUI
 {

@@ -1,13 +1,7 @@
 using System;
 using Cysharp.Threading.Tasks;
-using GameCore.ED;
-using GameCore.ReduxUI;
-using HotUpdate.Scripts.Tool.ReduxFrame;
-using HotUpdate.Scripts.UI.ReduxUI;
 using UnityEngine;
-using AlraTra.PEA;
 using Object = UnityEngine.Object;
-using GameCore.HotUpdate.ReduxCore;
 using GameCore.HotUpdate.ReduxUI;
 namespace GameCore.HotUpdate.ReduxUI
 {

@@ -1,4 +1,3 @@
-using GameCore.View.UI;
 
 namespace GameCore.HotUpdate.ReduxUI
 {

@@ -1,7 +1,6 @@
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
-using GameCore.HotUpdate.Net;
 using MemoryPack;
 
 namespace GameCore.HotUpdate.ReduxUI;

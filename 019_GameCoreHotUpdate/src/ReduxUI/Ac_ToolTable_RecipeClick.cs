@@ -34,7 +34,7 @@ public class Ac_ToolTable_RecipeClick : BaseReduxAction
 			// The native exception slot starts empty and is filled only if the call throws; it is
 			// checked on the next line, so a native failure becomes a managed exception instead of
 			// a silent null.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_JsonData_Public_get_String_0, intPtr, null, ref intPtr2);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_JsonData_Public_get_String_0, intPtr, null, out intPtr2);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 			return IL2CPP.Il2CppStringToManaged(result);
 		}
@@ -48,7 +48,7 @@ public class Ac_ToolTable_RecipeClick : BaseReduxAction
 			IntPtr* args = stackalloc IntPtr[1];
 			*args = IL2CPP.ManagedStringToIl2Cpp(value);
 			IntPtr intPtr2 = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_JsonData_Public_set_Void_String_0, intPtr, (void**)args, ref intPtr2);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_JsonData_Public_set_Void_String_0, intPtr, (void**)args, out intPtr2);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 		}
 	}
@@ -61,7 +61,7 @@ public class Ac_ToolTable_RecipeClick : BaseReduxAction
 		*args = IL2CPP.ManagedStringToIl2Cpp(JsonData);
 		IntPtr intPtr = default(IntPtr);
 		// Static method, so no instance pointer is passed.
-		IntPtr ex = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SendAction_Public_Static_Void_String_0, IntPtr.Zero, (void**)args, ref intPtr);
+		IntPtr ex = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SendAction_Public_Static_Void_String_0, IntPtr.Zero, (void**)args, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -72,7 +72,7 @@ public class Ac_ToolTable_RecipeClick : BaseReduxAction
 	{
 		IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		IntPtr intPtr2 = default(IntPtr);
-		IntPtr ex = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, intPtr, null, ref intPtr2);
+		IntPtr ex = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, intPtr, null, out intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 	}
 

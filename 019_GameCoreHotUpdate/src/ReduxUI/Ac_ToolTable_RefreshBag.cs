@@ -21,7 +21,7 @@ public class Ac_ToolTable_RefreshBag : BaseReduxAction
 	{
 		IntPtr intPtr = default(IntPtr);
 		// Static call with no arguments: null instance pointer and null argument array.
-		IntPtr ex = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SendAction_Public_Static_Void_0, IntPtr.Zero, null, ref intPtr);
+		IntPtr ex = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SendAction_Public_Static_Void_0, IntPtr.Zero, null, out intPtr);
 		// A native exception is rethrown here as a managed one; the return value is unused because
 		// the method returns void.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -34,7 +34,7 @@ public class Ac_ToolTable_RefreshBag : BaseReduxAction
 	{
 		IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		IntPtr intPtr2 = default(IntPtr);
-		IntPtr ex = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, intPtr, null, ref intPtr2);
+		IntPtr ex = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, intPtr, null, out intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 	}
 

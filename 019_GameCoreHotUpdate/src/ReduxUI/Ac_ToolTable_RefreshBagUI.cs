@@ -28,7 +28,7 @@ public class Ac_ToolTable_RefreshBagUI : BaseReduxAction
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr intPtr2 = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsToSelf_Public_get_Boolean_0, intPtr, null, ref intPtr2);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsToSelf_Public_get_Boolean_0, intPtr, null, out intPtr2);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 			// The runtime returns the bool boxed, so it is unboxed and read as a bool.
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
@@ -42,7 +42,7 @@ public class Ac_ToolTable_RefreshBagUI : BaseReduxAction
 	{
 		IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		IntPtr intPtr2 = default(IntPtr);
-		IntPtr ex = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, intPtr, null, ref intPtr2);
+		IntPtr ex = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, intPtr, null, out intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 	}
 

@@ -1,8 +1,4 @@
-using GameCore.MacroServer;
-using GameCore.Macro;
-using GameCore.SimpleSerialization;
 using UnityEngine;
-using HotUpdate.Scripts.Tool.ReduxUI;
 
 namespace GameCore.HotUpdate.ReduxUI
 {

@@ -1,8 +1,5 @@
-using GameWeb.Utility.Proxy;
 using MemoryPack;
 using GameCore;
-using GameWeb.RuntimeData;
-using GameWeb.Utility;
 
 namespace GameCore.HotUpdate.ReduxUI {
 /// <summary>

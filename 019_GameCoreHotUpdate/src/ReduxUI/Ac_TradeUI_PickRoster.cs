@@ -1,4 +1,3 @@
-using GameCore.HotUpdate.ReduxUI.ReduxLib;
 
 namespace GameCore.HotUpdate.ReduxUI
 {

@@ -1,4 +1,3 @@
-using GameCore.Database;
 
 namespace GameCore.HotUpdate.ReduxUI;
 

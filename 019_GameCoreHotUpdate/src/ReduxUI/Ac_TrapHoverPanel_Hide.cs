@@ -1,42 +1,27 @@
 using System;
 using MemoryPack;
 using UnityEngine;
-using UnityEngine.Android;
-using UniRx;
 using Unity;
 using Unity.Jobs;
-using UnityEngine.Analytics;
-using UnityEngine.Diagnostics;
 using UnityEngine.Events;
 using UnityEngine.Bindings;
-using UnityEngine.Pool;
 using UnityEngine.Scripting;
 using Object = UnityEngine.Object;
 using Unity.Collections;
 using Unity.Collections.LowLevel.Unsafe;
-using UnityEngine.U2D;
-using UnityEngine.UIElements;
 using UnityEngine.Rendering;
-using UnityEngine.Tilemaps;
 using UnityEngine.Playables;
 using UnityEngine.UI;
 using Color = UnityEngine.Color;
 using Debug = UnityEngine.Debug;
-using FMODUnity;
-using DG.Tweening;
-using Sirenix.OdinInspector;
-using UnityEditor;
 using AttributeTargets = System.AttributeTargets;
 using Random = UnityEngine.Random;
 using Void = System.Void;
 using Newtonsoft.Json;
 using GameCore.HotUpdate;
 using GameCore;
-using Candlelight.UI;
 using Cysharp.Threading.Tasks;
-using GameCore.HotUpdate.UI;
 using YooAsset;
-using UnityEngine.ResourceManagement.AsyncOperations;
 namespace  GameCore.HotUpdate.ReduxUI
 {
     /// <summary>

@@ -1,11 +1,5 @@
 using Cinemachine;
 using Cysharp.Threading.Tasks;
-using GameCore.Common;
-using GameCore.FurnitureWork;
-using GameCore.StoryService;
-using GameCore.TalkCommand;
-using GameCore.UI;
-using GameCore.UI.TalkUI;
 using Newtonsoft.Json;
 using R3;
 using UnityEngine;

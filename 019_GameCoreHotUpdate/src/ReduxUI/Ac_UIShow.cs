@@ -136,10 +136,10 @@ namespace GameCore.HotUpdate.ReduxUI
             Il2CppClassPointerStore<Ac_UIShow>.NativeClassPtr = IL2CPP.GetIl2CppClass("HotUpdate.dll", "GameCore.HotUpdate.ReduxUI", "Ac_UIShow");
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Ac_UIShow>.NativeClassPtr);
             NativeFieldInfoPtr__UIType_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Ac_UIShow>.NativeClassPtr, "<UIType>k__BackingField");
-            NativeMethodInfoPtr_get_UIType_Public_get_Type_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_UIShow>.NativeClassPtr, 100675983u);
-            NativeMethodInfoPtr_set_UIType_Public_set_Void_Type_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_UIShow>.NativeClassPtr, 100675984u);
-            NativeMethodInfoPtr_SendAction_Public_Static_Void_Type_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_UIShow>.NativeClassPtr, 100675985u);
-            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_UIShow>.NativeClassPtr, 100675986u);
+            NativeMethodInfoPtr_get_UIType_Public_get_Type_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_UIShow>.NativeClassPtr, 100675983);
+            NativeMethodInfoPtr_set_UIType_Public_set_Void_Type_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_UIShow>.NativeClassPtr, 100675984);
+            NativeMethodInfoPtr_SendAction_Public_Static_Void_Type_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_UIShow>.NativeClassPtr, 100675985);
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_UIShow>.NativeClassPtr, 100675986);
         }
 
         #endregion

@@ -3,12 +3,9 @@ using System;
 using MemoryPack;
 using R3;
 using UnityEngine;
-using GameCore.ReduxUI;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using static Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase;
 using UnityEngine.UI;
 using Il2CppSystem.Collections.Generic;
-using GameCore.Server;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime;
 

@@ -33,7 +33,7 @@ public class Ac_Web_GameResult_EndGame : BaseReduxAction
 	{
 		nint exc = default(nint);
 		// Zero instance pointer because the native method is static; no argument array is needed.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SendAction_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SendAction_Public_Static_Void_0, IntPtr.Zero, null, out exc);
 		// Converts a native exception captured in exc into a managed throw.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -44,7 +44,7 @@ public class Ac_Web_GameResult_EndGame : BaseReduxAction
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Ac_Web_GameResult_EndGame>.NativeClassPtr))
 	{
 		nint exc = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -32,7 +32,7 @@ public class Ac_Web_GameResult_HoldOut : BaseReduxAction
 	{
 		nint exc = default(nint);
 		// Static native method: zero instance pointer and a null argument list.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SendAction_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SendAction_Public_Static_Void_0, IntPtr.Zero, null, out exc);
 		// Without this check a native failure would leave only a nonzero exc and go unnoticed.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -43,7 +43,7 @@ public class Ac_Web_GameResult_HoldOut : BaseReduxAction
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Ac_Web_GameResult_HoldOut>.NativeClassPtr))
 	{
 		nint exc = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using UnityEngine;
 using Object = UnityEngine.Object;
 using Cysharp.Threading.Tasks;
-using I2.Loc;
 using MemoryPack;
-using GameCore.ReduxUI;
 
 //------------------------- Explore Reward -------------------------//
 namespace GameCore.HotUpdate.ReduxUI

@@ -1,8 +1,4 @@
 using System.Collections.Generic;
-using GameCore.Global;
-using I2.Loc;
-using JetBrains.Annotations;
-using QFSW.QC;
 using UnityEngine;
 
 namespace GameCore.HotUpdate.ReduxUI

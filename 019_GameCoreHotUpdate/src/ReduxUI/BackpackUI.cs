@@ -1,12 +1,6 @@
 using System.Collections.Generic;
-using GameCore.Network.Gen;
-using GameCore.Reducers.FurnitureF;
-using GameCore.Runtime;
-using GameCore.Runtime.InGame.UI;
-using GameCore.Runtime.LongPress;
 using Il2CppInterop.Runtime.Attributes;
 using MemoryPack;
-using UI;
 using UnityEngine;
 using UnityEngine.UI;
 

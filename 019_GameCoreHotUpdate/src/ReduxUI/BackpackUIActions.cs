@@ -1,9 +1,4 @@
 using Cysharp.Threading.Tasks;
-using GameCore.AssetManager;
-using GameCore.HotUpdate.ReduxNode;
-using GameCore.HotUpdate.UI;
-using GameCore.HotUpdate.UI.Modular;
-using GameCore.Runtime;
 using Il2CppSystem.Collections.Generic;
 using UnityEngine;
 

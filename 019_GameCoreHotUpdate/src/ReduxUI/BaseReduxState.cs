@@ -3,7 +3,7 @@ using UnityEngine;
 
 namespace GameCore.HotUpdate.ReduxUI
 {
-    public class BaseReduxState
+    public partial class BaseReduxState
     {
         /// <summary>
         /// Returned by StateType; never assigned in this class, so it stays null unless a derived

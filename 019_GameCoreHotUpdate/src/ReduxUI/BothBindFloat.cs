@@ -21,7 +21,7 @@ public class BothBindFloat : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint nint8 = 0;
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Input_Public_get_ReactiveProperty_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref nint8);
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Input_Public_get_ReactiveProperty_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out nint8);
 			Il2CppException.RaiseExceptionIfNecessary(nint8);
 			nint num2 = num;
 			ReactiveProperty<float> result;
@@ -47,7 +47,7 @@ public class BothBindFloat : Il2CppSystem.Object
 			nint* param = stackalloc nint[1];
 			*param = IL2CPP.Il2CppObjectBaseToPtr(value);
 			nint nint8 = 0;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Input_Public_set_Void_ReactiveProperty_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref nint8);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Input_Public_set_Void_ReactiveProperty_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out nint8);
 			Il2CppException.RaiseExceptionIfNecessary(nint8);
 		}
 	}
@@ -60,7 +60,7 @@ public class BothBindFloat : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint nint8 = 0;
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Cmd_Public_get_ReactiveCommand_1_Unit_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref nint8);
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Cmd_Public_get_ReactiveCommand_1_Unit_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out nint8);
 			Il2CppException.RaiseExceptionIfNecessary(nint8);
 			nint num2 = num;
 			ReactiveCommand<Unit> result;
@@ -82,7 +82,7 @@ public class BothBindFloat : Il2CppSystem.Object
 			nint* param = stackalloc nint[1];
 			*param = IL2CPP.Il2CppObjectBaseToPtr(value);
 			nint nint8 = 0;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Cmd_Public_set_Void_ReactiveCommand_1_Unit_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref nint8);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Cmd_Public_set_Void_ReactiveCommand_1_Unit_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out nint8);
 			Il2CppException.RaiseExceptionIfNecessary(nint8);
 		}
 	}
@@ -95,7 +95,7 @@ public class BothBindFloat : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint nint8 = 0;
-			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Output_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref nint8);
+			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Output_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out nint8);
 			Il2CppException.RaiseExceptionIfNecessary(nint8);
 			// The native getter returns a float boxed as an object; unboxing yields a pointer to
 			// the raw value, which is read as 4 bytes.
@@ -155,7 +155,7 @@ public class BothBindFloat : Il2CppSystem.Object
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BothBindFloat>.NativeClassPtr))
 	{
 		nint nint8 = 0;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref nint8);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out nint8);
 		Il2CppException.RaiseExceptionIfNecessary(nint8);
 	}
 

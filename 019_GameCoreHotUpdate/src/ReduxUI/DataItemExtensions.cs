@@ -1,5 +1,4 @@
 using UnityEngine;
-using GameCore.Excel;
 
 namespace GameCore.HotUpdate.ReduxUI;
 

@@ -1,4 +1,3 @@
-using GameCore.StateTree;
 using R3;
 
 namespace GameCore.HotUpdate.ReduxUI;

@@ -1,11 +1,9 @@
 using GameCore.HotUpdate;
-using GameCore.HotUpdate.UI;
 using R3;
 using Cysharp.Threading.Tasks;
 using System;
 using UnityEngine;
 using UnityEngine.UI;
-using GameCore.UI;
 using MemoryPack;
 using MemoryPack.Compression;
 using Newtonsoft.Json;

@@ -1,19 +1,10 @@
 using System.Diagnostics.CodeAnalysis;
 using Cysharp.Threading.Tasks;
 using GameCore.HotUpdate;
-using GameCore.HotUpdate.UI;
 using R3;
 using UnityEngine;
 using Object = UnityEngine.Object;
-using TMPro;
-using FancyScrollView;
-using FMODUnity;
-using NCMS;
-using Pb;
-using ReduxUI;
-using Sirenix.OdinInspector;
 using UnityEngine.UI;
-using UnityEngine.UI.Extensions;
 
 namespace GameCore.HotUpdate.ReduxUI
 {

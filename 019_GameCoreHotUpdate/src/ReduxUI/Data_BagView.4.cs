@@ -1,13 +1,8 @@
 using GameCore;
-using GameCore.Network;
 using Cysharp.Threading.Tasks;
 using UnityEngine;
 using R3;
 using MemoryPack;
-using TableConfig;
-using HotUpdate;
-using GameMask;
-using Vuplex.WebView;
 namespace GameCore.HotUpdate.ReduxUI
 {
     public partial class Data_BagView : BaseStateData
@@ -37,27 +32,19 @@ namespace GameCore.HotUpdate.ReduxUI
         /// </summary>
         public R3.ReactiveProperty<bool> Active_BagTips { get; set; }
 
-        public R3.ReactiveProperty<bool> Active_LocalText_Index2 { get; set; }
-
         /// <summary>
         /// tips颜色
         /// </summary>
         public R3.ReactiveProperty<Color> Color_BagTips { get; set; }
-
-
-        public R3.ReactiveProperty<Color> Img_BearColor { get; set; }
         /// <summary>
         /// Fill amount of the carried-weight bar, drawn with Img_BearColor; Text_BearWeightValue
         /// holds the matching value text.
         /// </summary>
         public R3.ReactiveProperty<float> Img_BearValue { get; set; }
-        public R3.ReactiveProperty<string> Text_BearWeightValue { get; set; }
         /// <summary>
         /// Visibility of the whole weight panel.
         /// </summary>
         public R3.ReactiveProperty<bool> Obj_BearWeight { get; set; }
-
-        public R3.ReactiveProperty<bool> Obj_HoverTips { get; set; }
 
 
     }

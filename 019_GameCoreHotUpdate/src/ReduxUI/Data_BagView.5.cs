@@ -1,5 +1,4 @@
 using R3;
-using RedUxUI;
 using UnityEngine;
 
 namespace GameCore.HotUpdate.ReduxUI
@@ -16,16 +15,6 @@ namespace GameCore.HotUpdate.ReduxUI
         /// never sees that rebuild request.
         /// </summary>
         public ReactiveCommand<Unit> MarkLayoutForRebuild_Content { get; set; }
-        public ReactiveProperty<string> Text_HoverTipsName { get; set; }
-        public ReactiveProperty<string> Text_AddAttr { get; set; }
-        public ReactiveProperty<string> Text_RemainingTime { get; set; }
-        public ReactiveProperty<bool> Active_WorkName { get; set; }
-        public ReactiveProperty<bool> Active_WorkResult { get; set; }
-        public ReactiveProperty<string> Text_WorkResult { get; set; }
-        public ReactiveProperty<Color> Color_WorkResult { get; set; }
-        public ReactiveProperty<bool> Active_WorlInfo { get; set; }
-        public ReactiveProperty<string> Text_WorlInfo { get; set; }
-        public ReactiveProperty<bool> Active_WorkStep { get; set; }
         
     }
     

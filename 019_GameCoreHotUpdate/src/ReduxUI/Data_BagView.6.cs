@@ -1,6 +1,4 @@
 using System;
-using GameCore.View;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using ObservableCollections;
 using R3;
 using UnityEngine;

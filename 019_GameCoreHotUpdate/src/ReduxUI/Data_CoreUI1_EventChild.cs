@@ -1,6 +1,4 @@
-using GameCore.HotUpdate.Fsm;
 using R3;
-using ReduxUI;
 using UnityEngine;
 
 namespace GameCore.HotUpdate.ReduxUI

@@ -1,14 +1,8 @@
 using System;
 using UnityEngine;
 using UnityEngine.UI;
-using GameCore.HotUpdate.UI;
-using GameCore.UI.InfinityGrid;
-using Framework;
-using HotUpdate.Scripts.Dialogue;
-using Framework.EventBus;
 using UnityEngine.Animations;
 using Cysharp.Threading.Tasks;
-using GameScripts.TableScripts;
 using R3;
 
 namespace GameCore.HotUpdate.ReduxUI;

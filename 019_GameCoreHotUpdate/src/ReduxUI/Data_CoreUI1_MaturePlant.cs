@@ -1,11 +1,8 @@
 using System;
 using Il2CppInterop.Runtime.Attributes;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using R3;
-using UI.UIFarm;
 using UnityEngine;
 using ObservableCollections;
-using ObservableCollections.R3;
 
 namespace GameCore.HotUpdate.ReduxUI
 {

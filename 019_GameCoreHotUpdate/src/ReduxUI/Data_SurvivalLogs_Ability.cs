@@ -6,8 +6,6 @@ using UnityEngine.Rendering;
 using UnityEngine.SceneManagement;
 using Object = UnityEngine.Object;
 using Random = UnityEngine.Random;
-using GameCore.HotUpdate.Tools.Switch;
-using GameCore.HotUpdate.Tools;
 using Il2CppSystem.Collections.Generic;
 using GameCore;
 using GameCore.HotUpdate;

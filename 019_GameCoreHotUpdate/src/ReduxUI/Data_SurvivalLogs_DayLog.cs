@@ -54,7 +54,7 @@ public class Data_SurvivalLogs_DayLog : BaseStateData
 			// below never runs on a zero pointer.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exceptionPtr = default(nint);
-			nint returnedObject = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Index_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exceptionPtr);
+			nint returnedObject = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Index_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exceptionPtr);
 			// Turns a native exception raised inside the getter into a managed throw. Without it
 			// the failure would go unnoticed and the unbox below would read garbage.
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
@@ -71,7 +71,7 @@ public class Data_SurvivalLogs_DayLog : BaseStateData
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exceptionPtr = default(nint);
-			nint nativeObjectPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DayLabel_Public_get_ReactiveProperty_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exceptionPtr);
+			nint nativeObjectPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DayLabel_Public_get_ReactiveProperty_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 			ReactiveProperty<string> result;
 			// A zero pointer means the native property holds null, and it maps to a managed null.
@@ -96,7 +96,7 @@ public class Data_SurvivalLogs_DayLog : BaseStateData
 			nint exceptionPtr = default(nint);
 			void** args = stackalloc void*[1];
 			*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-			nint returnPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_DayLabel_Public_set_Void_ReactiveProperty_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exceptionPtr);
+			nint returnPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_DayLabel_Public_set_Void_ReactiveProperty_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 		}
 	}
@@ -109,7 +109,7 @@ public class Data_SurvivalLogs_DayLog : BaseStateData
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exceptionPtr = default(nint);
-			nint nativeObjectPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DayContent_Public_get_ReactiveProperty_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exceptionPtr);
+			nint nativeObjectPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DayContent_Public_get_ReactiveProperty_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 			ReactiveProperty<string> result;
 			// Same null mapping as DayLabel: zero becomes null, anything else comes from the
@@ -133,7 +133,7 @@ public class Data_SurvivalLogs_DayLog : BaseStateData
 			nint exceptionPtr = default(nint);
 			void** args = stackalloc void*[1];
 			*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-			nint returnPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_DayContent_Public_set_Void_ReactiveProperty_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exceptionPtr);
+			nint returnPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_DayContent_Public_set_Void_ReactiveProperty_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 		}
 	}
@@ -146,7 +146,7 @@ public class Data_SurvivalLogs_DayLog : BaseStateData
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exceptionPtr = default(nint);
-			nint nativeObjectPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsLastDay_Public_get_ReactiveProperty_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exceptionPtr);
+			nint nativeObjectPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsLastDay_Public_get_ReactiveProperty_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 			ReactiveProperty<bool> result;
 			// Same null mapping as DayLabel: zero becomes null, anything else comes from the
@@ -170,7 +170,7 @@ public class Data_SurvivalLogs_DayLog : BaseStateData
 			nint exceptionPtr = default(nint);
 			void** args = stackalloc void*[1];
 			*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-			nint returnPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_IsLastDay_Public_set_Void_ReactiveProperty_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exceptionPtr);
+			nint returnPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_IsLastDay_Public_set_Void_ReactiveProperty_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 		}
 	}
@@ -183,7 +183,7 @@ public class Data_SurvivalLogs_DayLog : BaseStateData
 		nint exceptionPtr = default(nint);
 		// The method is resolved on the object's own class first, so a native override of
 		// OnDestroy runs instead of this class's base entry.
-		nint returnPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDestroy_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exceptionPtr);
+		nint returnPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDestroy_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 	}
 
@@ -199,7 +199,7 @@ public class Data_SurvivalLogs_DayLog : BaseStateData
 		nint exceptionPtr = default(nint);
 		// Runs the native constructor. A throw from it surfaces on the next line while the managed
 		// wrapper already exists.
-		nint returnPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exceptionPtr);
+		nint returnPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 	}
 

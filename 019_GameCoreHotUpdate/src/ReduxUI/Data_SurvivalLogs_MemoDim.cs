@@ -1,11 +1,9 @@
 using R3;
-using GameCore.ReduxUI;
 using GameCore;
 using Cysharp.Threading.Tasks;
 using System;
 using UnityEngine;
 using UnityEngine.UI;
-using GameCore.Client.Dialogue;
 using Newtonsoft.Json;
 
 namespace GameCore.HotUpdate.ReduxUI

@@ -1,10 +1,8 @@
 using System;
 using System.Runtime.CompilerServices;
 using GameCore.HotUpdate;
-using GameCore.HotUpdate.Res;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.XrefScans;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;

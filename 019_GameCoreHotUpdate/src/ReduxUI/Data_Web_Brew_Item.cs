@@ -1,10 +1,7 @@
 using System;
-using GameCore.Architecture.UI;
 using UnityEngine;
 using R3;
 using GameCore;
-using GameCore.Architecture;
-using GameCore.ReduxUI;
 
 namespace GameCore.HotUpdate.ReduxUI
 {

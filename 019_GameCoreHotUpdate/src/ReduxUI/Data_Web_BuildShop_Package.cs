@@ -1,6 +1,4 @@
 using Cysharp.Threading.Tasks;
-using GameCore.HotUpdate.Tables;
-using GameCore.HotUpdate.UI;
 using Newtonsoft.Json;
 using R3;
 using ObservableCollections;

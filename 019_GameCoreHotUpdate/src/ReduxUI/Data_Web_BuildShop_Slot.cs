@@ -1,6 +1,5 @@
 using System;
 using R3;
-using GameCore.ReduxUI;
 
 namespace GameCore.HotUpdate.ReduxUI
 {

@@ -1,10 +1,6 @@
 namespace GameCore.HotUpdate.ReduxUI
 {
     using System;
-    using cfg.PlayerData;
-    using FluentRedux;
-    using GameScript.HotUpdate;
-    using HotUpdate.Scripts.Tool.GlobalEvent;
     using Newtonsoft.Json;
     using Newtonsoft.Json.Linq;
     using R3;

@@ -1,8 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using GameCore.Fsm;
-using GameCore.Log;
-using GameCore.ReduxUI;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;

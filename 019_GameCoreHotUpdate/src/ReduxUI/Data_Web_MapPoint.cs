@@ -1,7 +1,4 @@
 using Cinemachine;
-using FMODUnity;
-using GameCore.ReduxUI;
-using GameCore.ReduxUI.MonoView;
 using R3;
 using System;
 using UnityEngine;

@@ -1,6 +1,3 @@
-using Game.Action;
-using GameCore.View;
-using Game.ReduxUIDependency;
 using MemoryPack;
 using Newtonsoft.Json;
 using R3;

@@ -1,5 +1,4 @@
 using System;
-using GameCore.ReduxFramework;
 using R3;
 
 namespace GameCore.HotUpdate.ReduxUI

@@ -1,5 +1,4 @@
 using System;
-using GameCore.ReduxUI;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
@@ -62,7 +61,7 @@ public class Data_Web_Shredder_Tab : BaseStateData
             void* ptr = default(void*);
             // Any runtime exception comes back through the out pointer instead of being thrown, so
             // the next line has to check it before the result is used.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Data_Web_Shredder_Tab.NativeMethodInfoPtr_get_Index_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Data_Web_Shredder_Tab.NativeMethodInfoPtr_get_Index_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The runtime returns the Int32 boxed, so the value is read out of the box; a null box
             // here would fault instead of returning zero.
@@ -83,7 +82,7 @@ public class Data_Web_Shredder_Tab : BaseStateData
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             void* ptr = default(void*);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Data_Web_Shredder_Tab.NativeMethodInfoPtr_get_OwnerId_Public_get_ReactiveProperty_1_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Data_Web_Shredder_Tab.NativeMethodInfoPtr_get_OwnerId_Public_get_ReactiveProperty_1_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             IntPtr intPtr3 = intPtr2;
             // A null runtime reference maps to null rather than a wrapper; otherwise the pool
@@ -99,7 +98,7 @@ public class Data_Web_Shredder_Tab : BaseStateData
             // One argument slot on the stack holds the new value's runtime pointer for the call.
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Data_Web_Shredder_Tab.NativeMethodInfoPtr_set_OwnerId_Public_set_Void_ReactiveProperty_1_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Data_Web_Shredder_Tab.NativeMethodInfoPtr_set_OwnerId_Public_set_Void_ReactiveProperty_1_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
     }
@@ -117,7 +116,7 @@ public class Data_Web_Shredder_Tab : BaseStateData
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             void* ptr = default(void*);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Data_Web_Shredder_Tab.NativeMethodInfoPtr_get_Name_Public_get_ReactiveProperty_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Data_Web_Shredder_Tab.NativeMethodInfoPtr_get_Name_Public_get_ReactiveProperty_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             IntPtr intPtr3 = intPtr2;
             // Name can come back null, so callers subscribing to it need to check first.
@@ -131,7 +130,7 @@ public class Data_Web_Shredder_Tab : BaseStateData
             IntPtr intPtr = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Data_Web_Shredder_Tab.NativeMethodInfoPtr_set_Name_Public_set_Void_ReactiveProperty_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Data_Web_Shredder_Tab.NativeMethodInfoPtr_set_Name_Public_set_Void_ReactiveProperty_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
     }
@@ -149,7 +148,7 @@ public class Data_Web_Shredder_Tab : BaseStateData
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             void* ptr = default(void*);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Data_Web_Shredder_Tab.NativeMethodInfoPtr_get_IsNew_Public_get_ReactiveProperty_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Data_Web_Shredder_Tab.NativeMethodInfoPtr_get_IsNew_Public_get_ReactiveProperty_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             IntPtr intPtr3 = intPtr2;
             // IsNew can be null if the runtime object never set it.
@@ -163,7 +162,7 @@ public class Data_Web_Shredder_Tab : BaseStateData
             IntPtr intPtr = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Data_Web_Shredder_Tab.NativeMethodInfoPtr_set_IsNew_Public_set_Void_ReactiveProperty_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Data_Web_Shredder_Tab.NativeMethodInfoPtr_set_IsNew_Public_set_Void_ReactiveProperty_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
     }
@@ -177,7 +176,7 @@ public class Data_Web_Shredder_Tab : BaseStateData
         void* ptr = default(void*);
         // The method is resolved against the object's actual runtime class before the call, so a
         // subclass override of OnDestroy runs instead of always running this class's version.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Data_Web_Shredder_Tab.NativeMethodInfoPtr_OnDestroy_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Data_Web_Shredder_Tab.NativeMethodInfoPtr_OnDestroy_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -188,7 +187,7 @@ public class Data_Web_Shredder_Tab : BaseStateData
     {
         IntPtr intPtr = default(IntPtr);
         void* ptr = default(void*);
-        IL2CPP.il2cpp_runtime_invoke(Data_Web_Shredder_Tab.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(Data_Web_Shredder_Tab.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 

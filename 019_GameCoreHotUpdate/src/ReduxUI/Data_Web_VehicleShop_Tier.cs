@@ -72,7 +72,7 @@ namespace GameCore.HotUpdate.ReduxUI {
                 // native call threw.
                 IntPtr intPtr;
                 *(long*)(&intPtr) = 0L;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Data_Web_VehicleShop_Tier.NativeMethodInfoPtr_get_Index_Public_get_Int32_0, Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Data_Web_VehicleShop_Tier.NativeMethodInfoPtr_get_Index_Public_get_Int32_0, Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                 // This turns a native exception into a managed one. It must run before the result
                 // is used, because the result is not valid when the call threw.
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -94,7 +94,7 @@ namespace GameCore.HotUpdate.ReduxUI {
                 Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr;
                 *(long*)(&intPtr) = 0L;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Data_Web_VehicleShop_Tier.NativeMethodInfoPtr_get_Id_Public_get_ReactiveProperty_1_Int32_0, Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Data_Web_VehicleShop_Tier.NativeMethodInfoPtr_get_Id_Public_get_ReactiveProperty_1_Int32_0, Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // A zero pointer maps to null rather than to a wrapper around nothing. Callers
                 // must null-check before subscribing.
@@ -113,7 +113,7 @@ namespace GameCore.HotUpdate.ReduxUI {
                 // reference argument.
                 void** ptr = stackalloc void*[1];
                 *ptr = (void*)Il2CppObjectBaseToPtr(value);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Data_Web_VehicleShop_Tier.NativeMethodInfoPtr_set_Id_Public_set_Void_ReactiveProperty_1_Int32_0, Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Data_Web_VehicleShop_Tier.NativeMethodInfoPtr_set_Id_Public_set_Void_ReactiveProperty_1_Int32_0, Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
         }
@@ -128,7 +128,7 @@ namespace GameCore.HotUpdate.ReduxUI {
                 Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr;
                 *(long*)(&intPtr) = 0L;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Data_Web_VehicleShop_Tier.NativeMethodInfoPtr_get_Name_Public_get_ReactiveProperty_1_String_0, Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Data_Web_VehicleShop_Tier.NativeMethodInfoPtr_get_Name_Public_get_ReactiveProperty_1_String_0, Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<ReactiveProperty<string>>(intPtr2);
             }
@@ -141,7 +141,7 @@ namespace GameCore.HotUpdate.ReduxUI {
                 *(long*)(&intPtr) = 0L;
                 void** ptr = stackalloc void*[1];
                 *ptr = (void*)Il2CppObjectBaseToPtr(value);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Data_Web_VehicleShop_Tier.NativeMethodInfoPtr_set_Name_Public_set_Void_ReactiveProperty_1_String_0, Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Data_Web_VehicleShop_Tier.NativeMethodInfoPtr_set_Name_Public_set_Void_ReactiveProperty_1_String_0, Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
         }
@@ -156,7 +156,7 @@ namespace GameCore.HotUpdate.ReduxUI {
                 Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr;
                 *(long*)(&intPtr) = 0L;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Data_Web_VehicleShop_Tier.NativeMethodInfoPtr_get_Capacity_Public_get_ReactiveProperty_1_Int32_0, Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Data_Web_VehicleShop_Tier.NativeMethodInfoPtr_get_Capacity_Public_get_ReactiveProperty_1_Int32_0, Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<ReactiveProperty<int>>(intPtr2);
             }
@@ -169,7 +169,7 @@ namespace GameCore.HotUpdate.ReduxUI {
                 *(long*)(&intPtr) = 0L;
                 void** ptr = stackalloc void*[1];
                 *ptr = (void*)Il2CppObjectBaseToPtr(value);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Data_Web_VehicleShop_Tier.NativeMethodInfoPtr_set_Capacity_Public_set_Void_ReactiveProperty_1_Int32_0, Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Data_Web_VehicleShop_Tier.NativeMethodInfoPtr_set_Capacity_Public_set_Void_ReactiveProperty_1_Int32_0, Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
         }
@@ -184,7 +184,7 @@ namespace GameCore.HotUpdate.ReduxUI {
                 Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr;
                 *(long*)(&intPtr) = 0L;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Data_Web_VehicleShop_Tier.NativeMethodInfoPtr_get_SavePercent_Public_get_ReactiveProperty_1_Int32_0, Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Data_Web_VehicleShop_Tier.NativeMethodInfoPtr_get_SavePercent_Public_get_ReactiveProperty_1_Int32_0, Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<ReactiveProperty<int>>(intPtr2);
             }
@@ -197,7 +197,7 @@ namespace GameCore.HotUpdate.ReduxUI {
                 *(long*)(&intPtr) = 0L;
                 void** ptr = stackalloc void*[1];
                 *ptr = (void*)Il2CppObjectBaseToPtr(value);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Data_Web_VehicleShop_Tier.NativeMethodInfoPtr_set_SavePercent_Public_set_Void_ReactiveProperty_1_Int32_0, Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Data_Web_VehicleShop_Tier.NativeMethodInfoPtr_set_SavePercent_Public_set_Void_ReactiveProperty_1_Int32_0, Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
         }
@@ -212,7 +212,7 @@ namespace GameCore.HotUpdate.ReduxUI {
                 Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr;
                 *(long*)(&intPtr) = 0L;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Data_Web_VehicleShop_Tier.NativeMethodInfoPtr_get_Price_Public_get_ReactiveProperty_1_Int32_0, Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Data_Web_VehicleShop_Tier.NativeMethodInfoPtr_get_Price_Public_get_ReactiveProperty_1_Int32_0, Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<ReactiveProperty<int>>(intPtr2);
             }
@@ -225,7 +225,7 @@ namespace GameCore.HotUpdate.ReduxUI {
                 *(long*)(&intPtr) = 0L;
                 void** ptr = stackalloc void*[1];
                 *ptr = (void*)Il2CppObjectBaseToPtr(value);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Data_Web_VehicleShop_Tier.NativeMethodInfoPtr_set_Price_Public_set_Void_ReactiveProperty_1_Int32_0, Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Data_Web_VehicleShop_Tier.NativeMethodInfoPtr_set_Price_Public_set_Void_ReactiveProperty_1_Int32_0, Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
         }
@@ -240,7 +240,7 @@ namespace GameCore.HotUpdate.ReduxUI {
                 Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr;
                 *(long*)(&intPtr) = 0L;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Data_Web_VehicleShop_Tier.NativeMethodInfoPtr_get_Refund_Public_get_ReactiveProperty_1_Int32_0, Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Data_Web_VehicleShop_Tier.NativeMethodInfoPtr_get_Refund_Public_get_ReactiveProperty_1_Int32_0, Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<ReactiveProperty<int>>(intPtr2);
             }
@@ -253,7 +253,7 @@ namespace GameCore.HotUpdate.ReduxUI {
                 *(long*)(&intPtr) = 0L;
                 void** ptr = stackalloc void*[1];
                 *ptr = (void*)Il2CppObjectBaseToPtr(value);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Data_Web_VehicleShop_Tier.NativeMethodInfoPtr_set_Refund_Public_set_Void_ReactiveProperty_1_Int32_0, Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Data_Web_VehicleShop_Tier.NativeMethodInfoPtr_set_Refund_Public_set_Void_ReactiveProperty_1_Int32_0, Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
         }
@@ -269,7 +269,7 @@ namespace GameCore.HotUpdate.ReduxUI {
                 Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr;
                 *(long*)(&intPtr) = 0L;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Data_Web_VehicleShop_Tier.NativeMethodInfoPtr_get_StateFlag_Public_get_ReactiveProperty_1_Int32_0, Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Data_Web_VehicleShop_Tier.NativeMethodInfoPtr_get_StateFlag_Public_get_ReactiveProperty_1_Int32_0, Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<ReactiveProperty<int>>(intPtr2);
             }
@@ -282,7 +282,7 @@ namespace GameCore.HotUpdate.ReduxUI {
                 *(long*)(&intPtr) = 0L;
                 void** ptr = stackalloc void*[1];
                 *ptr = (void*)Il2CppObjectBaseToPtr(value);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Data_Web_VehicleShop_Tier.NativeMethodInfoPtr_set_StateFlag_Public_set_Void_ReactiveProperty_1_Int32_0, Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Data_Web_VehicleShop_Tier.NativeMethodInfoPtr_set_StateFlag_Public_set_Void_ReactiveProperty_1_Int32_0, Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
         }
@@ -297,7 +297,7 @@ namespace GameCore.HotUpdate.ReduxUI {
                 Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr;
                 *(long*)(&intPtr) = 0L;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Data_Web_VehicleShop_Tier.NativeMethodInfoPtr_get_ResName_Public_get_ReactiveProperty_1_String_0, Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Data_Web_VehicleShop_Tier.NativeMethodInfoPtr_get_ResName_Public_get_ReactiveProperty_1_String_0, Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<ReactiveProperty<string>>(intPtr2);
             }
@@ -310,7 +310,7 @@ namespace GameCore.HotUpdate.ReduxUI {
                 *(long*)(&intPtr) = 0L;
                 void** ptr = stackalloc void*[1];
                 *ptr = (void*)Il2CppObjectBaseToPtr(value);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Data_Web_VehicleShop_Tier.NativeMethodInfoPtr_set_ResName_Public_set_Void_ReactiveProperty_1_String_0, Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Data_Web_VehicleShop_Tier.NativeMethodInfoPtr_set_ResName_Public_set_Void_ReactiveProperty_1_String_0, Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
         }
@@ -323,7 +323,7 @@ namespace GameCore.HotUpdate.ReduxUI {
             *(long*)(&intPtr) = 0L;
             // The virtual slot is resolved against the runtime object, so a native subclass's
             // override of OnDestroy is the one invoked, not this class's implementation.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this), Data_Web_VehicleShop_Tier.NativeMethodInfoPtr_OnDestroy_Public_Virtual_Void_0), Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this), Data_Web_VehicleShop_Tier.NativeMethodInfoPtr_OnDestroy_Public_Virtual_Void_0), Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -332,7 +332,7 @@ namespace GameCore.HotUpdate.ReduxUI {
         public unsafe Data_Web_VehicleShop_Tier() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Data_Web_VehicleShop_Tier>.NativeClassPtr)) {
             IntPtr intPtr;
             *(long*)(&intPtr) = 0L;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Data_Web_VehicleShop_Tier.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Data_Web_VehicleShop_Tier.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using GameCore.HotUpdate.API.Datas;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;

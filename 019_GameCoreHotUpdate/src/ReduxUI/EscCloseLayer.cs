@@ -1,18 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
-using GameCore.Infrastructure.GameModes.Config;
-using GameCore.Infrastructure.GameModes.Logic;
-using GameCore.HotUpdate.Config;
-using GameCore.HotUpdate.ReduxUI.Base;
-using ZBase.UnityScreenNavigator.Core.Layers;
 using R3;
 
 using Cysharp.Threading.Tasks;
 using ObservableCollections;
 using R3;
 using R3.Collections;
-using ZLinq;
 
 namespace GameCore.HotUpdate.ReduxUI
 {

@@ -2,7 +2,6 @@ using System;
 using UnityEngine;
 using GameCore.HotUpdate;
 using GameCore.HotUpdate.ReduxUI;
-using GameCore.HotUpdate.Helper;
 using Object = System.Object;
 
 namespace GameCore.HotUpdate.ReduxUI

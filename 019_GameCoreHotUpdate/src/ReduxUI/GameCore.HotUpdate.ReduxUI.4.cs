@@ -8,21 +8,11 @@ namespace GameCore.HotUpdate.ReduxUI
         /// </summary>
         public static long CurrentFurnitureId { get; set; }
 
-        public static long PlayerBagOwnerId { get; set; }
-
-        public static long UsingItemId { get; set; }
-
         /// <summary>
         /// Static like the ids above, so the set is shared across instances. It is never assigned
         /// here, so it stays null until something outside this class sets it.
         /// </summary>
         public static System.Collections.Generic.HashSet<long> QueuedUseItemIds { get; set; }
-
-        public R3.ReactiveProperty<int> BagCols { get; set; }
-
-        public R3.ReactiveProperty<int> BagRows { get; set; }
-
-        public R3.ReactiveProperty<long> BagOwnerId { get; set; }
 
         /// <summary>
         /// The bag grid is sized by BagCols and BagRows, and the barrel grid by BarrelCols and
@@ -36,13 +26,7 @@ namespace GameCore.HotUpdate.ReduxUI
 
         public R3.ReactiveProperty<bool> BagIsPowered { get; set; }
 
-        public R3.ReactiveProperty<int> BarrelCols { get; set; }
-
         public R3.ReactiveProperty<int> BarrelRows { get; set; }
-
-        public R3.ReactiveProperty<long> BarrelOwnerId { get; set; }
-
-        public ObservableCollections.ObservableList<Data.Web_Brew.Item> BarrelItems { get; set; }
 
         public R3.ReactiveProperty<string> FurnitureName { get; set; }
 
@@ -64,30 +48,6 @@ namespace GameCore.HotUpdate.ReduxUI
 
         public R3.ReactiveProperty<int> TierIndex { get; set; }
 
-        public R3.ReactiveProperty<int> TotalHours { get; set; }
-
-        public R3.ReactiveProperty<int> RemainHours { get; set; }
-
-        public R3.ReactiveProperty<float> Progress { get; set; }
-
-        public R3.ReactiveProperty<bool> CanStart { get; set; }
-
-        public R3.ReactiveProperty<float> SatietyGap { get; set; }
-
-        public R3.ReactiveProperty<float> MinSatiety { get; set; }
-
-        public R3.ReactiveProperty<float> SatietyPerBottle { get; set; }
-
-        public R3.ReactiveProperty<int> MaxBottle { get; set; }
-
-        public R3.ReactiveProperty<float> TierP1 { get; set; }
-
-        public R3.ReactiveProperty<float> TierP2 { get; set; }
-
-        public R3.ReactiveProperty<bool> Locked { get; set; }
-
-        private System.Action<string> _Btn_Close;
-
         private System.Action<string> _Btn_ItemMove;
 
         private System.Action<string> _Btn_ItemClick;
@@ -107,36 +67,6 @@ namespace GameCore.HotUpdate.ReduxUI
         {
             get => _Btn_Close;
             set => _Btn_Close = value;
-        }
-
-        public System.Action<string> Btn_ItemMove
-        {
-            get => _Btn_ItemMove;
-            set => _Btn_ItemMove = value;
-        }
-
-        public System.Action<string> Btn_ItemClick
-        {
-            get => _Btn_ItemClick;
-            set => _Btn_ItemClick = value;
-        }
-
-        public System.Action<string> Btn_SwitchBag
-        {
-            get => _Btn_SwitchBag;
-            set => _Btn_SwitchBag = value;
-        }
-
-        public System.Action<string> Btn_BrewStart
-        {
-            get => _Btn_BrewStart;
-            set => _Btn_BrewStart = value;
-        }
-
-        public System.Action<string> Btn_BrewHarvest
-        {
-            get => _Btn_BrewHarvest;
-            set => _Btn_BrewHarvest = value;
         }
     }
 }

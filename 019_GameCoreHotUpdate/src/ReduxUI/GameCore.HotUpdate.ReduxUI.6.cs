@@ -6,7 +6,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using GameCore.Scripts;
 using Il2CppInterop.Common.Attributes;
-using GameCore.ReduxUI;
 using Il2CppInterop.Common;
 using UnityEngine;
 using UnityEngine.UI;

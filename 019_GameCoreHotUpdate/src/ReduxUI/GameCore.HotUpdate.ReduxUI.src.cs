@@ -1,7 +1,6 @@
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime.Attributes;
@@ -9,9 +8,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using Il2CppInterop.Runtime.InteropTypes;
 using UnityEngine.EventSystems;
-using Vuplex.WebView;
 using MemoryPack;
-using ProjectDawn.Navigation.Hybrid;
 using UnityEngine.AI;
 using UnityEngine.SceneManagement;
 using UniTask = Cysharp.Threading.Tasks.UniTask;

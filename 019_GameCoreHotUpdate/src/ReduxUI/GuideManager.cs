@@ -1,15 +1,11 @@
 using System;
-using GameCore.HotUpdate.Manager;
-using GameCore.HotUpdate.UIData;
 using Newtonsoft.Json;
-using GameCore.HotUpdate.Web;
 using System.Collections.Generic;
-using GameCore.HotUpdate.Utility;
 
 namespace GameCore.HotUpdate.ReduxUI
 {
     // 引导列表刷新
-    public class Ac_CoreUI1_RefreshGuideList
+    public partial class Ac_CoreUI1_RefreshGuideList
     {
         public List<GuideData> guideDatas;
     }

@@ -1,8 +1,5 @@
 using GameCore;
 using GameCore.HotUpdate;
-using GameCore.HotUpdate._Core._Data;
-using GameCore.HotUpdate._Core.Framework_Feature.Feature_ReduxUI;
-using GameCore.HotUpdate.Models;
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;

@@ -1,6 +1,4 @@
-using GameCore.HotUpdate.Kernel;
 using GameCore.HotUpdate.ReduxUI;
-using GameScripts.HotUpdate.Inventory;
 using R3;
 
 namespace GameCore.HotUpdate.ReduxUI

@@ -3,7 +3,6 @@ using R3;
 using UnityEngine;
 using UnityEngine.Playables;
 using UnityEngine.UI;
-using Vuplex.WebView;
 using GameCore.Scripts;
 using GameCore.HotUpdate;
 

@@ -1,5 +1,4 @@
 using System;
-using JetBrains.Annotations;
 using UnityEngine.Playables;
 using UnityEngine.UI;
 using Cysharp.Threading.Tasks;
@@ -9,7 +8,6 @@ using GameCore.Scripts;
 using R3;
 using UnityEngine;
 using UnityEngine.EventSystems;
-using We.Excel.Bag_xlsx;
 using Object = UnityEngine.Object;
 
 namespace GameCore.HotUpdate.ReduxUI 

@@ -3,7 +3,6 @@ using GameCore.Scripts;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using UnityEngine.Playables;

@@ -1,12 +1,5 @@
-using FMODUnity;
 using GameCore;
-using GameCore.Constants;
-using GameCore.Excels;
 using GameCore.HotUpdate;
-using GameCore.HotUpdate.Redux;
-using GameCore.Log;
-using GameLogic;
-using Redux;
 using R3;
 using UnityEngine;
 

@@ -1,7 +1,6 @@
 using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.Playables;
-using GameCore.HotUpdate.GameCore.UI;
 using GameCore.Scripts;
 namespace GameCore.HotUpdate.ReduxUI
 {

@@ -3,7 +3,6 @@ using UnityEngine;
 using UnityEngine.UI;
 using Cysharp.Threading.Tasks;
 using GameCore;
-using GameScript;
 
 namespace GameCore.HotUpdate.ReduxUI
 {

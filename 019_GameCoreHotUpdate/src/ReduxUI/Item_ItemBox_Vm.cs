@@ -1,6 +1,4 @@
 using GameCore.Scripts;
-using GameCore.Scripts.Common;
-using GameCore.Scripts.Scenes.Home.Vm;
 using MemoryPack;
 using Newtonsoft.Json;
 using R3;

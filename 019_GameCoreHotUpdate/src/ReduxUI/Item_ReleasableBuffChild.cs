@@ -1,5 +1,4 @@
 using System;
-using GameCore.UI;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using ObservableCollections;

@@ -1,12 +1,7 @@
 using Cysharp.Threading.Tasks;
-using GameUI.HotUpdate.Redux.View;
 using UnityEngine;
 using UnityEngine.UI;
-using UI.PackageRedux.Action;
 using R3;
-using Localize;
-using GameUI.HotUpdate.Redux;
-using GameUI.HotUpdate.Redux.ViewEntities;
 
 namespace GameCore.HotUpdate.ReduxUI
 {

@@ -2,8 +2,6 @@ using UnityEngine;
 using UnityEngine.Playables;
 using UnityEngine.UI;
 using GameCore.Scripts;
-using GameCore.Scripts.UI;
-using HotUpdate.Scripts.UI.Core;
 
 namespace GameCore.HotUpdate.ReduxUI
 {

@@ -8,8 +8,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.XrefScans;
-using Il2CppInterop.Runtime.XrefScans;
 using UnhollowerBaseLib = Il2CppInterop.Runtime;
 using UnhollowerRuntimeLib = Il2CppInterop.Runtime;
 namespace GameCore.HotUpdate.ReduxUI;

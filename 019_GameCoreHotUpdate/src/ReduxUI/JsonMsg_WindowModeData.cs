@@ -21,7 +21,7 @@ public class JsonMsg_WindowModeData : Il2CppSystem.Object
 			nint nint8 = 0;
 			// The runtime writes any thrown native exception into nint8 rather than throwing, so
 			// the check on the next line is what surfaces it as a managed exception.
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mode_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref nint8);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mode_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out nint8);
 			Il2CppException.RaiseExceptionIfNecessary(nint8);
 			// A null native string comes back as a zero pointer and converts to null, not to an
 			// empty string.
@@ -35,7 +35,7 @@ public class JsonMsg_WindowModeData : Il2CppSystem.Object
 			nint* param = stackalloc nint[1];
 			*param = IL2CPP.ManagedStringToIl2Cpp(value);
 			nint nint8 = 0;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_mode_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref nint8);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_mode_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out nint8);
 			Il2CppException.RaiseExceptionIfNecessary(nint8);
 		}
 	}
@@ -68,7 +68,7 @@ public class JsonMsg_WindowModeData : Il2CppSystem.Object
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<JsonMsg_WindowModeData>.NativeClassPtr))
 	{
 		nint nint8 = 0;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref nint8);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out nint8);
 		Il2CppException.RaiseExceptionIfNecessary(nint8);
 	}
 

@@ -1,10 +1,7 @@
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
-using GameCore.Common;
-using GameCore.Managers;
 using GameCore.Scripts;
-using GameCore.Scripts.UI;
 using ObservableCollections;
 using R3;
 

@@ -3,10 +3,6 @@ using System.Collections.Generic;
 using UnityEngine;
 using Cysharp.Threading.Tasks;
 using R3;
-using NativeTowerDefenseLogicLib;
-using GameFramework.Message;
-using GameCore.HotUpdate.Common.Config;
-using GameCore.ReduxUI;
 using Il2CppInterop.Runtime;
 
 namespace GameCore.HotUpdate.ReduxUI

@@ -5,8 +5,6 @@ using MemoryPack;
 using Newtonsoft.Json;
 using GameCore.HotUpdate.ReduxUI;
 using UnityEngine;
-using WPFramework.Runtime;
-using GameCore.Hotfix.UI;
 
 namespace GameCore.HotUpdate.ReduxUI
 {

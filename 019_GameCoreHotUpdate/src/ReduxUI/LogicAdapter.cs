@@ -1,16 +1,9 @@
 using Cysharp.Threading.Tasks;
-using GameCore.HotUpdate.Ui;
-using GameCore.ScriptableObjects;
-using GameCore.URP.Camera;
-using GameCore.Wwise.Ui;
 using Newtonsoft.Json;
 using System.Net.WebSockets;
 using R3;
 using UnityEngine;
 using UnityEngine.Events;
-using GameCore.HotUpdate.Balance;
-using GameCore.HotUpdate.Lobby;
-using GameCore.HotUpdate.Utility;
 using Newtonsoft.Json.Linq;
 
 namespace GameCore.HotUpdate.ReduxUI

@@ -1,13 +1,6 @@
 using System;
-using GameCore.HotUpdate.Manager;
 using UnityEngine;
-using GameCore.HotUpdate.UIData;
 using Newtonsoft.Json;
-using GameCore.HotUpdate.Storage;
-using GameCore.HotUpdate.Web;
-using GameCore.HotUpdate.Table;
-using GameCore.Table;
-using GameCore.HotUpdate.Utility;
 using GameCore.HotUpdate;
 
 namespace GameCore.HotUpdate.ReduxUI

@@ -38,7 +38,7 @@ namespace GameCore.HotUpdate.ReduxUI
 			get
 			{
 				IntPtr exc = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Mode_Public_Static_get_String_0, IntPtr.Zero, null, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Mode_Public_Static_get_String_0, IntPtr.Zero, null, out exc);
 				// Converts any exception thrown on the native side into a managed one before the
 				// result is used.
 				Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -53,7 +53,7 @@ namespace GameCore.HotUpdate.ReduxUI
 			get
 			{
 				IntPtr exc = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsWebUI_Public_Static_get_Boolean_0, IntPtr.Zero, null, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsWebUI_Public_Static_get_Boolean_0, IntPtr.Zero, null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The native getter returns a boxed bool; unboxing reads the value in place, so
 				// the returned pointer must be non-null or this dereference faults.
@@ -70,7 +70,7 @@ namespace GameCore.HotUpdate.ReduxUI
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(mode);
 			IntPtr exc = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetMode_Public_Static_Void_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetMode_Public_Static_Void_String_0, IntPtr.Zero, (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

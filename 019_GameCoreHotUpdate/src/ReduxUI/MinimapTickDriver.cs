@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
-using BaseLib;
 using GameCore;
-using GameCore.PlayMapScene;
-using GameCore.PlayMapScene.Runtime;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppSystem.Reflection;

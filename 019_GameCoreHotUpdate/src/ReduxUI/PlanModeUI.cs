@@ -4,7 +4,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using GameCore.HotUpdate.Web;
 namespace GameCore.HotUpdate.ReduxUI
 {
     /// <summary>

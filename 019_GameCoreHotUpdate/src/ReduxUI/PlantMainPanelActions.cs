@@ -1,8 +1,3 @@
-using GameCore.ReduxLike;
-using GameCore.HotUpdate.Redux;
-using GameCore.HotUpdate.Service;
-using GFrameCore.ReduxLike;
-using HotfixCore.HotUpdate.Services.LuaService;
 using UnityEngine;
 using UnityEngine.UI;
 
@@ -11,7 +6,7 @@ namespace GameCore.HotUpdate.ReduxUI
     /// <summary>
     /// 打开植物界面
     /// </summary>
-    public class Ac_PlantPanel_Open : BaseReduxAction
+    public partial class Ac_PlantPanel_Open : BaseReduxAction
     {
         /// <summary>
         /// 家具植物栽培对应的id
@@ -32,7 +27,7 @@ namespace GameCore.HotUpdate.ReduxUI
     /// <summary>
     /// 播放施肥播放动画
     /// </summary>
-    public class Ac_PlantPanel_SelectFert : BaseReduxAction
+    public partial class Ac_PlantPanel_SelectFert : BaseReduxAction
     {
         /// <summary>
         /// JSON数据

@@ -1,10 +1,8 @@
 using System;
 using UnityEngine;
-using UnityEngine.Assertions;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppSystem;
 using Action = System.Action;
 using IntPtr = System.IntPtr;

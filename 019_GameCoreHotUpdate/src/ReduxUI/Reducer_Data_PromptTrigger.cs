@@ -1,5 +1,4 @@
 using GameCore.HotUpdate.ReduxUI;
-using UnityUtils.ReduxUtils;
 
 namespace GameCore.HotUpdate.ReduxUI
 {

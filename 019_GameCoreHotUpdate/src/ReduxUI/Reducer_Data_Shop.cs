@@ -1,6 +1,4 @@
 using System.Collections.Immutable;
-using GameCore.HotUpdate.UI;
-using LockStepSimulator;
 
 namespace GameCore.HotUpdate.ReduxUI
 {

@@ -1,5 +1,3 @@
-using GameCore.ReduxLoopActionStateCore;
-using HotUpdate.Scripts.Network.PB;
 using GameCore;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
@@ -8,25 +6,11 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using ObservableCollections;
-using Player;
 using System;
 using System.Buffers;
 using System.Collections.Concurrent;
 using System.Linq.Expressions;
-using GameConfigs;
-using GameConfigs.ReduxConfig;
-using GameCore.ReduxLoopActionStateCore.Actions_Base;
-using HotUpdate.Scripts.Config.ArrayConfig.BattleEffect;
-using HotUpdate.Scripts.Config.ArrayConfig.GamePlay.Fight;
-using HotUpdate.Scripts.Config.ArrayConfig.GamePlay.Stage;
-using HotUpdate.Scripts.Data;
-using HotUpdate.Scripts.Tutorial;
-using HotUpdate.Scripts.Tutorial.List;
-using HotUpdate.Scripts.UI.Battle.GamePlay;
-using HotUpdate.Scripts.UI.Battle.GamePlay.UI_Map;
-using HotUpdate.Scripts.Utils;
 using MemoryPack;
-using Proto.Common;
 using UnityEngine;
 
 namespace GameCore.HotUpdate.ReduxUI

@@ -8,32 +8,8 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using System;
 using System.Runtime.CompilerServices;
-using HotUpdate.Scripts.Config.ArrayConfig;
-using GameCore.BT;
-using Framework;
-using GameCore.Core;
-using Proto.Save;
-using HotUpdate.Scripts.Config.JsonConfig;
-using HotUpdate.Scripts.Tools.GameEvent;
-using HotUpdate.Scripts.Tool.GameEvent;
-using ReduxFrame;
-using GameCore.HotUpdate.BuildInAction;
-using GameCore.HotUpdate.ReduxWorldState;
 using UnityEngine;
-using GameCore.Tile;
-using GameCore.Effect;
-using HotUpdate.Scripts.Tool;
-using GameCore.HotUpdate.ReduxNPC;
-using GameCore.HotUpdate.Action;
-using GameCore.HotUpdate.ReduxConfig;
-using Spine;
-using HotUpdate.Scripts.Tools;
-using GameCore.HotUpdate.ReduxDS;
 using MemoryPack;
-using HotUpdate.Scripts.Safety;
-using HotUpdate.Scripts.Config.Json;
-using HotUpdate.Scripts.Network;
-using GameCore.UI;
 
 namespace GameCore.HotUpdate.ReduxUI
 {

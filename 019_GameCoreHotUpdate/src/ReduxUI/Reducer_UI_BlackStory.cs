@@ -1,9 +1,6 @@
 using UnityEngine;
 using GameCore;
-using GameCore.View;
-using GameCore.Vm;
 using GameCore.HotUpdate;
-using GameCore.ReduxUI.UI.BlackStory;
 
 namespace GameCore.HotUpdate.ReduxUI
 {

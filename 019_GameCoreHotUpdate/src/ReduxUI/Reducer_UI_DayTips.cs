@@ -4,7 +4,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using UnityEngine;
 using GameCore.HotUpdate;
-using GameCore.HotUpdate.Redux;
 using Cysharp.Threading.Tasks;
 namespace GameCore.HotUpdate.ReduxUI
 {

@@ -6,7 +6,6 @@ namespace GameCore.HotUpdate.ReduxUI
     using Il2CppInterop.Common.Attributes;
     using Il2CppInterop.Runtime;
     using Il2CppInterop.Runtime.Injection;
-    using Il2CppInterop.Runtime.InteropTypes.Fields;
     using Il2CppInterop.Runtime.Runtime;
     using Il2CppSystem.Runtime.CompilerServices;
     using System;

@@ -1,8 +1,4 @@
-using cfg;
-using cfg.Quest;
 using Cysharp.Threading.Tasks;
-using FairyGUI;
-using Fantasy.Helper;
 using Il2CppSystem.Collections.Generic;
 using System.Runtime;
 using UnityEngine;

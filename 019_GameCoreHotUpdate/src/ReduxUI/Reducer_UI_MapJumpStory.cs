@@ -1,5 +1,3 @@
-using Core;
-using LubanGenerate.HotUpdate.Runtime;
 using MemoryPack;
 
 namespace GameCore.HotUpdate.ReduxUI

@@ -4,14 +4,6 @@ using ObservableCollections;
 using GameCore.HotUpdate;
 using UnityEngine;
 using Cysharp.Threading.Tasks;
-using DG.Tweening;
-using HotUpdate.Scripts.Tool.ReduxFrame;
-using HotUpdate.Scripts.Config.JsonConfig;
-using HotUpdate.Scripts.Tool.ArchitectureFrame;
-using HotUpdate.Scripts.Tool.Event;
-using HotUpdate.Scripts.Tool.GameEvent;
-using HotUpdate.Scripts.Tool.GlobalEvent;
-using TMPro;
 using Random = UnityEngine.Random;
 
 namespace GameCore.HotUpdate.ReduxUI

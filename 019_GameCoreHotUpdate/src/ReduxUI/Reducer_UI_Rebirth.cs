@@ -1,17 +1,6 @@
 using Cysharp.Threading.Tasks;
-using GameCore.HotUpdate.UI;
-using HotUpdate.Scripts.Event;
-using HotUpdate.Scripts.UI.Allget;
-using HotUpdate.Scripts.UI.ConstDefine;
-using HotUpdate.Scripts.UI.Drawing;
-using HotUpdate.Scripts.UI.Entities;
-using HotUpdate.Scripts.UI.EquipmentGet;
-using HotUpdate.Scripts.UI.TreasureBowlWheel;
 using MemoryPack.Internal;
-using Org.XmlUnity;
 using UnityEngine;
-using UnityEngine.Serialization;
-using ZhTabUtils;
 
 namespace GameCore.HotUpdate.ReduxUI
 {

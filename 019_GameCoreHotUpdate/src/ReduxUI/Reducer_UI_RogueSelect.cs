@@ -105,7 +105,7 @@ public class Reducer_UI_RogueSelect : BaseStateReducer
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(state);
 		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(playerState);
 		// The instance pointer is zero because the native method is static.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RA_OnOpen_Private_Static_State_UI_RogueSelect_Ac_RogueSelect_OnOpen_State_UI_RogueSelect_State_Data_Player_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RA_OnOpen_Private_Static_State_UI_RogueSelect_Ac_RogueSelect_OnOpen_State_UI_RogueSelect_State_Data_Player_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		// The native exception is turned into a managed one before the return value is read, so a
 		// failed call never hands back a result that is only partly built.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -123,7 +123,7 @@ public class Reducer_UI_RogueSelect : BaseStateReducer
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(ac);
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(state);
 		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(playerState);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RA_OnClickRefresh_Private_Static_State_UI_RogueSelect_Ac_RogueSelect_OnClickRefresh_State_UI_RogueSelect_State_Data_Player_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RA_OnClickRefresh_Private_Static_State_UI_RogueSelect_Ac_RogueSelect_OnClickRefresh_State_UI_RogueSelect_State_Data_Player_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<State_UI_RogueSelect>(intPtr2);
 	}
@@ -137,7 +137,7 @@ public class Reducer_UI_RogueSelect : BaseStateReducer
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(ac);
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(state);
 		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(playerState);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RA_OnClickBuy_Private_Static_State_UI_RogueSelect_Ac_RogueSelect_OnClickBuy_State_UI_RogueSelect_State_Data_Player_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RA_OnClickBuy_Private_Static_State_UI_RogueSelect_Ac_RogueSelect_OnClickBuy_State_UI_RogueSelect_State_Data_Player_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<State_UI_RogueSelect>(intPtr2);
 	}
@@ -151,7 +151,7 @@ public class Reducer_UI_RogueSelect : BaseStateReducer
 		IntPtr* ptr = stackalloc IntPtr[2];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(ac);
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(state);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RA_OnClickEnd_Private_Static_State_UI_RogueSelect_Ac_RogueSelect_OnClickEnd_State_UI_RogueSelect_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RA_OnClickEnd_Private_Static_State_UI_RogueSelect_Ac_RogueSelect_OnClickEnd_State_UI_RogueSelect_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<State_UI_RogueSelect>(intPtr2);
 	}
@@ -165,7 +165,7 @@ public class Reducer_UI_RogueSelect : BaseStateReducer
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(ac);
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(state);
 		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(playerState);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RA_BuySuccess_Private_Static_State_UI_RogueSelect_Ac_RogueSelect_BuySuccess_State_UI_RogueSelect_State_Data_Player_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RA_BuySuccess_Private_Static_State_UI_RogueSelect_Ac_RogueSelect_BuySuccess_State_UI_RogueSelect_State_Data_Player_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<State_UI_RogueSelect>(intPtr2);
 	}
@@ -179,7 +179,7 @@ public class Reducer_UI_RogueSelect : BaseStateReducer
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(ac);
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(state);
 		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(playerState);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RA_RefreshSuccess_Private_Static_State_UI_RogueSelect_Ac_RogueSelect_RefreshSuccess_State_UI_RogueSelect_State_Data_Player_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RA_RefreshSuccess_Private_Static_State_UI_RogueSelect_Ac_RogueSelect_RefreshSuccess_State_UI_RogueSelect_State_Data_Player_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<State_UI_RogueSelect>(intPtr2);
 	}
@@ -193,7 +193,7 @@ public class Reducer_UI_RogueSelect : BaseStateReducer
 		IntPtr* ptr = stackalloc IntPtr[2];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(ac);
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(state);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RA_OnClickDisable_Private_Static_State_UI_RogueSelect_Ac_RogueSelect_OnClickDisable_State_UI_RogueSelect_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RA_OnClickDisable_Private_Static_State_UI_RogueSelect_Ac_RogueSelect_OnClickDisable_State_UI_RogueSelect_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<State_UI_RogueSelect>(intPtr2);
 	}
@@ -214,7 +214,7 @@ public class Reducer_UI_RogueSelect : BaseStateReducer
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(playerState);
 		// The return pointer is ignored because the native method is void. Only the exception slot
 		// matters.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateSelectList_Private_Static_Void_State_UI_RogueSelect_State_Data_Player_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateSelectList_Private_Static_Void_State_UI_RogueSelect_State_Data_Player_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -226,7 +226,7 @@ public class Reducer_UI_RogueSelect : BaseStateReducer
 		// A single slot for the base action.
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(baseAction);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_OnOpen_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_OnOpen_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -237,7 +237,7 @@ public class Reducer_UI_RogueSelect : BaseStateReducer
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(baseAction);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_OnClickRefresh_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_OnClickRefresh_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -248,7 +248,7 @@ public class Reducer_UI_RogueSelect : BaseStateReducer
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(baseAction);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_OnClickBuy_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_OnClickBuy_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -259,7 +259,7 @@ public class Reducer_UI_RogueSelect : BaseStateReducer
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(baseAction);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_OnClickEnd_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_OnClickEnd_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -270,7 +270,7 @@ public class Reducer_UI_RogueSelect : BaseStateReducer
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(baseAction);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_BuySuccess_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_BuySuccess_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -281,7 +281,7 @@ public class Reducer_UI_RogueSelect : BaseStateReducer
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(baseAction);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_RefreshSuccess_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_RefreshSuccess_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -292,7 +292,7 @@ public class Reducer_UI_RogueSelect : BaseStateReducer
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(baseAction);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_OnClickDisable_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_OnClickDisable_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -303,7 +303,7 @@ public class Reducer_UI_RogueSelect : BaseStateReducer
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(baseAction);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_ClearUI_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_ClearUI_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -315,7 +315,7 @@ public class Reducer_UI_RogueSelect : BaseStateReducer
 		IntPtr* ptr = stackalloc IntPtr[2];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(ac);
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(state);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RA_ClearUI_Private_Static_State_UI_RogueSelect_Ac_ClearUI_State_UI_RogueSelect_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RA_ClearUI_Private_Static_State_UI_RogueSelect_Ac_ClearUI_State_UI_RogueSelect_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<State_UI_RogueSelect>(intPtr2);
 	}
@@ -329,7 +329,7 @@ public class Reducer_UI_RogueSelect : BaseStateReducer
 		// A null argument array is passed because the native constructor has no parameters. The
 		// non-null conversion is used because this object must already be bound to a native
 		// pointer at this point.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		// If the native constructor throws, the exception surfaces here, after the native object
 		// has already been allocated.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);

@@ -1,14 +1,10 @@
 using Cinemachine;
-using DG.Tweening;
 using GameCore.HotUpdate;
-using GameCore.HotUpdate.PoolDespawn;
 using GameCore.HotUpdate.ReduxUI;
 using ObservableCollections;
-using TMPro;
 using UnityEngine;
 using UnityEngine.Playables;
 using UnityEngine.UI;
-using UnityEngine.Video;
 
 namespace GameCore.HotUpdate.ReduxUI
 {

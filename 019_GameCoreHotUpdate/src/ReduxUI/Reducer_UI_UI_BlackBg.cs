@@ -26,7 +26,7 @@ namespace GameCore.HotUpdate.ReduxUI
             void* ptr = null;
             // A parameterless native method needs no argument buffer, so a null argument array is
             // passed.
-            System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+            System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value);
             // Rethrows a native exception as a managed one here, so a native failure never passes
             // silently.
             Il2CppException.RaiseExceptionIfNecessary(value);
@@ -43,7 +43,7 @@ namespace GameCore.HotUpdate.ReduxUI
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(ac);
             *(ptr + 1) = (void*)IL2CPP.Il2CppObjectBaseToPtr(state);
             // A zero instance pointer is passed because the native method is static.
-            System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RA_OpenUI_Private_Static_State_UI_BlackBg_Ac_BlackBg_OpenUI_State_UI_BlackBg_0, IntPtr.Zero, (void**)ptr, ref value);
+            System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RA_OpenUI_Private_Static_State_UI_BlackBg_Ac_BlackBg_OpenUI_State_UI_BlackBg_0, IntPtr.Zero, (void**)ptr, out value);
             Il2CppException.RaiseExceptionIfNecessary(value);
             System.IntPtr intPtr2 = intPtr;
             // A zero return maps to null rather than a wrapper; otherwise the pool supplies the
@@ -60,7 +60,7 @@ namespace GameCore.HotUpdate.ReduxUI
             void** ptr = stackalloc void*[2 * 1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(ac);
             *(ptr + 1) = (void*)IL2CPP.Il2CppObjectBaseToPtr(state);
-            System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RA_CloseUI_Private_Static_State_UI_BlackBg_Ac_BlackBg_CloseUI_State_UI_BlackBg_0, IntPtr.Zero, (void**)ptr, ref value);
+            System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RA_CloseUI_Private_Static_State_UI_BlackBg_Ac_BlackBg_CloseUI_State_UI_BlackBg_0, IntPtr.Zero, (void**)ptr, out value);
             Il2CppException.RaiseExceptionIfNecessary(value);
             System.IntPtr intPtr2 = intPtr;
             State_UI_BlackBg result = ((intPtr != (IntPtr)0) ? Il2CppObjectPool.Get<State_UI_BlackBg>(intPtr2) : ((State_UI_BlackBg)null));
@@ -77,7 +77,7 @@ namespace GameCore.HotUpdate.ReduxUI
             // conversion is used.
             void** ptr = stackalloc void*[1 * 1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(baseAction);
-            System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_OpenUI_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, (void**)ptr, ref value);
+            System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_OpenUI_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, (void**)ptr, out value);
             // Trigger methods return nothing, so only the exception slot matters after the call.
             Il2CppException.RaiseExceptionIfNecessary(value);
         }
@@ -89,7 +89,7 @@ namespace GameCore.HotUpdate.ReduxUI
             System.IntPtr value = default(System.IntPtr);
             void** ptr = stackalloc void*[1 * 1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(baseAction);
-            System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_CloseUI_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, (void**)ptr, ref value);
+            System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_CloseUI_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, (void**)ptr, out value);
             Il2CppException.RaiseExceptionIfNecessary(value);
         }
 
@@ -100,7 +100,7 @@ namespace GameCore.HotUpdate.ReduxUI
             System.IntPtr value = default(System.IntPtr);
             void** ptr = stackalloc void*[1 * 1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(baseAction);
-            System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_ClearUI_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, (void**)ptr, ref value);
+            System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_ClearUI_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, (void**)ptr, out value);
             Il2CppException.RaiseExceptionIfNecessary(value);
         }
         
@@ -115,7 +115,7 @@ namespace GameCore.HotUpdate.ReduxUI
             void** ptr = stackalloc void*[2 * 1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(ac);
             *(ptr + 1) = (void*)IL2CPP.Il2CppObjectBaseToPtr(state);
-            System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RA_ClearUI_Private_Static_State_UI_BlackBg_Ac_ClearUI_State_UI_BlackBg_0, IntPtr.Zero, (void**)ptr, ref value);
+            System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RA_ClearUI_Private_Static_State_UI_BlackBg_Ac_ClearUI_State_UI_BlackBg_0, IntPtr.Zero, (void**)ptr, out value);
             Il2CppException.RaiseExceptionIfNecessary(value);
             System.IntPtr intPtr2 = intPtr;
             // Null comes back only when the native reducer returns a zero pointer.

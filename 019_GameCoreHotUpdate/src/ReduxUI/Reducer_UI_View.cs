@@ -5,8 +5,6 @@ using System.Collections.Generic;
 using Cysharp.Threading.Tasks;
 using MemoryPack;
 using Newtonsoft.Json;
-using SydaTia.Game;
-using GameScript;
 
 namespace GameCore.HotUpdate.ReduxUI
 {

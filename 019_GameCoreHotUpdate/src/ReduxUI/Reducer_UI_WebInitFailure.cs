@@ -1,11 +1,8 @@
 using System.Diagnostics.CodeAnalysis;
-using GameCore.Managers;
 using R3;
-using ReduxUI;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using UnityEngine;
-using ReduxUI.Actions;
 
 namespace GameCore.HotUpdate.ReduxUI
 {

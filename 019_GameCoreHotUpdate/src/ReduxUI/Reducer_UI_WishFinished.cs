@@ -1,6 +1,5 @@
 using System;
 using GameCore.HotUpdate;
-using GameCore.ReduxUI;
 using UnityEngine;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;

@@ -35,11 +35,11 @@ public class Reducer_UI_WishTips : BaseStateReducer
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Reducer_UI_WishTips>.NativeClassPtr);
         // Methods are found by metadata token, so these numbers must match the loaded
         // HotUpdate.dll or the lookups will resolve the wrong methods.
-        NativeMethodInfoPtr_RA_OpenUI_Private_Static_State_UI_WishTips_Ac_WishTips_OpenUI_State_UI_WishTips_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Reducer_UI_WishTips>.NativeClassPtr, 100690129u);
-        NativeMethodInfoPtr_RA_CloseUI_Private_Static_State_UI_WishTips_Ac_WishTips_CloseUI_State_UI_WishTips_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Reducer_UI_WishTips>.NativeClassPtr, 100690130u);
-        NativeMethodInfoPtr_Trigger_RA_OpenUI_Public_Static_Void_BaseReduxAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Reducer_UI_WishTips>.NativeClassPtr, 100690131u);
-        NativeMethodInfoPtr_Trigger_RA_CloseUI_Public_Static_Void_BaseReduxAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Reducer_UI_WishTips>.NativeClassPtr, 100690132u);
-        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Reducer_UI_WishTips>.NativeClassPtr, 100690133u);
+        NativeMethodInfoPtr_RA_OpenUI_Private_Static_State_UI_WishTips_Ac_WishTips_OpenUI_State_UI_WishTips_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Reducer_UI_WishTips>.NativeClassPtr, 100690129);
+        NativeMethodInfoPtr_RA_CloseUI_Private_Static_State_UI_WishTips_Ac_WishTips_CloseUI_State_UI_WishTips_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Reducer_UI_WishTips>.NativeClassPtr, 100690130);
+        NativeMethodInfoPtr_Trigger_RA_OpenUI_Public_Static_Void_BaseReduxAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Reducer_UI_WishTips>.NativeClassPtr, 100690131);
+        NativeMethodInfoPtr_Trigger_RA_CloseUI_Public_Static_Void_BaseReduxAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Reducer_UI_WishTips>.NativeClassPtr, 100690132);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Reducer_UI_WishTips>.NativeClassPtr, 100690133);
     }
 
     [CallerCount(1)]

@@ -1,10 +1,7 @@
 using Cysharp.Threading.Tasks;
-using GameCore.ActionRedux;
-using GameCore.HotUpdate.UI;
 using UnityEngine;
 using UnityEngine.UI;
 using Newtonsoft.Json;
-using Cysharp.Threading.Tasks.Triggers;
 
 
 namespace GameCore.HotUpdate.ReduxUI

@@ -1,4 +1,3 @@
-using GameCore.HotUpdate.Service;
 using Newtonsoft.Json;
 using System.Collections.Generic;
 using System.Collections.Immutable;

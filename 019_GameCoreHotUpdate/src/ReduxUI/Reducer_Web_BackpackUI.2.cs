@@ -1,14 +1,7 @@
 using System.Collections.Generic;
 using Cysharp.Threading.Tasks;
-using DrSDKReduxUI;
-using GameCore.CommonInfo;
-using GameCore.ConfigInfo;
-using GameCore.Dr;
 using GameCore.HotUpdate.ReduxUI;
-using GameCore.Info;
-using GameCore.Managers;
 using UnityEngine;
-using XFABManager;
 
 namespace GameCore.HotUpdate.ReduxUI
 {

@@ -1,6 +1,5 @@
 using GameCore;
 using GameCore.HotUpdate.ReduxUI;
-using GameCore.HotUpdate.Web;
 using Newtonsoft.Json.Linq;
 using System;
 

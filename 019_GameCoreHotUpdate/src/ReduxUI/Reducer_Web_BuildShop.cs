@@ -160,7 +160,7 @@ public class Reducer_Web_BuildShop : BaseStateReducer
 		args[1] = state?.Pointer ?? IntPtr.Zero;
 		args[2] = player?.Pointer ?? IntPtr.Zero;
 		// Static method, so the instance argument is IntPtr.Zero.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RA_Open_Private_Static_State_Web_BuildShop_Ac_BuildShop_Open_State_Web_BuildShop_State_Data_Player_0, IntPtr.Zero, (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RA_Open_Private_Static_State_Web_BuildShop_Ac_BuildShop_Open_State_Web_BuildShop_State_Data_Player_0, IntPtr.Zero, (void**)args, out exception);
 		// A native exception is raised here as a managed exception, so no result is returned when
 		// the reducer throws.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -181,7 +181,7 @@ public class Reducer_Web_BuildShop : BaseStateReducer
 		IntPtr* args = stackalloc IntPtr[2];
 		*args = ac?.Pointer ?? IntPtr.Zero;
 		args[1] = state?.Pointer ?? IntPtr.Zero;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RA_ShowUI_Private_Static_State_Web_BuildShop_Ac_BuildShop_ShowUI_State_Web_BuildShop_0, IntPtr.Zero, (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RA_ShowUI_Private_Static_State_Web_BuildShop_Ac_BuildShop_ShowUI_State_Web_BuildShop_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		IntPtr resultPtr = result;
 		return (resultPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<State_Web_BuildShop>(resultPtr);
@@ -195,7 +195,7 @@ public class Reducer_Web_BuildShop : BaseStateReducer
 		IntPtr* args = stackalloc IntPtr[2];
 		*args = ac?.Pointer ?? IntPtr.Zero;
 		args[1] = state?.Pointer ?? IntPtr.Zero;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RA_Close_Private_Static_State_Web_BuildShop_Ac_BuildShop_Close_State_Web_BuildShop_0, IntPtr.Zero, (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RA_Close_Private_Static_State_Web_BuildShop_Ac_BuildShop_Close_State_Web_BuildShop_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		IntPtr resultPtr = result;
 		return (resultPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<State_Web_BuildShop>(resultPtr);
@@ -209,7 +209,7 @@ public class Reducer_Web_BuildShop : BaseStateReducer
 		IntPtr* args = stackalloc IntPtr[2];
 		*args = ac?.Pointer ?? IntPtr.Zero;
 		args[1] = state?.Pointer ?? IntPtr.Zero;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RA_TabClick_Private_Static_State_Web_BuildShop_Ac_BuildShop_TabClick_State_Web_BuildShop_0, IntPtr.Zero, (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RA_TabClick_Private_Static_State_Web_BuildShop_Ac_BuildShop_TabClick_State_Web_BuildShop_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		IntPtr resultPtr = result;
 		return (resultPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<State_Web_BuildShop>(resultPtr);
@@ -223,7 +223,7 @@ public class Reducer_Web_BuildShop : BaseStateReducer
 		IntPtr* args = stackalloc IntPtr[2];
 		*args = ac?.Pointer ?? IntPtr.Zero;
 		args[1] = state?.Pointer ?? IntPtr.Zero;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RA_CardClick_Private_Static_State_Web_BuildShop_Ac_BuildShop_CardClick_State_Web_BuildShop_0, IntPtr.Zero, (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RA_CardClick_Private_Static_State_Web_BuildShop_Ac_BuildShop_CardClick_State_Web_BuildShop_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		IntPtr resultPtr = result;
 		return (resultPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<State_Web_BuildShop>(resultPtr);
@@ -242,7 +242,7 @@ public class Reducer_Web_BuildShop : BaseStateReducer
 		*args = ac?.Pointer ?? IntPtr.Zero;
 		args[1] = state?.Pointer ?? IntPtr.Zero;
 		args[2] = player?.Pointer ?? IntPtr.Zero;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RA_Buy_Private_Static_State_Web_BuildShop_Ac_BuildShop_Buy_State_Web_BuildShop_State_Data_Player_0, IntPtr.Zero, (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RA_Buy_Private_Static_State_Web_BuildShop_Ac_BuildShop_Buy_State_Web_BuildShop_State_Data_Player_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		IntPtr resultPtr = result;
 		return (resultPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<State_Web_BuildShop>(resultPtr);
@@ -257,7 +257,7 @@ public class Reducer_Web_BuildShop : BaseStateReducer
 		*args = ac?.Pointer ?? IntPtr.Zero;
 		args[1] = state?.Pointer ?? IntPtr.Zero;
 		args[2] = player?.Pointer ?? IntPtr.Zero;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RA_BuyComplete_Private_Static_State_Web_BuildShop_Ac_BuildShop_BuyComplete_State_Web_BuildShop_State_Data_Player_0, IntPtr.Zero, (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RA_BuyComplete_Private_Static_State_Web_BuildShop_Ac_BuildShop_BuyComplete_State_Web_BuildShop_State_Data_Player_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		IntPtr resultPtr = result;
 		return (resultPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<State_Web_BuildShop>(resultPtr);
@@ -274,7 +274,7 @@ public class Reducer_Web_BuildShop : BaseStateReducer
 		IntPtr* args = stackalloc IntPtr[2];
 		*args = ac?.Pointer ?? IntPtr.Zero;
 		args[1] = state?.Pointer ?? IntPtr.Zero;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RA_Return_Private_Static_State_Web_BuildShop_Ac_BuildShop_Return_State_Web_BuildShop_0, IntPtr.Zero, (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RA_Return_Private_Static_State_Web_BuildShop_Ac_BuildShop_Return_State_Web_BuildShop_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		IntPtr resultPtr = result;
 		return (resultPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<State_Web_BuildShop>(resultPtr);
@@ -289,7 +289,7 @@ public class Reducer_Web_BuildShop : BaseStateReducer
 		*args = ac?.Pointer ?? IntPtr.Zero;
 		args[1] = state?.Pointer ?? IntPtr.Zero;
 		args[2] = player?.Pointer ?? IntPtr.Zero;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RA_ReturnComplete_Private_Static_State_Web_BuildShop_Ac_BuildShop_ReturnComplete_State_Web_BuildShop_State_Data_Player_0, IntPtr.Zero, (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RA_ReturnComplete_Private_Static_State_Web_BuildShop_Ac_BuildShop_ReturnComplete_State_Web_BuildShop_State_Data_Player_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		IntPtr resultPtr = result;
 		return (resultPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<State_Web_BuildShop>(resultPtr);
@@ -307,7 +307,7 @@ public class Reducer_Web_BuildShop : BaseStateReducer
 		IntPtr* args = stackalloc IntPtr[2];
 		*args = state?.Pointer ?? IntPtr.Zero;
 		args[1] = data?.Pointer ?? IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FillSlotData_Private_Static_Void_State_Web_BuildShop_BuildShopOpenData_0, IntPtr.Zero, (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FillSlotData_Private_Static_Void_State_Web_BuildShop_BuildShopOpenData_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -321,7 +321,7 @@ public class Reducer_Web_BuildShop : BaseStateReducer
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = slot?.Pointer ?? IntPtr.Zero;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsPlayerHomeSlot_Private_Static_Boolean_Config_MapSlot_0, IntPtr.Zero, (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsPlayerHomeSlot_Private_Static_Boolean_Config_MapSlot_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// Reads one byte as a bool from the unboxed value's address.
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
@@ -340,7 +340,7 @@ public class Reducer_Web_BuildShop : BaseStateReducer
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = baseAction?.Pointer ?? IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_Open_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_Open_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -351,7 +351,7 @@ public class Reducer_Web_BuildShop : BaseStateReducer
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = baseAction?.Pointer ?? IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_ShowUI_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_ShowUI_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -362,7 +362,7 @@ public class Reducer_Web_BuildShop : BaseStateReducer
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = baseAction?.Pointer ?? IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_Close_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_Close_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -373,7 +373,7 @@ public class Reducer_Web_BuildShop : BaseStateReducer
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = baseAction?.Pointer ?? IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_TabClick_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_TabClick_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -384,7 +384,7 @@ public class Reducer_Web_BuildShop : BaseStateReducer
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = baseAction?.Pointer ?? IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_CardClick_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_CardClick_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -395,7 +395,7 @@ public class Reducer_Web_BuildShop : BaseStateReducer
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = baseAction?.Pointer ?? IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_Buy_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_Buy_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -406,7 +406,7 @@ public class Reducer_Web_BuildShop : BaseStateReducer
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = baseAction?.Pointer ?? IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_BuyComplete_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_BuyComplete_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -417,7 +417,7 @@ public class Reducer_Web_BuildShop : BaseStateReducer
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = baseAction?.Pointer ?? IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_Return_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_Return_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -428,7 +428,7 @@ public class Reducer_Web_BuildShop : BaseStateReducer
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = baseAction?.Pointer ?? IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_ReturnComplete_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_ReturnComplete_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -443,7 +443,7 @@ public class Reducer_Web_BuildShop : BaseStateReducer
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = baseAction?.Pointer ?? IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_ClearUI_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_ClearUI_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -459,7 +459,7 @@ public class Reducer_Web_BuildShop : BaseStateReducer
 		IntPtr* args = stackalloc IntPtr[2];
 		*args = ac?.Pointer ?? IntPtr.Zero;
 		args[1] = state?.Pointer ?? IntPtr.Zero;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RA_ClearUI_Private_Static_State_Web_BuildShop_Ac_ClearUI_State_Web_BuildShop_0, IntPtr.Zero, (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RA_ClearUI_Private_Static_State_Web_BuildShop_Ac_ClearUI_State_Web_BuildShop_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		IntPtr resultPtr = result;
 		return (resultPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<State_Web_BuildShop>(resultPtr);
@@ -477,7 +477,7 @@ public class Reducer_Web_BuildShop : BaseStateReducer
 		IntPtr exception = default(IntPtr);
 		// The NotNull conversion throws instead of passing a null instance if the base constructor
 		// failed to attach a pointer.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

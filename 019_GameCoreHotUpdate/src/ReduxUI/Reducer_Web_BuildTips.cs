@@ -1,13 +1,7 @@
-using GameCore.HotUpdate.Rule;
-using GameCore.HotUpdate.ECS.AC.System.Simulate;
 using MemoryPack;
 using UnityEngine;
 using GameCore.HotUpdate;
-using GameCore.HotUpdate.Audio;
-using GameCore.HotUpdate.Tab;
-using HotUpdate.Script.SingleStage.Entry.Test;
 using Newtonsoft.Json;
-using GameCore.HotUpdate.ReduxUI.Utility;
 
 namespace GameCore.HotUpdate.ReduxUI
 {

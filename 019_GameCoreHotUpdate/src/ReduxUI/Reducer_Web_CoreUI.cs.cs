@@ -1,5 +1,4 @@
 using UnityEngine;
-using GameCore.ReactiveDataStore;
 
 namespace GameCore.HotUpdate.ReduxUI
 {

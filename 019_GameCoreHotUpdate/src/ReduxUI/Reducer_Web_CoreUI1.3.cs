@@ -1,4 +1,3 @@
-using GameCore.Net;
 
 namespace GameCore.HotUpdate.ReduxUI;
 

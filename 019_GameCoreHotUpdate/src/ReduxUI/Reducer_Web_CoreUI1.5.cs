@@ -24,7 +24,7 @@ namespace GameCore.HotUpdate.ReduxUI
             // The instance pointer is IntPtr.Zero because the target is static. The PARAMS slots
             // must match the native parameter order, ac then state, or the runtime reads each
             // argument as the wrong type.
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RA_ClearUI_Private_Static_State_Web_CoreUI1_Ac_ClearUI_State_Web_CoreUI1_0, IntPtr.Zero, PARAMS, ref exc);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RA_ClearUI_Private_Static_State_Web_CoreUI1_Ac_ClearUI_State_Web_CoreUI1_0, IntPtr.Zero, PARAMS, out exc);
             // This must run before the result is used. If the native reducer threw, exc holds that
             // exception and this rethrows it as a managed exception, so a failed reduce never
             // returns a partial state.
@@ -45,7 +45,7 @@ namespace GameCore.HotUpdate.ReduxUI
             IntPtr exc = default;
             // The instance is zero because the handler is static. The single argument slot must
             // hold the action pointer, or null as zero.
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_AffinityHearts_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, PARAMS, ref exc);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_AffinityHearts_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, PARAMS, out exc);
             // Without this check, an exception thrown natively would be silently dropped and the
             // caller would assume the action was handled.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -60,7 +60,7 @@ namespace GameCore.HotUpdate.ReduxUI
             void** PARAMS = stackalloc void*[1];
             PARAMS[ 0 ] = (void*)IL2CPP.Il2CppObjectBaseToPtr(baseAction);
             IntPtr exc = default;
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_WarehouseRescueUpdate_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, PARAMS, ref exc);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_WarehouseRescueUpdate_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, PARAMS, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -73,7 +73,7 @@ namespace GameCore.HotUpdate.ReduxUI
             void** PARAMS = stackalloc void*[1];
             PARAMS[ 0 ] = (void*)IL2CPP.Il2CppObjectBaseToPtr(baseAction);
             IntPtr exc = default;
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_CharacterUnlockToast_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, PARAMS, ref exc);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_CharacterUnlockToast_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, PARAMS, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -86,7 +86,7 @@ namespace GameCore.HotUpdate.ReduxUI
             void** PARAMS = stackalloc void*[1];
             PARAMS[ 0 ] = (void*)IL2CPP.Il2CppObjectBaseToPtr(baseAction);
             IntPtr exc = default;
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_SystemUnlockToast_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, PARAMS, ref exc);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_SystemUnlockToast_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, PARAMS, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -99,7 +99,7 @@ namespace GameCore.HotUpdate.ReduxUI
             void** PARAMS = stackalloc void*[1];
             PARAMS[ 0 ] = (void*)IL2CPP.Il2CppObjectBaseToPtr(baseAction);
             IntPtr exc = default;
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_TemperatureUpdate_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, PARAMS, ref exc);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_TemperatureUpdate_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, PARAMS, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -112,7 +112,7 @@ namespace GameCore.HotUpdate.ReduxUI
             void** PARAMS = stackalloc void*[1];
             PARAMS[ 0 ] = (void*)IL2CPP.Il2CppObjectBaseToPtr(baseAction);
             IntPtr exc = default;
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_PlayGuideTL_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, PARAMS, ref exc);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_PlayGuideTL_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, PARAMS, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -125,7 +125,7 @@ namespace GameCore.HotUpdate.ReduxUI
             void** PARAMS = stackalloc void*[1];
             PARAMS[ 0 ] = (void*)IL2CPP.Il2CppObjectBaseToPtr(baseAction);
             IntPtr exc = default;
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_ExploreBack_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, PARAMS, ref exc);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_ExploreBack_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, PARAMS, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -138,7 +138,7 @@ namespace GameCore.HotUpdate.ReduxUI
             void** PARAMS = stackalloc void*[1];
             PARAMS[ 0 ] = (void*)IL2CPP.Il2CppObjectBaseToPtr(baseAction);
             IntPtr exc = default;
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_Explore_UpdateExposure_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, PARAMS, ref exc);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_Explore_UpdateExposure_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, PARAMS, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -151,7 +151,7 @@ namespace GameCore.HotUpdate.ReduxUI
             void** PARAMS = stackalloc void*[1];
             PARAMS[ 0 ] = (void*)IL2CPP.Il2CppObjectBaseToPtr(baseAction);
             IntPtr exc = default;
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_SetExposureAlarmLevel_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, PARAMS, ref exc);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_SetExposureAlarmLevel_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, PARAMS, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -164,7 +164,7 @@ namespace GameCore.HotUpdate.ReduxUI
             void** PARAMS = stackalloc void*[1];
             PARAMS[ 0 ] = (void*)IL2CPP.Il2CppObjectBaseToPtr(baseAction);
             IntPtr exc = default;
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_SetFlashlight_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, PARAMS, ref exc);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_SetFlashlight_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, PARAMS, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -177,7 +177,7 @@ namespace GameCore.HotUpdate.ReduxUI
             void** PARAMS = stackalloc void*[1];
             PARAMS[ 0 ] = (void*)IL2CPP.Il2CppObjectBaseToPtr(baseAction);
             IntPtr exc = default;
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_ShowExploreGuide_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, PARAMS, ref exc);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_ShowExploreGuide_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, PARAMS, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -190,7 +190,7 @@ namespace GameCore.HotUpdate.ReduxUI
             void** PARAMS = stackalloc void*[1];
             PARAMS[ 0 ] = (void*)IL2CPP.Il2CppObjectBaseToPtr(baseAction);
             IntPtr exc = default;
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_CloseExploreGuide_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, PARAMS, ref exc);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_CloseExploreGuide_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, PARAMS, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -203,7 +203,7 @@ namespace GameCore.HotUpdate.ReduxUI
             void** PARAMS = stackalloc void*[1];
             PARAMS[ 0 ] = (void*)IL2CPP.Il2CppObjectBaseToPtr(baseAction);
             IntPtr exc = default;
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_ShowMapTitle_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, PARAMS, ref exc);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_ShowMapTitle_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, PARAMS, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -216,7 +216,7 @@ namespace GameCore.HotUpdate.ReduxUI
             void** PARAMS = stackalloc void*[1];
             PARAMS[ 0 ] = (void*)IL2CPP.Il2CppObjectBaseToPtr(baseAction);
             IntPtr exc = default;
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_UpdateWeather_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, PARAMS, ref exc);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_UpdateWeather_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, PARAMS, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -229,7 +229,7 @@ namespace GameCore.HotUpdate.ReduxUI
             void** PARAMS = stackalloc void*[1];
             PARAMS[ 0 ] = (void*)IL2CPP.Il2CppObjectBaseToPtr(baseAction);
             IntPtr exc = default;
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_FloorInit_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, PARAMS, ref exc);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_FloorInit_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, PARAMS, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -242,7 +242,7 @@ namespace GameCore.HotUpdate.ReduxUI
             void** PARAMS = stackalloc void*[1];
             PARAMS[ 0 ] = (void*)IL2CPP.Il2CppObjectBaseToPtr(baseAction);
             IntPtr exc = default;
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_FloorSwitch_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, PARAMS, ref exc);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_FloorSwitch_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, PARAMS, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -255,7 +255,7 @@ namespace GameCore.HotUpdate.ReduxUI
             void** PARAMS = stackalloc void*[1];
             PARAMS[ 0 ] = (void*)IL2CPP.Il2CppObjectBaseToPtr(baseAction);
             IntPtr exc = default;
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_FloorRefreshTags_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, PARAMS, ref exc);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_FloorRefreshTags_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, PARAMS, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -267,7 +267,7 @@ namespace GameCore.HotUpdate.ReduxUI
             void** PARAMS = stackalloc void*[1];
             PARAMS[ 0 ] = (void*)IL2CPP.Il2CppObjectBaseToPtr(baseAction);
             IntPtr exc = default;
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_FloorRoleChanged_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, PARAMS, ref exc);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_FloorRoleChanged_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, PARAMS, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -279,7 +279,7 @@ namespace GameCore.HotUpdate.ReduxUI
             void** PARAMS = stackalloc void*[1];
             PARAMS[ 0 ] = (void*)IL2CPP.Il2CppObjectBaseToPtr(baseAction);
             IntPtr exc = default;
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_SearchOptions_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, PARAMS, ref exc);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_SearchOptions_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, PARAMS, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -291,7 +291,7 @@ namespace GameCore.HotUpdate.ReduxUI
             void** PARAMS = stackalloc void*[1];
             PARAMS[ 0 ] = (void*)IL2CPP.Il2CppObjectBaseToPtr(baseAction);
             IntPtr exc = default;
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_SearchToggleVisible_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, PARAMS, ref exc);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_SearchToggleVisible_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, PARAMS, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -303,7 +303,7 @@ namespace GameCore.HotUpdate.ReduxUI
             void** PARAMS = stackalloc void*[1];
             PARAMS[ 0 ] = (void*)IL2CPP.Il2CppObjectBaseToPtr(baseAction);
             IntPtr exc = default;
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_SearchHits_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, PARAMS, ref exc);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_SearchHits_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, PARAMS, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -315,7 +315,7 @@ namespace GameCore.HotUpdate.ReduxUI
             void** PARAMS = stackalloc void*[1];
             PARAMS[ 0 ] = (void*)IL2CPP.Il2CppObjectBaseToPtr(baseAction);
             IntPtr exc = default;
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_RecommendUpdate_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, PARAMS, ref exc);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_RecommendUpdate_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, PARAMS, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -328,7 +328,7 @@ namespace GameCore.HotUpdate.ReduxUI
             void** PARAMS = stackalloc void*[1];
             PARAMS[ 0 ] = (void*)IL2CPP.Il2CppObjectBaseToPtr(baseAction);
             IntPtr exc = default;
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_ClearUI_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, PARAMS, ref exc);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_ClearUI_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, PARAMS, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -341,7 +341,7 @@ namespace GameCore.HotUpdate.ReduxUI
             IntPtr exc = default;
             // Runs the native constructor on the object allocated just above. The NotNull
             // conversion is used because this object must already exist at this point.
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

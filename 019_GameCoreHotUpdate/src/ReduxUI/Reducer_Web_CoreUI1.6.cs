@@ -1,5 +1,3 @@
-using ValtaVo.Game.GameCore.HotUpdate;
-using ValtaVo.GameCore.HotUpdate.MainCity;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 

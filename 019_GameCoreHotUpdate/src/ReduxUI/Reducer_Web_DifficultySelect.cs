@@ -1,8 +1,5 @@
 using System;
 using System.Collections.Generic;
-using HotUpdate.Scripts.Config;
-using HotUpdate.Scripts.UI.UIWeb.ReduxAction;
-using HotUpdate.Scripts.UI.UIWeb.ReduxState;
 using Object = System.Object;
 
 namespace GameCore.HotUpdate.ReduxUI

@@ -3,7 +3,6 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
-using Line.ReduxUI.Core;
 namespace GameCore.HotUpdate.ReduxUI
 {
     public class Reducer_Web_EndingShow : BaseStateReducer

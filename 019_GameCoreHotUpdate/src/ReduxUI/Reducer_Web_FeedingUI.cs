@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Text;
-using GameCore.BaseMono;
-using GameCore.Communication.Proto.Contract.Admiral.Feed;
-using GameCore.ReduxLoop;
 using UnityEngine;
 
 namespace GameCore.HotUpdate.ReduxUI;

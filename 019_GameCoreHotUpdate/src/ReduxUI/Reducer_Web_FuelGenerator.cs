@@ -1,11 +1,6 @@
 using System;
 using Cysharp.Threading.Tasks;
-using GameCore.AOT;
-using GameCore.AOT.ReduxUI;
-using GameCore.HotUpdate.DrawUtils;
-using Cysharp.Threading.Tasks.Linq;
 using R3;
-using GameCore.HotUpdate.LuaCSharpBind.WebUI;
 using Il2CppSystem.IO;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;

@@ -1,8 +1,6 @@
 using System.Linq;
 using Cysharp.Threading.Tasks;
 using R3;
-using GameCore.UI;
-using GameCore.ReduxUI;
 using Newtonsoft.Json;
 using UnityEngine;
 using System;

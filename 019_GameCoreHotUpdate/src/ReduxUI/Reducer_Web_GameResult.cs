@@ -1,9 +1,5 @@
 using Cysharp.Threading.Tasks;
-using GameCore.HotUpdate.Config;
-using GameCore.HotUpdate.Manager;
-using GameCore.HotUpdate.WebDataModel;
 using Newtonsoft.Json;
-using Redux;
 using UnityEngine;
 
 namespace GameCore.HotUpdate.ReduxUI

@@ -1,5 +1,4 @@
 using System;
-using AOT;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
@@ -9,7 +8,6 @@ using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using Cysharp.Threading.Tasks;
 using R3;
-using R3.Triggers;
 namespace GameCore.HotUpdate.ReduxUI;
 
 /// <summary>

@@ -1,4 +1,3 @@
-using HotUpdate.ReduxUI;
 using System.Timers;
 using UnityEngine;
 using UnityEngine.UI;

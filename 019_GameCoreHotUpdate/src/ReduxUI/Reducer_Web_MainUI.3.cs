@@ -5,37 +5,8 @@ using Il2CppSystem;
 
 #region
 
-using Config;
-using DG.Tweening;
-using GameCore.ConfigMap;
-using GameCore.GamePlay;
-using GameCore.Locale;
-using GameCore.MapRuntimeSystem;
-using GameCore.ShopSystem;
-using GameCore.StateSystem;
-using IBeginStage;
-using IBeginStage.Web;
-using IComponent;
-using IComponent.Interface;
-using IComponent.Web;
-using IGameEvent;
-using IL2CPPUtils.Extensions;
-using IOC;
-using ISubSystem;
-using ISubSystem.Web;
-using IUIElements;
-using IUIElements.Web;
-using IUIPanels;
-using IUIPanels.Web;
-using JetBrains.Annotations;
-using MainGame;
-using MapCanvasController.Web;
 using Newtonsoft.Json;
-using SoundManager;
 using Steamworks;
-using UI;
-using UI.Web;
-using UI.Web.Model;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using Action_f = System.Action<float>;

@@ -1,10 +1,6 @@
 using R3;
 using Cysharp.Threading.Tasks;
-using GameCore.HotUpdate.UI;
-using PELDEREN.Model;
 using UnityEngine;
-using PELDEREN.HotUpdate;
-using GameCore.HotUpdate.UIKit;
 
 namespace GameCore.HotUpdate.ReduxUI
 {

@@ -3,14 +3,10 @@
 using System;
 using System.Globalization;
 using Cysharp.Threading.Tasks;
-using GameCore.HotUpdate.UI.Web.Minimap;
-using GameWeb;
 using Newtonsoft.Json;
 using ProjectDawn.Navigation;
-using ReduxUI;
 using UnityEngine;
 using UnityEngine.Rendering;
-using Vuplex.WebView;
 using Random = UnityEngine.Random;
 
 #endregion

@@ -1,11 +1,8 @@
 using Cysharp.Threading.Tasks;
 using UnityEngine;
-using GameCore.ReduxBase;
 using UnityEngine.UI;
-using Sirenix.OdinInspector;
 using R3;
 using Newtonsoft.Json.Linq;
-using GameCore.HotUpdate.Base;
 
 namespace GameCore.HotUpdate.ReduxUI
 {

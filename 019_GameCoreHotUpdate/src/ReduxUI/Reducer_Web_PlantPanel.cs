@@ -1,9 +1,6 @@
 using Cysharp.Threading.Tasks;
-using GameConfigs;
-using HotUpdate.GameCore.YooAsset;
 using System.Collections.Generic;
 using UnityEngine;
-using ZeroReflectIL2CPPLib;
 
 namespace GameCore.HotUpdate.ReduxUI
 {

@@ -1,9 +1,3 @@
-using HotUpdate.Scripts.UI.Inform;
-using HotUpdate.Scripts.UI.States;
-using GameplayFramework.Scripts.UI.Inform;
-using HotUpdate.Scripts;
-using HotUpdate.Indep_Features.System.StaggingState;
-using HotUpdate.Scripts.UI.Main.Web;
 using UnityEngine;
 
 namespace GameCore.HotUpdate.ReduxUI

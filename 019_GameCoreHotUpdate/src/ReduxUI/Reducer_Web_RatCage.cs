@@ -70,7 +70,7 @@ public class Reducer_Web_RatCage : BaseStateReducer
 			// The instance pointer is passed as the target because this is an instance method on
 			// the closure object; any native exception comes back through val instead of being
 			// thrown directly.
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__RA_FoodAddAll_b__0_Internal_Int32_Data_Item_Data_Item_0, base.Pointer, (void**)args, ref val);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__RA_FoodAddAll_b__0_Internal_Int32_Data_Item_Data_Item_0, base.Pointer, (void**)args, out val);
 			// This check must run before the result is touched, because when the native method
 			// threw, the return pointer is not a valid boxed value.
 			Il2CppException.RaiseExceptionIfNecessary(val);
@@ -88,7 +88,7 @@ public class Reducer_Web_RatCage : BaseStateReducer
 			// The constructor takes no arguments, so a null argument array is passed.
 			IntPtr* param_ = null;
 			IntPtr val = default(IntPtr);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)param_, ref val);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)param_, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 		}
 
@@ -348,7 +348,7 @@ public class Reducer_Web_RatCage : BaseStateReducer
 		void* args = (void*)intPtr;
 		IntPtr val = default(IntPtr);
 		// Static method, so a zero instance pointer is passed as the target.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RA_Open_Private_Static_State_Web_RatCage_Ac_RatCage_Open_State_Web_RatCage_State_Data_Player_State_Data_PromptTrigger_State_Data_BagUnread_State_Data_Furniture_0, IntPtr.Zero, (void**)args, ref val);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RA_Open_Private_Static_State_Web_RatCage_Ac_RatCage_Open_State_Web_RatCage_State_Data_Player_State_Data_PromptTrigger_State_Data_BagUnread_State_Data_Furniture_0, IntPtr.Zero, (void**)args, out val);
 		// Any native exception is rethrown here as a managed one before the result is read.
 		Il2CppException.RaiseExceptionIfNecessary(val);
 		IntPtr intPtr3 = intPtr2;
@@ -375,7 +375,7 @@ public class Reducer_Web_RatCage : BaseStateReducer
 		intPtr[1] = ((Object)state)?.Pointer ?? IntPtr.Zero;
 		void* args = (void*)intPtr;
 		IntPtr val = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RA_ShowUI_Private_Static_State_Web_RatCage_Ac_RatCage_ShowUI_State_Web_RatCage_0, IntPtr.Zero, (void**)args, ref val);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RA_ShowUI_Private_Static_State_Web_RatCage_Ac_RatCage_ShowUI_State_Web_RatCage_0, IntPtr.Zero, (void**)args, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 		IntPtr intPtr3 = intPtr2;
 		State_Web_RatCage result;
@@ -399,7 +399,7 @@ public class Reducer_Web_RatCage : BaseStateReducer
 		intPtr[1] = ((Object)state)?.Pointer ?? IntPtr.Zero;
 		void* args = (void*)intPtr;
 		IntPtr val = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RA_Close_Private_Static_State_Web_RatCage_Ac_RatCage_Close_State_Web_RatCage_0, IntPtr.Zero, (void**)args, ref val);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RA_Close_Private_Static_State_Web_RatCage_Ac_RatCage_Close_State_Web_RatCage_0, IntPtr.Zero, (void**)args, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 		IntPtr intPtr3 = intPtr2;
 		State_Web_RatCage result;
@@ -424,7 +424,7 @@ public class Reducer_Web_RatCage : BaseStateReducer
 		intPtr[2] = ((Object)itemState)?.Pointer ?? IntPtr.Zero;
 		void* args = (void*)intPtr;
 		IntPtr val = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RA_MouseAdd_Private_Static_State_Web_RatCage_Ac_RatCage_MouseAdd_State_Web_RatCage_State_Data_Item_0, IntPtr.Zero, (void**)args, ref val);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RA_MouseAdd_Private_Static_State_Web_RatCage_Ac_RatCage_MouseAdd_State_Web_RatCage_State_Data_Item_0, IntPtr.Zero, (void**)args, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 		IntPtr intPtr3 = intPtr2;
 		State_Web_RatCage result;
@@ -448,7 +448,7 @@ public class Reducer_Web_RatCage : BaseStateReducer
 		intPtr[1] = ((Object)state)?.Pointer ?? IntPtr.Zero;
 		void* args = (void*)intPtr;
 		IntPtr val = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RA_MouseReturn_Private_Static_State_Web_RatCage_Ac_RatCage_MouseReturn_State_Web_RatCage_0, IntPtr.Zero, (void**)args, ref val);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RA_MouseReturn_Private_Static_State_Web_RatCage_Ac_RatCage_MouseReturn_State_Web_RatCage_0, IntPtr.Zero, (void**)args, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 		IntPtr intPtr3 = intPtr2;
 		State_Web_RatCage result;
@@ -473,7 +473,7 @@ public class Reducer_Web_RatCage : BaseStateReducer
 		intPtr[2] = ((Object)itemState)?.Pointer ?? IntPtr.Zero;
 		void* args = (void*)intPtr;
 		IntPtr val = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RA_MouseAddAll_Private_Static_State_Web_RatCage_Ac_RatCage_MouseAddAll_State_Web_RatCage_State_Data_Item_0, IntPtr.Zero, (void**)args, ref val);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RA_MouseAddAll_Private_Static_State_Web_RatCage_Ac_RatCage_MouseAddAll_State_Web_RatCage_State_Data_Item_0, IntPtr.Zero, (void**)args, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 		IntPtr intPtr3 = intPtr2;
 		State_Web_RatCage result;
@@ -502,7 +502,7 @@ public class Reducer_Web_RatCage : BaseStateReducer
 		intPtr[6] = ((Object)furnitureState)?.Pointer ?? IntPtr.Zero;
 		void* args = (void*)intPtr;
 		IntPtr val = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RA_SwitchBag_Private_Static_State_Web_RatCage_Ac_RatCage_SwitchBag_State_Web_RatCage_State_Data_Item_State_Data_Player_State_Data_PromptTrigger_State_Data_BagUnread_State_Data_Furniture_0, IntPtr.Zero, (void**)args, ref val);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RA_SwitchBag_Private_Static_State_Web_RatCage_Ac_RatCage_SwitchBag_State_Web_RatCage_State_Data_Item_State_Data_Player_State_Data_PromptTrigger_State_Data_BagUnread_State_Data_Furniture_0, IntPtr.Zero, (void**)args, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 		IntPtr intPtr3 = intPtr2;
 		State_Web_RatCage result;
@@ -531,7 +531,7 @@ public class Reducer_Web_RatCage : BaseStateReducer
 		intPtr[6] = ((Object)furnitureState)?.Pointer ?? IntPtr.Zero;
 		void* args = (void*)intPtr;
 		IntPtr val = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RA_SwitchTabByKey_Private_Static_State_Web_RatCage_Ac_RatCage_SwitchTabByKey_State_Web_RatCage_State_Data_Item_State_Data_Player_State_Data_PromptTrigger_State_Data_BagUnread_State_Data_Furniture_0, IntPtr.Zero, (void**)args, ref val);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RA_SwitchTabByKey_Private_Static_State_Web_RatCage_Ac_RatCage_SwitchTabByKey_State_Web_RatCage_State_Data_Item_State_Data_Player_State_Data_PromptTrigger_State_Data_BagUnread_State_Data_Furniture_0, IntPtr.Zero, (void**)args, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 		IntPtr intPtr3 = intPtr2;
 		State_Web_RatCage result;
@@ -554,7 +554,7 @@ public class Reducer_Web_RatCage : BaseStateReducer
 		intPtr[1] = ((Object)bagUnreadState)?.Pointer ?? IntPtr.Zero;
 		void* args = (void*)intPtr;
 		IntPtr val = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetUnreadIdsForLeftBag_Private_Static_HashSet_1_Int64_State_Web_RatCage_State_Data_BagUnread_0, IntPtr.Zero, (void**)args, ref val);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetUnreadIdsForLeftBag_Private_Static_HashSet_1_Int64_State_Web_RatCage_State_Data_BagUnread_0, IntPtr.Zero, (void**)args, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 		return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<HashSet<long>>(intPtr2);
 	}
@@ -570,7 +570,7 @@ public class Reducer_Web_RatCage : BaseStateReducer
 		intPtr[3] = ((Object)playerState)?.Pointer ?? IntPtr.Zero;
 		void* args = (void*)intPtr;
 		IntPtr val = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RA_FoodAddAll_Private_Static_State_Web_RatCage_Ac_RatCage_FoodAddAll_State_Web_RatCage_State_Data_Item_State_Data_Player_0, IntPtr.Zero, (void**)args, ref val);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RA_FoodAddAll_Private_Static_State_Web_RatCage_Ac_RatCage_FoodAddAll_State_Web_RatCage_State_Data_Item_State_Data_Player_0, IntPtr.Zero, (void**)args, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 		IntPtr intPtr3 = intPtr2;
 		State_Web_RatCage result;
@@ -594,7 +594,7 @@ public class Reducer_Web_RatCage : BaseStateReducer
 		intPtr[1] = ((Object)itemState)?.Pointer ?? IntPtr.Zero;
 		void* args = (void*)intPtr;
 		IntPtr val = default(IntPtr);
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckFoodAdmissionSilent_Private_Static_Boolean_Data_Item_State_Data_Item_0, IntPtr.Zero, (void**)args, ref val);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckFoodAdmissionSilent_Private_Static_Boolean_Data_Item_State_Data_Item_0, IntPtr.Zero, (void**)args, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 		// A native bool is one byte in its box, so only that byte is read and any nonzero value
 		// counts as true; reading it as a wider integer would pick up bytes outside the value.
@@ -611,7 +611,7 @@ public class Reducer_Web_RatCage : BaseStateReducer
 		intPtr[2] = ((Object)itemState)?.Pointer ?? IntPtr.Zero;
 		void* args = (void*)intPtr;
 		IntPtr val = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RA_FoodMove_Private_Static_State_Web_RatCage_Ac_RatCage_FoodMove_State_Web_RatCage_State_Data_Item_0, IntPtr.Zero, (void**)args, ref val);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RA_FoodMove_Private_Static_State_Web_RatCage_Ac_RatCage_FoodMove_State_Web_RatCage_State_Data_Item_0, IntPtr.Zero, (void**)args, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 		IntPtr intPtr3 = intPtr2;
 		State_Web_RatCage result;
@@ -632,7 +632,7 @@ public class Reducer_Web_RatCage : BaseStateReducer
 	{
 		IntPtr* param_ = null;
 		IntPtr val = default(IntPtr);
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PopFoodOnly_Private_Static_Void_0, IntPtr.Zero, (void**)param_, ref val);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PopFoodOnly_Private_Static_Void_0, IntPtr.Zero, (void**)param_, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 
@@ -645,7 +645,7 @@ public class Reducer_Web_RatCage : BaseStateReducer
 		intPtr[1] = ((Object)config)?.Pointer ?? IntPtr.Zero;
 		void* args = (void*)intPtr;
 		IntPtr val = default(IntPtr);
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsIntactLiveMouse_Private_Static_Boolean_Data_Item_Config_Item_0, IntPtr.Zero, (void**)args, ref val);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsIntactLiveMouse_Private_Static_Boolean_Data_Item_Config_Item_0, IntPtr.Zero, (void**)args, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 		// Same one-byte bool read as CheckFoodAdmissionSilent: the box holds a single byte, and
 		// nonzero means true.
@@ -658,7 +658,7 @@ public class Reducer_Web_RatCage : BaseStateReducer
 	{
 		IntPtr* param_ = null;
 		IntPtr val = default(IntPtr);
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PopMouseUsed_Private_Static_Void_0, IntPtr.Zero, (void**)param_, ref val);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PopMouseUsed_Private_Static_Void_0, IntPtr.Zero, (void**)param_, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 
@@ -668,7 +668,7 @@ public class Reducer_Web_RatCage : BaseStateReducer
 	{
 		IntPtr* param_ = null;
 		IntPtr val = default(IntPtr);
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PopMouseSlotsFull_Private_Static_Void_0, IntPtr.Zero, (void**)param_, ref val);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PopMouseSlotsFull_Private_Static_Void_0, IntPtr.Zero, (void**)param_, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 
@@ -682,7 +682,7 @@ public class Reducer_Web_RatCage : BaseStateReducer
 		intPtr[2] = ((Object)itemState)?.Pointer ?? IntPtr.Zero;
 		void* args = (void*)intPtr;
 		IntPtr val = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RA_ItemClick_Private_Static_State_Web_RatCage_Ac_RatCage_ItemClick_State_Web_RatCage_State_Data_Item_0, IntPtr.Zero, (void**)args, ref val);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RA_ItemClick_Private_Static_State_Web_RatCage_Ac_RatCage_ItemClick_State_Web_RatCage_State_Data_Item_0, IntPtr.Zero, (void**)args, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 		IntPtr intPtr3 = intPtr2;
 		State_Web_RatCage result;
@@ -706,7 +706,7 @@ public class Reducer_Web_RatCage : BaseStateReducer
 		intPtr[1] = ((Object)state)?.Pointer ?? IntPtr.Zero;
 		void* args = (void*)intPtr;
 		IntPtr val = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RA_RefreshMice_Private_Static_State_Web_RatCage_Ac_RatCage_RefreshMice_State_Web_RatCage_0, IntPtr.Zero, (void**)args, ref val);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RA_RefreshMice_Private_Static_State_Web_RatCage_Ac_RatCage_RefreshMice_State_Web_RatCage_0, IntPtr.Zero, (void**)args, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 		IntPtr intPtr3 = intPtr2;
 		State_Web_RatCage result;
@@ -729,7 +729,7 @@ public class Reducer_Web_RatCage : BaseStateReducer
 		intPtr[1] = ((Object)state)?.Pointer ?? IntPtr.Zero;
 		void* args = (void*)intPtr;
 		IntPtr val = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RA_RefreshState_Private_Static_State_Web_RatCage_Ac_RatCage_RefreshState_State_Web_RatCage_0, IntPtr.Zero, (void**)args, ref val);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RA_RefreshState_Private_Static_State_Web_RatCage_Ac_RatCage_RefreshState_State_Web_RatCage_0, IntPtr.Zero, (void**)args, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 		IntPtr intPtr3 = intPtr2;
 		State_Web_RatCage result;
@@ -757,7 +757,7 @@ public class Reducer_Web_RatCage : BaseStateReducer
 		intPtr[5] = ((Object)bagUnreadState)?.Pointer ?? IntPtr.Zero;
 		void* args = (void*)intPtr;
 		IntPtr val = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RA_RefreshBag_Private_Static_State_Web_RatCage_Ac_RatCage_RefreshBag_State_Web_RatCage_State_Data_Item_State_Data_Player_State_Data_PromptTrigger_State_Data_BagUnread_0, IntPtr.Zero, (void**)args, ref val);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RA_RefreshBag_Private_Static_State_Web_RatCage_Ac_RatCage_RefreshBag_State_Web_RatCage_State_Data_Item_State_Data_Player_State_Data_PromptTrigger_State_Data_BagUnread_0, IntPtr.Zero, (void**)args, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 		IntPtr intPtr3 = intPtr2;
 		State_Web_RatCage result;
@@ -785,7 +785,7 @@ public class Reducer_Web_RatCage : BaseStateReducer
 		intPtr[5] = ((Object)bagUnreadState)?.Pointer ?? IntPtr.Zero;
 		void* args = (void*)intPtr;
 		IntPtr val = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RA_UpdateItemActionMarks_Private_Static_State_Web_RatCage_Ac_RatCage_UpdateItemActionMarks_State_Web_RatCage_State_Data_Item_State_Data_Player_State_Data_PromptTrigger_State_Data_BagUnread_0, IntPtr.Zero, (void**)args, ref val);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RA_UpdateItemActionMarks_Private_Static_State_Web_RatCage_Ac_RatCage_UpdateItemActionMarks_State_Web_RatCage_State_Data_Item_State_Data_Player_State_Data_PromptTrigger_State_Data_BagUnread_0, IntPtr.Zero, (void**)args, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 		IntPtr intPtr3 = intPtr2;
 		State_Web_RatCage result;
@@ -808,7 +808,7 @@ public class Reducer_Web_RatCage : BaseStateReducer
 		*intPtr = ((Object)baseAction)?.Pointer ?? IntPtr.Zero;
 		void* args = (void*)intPtr;
 		IntPtr val = default(IntPtr);
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_Open_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, (void**)args, ref val);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_Open_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, (void**)args, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 
@@ -820,7 +820,7 @@ public class Reducer_Web_RatCage : BaseStateReducer
 		*intPtr = ((Object)baseAction)?.Pointer ?? IntPtr.Zero;
 		void* args = (void*)intPtr;
 		IntPtr val = default(IntPtr);
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_ShowUI_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, (void**)args, ref val);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_ShowUI_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, (void**)args, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 
@@ -832,7 +832,7 @@ public class Reducer_Web_RatCage : BaseStateReducer
 		*intPtr = ((Object)baseAction)?.Pointer ?? IntPtr.Zero;
 		void* args = (void*)intPtr;
 		IntPtr val = default(IntPtr);
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_Close_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, (void**)args, ref val);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_Close_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, (void**)args, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 
@@ -844,7 +844,7 @@ public class Reducer_Web_RatCage : BaseStateReducer
 		*intPtr = ((Object)baseAction)?.Pointer ?? IntPtr.Zero;
 		void* args = (void*)intPtr;
 		IntPtr val = default(IntPtr);
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_MouseAdd_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, (void**)args, ref val);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_MouseAdd_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, (void**)args, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 
@@ -856,7 +856,7 @@ public class Reducer_Web_RatCage : BaseStateReducer
 		*intPtr = ((Object)baseAction)?.Pointer ?? IntPtr.Zero;
 		void* args = (void*)intPtr;
 		IntPtr val = default(IntPtr);
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_MouseReturn_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, (void**)args, ref val);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_MouseReturn_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, (void**)args, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 
@@ -868,7 +868,7 @@ public class Reducer_Web_RatCage : BaseStateReducer
 		*intPtr = ((Object)baseAction)?.Pointer ?? IntPtr.Zero;
 		void* args = (void*)intPtr;
 		IntPtr val = default(IntPtr);
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_MouseAddAll_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, (void**)args, ref val);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_MouseAddAll_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, (void**)args, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 
@@ -880,7 +880,7 @@ public class Reducer_Web_RatCage : BaseStateReducer
 		*intPtr = ((Object)baseAction)?.Pointer ?? IntPtr.Zero;
 		void* args = (void*)intPtr;
 		IntPtr val = default(IntPtr);
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_SwitchBag_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, (void**)args, ref val);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_SwitchBag_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, (void**)args, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 
@@ -892,7 +892,7 @@ public class Reducer_Web_RatCage : BaseStateReducer
 		*intPtr = ((Object)baseAction)?.Pointer ?? IntPtr.Zero;
 		void* args = (void*)intPtr;
 		IntPtr val = default(IntPtr);
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_SwitchTabByKey_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, (void**)args, ref val);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_SwitchTabByKey_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, (void**)args, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 
@@ -904,7 +904,7 @@ public class Reducer_Web_RatCage : BaseStateReducer
 		*intPtr = ((Object)baseAction)?.Pointer ?? IntPtr.Zero;
 		void* args = (void*)intPtr;
 		IntPtr val = default(IntPtr);
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_FoodAddAll_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, (void**)args, ref val);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_FoodAddAll_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, (void**)args, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 
@@ -916,7 +916,7 @@ public class Reducer_Web_RatCage : BaseStateReducer
 		*intPtr = ((Object)baseAction)?.Pointer ?? IntPtr.Zero;
 		void* args = (void*)intPtr;
 		IntPtr val = default(IntPtr);
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_FoodMove_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, (void**)args, ref val);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_FoodMove_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, (void**)args, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 
@@ -928,7 +928,7 @@ public class Reducer_Web_RatCage : BaseStateReducer
 		*intPtr = ((Object)baseAction)?.Pointer ?? IntPtr.Zero;
 		void* args = (void*)intPtr;
 		IntPtr val = default(IntPtr);
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_ItemClick_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, (void**)args, ref val);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_ItemClick_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, (void**)args, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 
@@ -940,7 +940,7 @@ public class Reducer_Web_RatCage : BaseStateReducer
 		*intPtr = ((Object)baseAction)?.Pointer ?? IntPtr.Zero;
 		void* args = (void*)intPtr;
 		IntPtr val = default(IntPtr);
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_RefreshMice_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, (void**)args, ref val);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_RefreshMice_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, (void**)args, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 
@@ -952,7 +952,7 @@ public class Reducer_Web_RatCage : BaseStateReducer
 		*intPtr = ((Object)baseAction)?.Pointer ?? IntPtr.Zero;
 		void* args = (void*)intPtr;
 		IntPtr val = default(IntPtr);
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_RefreshState_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, (void**)args, ref val);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_RefreshState_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, (void**)args, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 
@@ -964,7 +964,7 @@ public class Reducer_Web_RatCage : BaseStateReducer
 		*intPtr = ((Object)baseAction)?.Pointer ?? IntPtr.Zero;
 		void* args = (void*)intPtr;
 		IntPtr val = default(IntPtr);
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_RefreshBag_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, (void**)args, ref val);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_RefreshBag_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, (void**)args, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 
@@ -976,7 +976,7 @@ public class Reducer_Web_RatCage : BaseStateReducer
 		*intPtr = ((Object)baseAction)?.Pointer ?? IntPtr.Zero;
 		void* args = (void*)intPtr;
 		IntPtr val = default(IntPtr);
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_UpdateItemActionMarks_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, (void**)args, ref val);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_UpdateItemActionMarks_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, (void**)args, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 
@@ -988,7 +988,7 @@ public class Reducer_Web_RatCage : BaseStateReducer
 		*intPtr = ((Object)baseAction)?.Pointer ?? IntPtr.Zero;
 		void* args = (void*)intPtr;
 		IntPtr val = default(IntPtr);
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_ClearUI_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, (void**)args, ref val);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_ClearUI_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, (void**)args, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 
@@ -1001,7 +1001,7 @@ public class Reducer_Web_RatCage : BaseStateReducer
 		intPtr[1] = ((Object)state)?.Pointer ?? IntPtr.Zero;
 		void* args = (void*)intPtr;
 		IntPtr val = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RA_ClearUI_Private_Static_State_Web_RatCage_Ac_ClearUI_State_Web_RatCage_0, IntPtr.Zero, (void**)args, ref val);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RA_ClearUI_Private_Static_State_Web_RatCage_Ac_ClearUI_State_Web_RatCage_0, IntPtr.Zero, (void**)args, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 		IntPtr intPtr3 = intPtr2;
 		State_Web_RatCage result;
@@ -1023,7 +1023,7 @@ public class Reducer_Web_RatCage : BaseStateReducer
 	{
 		IntPtr val = default(IntPtr);
 		// The constructor takes no arguments, so a null argument array is passed.
-		IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, (void**)null, ref val);
+		IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, (void**)null, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 

@@ -2,20 +2,14 @@ using System.Linq.Expressions;
 using System.Runtime.CompilerServices;
 using Cysharp.Threading.Tasks;
 using GameCore;
-using GameFramework.SceneManagement;
 using GameCore.HotUpdate;
-using GameCore.HotUpdate.UI;
-using GameCore.ReduxUI;
-using GameCore.UI;
 using MemoryPack;
 using MemoryPack.GameFramework;
 using MemoryPack.Logic;
 using Newtonsoft.Json;
 using ProjectDawn.Navigation;
-using ProjectDawn.Navigation.Hybrid;
 using Unity.Mathematics;
 using UnityEngine;
-using UnityEngine.PlayerLoop;
 using UnityEngine.UI;
 
 namespace GameCore.HotUpdate.ReduxUI

@@ -1,4 +1,3 @@
-using GameCore.HotUpdate.Redux;
 
 namespace GameCore.HotUpdate.ReduxUI
 {

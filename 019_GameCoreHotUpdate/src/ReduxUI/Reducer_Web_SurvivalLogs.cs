@@ -1,9 +1,4 @@
 using System;
-using GameCore.Constant;
-using GameCore.DefaultCs;
-using GameCore.GameData;
-using GameCore.MemoModule;
-using HotUpdate.Scripts.Tool.GameSaveTool;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;

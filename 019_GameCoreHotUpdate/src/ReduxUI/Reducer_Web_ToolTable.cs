@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using GameCore;
-using GameCore.Data;
 using GameCore.HotUpdate;
 using GameCore.HotUpdate.ReduxUI;
 using Il2CppInterop.Common.Attributes;

@@ -5,10 +5,7 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using AOT;
 using GameCore.HotUpdate.ReduxUI;
-using GameCore.GameFSM;
-using GameCore.ReduxUI;
 using Il2CppSystem.Collections.Generic;
 using R3;
 

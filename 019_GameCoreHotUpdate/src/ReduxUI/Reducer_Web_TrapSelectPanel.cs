@@ -1,11 +1,3 @@
-using GameCore.DAL;
-using GameCore.ResCore;
-using HotUpdate.Scripts.DAL;
-using HotUpdate.Scripts.Tool.GOAP;
-using HotUpdate.Scripts.Config.JsonEnum;
-using HotUpdate.Scripts.Tool.ReduxFrame;
-using HotUpdate.Scripts.Network.API;
-using GameCore.HotUpdate.ReduxState;
 
 namespace GameCore.HotUpdate.ReduxUI
 {

@@ -2,7 +2,6 @@ using Cysharp.Threading.Tasks;
 using System;
 using UnityEngine;
 using GameCore.HotUpdate;
-using GameCore.HotUpdate.UI;
 
 namespace GameCore.HotUpdate.ReduxUI
 {

@@ -1,11 +1,5 @@
 using System;
 using GameCore;
-using GameCore.Camera;
-using GameCore.Managers;
-using GameCore.Resource.UI;
-using GameCore.Resource.UI.Web.VehicleShop;
-using GameCore.UI;
-using GameCore.UIEvent;
 using Il2CppInterop.Common;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;

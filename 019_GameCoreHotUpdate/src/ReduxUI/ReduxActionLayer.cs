@@ -1,4 +1,3 @@
-using ProjectDawn.Navigation.Hybrid;
 using UnityEngine;
 
 namespace GameCore.HotUpdate.ReduxUI;

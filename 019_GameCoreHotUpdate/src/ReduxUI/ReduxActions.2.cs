@@ -1,5 +1,4 @@
 using System;
-using GameCore.Utils.Redux;
 
 namespace GameCore.HotUpdate.ReduxUI {
 

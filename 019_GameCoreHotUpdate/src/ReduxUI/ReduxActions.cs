@@ -1,16 +1,4 @@
-using AOT;
-using FundamentalLib;
-using GameCore.App.Audio;
-using GameCore.App.Cmd;
-using GameCore.App.Interface.Logic.InteractionSystem;
-using GameCore.App.Interface.Logic.InteractionSystem.Interactions;
-using GameCore.App.Logic.Chip;
-using GameCore.App.ReduxUI.Core;
-using GameCore.App.UI.Common;
-using GameCore.HotUpdate.Logic.Unified.Interactions;
-using GameCore.HotUpdate.Utility.Debug;
 using Il2CppInterop.Runtime;
-using UI.Host;
 using UnityEngine;
 
 namespace GameCore.HotUpdate.ReduxUI;

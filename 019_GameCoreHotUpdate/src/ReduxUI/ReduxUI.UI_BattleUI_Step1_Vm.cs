@@ -3,12 +3,7 @@ using MemoryPack;
 using UnityEngine;
 using R3;
 using ObservableCollections;
-using GameCore.ReduxUI;
 using GameCore.Scripts;
-using GameCore.GameData;
-using CfgEnum;
-using HotUpdate.ReduxUI;
-using Sc;
 
 namespace GameCore.HotUpdate.ReduxUI
 {
@@ -138,8 +133,6 @@ namespace GameCore.HotUpdate.ReduxUI
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr_set_Btn_ExploreBack_Public_set_Void_Button_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_get_ListView_Events_Public_get_ListViewControl_0;
 
 		/// <summary>
 		/// Event list control. Read it once and keep the result when touching it many times in a

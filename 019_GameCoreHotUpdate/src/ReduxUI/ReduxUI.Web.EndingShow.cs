@@ -1,6 +1,5 @@
 using System;
 using R3;
-using SceneBranch.Ending;
 
 namespace GameCore.HotUpdate.ReduxUI
 {

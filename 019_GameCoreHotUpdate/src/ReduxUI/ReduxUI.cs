@@ -86,12 +86,12 @@ public class Ac_CoreUI1_GameTimeStart : BaseReduxAction
         // Methods are resolved by metadata token, so these numbers must match the loaded
         // HotUpdate.dll exactly; they run consecutively in declaration order, get_Time through the
         // constructor.
-        NativeMethodInfoPtr_get_Time_Public_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_CoreUI1_GameTimeStart>.NativeClassPtr, 100676695u);
-        NativeMethodInfoPtr_set_Time_Public_set_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_CoreUI1_GameTimeStart>.NativeClassPtr, 100676696u);
-        NativeMethodInfoPtr_get_Day_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_CoreUI1_GameTimeStart>.NativeClassPtr, 100676697u);
-        NativeMethodInfoPtr_set_Day_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_CoreUI1_GameTimeStart>.NativeClassPtr, 100676698u);
-        NativeMethodInfoPtr_SendAction_Public_Static_Void_Single_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_CoreUI1_GameTimeStart>.NativeClassPtr, 100676699u);
-        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_CoreUI1_GameTimeStart>.NativeClassPtr, 100676700u);
+        NativeMethodInfoPtr_get_Time_Public_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_CoreUI1_GameTimeStart>.NativeClassPtr, 100676695);
+        NativeMethodInfoPtr_set_Time_Public_set_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_CoreUI1_GameTimeStart>.NativeClassPtr, 100676696);
+        NativeMethodInfoPtr_get_Day_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_CoreUI1_GameTimeStart>.NativeClassPtr, 100676697);
+        NativeMethodInfoPtr_set_Day_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_CoreUI1_GameTimeStart>.NativeClassPtr, 100676698);
+        NativeMethodInfoPtr_SendAction_Public_Static_Void_Single_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_CoreUI1_GameTimeStart>.NativeClassPtr, 100676699);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_CoreUI1_GameTimeStart>.NativeClassPtr, 100676700);
     }
 
     public unsafe float _Time_k__BackingField
@@ -159,7 +159,7 @@ public class Ac_CoreUI1_HideControlGuide : BaseReduxAction
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Ac_CoreUI1_HideControlGuide>.NativeClassPtr);
         // Tokens continue right after those of the time-start action, one for SendAction and one
         // for the constructor.
-        NativeMethodInfoPtr_SendAction_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_CoreUI1_HideControlGuide>.NativeClassPtr, 100676701u);
-        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_CoreUI1_HideControlGuide>.NativeClassPtr, 100676702u);
+        NativeMethodInfoPtr_SendAction_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_CoreUI1_HideControlGuide>.NativeClassPtr, 100676701);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Ac_CoreUI1_HideControlGuide>.NativeClassPtr, 100676702);
     }
 }

@@ -1,11 +1,7 @@
 using Cinemachine;
 using Cysharp.Threading.Tasks;
 using UnityEngine;
-using UnityEngine.AddressableAssets;
-using GameCore.SO;
-using GameCore.MetaDatas;
 using System;
-using GameCore.MatchSystem;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 

@@ -1,16 +1,10 @@
-using ExcelConfig;
 using UnityEngine;
 using R3;
-using ReduxSystem;
 using MemoryPack;
-using ExcelConfig.Localize;
-using TMPro;
 using UnityEngine.UI;
 using UnityEngine.Playables;
 using UnityEngine.Events;
-using Story;
 using UnityEngine.SceneManagement;
-using FMODUnity;
 
 namespace GameCore.HotUpdate.ReduxUI
 {

@@ -43,9 +43,6 @@ namespace GameCore.HotUpdate.ReduxUI
         // DealReady 狀態（bool）
         public ReactiveProperty<bool>           DealReady   { get; set; } = new();
 
-        // 合計進度（0~1）
-        public ReactiveProperty<float>          WillRatio   { get; set; } = new(0f);
-
         // 載重（bool）
         public ReactiveProperty<bool>           CapacityOver { get; set; } = new(false);
 
@@ -64,13 +61,5 @@ namespace GameCore.HotUpdate.ReduxUI
         // "disabled" | "will_acquire" | "unready" | "negotiation" | "ready" | "executing" | "completed"
         // 方便 View 直接 switch(Phase.CurrentValue) 做顯示狀態判斷
         public ReactiveProperty<string> Phase { get; set; } = new(DealPhase416EnumExt.ToStringFast(DealPhase416Enum.Disabled));
-
-
-        // 拖曳事件（帶武器名稱）
-        public Action<string> Btn_DragItem { get; set; }
-
-
-        // 按下「買」或「賣」時觸發（帶武器名稱）
-        public Action<string> Btn_PickQty { get; set; }
     }
 }

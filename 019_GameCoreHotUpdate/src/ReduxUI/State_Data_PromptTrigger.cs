@@ -1,7 +1,6 @@
 using UnityEngine;
 using System.Collections.Generic;
 using GameCore.HotUpdate.ReduxUI;
-using UnityUtils.ReduxUtils;
 // ReSharper disable InconsistentNaming
 
 namespace GameCore.HotUpdate.ReduxUI

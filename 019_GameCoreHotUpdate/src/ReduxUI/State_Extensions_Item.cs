@@ -5,13 +5,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Newtonsoft.Json;
-using GameCore.Excel;
-using GameCore.Runtime;
-using GameCore.Database;
 using GameCore;
-using GameCore.Runtime.Item;
 using Cysharp.Threading.Tasks;
-using GameCore.Runtime.Entity;
 
 namespace GameCore.HotUpdate.ReduxUI;
 

@@ -1,11 +1,4 @@
-using GameCore.ConfigModel;
-using GameCore.EventCore;
 using GameCore.HotUpdate;
-using GameCore.ReduxCore;
-using GameScripts.GamePlay;
-using GameScripts.GamePlay.Map;
-using GameScripts.GamePlay.Roles;
-using GameScripts.Module;
 using ObservableCollections;
 using R3;
 using UnityEngine;

@@ -27,7 +27,7 @@ namespace GameCore.HotUpdate.ReduxUI
             void* ptr = null;
             // The native object is allocated first by the chained constructor; its native
             // constructor then runs on that instance.
-            System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+            System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value);
             Il2CppException.RaiseExceptionIfNecessary(value);
         }
 
@@ -45,7 +45,7 @@ namespace GameCore.HotUpdate.ReduxUI
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr value = default(System.IntPtr);
                 void* ptr = null;
-                System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsStartVisible_Public_get_ReactiveProperty_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+                System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsStartVisible_Public_get_ReactiveProperty_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value);
                 Il2CppException.RaiseExceptionIfNecessary(value);
                 System.IntPtr intPtr2 = intPtr;
                 // A null result means the native backing field holds no property object.
@@ -61,7 +61,7 @@ namespace GameCore.HotUpdate.ReduxUI
                 System.IntPtr value2 = default(System.IntPtr);
                 void** ptr = stackalloc void*[1 * 1];
                 *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-                System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_IsStartVisible_Public_set_Void_ReactiveProperty_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value2);
+                System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_IsStartVisible_Public_set_Void_ReactiveProperty_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value2);
                 Il2CppException.RaiseExceptionIfNecessary(value2);
             }
         }
@@ -79,7 +79,7 @@ namespace GameCore.HotUpdate.ReduxUI
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr value = default(System.IntPtr);
                 void* ptr = null;
-                System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsEndVisible_Public_get_ReactiveProperty_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+                System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsEndVisible_Public_get_ReactiveProperty_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value);
                 Il2CppException.RaiseExceptionIfNecessary(value);
                 System.IntPtr intPtr2 = intPtr;
                 ReactiveProperty<bool> result = ((intPtr != (IntPtr)0) ? Il2CppObjectPool.Get<ReactiveProperty<bool>>(intPtr2) : ((ReactiveProperty<bool>)null));
@@ -93,7 +93,7 @@ namespace GameCore.HotUpdate.ReduxUI
                 System.IntPtr value2 = default(System.IntPtr);
                 void** ptr = stackalloc void*[1 * 1];
                 *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-                System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_IsEndVisible_Public_set_Void_ReactiveProperty_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value2);
+                System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_IsEndVisible_Public_set_Void_ReactiveProperty_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value2);
                 Il2CppException.RaiseExceptionIfNecessary(value2);
             }
         }

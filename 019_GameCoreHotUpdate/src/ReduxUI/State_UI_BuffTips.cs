@@ -1,4 +1,3 @@
-using GameCore.HotUpdate.ReduxState;
 using R3;
 using UnityEngine.Events;
 

@@ -1,5 +1,3 @@
-using GameCore.Gameplay;
-using GameCore.HotUpdate.UI;
 
 namespace GameCore.HotUpdate.ReduxUI
 {

@@ -1,7 +1,3 @@
-using Config;
-using GameCore.Gameplay;
-using GameCore.HotUpdate.UI;
-using GameCore.UI;
 using UnityEngine;
 
 namespace GameCore.HotUpdate.ReduxUI

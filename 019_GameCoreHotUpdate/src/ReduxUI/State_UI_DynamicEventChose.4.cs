@@ -1,14 +1,8 @@
 using System.Diagnostics.CodeAnalysis;
-using GameCore.HotUpdate.ReduxDataLite;
-using GameCore.HotUpdate.ReduxDataLite.User;
-using Game.UI.Utility;
 using UnityEngine.Events;
 using R3;
-using SP.Tools;
-using SP.Tools.Unity;
 using static GameCore.HotUpdate.ReduxDataLite.User.ServerMap;
 using MemoryPack;
-using GameCore.HotUpdate.ReduxUI.Action_Dynamic;
 using System.Diagnostics;
 using MemoryPack.Internal;
 using Debug = UnityEngine.Debug;

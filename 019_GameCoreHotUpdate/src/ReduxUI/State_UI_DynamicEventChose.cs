@@ -1,4 +1,3 @@
-using GameCore.ReduxUI;
 using R3;
 
 namespace GameCore.HotUpdate.ReduxUI

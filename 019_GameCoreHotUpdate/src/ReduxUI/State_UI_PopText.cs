@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Core.GameSystem;
 using GameCore.HotUpdate;
 using UnityEngine;
 

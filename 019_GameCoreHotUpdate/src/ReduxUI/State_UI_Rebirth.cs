@@ -6,7 +6,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using GameCore.HotUpdate.ReduxUI;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 
 namespace GameCore.HotUpdate.ReduxUI
 {

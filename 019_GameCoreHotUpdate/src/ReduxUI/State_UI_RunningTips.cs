@@ -1,6 +1,4 @@
 // 后台播报
-using GameCore.HotUpdate.Mortal;
-using GameCore.HotUpdate.Redux;
 namespace GameCore.HotUpdate.ReduxUI
 {
     /// <summary>

@@ -1,11 +1,6 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
-using FormulaBase;
-using GameCore.HotUpdate.UI;
-using GameScripts.Data;
-using GameScripts.HotUpdate.UI;
-using GameScripts.Interface;
 using MemoryPack;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -13,7 +8,6 @@ using R3;
 using Sentry;
 using Sentry.Unity;
 using UnityEngine;
-using UnityEngine.Diagnostics;
 using UnityEngine.UI;
 using Debug = UnityEngine.Debug;
 

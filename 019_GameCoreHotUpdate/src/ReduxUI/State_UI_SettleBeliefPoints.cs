@@ -1,6 +1,4 @@
 using R3;
-using Sybezo.Utilities;
-using Sybezo.Utilities.Redux;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.SceneManagement;

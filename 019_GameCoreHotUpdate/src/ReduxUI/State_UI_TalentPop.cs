@@ -4,7 +4,6 @@ using System.Runtime.CompilerServices;
 using Cysharp.Threading.Tasks;
 using static UnityEngine.EventSystems.EventTrigger;
 using ObservableCollections;
-using Vuplex.WebView;
 
 namespace GameCore.HotUpdate.ReduxUI
 {

@@ -1,4 +1,3 @@
-using GameCore.ResourceManagement;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
@@ -377,23 +376,6 @@ namespace GameCore.HotUpdate.ReduxUI
                 // The time is read as a 32-bit float exactly as the runtime boxed it, with no
                 // conversion applied.
                 return *(float*) IL2CPP.il2cpp_object_unbox(resultPtr);
-            }
-        }
-
-        /// <summary>
-        /// 记录在哪一天显示的转场故事 .
-        /// </summary>
-        public unsafe System.Int32 ShowDay
-        {
-            [CallerCount(0)]
-            get
-            {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-                nint exceptionPtr;
-                nint* noArgs = null;
-                nint resultPtr = IL2CPP.il2cpp_runtime_invoke(State_UI_TransitionStory.NativeMethodInfoPtr_get_ShowDay_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) noArgs, out exceptionPtr);
-                Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-                return *(int*) IL2CPP.il2cpp_object_unbox(resultPtr);
             }
         }
 

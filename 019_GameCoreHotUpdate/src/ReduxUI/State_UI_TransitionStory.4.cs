@@ -12,21 +12,17 @@ namespace GameCore.HotUpdate.ReduxUI
         /// </summary>
         public R3.ReactiveProperty<System.String> Text_DayShow { get; set;}
         public R3.ReactiveProperty<System.Boolean> IsDayShowActive { get; set;}
-        public R3.ReactiveCommand<R3.Unit> Cmd_PlayDayShow { get; set;}
         /// <summary>
         /// Plain UnityAction, not reactive, so only one callback is held; assigning replaces the
         /// previous one, and null means nothing is called.
         /// </summary>
         public UnityEngine.Events.UnityAction DayShowFinishedCaller { get; set;}
-        public R3.ReactiveProperty<UnityEngine.Color> Img_BgColor { get; set;}
         public R3.ReactiveProperty<System.String> Img_BgSprite { get; set;}
-        public R3.ReactiveProperty<System.Single> TypingSpeedCenter { get; set;}
         /// <summary>
         /// Name kept as declared.
         /// </summary>
         public R3.ReactiveProperty<System.Single> TypingSpeedButtom { get; set;}
         public R3.ReactiveProperty<System.String> Text_ContextCenter { get; set;}
         public R3.ReactiveCommand<R3.Unit> Cmd_SkipCenter { get; set;}
-        public UnityEngine.Events.UnityAction CenterTypingFinishedCaller { get; set;}
     }
 }

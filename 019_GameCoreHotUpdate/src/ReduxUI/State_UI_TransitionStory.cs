@@ -1,69 +1,14 @@
 using System;
 using System.Collections.Generic;
-using Cysharp.Text;
-using GameCore.HotUpdate.Ext;
-using GameCore.HotUpdate.FSM.FSM__Game;
-using GameCore.HotUpdate.Redux.Action;
-using GameCore.HotUpdate.RX;
-using GameKeystoneConfig.Table;
 using ObservableCollections;
 using R3;
 using UnityEngine;
 using UnityEngine.Events;
-using Utils.Jit.Timer;
 
 namespace GameCore.HotUpdate.ReduxUI
 {
     public partial class State_UI_TransitionStory : BaseReduxState
     {
-        /// <summary>
-        /// 追踪在播什么
-        /// </summary>
-        public int CurrentIndex { get; set; } = -1;
-
-        /// <summary>
-        /// 当前播放在中间位置还是下方位置
-        /// </summary>
-        public bool isCenter { get; set; } = false;
-
-        /// <summary>
-        /// 是否允许手动跳过
-        /// </summary>
-        public bool IsCanClose { get; set; } = false;
-
-        public bool HasNotifiedBlackScreenClosed { get; set; } = false;
-        public bool IsResourceHold { get; set; } = false;
-
-        public bool HasTriggeredMinorRebirth { get; set; } = false;
-
-        /// <summary>
-        /// 标记 SucessRe/FailRe 对应的 Story 是否已经打开过 BeliefSettle.
-        /// </summary>
-        public bool HasOpenedBeliefSettle { get; set; } = false;
-        public bool IsEndConfig { get; set; } = false;
-        public bool IsCurrentTypingFinished { get; set; } = false;
-        public bool IsAutoCloseOnFinished { get; set; } = false;
-        /// <summary>
-        /// Holds story config ids; CurrentIndex starts at -1, meaning nothing has played yet.
-        /// </summary>
-        public List<int> ConfigList { get; set; } = new();
-        public int BlackID { get; set; } = -1;
-
-        /// <summary>
-        /// -1 marks the belief total as not yet cached; CachedBeliefStageValues starts empty rather
-        /// than null.
-        /// </summary>
-        public int CachedBeliefTotalValue { get; set; } = -1;
-        public int[] CachedBeliefStageValues { get; set; } = Array.Empty<int>();
-        public BattleResult CachedResult { get; set; } = null;
-        public string CachedFileName { get; set; } = null;
-
-        /// <summary>
-        /// 当前这段剧情在 FMOD 总线上注册的独占语音 owner id.
-        /// </summary>
-        public long FmodOwnerId { get; set; } = 0;
-
-        public float OpenedAtUnscaled { get; set; } = 0f;
 public int ShowDay
         {
             get => field;
@@ -99,47 +44,10 @@ public int ShowDay
         }
 
 
-        public bool IsDayShowFinished { get; set; } = false;
-        public int JumpMinutes { get; set; }
-        /// <summary>
-        /// 图片上的贴图
-        /// </summary>
-        public string OverrideBackImg { get; set; }
-
-        public string TravelPrefix { get; set; }
-        /// <summary>
-        /// 要播放的文本
-        /// </summary>
-        public ReactiveProperty<string> Text_DayShow { get; set; } = new();
-
-        public ReactiveProperty<bool> IsDayShowActive { get; set; } = new();
-        public ReactiveCommand<R3.Unit> Cmd_PlayDayShow { get; set; }
-        public UnityAction DayShowFinishedCaller { get; set; }
-
-
         
         // ================= 🔥 统一背景状态 =================
         public ReactiveProperty<Color> Img_BgColor { get; set; } = new(new Color(0,0,0,0));
-        public ReactiveProperty<string> Img_BgSprite { get; set; } = new("");
 // ================= 🔥 中间对话状态 =================
         public ReactiveProperty<float> TypingSpeedCenter { get; set; } = new();
-        public ReactiveProperty<string> Text_ContextCenter { get; set; } = new();
-        public ReactiveCommand<R3.Unit> Cmd_SkipCenter { get; set; }
-        public UnityAction CenterTypingFinishedCaller { get; set; }
-        public ReactiveProperty<bool> IsCenterActive { get; set; } = new();
-
-
-        // ================= 🔥 底部对话状态 =================
-        public ReactiveProperty<float> TypingSpeedButtom { get; set; } = new();
-        public ReactiveProperty<string> Text_ContextButtom { get; set; } = new();
-        public ReactiveCommand<R3.Unit> Cmd_SkipButtom { get; set; }
-        public UnityAction ButtomTypingFinishedCaller { get; set; }
-        public ReactiveProperty<bool> IsButtomActive { get; set; } = new();
-
-        public UnityAction BtnClickCaller { get; set; }
-
-
-
-        public ReactiveProperty<bool> Obj_LoadingActive { get; set; } = new();
     }
 }

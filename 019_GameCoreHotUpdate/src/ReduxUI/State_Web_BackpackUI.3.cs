@@ -1,7 +1,6 @@
 using Cysharp.Threading.Tasks;
 
 using GameCore.HotUpdate;
-using GameCore.HotUpdate.UI;
 
 
 
@@ -14,7 +13,6 @@ using R3;
 using Color = UnityEngine.Color;
 using Il2CppSystem.Collections.Generic;
 using Il2CppInterop.Runtime.Attributes;
-using Vuplex.WebView;
 
 using static Cinemachine.CinemachineNoiseProfile;
 namespace GameCore.HotUpdate.ReduxUI

@@ -2,13 +2,10 @@ using Newtonsoft.Json.Linq;
 using Il2CppInterop.Runtime.Attributes;
 using UnityEngine;
 using UnityEngine.EventSystems;
-using UnityEngine.InputSystem.UI;
 using MemoryPack;
-using DatabaseTables;
 using ObservableCollections;
 using R3;
 using UnityEngine.UI;
-using VisualAssets;
 using Il2CppInterop.Runtime.Runtime;
 
 namespace GameCore.HotUpdate.ReduxUI

@@ -1,5 +1,4 @@
 using Cysharp.Threading.Tasks;
-using GameCore.ReduxUI;
 using R3;
 using UnityEngine;
 

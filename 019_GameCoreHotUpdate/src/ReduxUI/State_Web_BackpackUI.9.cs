@@ -9,8 +9,6 @@ using Il2CppInterop.Runtime;
 using R3;
 using ObservableCollections;
 using GameCore;
-using GameCore.ReduxUI;
-using GameCore.ReduxUIFactory;
 namespace GameCore.HotUpdate.ReduxUI
 {
     public unsafe partial class State_Web_BackpackUI : BaseReduxState

@@ -1,15 +1,10 @@
 using System;
 using Cinemachine;
-using GameCore.ExAssets;
-using GameCore.ProEventKit;
-using I2.Loc;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using MemoryPack;
 using Newtonsoft.Json;
 using R3;
-using UI;
-using UI.UIComponent;
 using UnityEngine;
 using UnityEngine.Rendering;
 using Object = UnityEngine.Object;

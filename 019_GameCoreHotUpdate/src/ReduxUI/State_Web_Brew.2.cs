@@ -12,10 +12,6 @@ namespace GameCore.HotUpdate.ReduxUI
 {
     public partial class State_Web_Brew : BaseReduxState
     {
-        /// <summary>
-        /// currently spawned furniture id
-        /// </summary>
-        public long CurrentFurnitureId { get; }
 
         /// <summary>
         /// player id
@@ -26,11 +22,6 @@ namespace GameCore.HotUpdate.ReduxUI
         /// Item Id currently being used
         /// </summary>
         public long UsingItemId { get; }
-
-        /// <summary>
-        /// Queue of items to use
-        /// </summary>
-        public HashSet<long> QueuedUseItemIds { get; set; }
 
         /// <summary>
         /// Brew
@@ -46,15 +37,10 @@ namespace GameCore.HotUpdate.ReduxUI
         /// can be changed and watched after construction.
         /// </summary>
         public ReactiveProperty<long> BagOwnerId { get; set; }
-        public ObservableList<Data_Web_Brew_Item> BagItems { get; set; }
-        public ObservableList<Data_Web_Brew_BagTab> BagTabs { get; set; }
-        public ReactiveProperty<bool> BagIsFreezing { get; set; }
-        public ReactiveProperty<bool> BagIsPowered { get; set; }
 
         /// <summary>
         /// Barrel grid size, kept separate from the bag grid so each can change on its own.
         /// </summary>
         public ReactiveProperty<int> BarrelCols { get; set; }
-        public ReactiveProperty<int> BarrelRows { get; set; }
     }
 }

@@ -16,17 +16,5 @@ namespace GameCore.HotUpdate.ReduxUI
 		/// setter.
 		/// </summary>
 		public ObservableCollections.ObservableList<Data_Web_Brew_Item> BarrelItems { get; set; }
-		public ReactiveProperty<string> FurnitureName { get; set; }
-		
-		public ReactiveProperty<int> BrewState { get; set; }
-		public ReactiveProperty<int> MaterialCount { get; set; }
-		public ReactiveProperty<float> TotalSatiety { get; set; }
-		public ReactiveProperty<float> MoodDensity { get; set; }
-		
-		public ReactiveProperty<int> ResultItemId { get; set; }
-		public ReactiveProperty<string> ResultIcon { get; set; }
-		public ReactiveProperty<string> ResultName { get; set; }
-		public ReactiveProperty<int> ResultCount { get; set; }
-		public ReactiveProperty<int> TierIndex { get; set; }
 	}
 }

@@ -37,11 +37,5 @@ namespace GameCore.HotUpdate.ReduxUI {
       public ReactiveProperty<float> TierP2 { get; set; } = new ReactiveProperty<float>(99);
       [field: NonSerialized]
       public ReactiveProperty<bool> Locked { get; set; } = new ReactiveProperty<bool>(false);
-      /// <summary>
-      /// Btn_Close is null until a handler is assigned, so callers need to check it before invoking
-      /// it.
-      /// </summary>
-      [field: NonSerialized]
-      public Action<string> Btn_Close { get; set; }
     }
 }

@@ -2,14 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Cysharp.Threading.Tasks;
-using GameCore.Configs;
-using GameCore.HotUpdate.Networking;
-using GameCore.Network;
-using GameCore.Network.PacketHandler;
 using Newtonsoft.Json.Linq;
 using R3;
 using UnityEngine;
-using Vuplex.WebView.Internal;
 using Action = System.Action;
 
 namespace GameCore.HotUpdate.ReduxUI
@@ -36,17 +31,6 @@ namespace GameCore.HotUpdate.ReduxUI
         #region Btn
 
         public Action<string> _Btn_Close;
-
-        /// <summary>
-        /// Lazily built on first read and cached in _Btn_Close, so every read returns the same
-        /// delegate instance; the JSON argument is ignored.
-        /// </summary>
-        public Action<string> Btn_Close => _Btn_Close ??= (json) =>
-        {
-            Owner.Service.Web_Brew.Close(WebBagFrom.Root);
-        };
-
-        public Action<string> _Btn_ItemMove;
 
         /// <summary>
         /// Parses {"F": from, "M": material guid, "T": to}. A missing key leaves that field empty,
@@ -153,8 +137,6 @@ namespace GameCore.HotUpdate.ReduxUI
             Owner.Service.UI.RefreshWeb();
         };
 
-        public Action<string> _Btn_ItemClick;
-
         /// <summary>
         /// 普通背包，点击物品之后的处理
         /// </summary>
@@ -229,8 +211,6 @@ namespace GameCore.HotUpdate.ReduxUI
             Owner.Service.UI.RefreshWeb();
         };
 
-        public Action<string> _Btn_SwitchBag;
-
         /// <summary>
         /// 点击切换背包
         /// </summary>
@@ -253,8 +233,6 @@ namespace GameCore.HotUpdate.ReduxUI
             Owner.Service.Web_Brew.SwitchBag(to);
         };
 
-        public Action<string> _Btn_BrewStart;
-
         public Action<string> Btn_BrewStart => _Btn_BrewStart ??= (json) =>
         {
             // Ignored while a timeline is playing, so start and harvest cannot run during a
@@ -263,8 +241,6 @@ namespace GameCore.HotUpdate.ReduxUI
 
             Owner.Service.Brew.StartBrew();
         };
-
-        public Action<string> _Btn_BrewHarvest;
 
         public Action<string> Btn_BrewHarvest => _Btn_BrewHarvest ??= (json) =>
         {

@@ -1,5 +1,3 @@
-using Il2CppAssets.Scripts.TalnolioUnity.ReduxUI;
-using Il2CppAssets.Scripts.TalnolioUnity.ReduxUI.ReduxUIM;
 
 namespace GameCore.HotUpdate.ReduxUI
 {

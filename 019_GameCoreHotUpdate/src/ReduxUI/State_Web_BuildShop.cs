@@ -1,10 +1,7 @@
 using System;
 using R3;
 using Cysharp.Threading.Tasks;
-using GameCore.GamePlay;
 using ObservableCollections;
-using QFramework;
-using GameCore.HotUpdate.Data;
 using Newtonsoft.Json;
 
 namespace GameCore.HotUpdate.ReduxUI

@@ -1,9 +1,7 @@
 using Newtonsoft.Json;
 using System;
-using Unity.VisualScripting;
 using UnityEngine;
 using UnityEngine.Playables;
-using UnityEngine.UIElements;
 
 namespace GameCore.HotUpdate.ReduxUI
 {

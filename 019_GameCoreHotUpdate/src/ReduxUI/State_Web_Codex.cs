@@ -1,5 +1,4 @@
 using System;
-using GameCore.HotUpdate.Data;
 using Il2CppSystem.Collections.Generic;
 using ObservableCollections;
 using R3;

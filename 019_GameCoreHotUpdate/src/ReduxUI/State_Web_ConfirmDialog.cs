@@ -1,13 +1,7 @@
 using System;
-using GameCore.GameEvent;
-using GameCore.DataStorage;
-using GameCore.Gameplay;
-using GameCore.Localization;
-using GameCore.UI;
 using R3;
 using UnityEngine;
 using System.Text.Json;
-using FMODUnity;
 
 namespace GameCore.HotUpdate.ReduxUI
 {

@@ -1,8 +1,6 @@
 using Cysharp.Threading.Tasks;
-using HotUpdate.Scripts.Tool.ReduxFrame;
 using System.Diagnostics.CodeAnalysis;
 using Cinemachine;
-using GameCore.HotUpdate.Scripts.Auto.ReduxFrame;
 using MemoryPack;
 using Newtonsoft.Json;
 using R3;
@@ -20,34 +18,10 @@ namespace GameCore.HotUpdate.ReduxUI
         /// </summary>
         public ReactiveProperty<int> CookType { get; set; }
         
-        public ReactiveProperty<int> FuelSlotCount { get; set; }
-        
-        public ReactiveProperty<float> FuelRate { get; set; }
-        
-        public ReactiveProperty<string> WorkbenchName { get; set; }
-        
-        
-        public ReactiveProperty<int> PowerCost { get; set; }
-        
-        
-        public ReactiveProperty<bool> HotPotMode { get; set; }
-        
-        
-        public ReactiveProperty<float> HotPotTotal { get; set; }
-        
         /// <summary>
         /// Holds its own value and is not derived from HotPotTotal here, so any relation between
         /// the two must be kept wherever they are set.
         /// </summary>
         public ReactiveProperty<float> HotPotRemain { get; set; }
-       
-        public ReactiveProperty<bool> HotPotPowered { get; set; }
-        
-        public ReactiveProperty<float> HotPotPreview { get; set; }
-        
-        public ReactiveProperty<string> HotPotIcon { get; set; }
-        
-        
-        public ReactiveProperty<float> HotPotCoeff { get; set; }
     }
 }

@@ -1,15 +1,10 @@
 namespace GameCore.HotUpdate.ReduxUI
 {
     using GameCore;
-    using GameCore.DataModel;
-    using GameCore.Messages;
-    using GameCore.ReduxCore;
-    using GameCore.UI;
     using GameCore.HotUpdate;
     using MemoryPack;
     using ObservableCollections;
     using R3;
-    using KitchenData;
 
     /// <summary>
     /// 烤盘/做饭 State (Web 专用)
@@ -22,8 +17,6 @@ namespace GameCore.HotUpdate.ReduxUI
         public ReactiveProperty<string> HotPotIcon { get; set; }=new ReactiveProperty<string>("");
         /// <summary>火锅系数</summary>
         public ReactiveProperty<float> HotPotCoeff { get; set; } = new ReactiveProperty<float>(0f);
-        /// <summary>火锅供应上限</summary>
-        public ReactiveProperty<float> HotPotServeCap { get; set; } = new ReactiveProperty<float>(0f);
         /// <summary>火锅士气</summary>
         public ReactiveProperty<float> HotPotMorale { get; set; } = new ReactiveProperty<float>(0f);
         /// <summary>预览：火锅口味</summary>
@@ -32,31 +25,11 @@ namespace GameCore.HotUpdate.ReduxUI
         public ReactiveProperty<float> HotPotMoralePreview { get; set; } = new ReactiveProperty<float>(0f);
         /// <summary>电量百分比</summary>
         public ReactiveProperty<float> BatteryPercent { get; set; } = new ReactiveProperty<float>(0f);
-        /// <summary>背包物品列表</summary>
-        public ObservableList<Data_Web_Cooking_Item> BagItems { get; set; }
-        /// <summary>工作台物品列表</summary>
-        public ObservableList<Data_Web_Cooking_Item> WorkbenchItems { get; set; }
-        /// <summary>燃料列表</summary>
-        public ObservableList<Data_Web_Cooking_FuelItem> FuelItems { get; set; }
-        /// <summary>背包 Tab 列表</summary>
-        public ObservableList<Data_Web_Cooking_BagTab> BagTabs { get; set; }
         /// <summary>背包：是否冷冻</summary>
         public ReactiveProperty<bool> BagIsFreezing { get; set; } = new ReactiveProperty<bool>(false);
         /// <summary>背包：是否通电</summary>
         public ReactiveProperty<bool> BagIsPowered { get; set; } = new ReactiveProperty<bool>(false);
         /// <summary>工作台：是否冷冻</summary>
         public ReactiveProperty<bool> WorkbenchIsFreezing { get; set; } = new ReactiveProperty<bool>(false);
-        /// <summary>工作台：是否通电</summary>
-        public ReactiveProperty<bool> WorkbenchIsPowered { get; set; } = new ReactiveProperty<bool>(false);
-        /// <summary>是否显示烹饪指引</summary>
-        public ReactiveProperty<bool> CookShowGuide { get; set; } = new ReactiveProperty<bool>(false);
-        /// <summary>是否显示冰箱指引</summary>
-        public ReactiveProperty<bool> CookShowFridgeGuide { get; set; } = new ReactiveProperty<bool>(false);
-        /// <summary>是否正在烹饪</summary>
-        public ReactiveProperty<bool> IsCooking { get; set; } = new ReactiveProperty<bool>(false);
-        /// <summary>烹饪时长</summary>
-        public ReactiveProperty<float> CookDuration { get; set; } = new ReactiveProperty<float>(0f);
-        /// <summary>烹饪进度</summary>
-        public ReactiveProperty<float> CookProgress { get; set; } = new ReactiveProperty<float>(0f);
     }
 }

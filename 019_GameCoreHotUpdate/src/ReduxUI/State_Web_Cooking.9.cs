@@ -1,24 +1,14 @@
 using System;
-using GameCore.Extensions;
-using GameCore.HotUpdate.UI.Behaviours.WebView;
 using static GameCore.HotUpdate.UI.Behaviours.WebView.ReduxUI.ActionSender;
 using System.Collections.Generic;
 using UnityEngine;
 using Newtonsoft.Json;
 using MemoryPack;
-using GameCore.HotUpdate.DataSave.Config;
-using GameCore.HotUpdate.Apis.Data;
 using MessagePackSerializeHelper = GameCore.HotUpdate.UI.Apis.MessagePackSerializeHelper;
-using GameCore.HotUpdate.UI.Apis;
-using Il2CppGameCore.HotUpdate.Apis.ApiRequest;
 using Il2CppInterop.Runtime;
-using Il2CppGameCore.HotUpdate.DataSave.ReduxUI;
 using Cysharp.Threading.Tasks;
-using Il2CppGameCore.HotUpdate.UI.Utilities;
-using GameCore.HotUpdate.DataConfig;
 using R3;
 using static GameCore.Network.Il2CppMessages;
-using Il2CppGameCore.HotUpdate.DataConfig;
 using ObservableCollections;
 namespace GameCore.HotUpdate.ReduxUI
 {
@@ -58,13 +48,5 @@ namespace GameCore.HotUpdate.ReduxUI
         public ReactiveProperty<int> _PredictionLevel { get; set; }
         public ReactiveProperty<string> _PredictionListJson { get; set; }
         public ReactiveProperty<string> _ProductsJson { get; set; }
-
-        /// <summary>
-        /// The button callbacks are Il2Cpp delegates and each takes a single string argument.
-        /// </summary>
-        private Il2CppSystem.Action<string> _Btn_Close;
-        private Il2CppSystem.Action<string> _Btn_ItemMove;
-        private Il2CppSystem.Action<string> _Btn_ItemClick;
-        private Il2CppSystem.Action<string> _Btn_ItemHover;
     }
 }

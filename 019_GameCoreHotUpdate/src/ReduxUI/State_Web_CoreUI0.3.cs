@@ -30,23 +30,8 @@ namespace GameCore.HotUpdate.ReduxUI
             set { _ControlGuideDismissed = value; }
         }
 
-        /// <summary>
-        /// This is read-only from outside, so only code inside this partial class can change the
-        /// flag.
-        /// </summary>
-        public bool ControlGuideAwaySceneShown
-        {
-            get { return _ControlGuideAwaySceneShown; }
-        }
-
         [HideFromIl2Cpp]
         private ReactiveProperty<int> _PlanGuideSeq;
-
-        public ReactiveProperty<int> PlanGuideSeq
-        {
-            get { return _PlanGuideSeq; }
-            set { _PlanGuideSeq = value; }
-        }
 
         [HideFromIl2Cpp]
         private ReactiveProperty<int> _SystemUnlockSeq;
@@ -93,36 +78,6 @@ namespace GameCore.HotUpdate.ReduxUI
         {
             get { return _SystemUnlockFuncId; }
             set { _SystemUnlockFuncId = value; }
-        }
-
-        public ReactiveProperty<string> SystemUnlockCap
-        {
-            get { return _SystemUnlockCap; }
-            set { _SystemUnlockCap = value; }
-        }
-
-        public ReactiveProperty<string> SystemUnlockName
-        {
-            get { return _SystemUnlockName; }
-            set { _SystemUnlockName = value; }
-        }
-
-        public ReactiveProperty<string> SystemUnlockSub
-        {
-            get { return _SystemUnlockSub; }
-            set { _SystemUnlockSub = value; }
-        }
-
-        public ReactiveProperty<string> Gold
-        {
-            get { return _Gold; }
-            set { _Gold = value; }
-        }
-
-        public ReactiveProperty<bool> Btn_MapActive
-        {
-            get { return _Btn_MapActive; }
-            set { _Btn_MapActive = value; }
         }
 
         public ReactiveProperty<bool> Btn_BagActive

@@ -20,37 +20,9 @@ namespace GameCore.HotUpdate.ReduxUI
         /// </summary>
         public ReactiveProperty<bool> Btn_CameraModeActive { get; set; } = new ReactiveProperty<bool>();
         /// <summary>
-        /// Btn_IsPlanMode
-        /// </summary>
-        public ReactiveProperty<bool> Btn_IsPlanMode { get; set; } = new ReactiveProperty<bool>();
-        /// <summary>
         /// Btn_PlanModeBtnActive
         /// </summary>
         public ReactiveProperty<bool> Btn_PlanModeBtnActive { get; set; } = new ReactiveProperty<bool>();
-        /// <summary>
-        /// IsDemoTwo
-        /// </summary>
-        public ReactiveProperty<bool> IsDemoTwo { get; set; } = new ReactiveProperty<bool>();
-        /// <summary>
-        /// IsEndless
-        /// </summary>
-        public ReactiveProperty<bool> IsEndless { get; set; } = new ReactiveProperty<bool>();
-        /// <summary>
-        /// IsPureEndless
-        /// </summary>
-        public ReactiveProperty<bool> IsPureEndless { get; set; } = new ReactiveProperty<bool>();
-        /// <summary>
-        /// 收到背包回收大厅
-        /// </summary>
-        public ReactiveProperty<bool> BagTrunkCue { get; set; } = new ReactiveProperty<bool>();
-        /// <summary>
-        /// 检查清单
-        /// </summary>
-        public ReactiveProperty<bool> Btn_ChecklistEntryActive { get; set; } = new ReactiveProperty<bool>();
-        /// <summary>
-        /// 检查清单 Alert
-        /// </summary>
-        public ReactiveProperty<bool> Btn_ChecklistHasAlert { get; set; } = new ReactiveProperty<bool>();
         /// <summary>
         /// 检查清单 气泡
         /// </summary>

@@ -2,26 +2,16 @@ using Newtonsoft.Json;
 using R3;
 using MemoryPack;
 	using YooAsset;
-	using cfg;
-	using GameProto;
 	using UnityEngine;
 	using UnityEngine.SceneManagement;
 	using UnityEngine.UI;
 	using Cysharp.Threading.Tasks;
 	using GameCore.HotUpdate;
-	using GameCore.HotUpdate.UI;
-	using DG.Tweening;
 	using UnityEngine.EventSystems;
 	using System.Collections.Concurrent;
 	using ObservableCollections;
 	using Cinemachine;
-	using R3.Chigi;
-	using GameCore.Data;
 	using UnityEngine.Rendering.Universal;
-	using HotUpdate.Flow.Npc;
-	using HotUpdate.Weather;
-	using FMODUnity;
-	using Script.LowLevel.Compat;
 	
 namespace GameCore.HotUpdate.ReduxUI
 {

@@ -18,16 +18,6 @@ namespace GameCore.HotUpdate.ReduxUI
         /// immediately.
         /// </summary>
         public ReactiveProperty<bool> BagTrunkCue { get; set; } = new(false);
-
-        /// <summary>
-        /// 相机模式
-        /// </summary>
-        public CameraMode CameraMode { get; set; }
-
-        /// <summary>
-        /// 是否暂停
-        /// </summary>
-        public bool IsPause { get; set; } = false;
         /// <summary>
         /// 是否处于计划模式
         /// </summary>
@@ -48,20 +38,11 @@ namespace GameCore.HotUpdate.ReduxUI
         /// another property.
         /// </summary>
         public bool ChecklistEntryUnlocked { get; set; } = false;
-        /// <summary>
-        /// 计时器暂停标志（响应式属性）
-        /// </summary>
-        public ReactiveProperty<bool> TimerPause { get; set; } = new(false);
 
         /// <summary>
         /// 显示秒数（响应式属性）
         /// </summary>
         public ReactiveProperty<float> DisplaySeconds { get; set; } = new(0f);
-
-        /// <summary>
-        /// 每秒减少量（响应式属性）
-        /// </summary>
-        public ReactiveProperty<int> DecreasePerSecond { get; set; } = new(0);
 
         /// <summary>
         /// 进度（响应式属性）
@@ -74,30 +55,10 @@ namespace GameCore.HotUpdate.ReduxUI
         public ReactiveProperty<float> ProgressSpeed { get; set; } = new(0f);
 
         /// <summary>
-        /// 计时器颜色（响应式属性）
-        /// </summary>
-        public ReactiveProperty<string> TimerColor { get; set; } = new("#FFFFFF");
-
-        /// <summary>
-        /// 灾难是否待发生 - 控制倒计时区域显示
-        /// </summary>
-        public ReactiveProperty<bool> DisasterPending { get; set; } = new(false);
-
-        /// <summary>
-        /// 场景旁白的MapId (0=不显示)
-        /// </summary>
-        public ReactiveProperty<int> SceneNarrationMapId { get; set; } = new(0);
-
-        /// <summary>
         /// 控制引导的场景ID (0=不显示, >0=该场景有未引导的操作引导)
         /// </summary>
         public ReactiveProperty<int> ControlGuideSceneId { get; set; } =
             new(0);
-
-        /// <summary>
-        /// 控制引导是否被用户手动关闭
-        /// </summary>
-        public ReactiveProperty<bool> ControlGuideDismissed { get; set; } = new(false);
 
         /// <summary>
         /// 本局：已在「非采集画框场景」（空仓且仓库≤30）弹过控制引导 —— AR/无摄像头用户用
@@ -109,12 +70,6 @@ namespace GameCore.HotUpdate.ReduxUI
         /// 计划引导的更新序号（状态栏右侧提示行）
         /// </summary>
         public ReactiveProperty<int> PlanGuideSeq { get; set; } = new(0);
-
-        /// <summary>解锁提示更新序号（状态栏右侧提示行）</summary>
-        public ReactiveProperty<int> SystemUnlockSeq { get; set; } = new(0);
-
-        /// <summary>本次解锁的 FuncId</summary>
-        public ReactiveProperty<int> SystemUnlockFuncId { get; set; } = new(-1);
 
         /// <summary>整体解锁阶段 code（绑定 L_Functions，如 "Checklist_Visible"）</summary>
         public ReactiveProperty<string> SystemUnlockCap { get; set; } = new(string.Empty);
@@ -129,33 +84,6 @@ namespace GameCore.HotUpdate.ReduxUI
         /// on each notice.
         /// </summary>
         public ReactiveProperty<string> SystemUnlockSub { get; set; } = new(string.Empty);
-
-        /// <summary>金钱（响应式属性）</summary>
-        public ReactiveProperty<string> Gold { get; set; } = new("0");
-
-        /// <summary>地图按钮激活状态</summary>
-        public ReactiveProperty<bool> Btn_MapActive { get; set; } = new(false);
-
-        /// <summary>背包按钮激活状态</summary>
-        public ReactiveProperty<bool> Btn_BagActive { get; set; } = new(false);
-
-        /// <summary>生存日志按钮激活状态</summary>
-        public ReactiveProperty<bool> Btn_SurvivalLogActive { get; set; } = new(false);
-
-        /// <summary>回家按钮激活状态</summary>
-        public ReactiveProperty<bool> Btn_GoHomeActive { get; set; } = new(false);
-
-        /// <summary>完成准备按钮激活状态</summary>
-        public ReactiveProperty<bool> Btn_FinishedPreparingActive { get; set; } = new(false);
-
-        /// <summary>相机模式按钮激活状态</summary>
-        public ReactiveProperty<bool> Btn_CameraModeActive { get; set; } = new(true);
-
-        /// <summary>计划模式按钮激活状态（响应式属性，控制状态栏按钮显示）</summary>
-        public ReactiveProperty<bool> Btn_IsPlanMode { get; set; } = new(false);
-
-        /// <summary>计划模式按钮本身的显示状态（如进度>=25%时隐藏）</summary>
-        public ReactiveProperty<bool> Btn_PlanModeBtnActive { get; set; } = new(true);
 
         /// <summary>
         /// Mode flag, false by default, so until it is set the UI shows the normal mode.
@@ -179,9 +107,6 @@ namespace GameCore.HotUpdate.ReduxUI
         /// <summary>计分板入口是否有项目待清点（检查中且项数 &gt; 0 时为 true，供红点角标显示）</summary>
         public ReactiveProperty<bool> Btn_ChecklistHasAlert { get; set; } = new(false);
 
-        /// <summary>计分板入口气泡（如「算算还差什么」）；与红点同角标区</summary>
-        public ReactiveProperty<bool> Btn_ChecklistBubbleShow { get; set; } = new(false);
-
         /// <summary>当前关卡余额能否覆盖全部待采购（用于购买安全红色警示圈）</summary>
         public ReactiveProperty<bool> Btn_PurchaseSafetyHasAlert { get; set; } = new(false);
 
@@ -191,9 +116,6 @@ namespace GameCore.HotUpdate.ReduxUI
 
         /// <summary>手机入口授信（纯按钮，永远可见）</summary>
         public ReactiveProperty<bool> Btn_PhoneActive { get; set; } = new(true);
-
-        /// <summary>普通消息未读数（=「网活」标签；链接占位=普通消息；支持推送）</summary>
-        public ReactiveProperty<int> PhoneNormalUnread { get; set; } = new(0);
         /// <summary>事件消息未读数（=「异常区域」标签；由 ScoreStatistics 关卡脚本推送）</summary>
         public ReactiveProperty<int> PhoneEventUnread { get; set; } = new(0);
         /// <summary>
@@ -214,42 +136,7 @@ namespace GameCore.HotUpdate.ReduxUI
         public ReactiveProperty<string> BuffColor { get; set; } = new(string.Empty);
 
         #endregion
-
         #region 按钮命令 Action
-
-        /// <summary>地图按钮点击命令</summary>
-        public Action<string> Btn_Map { get; set; }
-
-        /// <summary>背包按钮点击命令</summary>
-        public Action<string> Btn_Bag { get; set; }
-
-        /// <summary>完成准备按钮点击命令</summary>
-        public Action<string> Btn_FinishedPreparing { get; set; }
-
-        /// <summary>回家按钮点击命令</summary>
-        public Action<string> Btn_GoHome { get; set; }
-
-        /// <summary>生存日志按钮点击命令</summary>
-        public Action<string> Btn_SurvivalLog { get; set; }
-
-        /// <summary>相机模式按钮点击命令</summary>
-        public Action<string> Btn_CameraMode { get; set; }
-
-        /// <summary>关卡倒数伤员星星点击 → ScoreStatistics 打开伤员指引气泡（Native 1x2）</summary>
-        public Action<string> Btn_GameCountTips { get; set; }
-
-        /// <summary>计划模式按钮点击命令</summary>
-        public Action<string> Btn_PlanMode { get; set; }
-
-        /// <summary>计分板入口点击 → OnChecklistEntryButton（关卡触发与悬停提示由脚本 📟 / StatusBarChecklistEntry_SetTips）</summary>
-        public Action<string> Btn_ChecklistEntry { get; set; }
-
-        /// <summary>
-        /// Click callbacks start out null and are assigned from outside. Invoking one before it is
-        /// wired throws, so callers should use ?.Invoke. The string argument is passed through as
-        /// given.
-        /// </summary>
-        public Action<string> Btn_Phone { get; set; }
 
 
 

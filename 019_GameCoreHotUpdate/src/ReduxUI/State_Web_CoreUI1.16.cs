@@ -40,10 +40,6 @@ namespace GameCore.HotUpdate.ReduxUI
         /// Starts empty rather than null, so subscribers reading the title never receive null.
         /// </summary>
         public ReactiveProperty<string> ExploreMapTitle { get; set; } = new ReactiveProperty<string>(string.Empty);
-        /// <summary>
-        /// Sequence number shown alongside the map title; starts at 0.
-        /// </summary>
-        public ReactiveProperty<int> ExploreMapTitleSeq { get; set; } = new ReactiveProperty<int>(new());
 
         /// <summary>
         /// Starts at 1 rather than the default 0, so game speed is normal until something changes

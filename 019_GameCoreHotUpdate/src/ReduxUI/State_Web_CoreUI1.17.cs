@@ -5,12 +5,9 @@ using UnityEngine;
 using Cinemachine;
 using Cysharp.Threading.Tasks;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.XrefScans;
 using R3;
-using Vuplex.WebView;
 
 namespace GameCore.HotUpdate.ReduxUI {
     public partial class State_Web_CoreUI1 : BaseReduxState {

@@ -5,7 +5,6 @@ namespace GameCore.HotUpdate.ReduxUI
 {
     public partial class State_Web_CoreUI1:BaseReduxState
     {
-        public ReactiveProperty<int> FloorRoleFloor { get; set; }
 
         #region 楼层menu
 
@@ -13,16 +12,8 @@ namespace GameCore.HotUpdate.ReduxUI
         public Action<string> Btn_FloorSwitch { get; set; }
 
         #endregion
-
         #region 地产
-
-        public Action<string> Btn_PowerItemHover { get; set; }
-
         #endregion
-
-        public ReactiveProperty<string> RecommendChipsJson { get; set; }
-
-        public Action<string> Btn_RecommendChipClick { get; set; }
 
         /// <summary>
         /// The constructor leaves every property null; FloorRoleFloor, RecommendChipsJson and the

@@ -1,31 +1,17 @@
 using System;
 using System.Buffers;
 using Cysharp.Threading.Tasks;
-using FFPlayer;
-using FixMath.NET;
 using ObservableCollections;
 using Sentry;
-using Speckle.Newtonsoft.Json;
-using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
 using R3;
 using Random = UnityEngine.Random;
 using Cinemachine;
-using DG.Tweening;
-using FMODUnity;
 using GameCore.HotUpdate;
-using GameCore.HotUpdate.Share;
-using GameDefine;
-using GameLogic;
-using GameLogic.RemoteCommandExcutor.Executor;
-using GameProtocol;
-using Main.Scripts.UI.Components.UIImage;
 using MemoryPack;
 using MemoryPack.Formatters;
 using MemoryPack.Resolvers;
-using UnityEngine.Localization;
-using UnityEngine.Localization.Tables;
 
 namespace GameCore.HotUpdate.ReduxUI
 {
@@ -83,11 +69,6 @@ namespace GameCore.HotUpdate.ReduxUI
         /// 道具飘字起点视口坐标H
         /// </summary>
         public R3.ReactiveProperty<float> _ItemFlyStartH  { internal set; get; } = new R3.ReactiveProperty<float>();
-        
-        /// <summary>
-        /// 速度修改按钮回调：参数为新速度字符串
-        /// </summary>
-        public Action<string> _Btn_SpeedChange { internal set; get; }
         
         /// <summary>
         /// 游戏计数提示按钮回调

@@ -76,13 +76,5 @@ namespace GameCore.HotUpdate.ReduxUI
         /// already there.
         /// </summary>
         public Action<string> _Btn_Bag;
-
-        public Action<string> _Btn_Phone;
-
-        public Action<string> _Btn_SurvivalLog;
-
-        public Action<string> _Btn_PlanTalent;
-
-        public Action<string> _Btn_CameraMode;
     }
 }

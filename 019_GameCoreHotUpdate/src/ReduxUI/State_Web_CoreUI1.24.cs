@@ -10,7 +10,6 @@ using GameCore.HotUpdate;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 namespace GameCore.HotUpdate.ReduxUI;
 

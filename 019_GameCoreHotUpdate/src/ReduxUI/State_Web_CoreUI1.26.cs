@@ -1,8 +1,5 @@
 using System;
-using GameCore.ResourceLoad;
-using AOT;
 using Cysharp.Threading.Tasks;
-using Framework;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using R3;
 using UnityEngine.UI;

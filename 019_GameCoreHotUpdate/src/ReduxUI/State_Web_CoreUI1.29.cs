@@ -3,14 +3,13 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using System;
 using System.Linq;
-using Vuplex.WebView;
 using static Vuplex.WebView.WebPlatformBinding;
 
 
 namespace GameCore.HotUpdate.ReduxUI
 {
     //下边界 主界面
-    public class State_Web_CoreUI1 : BaseReduxState
+    public partial class State_Web_CoreUI1 : BaseReduxState
     {
         /// <summary>
         /// Forwards a raw action and payload straight to the CoreUI1 panel; nothing is sent when no

@@ -7,10 +7,6 @@ namespace GameCore.HotUpdate.ReduxUI
 {
     public partial class State_Web_CoreUI1 : BaseReduxState
     {
-        public CameraMode CameraMode { get; }
-        public bool IsPause { get; }
-        public GameMode GameMode { get; }
-        public bool IsPlanMode { get; }
         /// <summary>
         /// Kept alongside IsPauseWeb so leaving plan mode can restore the earlier pause state
         /// instead of forcing a resume.
@@ -21,16 +17,9 @@ namespace GameCore.HotUpdate.ReduxUI
         /// state can assign or clear it.
         /// </summary>
         public Nullable<System.Int32> PendingDayNumber { get; set; }
-        public bool EventChoseUIActive { get; }
-        /// <summary>
-        /// The day is held as a string, so consumers read it as a display label and not as a
-        /// number.
-        /// </summary>
-        public ReactiveProperty<System.String> DayNumber { get; set; }
         public ReactiveProperty<System.Int32> SpeedLevel { get; set; }
         public ReactiveProperty<System.Boolean> IsPauseWeb { get; set; }
         public ReactiveProperty<System.Int32> DayEndStage { get; set; }
-        public ReactiveProperty<System.Single> ClockTotalSeconds { get; set; }
         public ReactiveProperty<System.Single> ClockMaxSeconds { get; set; }
         public ReactiveProperty<System.Int32> ToolsetTimeScale { get; set; }
         public ReactiveProperty<System.Boolean> GameCountActive { get; set; }

@@ -1,5 +1,4 @@
 using System;
-using Vuplex.WebView;
 using ObservableCollections;
 using UnityEngine;
 using Cysharp.Threading.Tasks;

@@ -1,6 +1,5 @@
 using MemoryPack;
 using R3;
-using ReduxFramework.UI.DataBridge.Core;
 using Unity.Mathematics;
 using UnityEngine;
 

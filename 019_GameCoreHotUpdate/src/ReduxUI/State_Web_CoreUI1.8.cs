@@ -2,7 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using Cysharp.Threading.Tasks;
 using GameCore.HotUpdate;
-using GameCore.HotUpdate.FPGame;
 using Newtonsoft.Json;
 using ObservableCollections;
 using R3;
@@ -17,21 +16,6 @@ namespace GameCore.HotUpdate.ReduxUI
         /// 物品飞行起始y坐标
         /// </summary>
         public ReactiveProperty<float> ItemFlyStartH{get;set;}
-        
-        /// <summary>
-        /// 点击操作按钮
-        /// </summary> 
-        public Action<string> Btn_SpeedChange{get;set;}
-        
-        /// <summary>
-        /// 点击游戏次数Tip
-        /// </summary> 
-        public Action<string> Btn_GameCountTips{get;set;}
-        
-        /// <summary>
-        /// 属性列表
-        /// </summary>
-        public ObservableList<GameCore.HotUpdate.Data_CoreUI1_AttrItem> AttrList{get;set;}
         
         /// <summary>
         /// 点击Buff的ToolTips按钮

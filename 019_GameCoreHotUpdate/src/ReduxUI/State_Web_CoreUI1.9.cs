@@ -4,11 +4,8 @@ using System;
 using UnityEngine;
 using UnityEngine.UI;
 using Il2CppSystem.Collections.Generic;
-using ZeroCKit;
-using Life;
 using UnityEngine.Playables;
 using Object = UnityEngine.Object;
-using UnityEngine.Jobs;
 using R3;
 
 namespace GameCore.HotUpdate.ReduxUI
@@ -55,21 +52,9 @@ namespace GameCore.HotUpdate.ReduxUI
         { get; set; }
 
 		/// <summary>
-		/// ActionJson
-		/// </summary>
-		public ReactiveProperty<string> ActionQueueJson
-        { get; set; }
-
-		/// <summary>
 		/// 头像显示隐藏
 		/// </summary>
 		public ReactiveProperty<bool> ActionShowIcon
-        { get; set; }
-
-		/// <summary>
-		/// parentIdCache
-		/// </summary>
-		public HashSet<long> ParentIdCache
         { get; set; }
 
         /// <summary>

@@ -12,14 +12,6 @@ public partial class State_Web_CoreUI1 : BaseReduxState
 	/// </summary>
 	private Action<string> _Btn_SpeedChange;
 
-	private Action<string> _Btn_GameCountTips;
-
-	private Action<string> _Btn_BuffTips;
-
-	private Action<string> _Btn_WishTips;
-
-	private Action<string> _Btn_Bag;
-
 	private Action<string> _Btn_Phone;
 
 	private Action<string> _Btn_SurvivalLog;
@@ -28,53 +20,11 @@ public partial class State_Web_CoreUI1 : BaseReduxState
 
 	private Action<string> _Btn_CameraMode;
 
-	private Action<string> _Btn_CancelAction;
-
-	private Action<string> _Btn_SearchSelect;
-
-	private Action<string> _Btn_SearchRequestOptions;
-
-	private Action<string> _Btn_EventClick;
-
-	private Action<string> _Btn_EventChildClick;
-
-	private Action<string> _Btn_EventStateClick;
-
-	private Action<string> _Btn_PlantMatureClick;
-
-	private Action<string> _Btn_TrapClick;
-
-	private Action<string> _Btn_FocusPowerFacility;
-
-	private Action<string> _Btn_ReleasableBuffClick;
-
-	private Action<string> _Btn_ZombieSiegeClick;
-
-	private Action<string> _Btn_PlanMode;
-
-	private Action<string> _Btn_ExploreBack;
-
-	private Action<string> _Btn_CloseExploreGuide;
-
-	private Action<string> _Btn_ToggleFlashlight;
-
-	private Action<string> _Btn_FlashlightFocus;
-
-	private Action<string> _Btn_FloorSwitch;
-
-	private Action<string> _Btn_PowerItemHover;
-
-	private Action<string> _Btn_RecommendChipClick;
-
-	public NecCameraMode CameraMode { get; set; }
-
 	/// <summary>
 	/// Plain property, separate from IsPauseWeb. Setting one never updates the other, and changing
 	/// this one notifies nobody.
 	/// </summary>
 	public bool IsPause { get; set; }
-
-	public GameMode GameMode { get; set; }
 
 	/// <summary>
 	/// Plain property, separate from Btn_IsPlanMode. The two can disagree unless both are set
@@ -82,184 +32,7 @@ public partial class State_Web_CoreUI1 : BaseReduxState
 	/// </summary>
 	public bool IsPlanMode { get; set; }
 
-	/// <summary>
-	/// Starts true, so a read before any assignment reports the game as paused before plan mode.
-	/// </summary>
-	public bool WasPausedBeforePlanMode { get; set; } = true;
-
-	/// <summary>
-	/// Starts null. Readers must check HasValue before using the number.
-	/// </summary>
-	public int? PendingDayNumber { get; set; }
-
-	public bool EventChoseUIActive { get; set; }
-
-	/// <summary>
-	/// None of the reactive properties or lists in this class has an initializer. Each stays null
-	/// until assigned, and subscribing to or reading through one before that throws a
-	/// NullReferenceException.
-	/// </summary>
-	public ReactiveProperty<string> DayNumber { get; set; }
-
-	public R3.ReactiveProperty<int> SpeedLevel { get; set; }
-
-	public R3.ReactiveProperty<bool> IsPauseWeb { get; set; }
-
-	public R3.ReactiveProperty<int> DayEndStage { get; set; }
-
-	public R3.ReactiveProperty<float> ClockTotalSeconds { get; set; }
-
-	public R3.ReactiveProperty<float> ClockMaxSeconds { get; set; }
-
-	public R3.ReactiveProperty<int> ToolsetTimeScale { get; set; }
-
-	public R3.ReactiveProperty<bool> GameCountActive { get; set; }
-
-	public R3.ReactiveProperty<string> GameCountText { get; set; }
-
-	public R3.ReactiveProperty<string> WeatherType { get; set; }
-
-	public R3.ReactiveProperty<string> WeatherName { get; set; }
-
-	public R3.ReactiveProperty<string> WeatherLight { get; set; }
-
-	public R3.ReactiveProperty<string> WeatherTemp { get; set; }
-
-	public R3.ReactiveProperty<string> NextDayWeather { get; set; }
-
-	public R3.ReactiveProperty<bool> ThermalShow { get; set; }
-
-	public R3.ReactiveProperty<bool> ThermalIsOutdoor { get; set; }
-
-	public R3.ReactiveProperty<string> ThermalRoomName { get; set; }
-
-	public R3.ReactiveProperty<string> ThermalTierName { get; set; }
-
-	public R3.ReactiveProperty<int> ThermalTemp { get; set; }
-
-	public R3.ReactiveProperty<int> ThermalTier { get; set; }
-
-	public R3.ReactiveProperty<int> ThermalAreaId { get; set; }
-
-	public R3.ReactiveProperty<bool> ThermalDeviceHeatEnabled { get; set; }
-
-	public R3.ReactiveProperty<int> ThermalAreaTempAdd { get; set; }
-
-	public R3.ReactiveProperty<int> ThermalDeviceHeat { get; set; }
-
-	public R3.ReactiveProperty<int> ThermalWeatherCold { get; set; }
-
-	public R3.ReactiveProperty<int> ThermalColdResistTiers { get; set; }
-
-	public R3.ReactiveProperty<string> ThermalWeatherName { get; set; }
-
-	public R3.ReactiveProperty<int> ThermalWeatherLight { get; set; }
-
-	public R3.ReactiveProperty<float> ThermalLightMul { get; set; }
-
-	public R3.ReactiveProperty<float> ThermalLightNow { get; set; }
-
-	public R3.ReactiveProperty<int> TowerWaveState { get; set; }
-
-	public R3.ReactiveProperty<int> TowerWaveIndex { get; set; }
-
-	public R3.ReactiveProperty<int> TowerWaveCurHp { get; set; }
-
-	public R3.ReactiveProperty<int> TowerWaveMaxHp { get; set; }
-
-	public R3.ReactiveProperty<int> TowerWaveEventId { get; set; }
-
-	public R3.ReactiveProperty<int> TowerWaveStage { get; set; }
-
-	public R3.ReactiveProperty<int> EndlessHudTier { get; set; }
-
-	public R3.ReactiveProperty<int> EndlessHudDay { get; set; }
-
-	public R3.ReactiveProperty<int> EndlessHudState { get; set; }
-
-	public R3.ReactiveProperty<int> EndlessHudP1 { get; set; }
-
-	public R3.ReactiveProperty<int> EndlessHudP2 { get; set; }
-
-	public R3.ReactiveProperty<int> CrisisForecastId { get; set; }
-
-	public R3.ReactiveProperty<string> CrisisForecastName { get; set; }
-
-	public R3.ReactiveProperty<int> CrisisForecastRemainMinutes { get; set; }
-
-	public R3.ReactiveProperty<int> CrisisForecastStyle { get; set; }
-
-	/// <summary>
-	/// Same rule as ItemFlySeq: a banner that repeats the previous type, parameters and text
-	/// notifies nobody unless this counter moves.
-	/// </summary>
-	public R3.ReactiveProperty<int> EndlessBannerSeq { get; set; }
-
-	public R3.ReactiveProperty<int> EndlessBannerType { get; set; }
-
-	public R3.ReactiveProperty<int> EndlessBannerP1 { get; set; }
-
-	public R3.ReactiveProperty<int> EndlessBannerP2 { get; set; }
-
-	public R3.ReactiveProperty<string> EndlessBannerText { get; set; }
-
-	/// <summary>
-	/// R3's ReactiveProperty only notifies when the new value differs from the current one. Two
-	/// identical flights, with the same config id, icon and start rect, therefore reach subscribers
-	/// only if this counter changes between them. If subscribers read the other ItemFly values on
-	/// this signal, set those first and bump this counter last.
-	/// </summary>
-	public R3.ReactiveProperty<int> ItemFlySeq { get; set; }
-
-	public R3.ReactiveProperty<int> ItemFlyConfigId { get; set; }
-
-	public R3.ReactiveProperty<string> ItemFlyIconUrl { get; set; }
-
-	public R3.ReactiveProperty<float> ItemFlyStartX { get; set; }
-
-	public R3.ReactiveProperty<float> ItemFlyStartY { get; set; }
-
-	public R3.ReactiveProperty<float> ItemFlyStartW { get; set; }
-
-	public R3.ReactiveProperty<float> ItemFlyStartH { get; set; }
-
-	public Action<string> Btn_SpeedChange { get => _Btn_SpeedChange; set => _Btn_SpeedChange = value; }
-
 	public Action<string> Btn_GameCountTips { get => _Btn_GameCountTips; set => _Btn_GameCountTips = value; }
-
-	/// <summary>
-	/// Replacing the list through this setter raises no notification. Anyone already holding the
-	/// old instance keeps seeing the old contents.
-	/// </summary>
-	public ObservableCollections.ObservableList<Data_CoreUI1.AttrItem> AttrList { get; set; }
-
-	public Action<string> Btn_BuffTips { get => _Btn_BuffTips; set => _Btn_BuffTips = value; }
-
-	public R3.ReactiveProperty<int> BuffTipBuffId { get; set; }
-
-	public R3.ReactiveProperty<string> BuffTipDesc { get; set; }
-
-	public R3.ReactiveProperty<int> BuffTipTimeMode { get; set; }
-
-	public R3.ReactiveProperty<float> BuffTipRemainSeconds { get; set; }
-
-	public R3.ReactiveProperty<bool> ActionIsActive { get; set; }
-
-	public R3.ReactiveProperty<string> ActionIcon { get; set; }
-
-	public R3.ReactiveProperty<string> ActionName { get; set; }
-
-	public R3.ReactiveProperty<bool> ActionIsCancellable { get; set; }
-
-	public R3.ReactiveProperty<bool> ActionIsAiDriven { get; set; }
-
-	public R3.ReactiveProperty<float> ActionProgressPercent { get; set; }
-
-	public R3.ReactiveProperty<float> ActionProgressDurationMs { get; set; }
-
-	public R3.ReactiveProperty<bool> ActionShowProgress { get; set; }
-
-	public R3.ReactiveProperty<long> ActionParentId { get; set; }
 
 	/// <summary>
 	/// Notification compares whole strings. Re-serializing an unchanged queue into an equal string
@@ -268,21 +41,11 @@ public partial class State_Web_CoreUI1 : BaseReduxState
 	/// </summary>
 	public R3.ReactiveProperty<string> ActionQueueJson { get; set; }
 
-	public R3.ReactiveProperty<bool> ActionShowIcon { get; set; }
-
 	/// <summary>
 	/// A HashSet, so adding an id that is already present is a no-op and returns false. As a plain
 	/// collection, its changes notify nobody, and it is null until assigned.
 	/// </summary>
 	public HashSet<long> ParentIdCache { get; set; }
-
-	public int EventConfigID { get; set; }
-
-	public string Context { get; set; }
-
-	public R3.ReactiveProperty<bool> BtnBagActive { get; set; }
-
-	public R3.ReactiveProperty<bool> BtnPhoneActive { get; set; }
 
 	public R3.ReactiveProperty<int> PhoneNormalUnread { get; set; }
 
@@ -308,11 +71,7 @@ public partial class State_Web_CoreUI1 : BaseReduxState
 
 	public R3.ReactiveProperty<bool> IsDemoTwo { get; set; }
 
-	public R3.ReactiveProperty<bool> IsEndless { get; set; }
-
 	public R3.ReactiveProperty<bool> IsPureEndless { get; set; }
-
-	public ObservableCollections.ObservableList<Data_CoreUI1.PoorAppetiteSlot> PoorAppetiteSlots { get; set; }
 
 	public R3.ReactiveProperty<bool> WishIsShow { get; set; }
 
@@ -332,8 +91,6 @@ public partial class State_Web_CoreUI1 : BaseReduxState
 
 	public Action<string> Btn_WishTips { get => _Btn_WishTips; set => _Btn_WishTips = value; }
 
-	public Action<string> Btn_Bag { get => _Btn_Bag; set => _Btn_Bag = value; }
-
 	public Action<string> Btn_Phone { get => _Btn_Phone; set => _Btn_Phone = value; }
 
 	public Action<string> Btn_SurvivalLog { get => _Btn_SurvivalLog; set => _Btn_SurvivalLog = value; }
@@ -344,74 +101,13 @@ public partial class State_Web_CoreUI1 : BaseReduxState
 
 	public Action<string> Btn_CancelAction { get => _Btn_CancelAction; set => _Btn_CancelAction = value; }
 
-	public R3.ReactiveProperty<bool> EventTipsActive { get; set; }
-
 	public ObservableCollections.ObservableList<Data_CoreUI1.EventTip> EventTipsList { get; set; }
 
 	public ObservableCollections.ObservableList<Data_CoreUI1.EventChild> EventChildList { get; set; }
 
-	public R3.ReactiveProperty<bool> EventStatesActive { get; set; }
-
 	public ObservableCollections.ObservableList<Data_CoreUI1.EventState> EventStatesList { get; set; }
 
-	public R3.ReactiveProperty<bool> MaturePlantsActive { get; set; }
-
-	public ObservableCollections.ObservableList<Data_CoreUI1.MaturePlant> MaturePlantsList { get; set; }
-
-	public R3.ReactiveProperty<string> MatureCardIconUrl { get; set; }
-
-	public R3.ReactiveProperty<bool> TrapsActive { get; set; }
-
-	public ObservableCollections.ObservableList<Data_CoreUI1.Trap> TrapsList { get; set; }
-
-	public R3.ReactiveProperty<bool> SearchActive { get; set; }
-
-	/// <summary>
-	/// Same string-equality rule as ActionQueueJson.
-	/// </summary>
-	public R3.ReactiveProperty<string> SearchOptionsJson { get; set; }
-
-	public R3.ReactiveProperty<string> SearchSelectedKey { get; set; }
-
-	public R3.ReactiveProperty<string> SearchSelectedName { get; set; }
-
-	public R3.ReactiveProperty<string> SearchSelectedIcon { get; set; }
-
-	public R3.ReactiveProperty<int> SearchHitTotal { get; set; }
-
-	public R3.ReactiveProperty<int> SearchHitContainers { get; set; }
-
-	/// <summary>
-	/// Plain dictionary, null until assigned, and its changes notify nobody. Reading an absent
-	/// floor key through the indexer throws KeyNotFoundException, while TryGetValue returns false.
-	/// </summary>
-	public Dictionary<int, int> SearchFloorHits { get; set; }
-
-	public Action<string> Btn_SearchSelect { get => _Btn_SearchSelect; set => _Btn_SearchSelect = value; }
-
-	public Action<string> Btn_SearchRequestOptions { get => _Btn_SearchRequestOptions; set => _Btn_SearchRequestOptions = value; }
-
-	public Action<string> Btn_EventClick { get => _Btn_EventClick; set => _Btn_EventClick = value; }
-
-	public Action<string> Btn_EventChildClick { get => _Btn_EventChildClick; set => _Btn_EventChildClick = value; }
-
-	public Action<string> Btn_EventStateClick { get => _Btn_EventStateClick; set => _Btn_EventStateClick = value; }
-
-	public Action<string> Btn_PlantMatureClick { get => _Btn_PlantMatureClick; set => _Btn_PlantMatureClick = value; }
-
-	public Action<string> Btn_TrapClick { get => _Btn_TrapClick; set => _Btn_TrapClick = value; }
-
-	public Action<string> Btn_FocusPowerFacility { get => _Btn_FocusPowerFacility; set => _Btn_FocusPowerFacility = value; }
-
-	public R3.ReactiveProperty<bool> ReleasableBuffContainerActive { get; set; }
-
-	public ObservableCollections.ObservableList<Data_CoreUI1.ReleasableBuffItem> ReleasableBuffs { get; set; }
-
-	public R3.ReactiveProperty<bool> GuideShow { get; set; }
-
 	public R3.ReactiveProperty<bool> ControlGuideShow { get; set; }
-
-	public ObservableCollections.ObservableList<Data_CoreUI1.GuideItem> GuideList { get; set; }
 
 	public R3.ReactiveProperty<int> PlanGuideSeq { get; set; }
 
@@ -429,8 +125,6 @@ public partial class State_Web_CoreUI1 : BaseReduxState
 
 	public R3.ReactiveProperty<string> NeighborRescueTierName { get; set; }
 
-	public ObservableCollections.ObservableList<Data_CoreUI1.NeighborRescueWishItem> NeighborRescueWishList { get; set; }
-
 	/// <summary>
 	/// A second gain of the same size, for example 1 then 1, leaves AffinityHeartsDelta unchanged
 	/// and silent, so this counter has to change for the repeat to reach subscribers.
@@ -438,12 +132,6 @@ public partial class State_Web_CoreUI1 : BaseReduxState
 	public R3.ReactiveProperty<int> AffinityHeartsSeq { get; set; }
 
 	public R3.ReactiveProperty<int> AffinityHeartsDelta { get; set; }
-
-	/// <summary>
-	/// Two toasts in a row with the same title, name, sub text and picture raise no change on those
-	/// values, so this counter is what signals the second one.
-	/// </summary>
-	public R3.ReactiveProperty<int> UnlockToastSeq { get; set; }
 
 	public R3.ReactiveProperty<string> UnlockToastTitle { get; set; }
 
@@ -453,12 +141,6 @@ public partial class State_Web_CoreUI1 : BaseReduxState
 
 	public R3.ReactiveProperty<string> UnlockToastPic { get; set; }
 
-	/// <summary>
-	/// Same as UnlockToastSeq: repeating the previous function id and texts notifies nothing
-	/// without a new value here.
-	/// </summary>
-	public R3.ReactiveProperty<int> SystemUnlockSeq { get; set; }
-
 	public R3.ReactiveProperty<int> SystemUnlockFuncId { get; set; }
 
 	public R3.ReactiveProperty<string> SystemUnlockCap { get; set; }
@@ -467,82 +149,9 @@ public partial class State_Web_CoreUI1 : BaseReduxState
 
 	public R3.ReactiveProperty<string> SystemUnlockSub { get; set; }
 
-	public R3.ReactiveProperty<bool> WarehouseRescueShow { get; set; }
-
-	public R3.ReactiveProperty<int> WarehouseRescueCurrent { get; set; }
-
-	public R3.ReactiveProperty<int> WarehouseRescueMax { get; set; }
-
-	public Action<string> Btn_ReleasableBuffClick { get => _Btn_ReleasableBuffClick; set => _Btn_ReleasableBuffClick = value; }
-
-	public R3.ReactiveProperty<bool> ExploreShow { get; set; }
-
-	public R3.ReactiveProperty<float> ExposureRatio { get; set; }
-
-	public R3.ReactiveProperty<int> ExposureAlarmLevel { get; set; }
-
-	public R3.ReactiveProperty<bool> ShowExploreGuide { get; set; }
-
-	public R3.ReactiveProperty<bool> FlashlightOn { get; set; }
-
-	public R3.ReactiveProperty<string> ExploreMapTitle { get; set; }
-
-	/// <summary>
-	/// Entering a map whose title equals the current ExploreMapTitle raises no change on it, so
-	/// this counter carries the repeat.
-	/// </summary>
-	public R3.ReactiveProperty<int> ExploreMapTitleSeq { get; set; }
-
-	public R3.ReactiveProperty<float> TimeScaleValue { get; set; }
-
-	public Action<string> Btn_ZombieSiegeClick { get => _Btn_ZombieSiegeClick; set => _Btn_ZombieSiegeClick = value; }
-
-	public Action<string> Btn_PlanMode { get => _Btn_PlanMode; set => _Btn_PlanMode = value; }
-
-	public Action<string> Btn_ExploreBack { get => _Btn_ExploreBack; set => _Btn_ExploreBack = value; }
-
-	public Action<string> Btn_CloseExploreGuide { get => _Btn_CloseExploreGuide; set => _Btn_CloseExploreGuide = value; }
-
-	public Action<string> Btn_ToggleFlashlight { get => _Btn_ToggleFlashlight; set => _Btn_ToggleFlashlight = value; }
-
-	public Action<string> Btn_FlashlightFocus { get => _Btn_FlashlightFocus; set => _Btn_FlashlightFocus = value; }
-
-	/// <summary>
-	/// Plain flag with no notification on change. It starts false until assigned.
-	/// </summary>
-	public bool PlantOverviewUnlocked { get; set; }
-
-	public bool TrapPanelUnlocked { get; set; }
-
-	/// <summary>
-	/// Plain int that starts at 0 until assigned. Changing it notifies nobody, unlike
-	/// FloorHighlight and FloorRoleFloor.
-	/// </summary>
-	public int FloorHomeMapId { get; set; }
-
-	public bool FloorB1Unlocked { get; set; }
-
-	public bool FloorF2Unlocked { get; set; }
-
-	public R3.ReactiveProperty<bool> FloorShow { get; set; }
-
-	/// <summary>
-	/// Same string-equality rule as ActionQueueJson.
-	/// </summary>
-	public R3.ReactiveProperty<string> FloorButtonsJson { get; set; }
-
-	public R3.ReactiveProperty<int> FloorHighlight { get; set; }
-
 	public R3.ReactiveProperty<int> FloorRoleFloor { get; set; }
 
-	public Action<string> Btn_FloorSwitch { get => _Btn_FloorSwitch; set => _Btn_FloorSwitch = value; }
-
 	public Action<string> Btn_PowerItemHover { get => _Btn_PowerItemHover; set => _Btn_PowerItemHover = value; }
-
-	/// <summary>
-	/// Same string-equality rule as ActionQueueJson.
-	/// </summary>
-	public R3.ReactiveProperty<string> RecommendChipsJson { get; set; }
 
 	public Action<string> Btn_RecommendChipClick { get => _Btn_RecommendChipClick; set => _Btn_RecommendChipClick = value; }
 }

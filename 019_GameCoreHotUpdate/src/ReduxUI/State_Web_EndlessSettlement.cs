@@ -1,5 +1,4 @@
 using System;
-using GameCore.ReduxUIEngine;
 using Il2CppInterop.Runtime;
 
 namespace GameCore.HotUpdate.ReduxUI

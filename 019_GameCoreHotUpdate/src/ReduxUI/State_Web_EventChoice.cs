@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using GameCore.ReduxTool;
-using GameCore.ReduxTool.Interface;
 using ObservableCollections;
 using R3;
 

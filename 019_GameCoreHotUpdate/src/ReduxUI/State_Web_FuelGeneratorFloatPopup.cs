@@ -1,10 +1,7 @@
 using Cysharp.Threading.Tasks;
 using GameCore.HotUpdate;
-using GameCore.HotUpdate.Audio;
 using ObservableCollections;
 using R3;
-using R3.Triggers;
-using Thirdparty.R3.TriggerForV3;
 using UnityEngine;
 using UnityEngine.UI;
 

@@ -1,4 +1,3 @@
-using GameCore.HotUpdate.MemoryPack.Formatters;
 using MemoryPack;
 using R3;
 using System.Buffers;
@@ -14,16 +13,5 @@ public partial class State_Web_FurnitureDetail : BaseReduxState
     /// notifies the others.
     /// </summary>
     public unsafe ReactiveProperty<int> CapacityH {get;set;}
-    public unsafe ReactiveProperty<int> WeightMax {get;set;}
-    public unsafe ReactiveProperty<float> BatteryCapacity {get;set;}
-    public unsafe ReactiveProperty<string> CookType {get;set;}
-    public unsafe ReactiveProperty<int> MaxIngredient {get;set;}
-    public unsafe ReactiveProperty<int> MaxSeasoning {get;set;}
-    public unsafe ReactiveProperty<int> FuelSlotCount {get;set;}
-    public unsafe ReactiveProperty<float> FuelConsume {get;set;}
-    public unsafe ReactiveProperty<int> PowerConsume {get;set;}
-    public unsafe ReactiveProperty<float> CookSpeed {get;set;}
-    public unsafe ReactiveProperty<int> QualityBonus {get;set;}
-    public unsafe ReactiveProperty<string> GenType {get;set;}
 
 }// class-end

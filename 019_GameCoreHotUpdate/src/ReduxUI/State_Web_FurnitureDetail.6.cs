@@ -59,16 +59,5 @@ namespace GameCore.HotUpdate.ReduxUI
         /// 购买售罄
         /// </summary>
         public ReactiveProperty<bool> SoldOut { get; set; }
-
-        /// <summary>
-        /// The string argument passes through to the handler unchanged; a null handler must be
-        /// checked before invoking.
-        /// </summary>
-        public Action<string> Btn_Buy { get; set; }
-
-        /// <summary>
-        /// 关闭详情
-        /// </summary>
-        public Action<string> Btn_Close { get; set; }
     }
 }

@@ -22,13 +22,5 @@ namespace GameCore.HotUpdate.ReduxUI
 
         /// <summary>已售罄标记</summary>
         public ReactiveProperty<bool> _SoldOut { get; set; }
-
-        // === 回调 ===
-        public Action<string> _Btn_Buy;
-        /// <summary>
-        /// Button callbacks receive a string argument; both are plain fields and stay null until
-        /// assigned, so invoke them with a null check.
-        /// </summary>
-        public Action<string> _Btn_Close;
     }
 }

@@ -17,7 +17,7 @@ namespace GameCore.HotUpdate.ReduxUI
     /// all live on this one type, so a given piece of furniture may leave the groups that do not
     /// apply to it unset.
     /// </summary>
-    public class State_Web_FurnitureDetail : BaseReduxState
+    public partial class State_Web_FurnitureDetail : BaseReduxState
     {
         /// <summary>
         /// Backing field for Btn_Buy. It starts null, and since the property hands back this same
@@ -31,71 +31,6 @@ namespace GameCore.HotUpdate.ReduxUI
         /// so an unguarded Invoke from the close button throws NullReferenceException.
         /// </summary>
         private Action<string> _Btn_Close;
-
-        /// <summary>
-        /// 家具配置ID
-        /// </summary>
-        public int ConfigId { get; set; }
-
-        /// <summary>
-        /// 商店实例ID
-        /// </summary>
-        public long ShopInstanceId { get; set; }
-
-        /// <summary>
-        /// 家具类型
-        /// </summary>
-        public ReactiveProperty<string> FurnitureType { get; set; }
-
-        /// <summary>
-        /// 家具配置ID
-        /// </summary>
-        public ReactiveProperty<int> FurnitureConfigId { get; set; }
-
-        /// <summary>
-        /// 名称
-        /// </summary>
-        public ReactiveProperty<string> Name { get; set; }
-
-        /// <summary>
-        /// 图标
-        /// </summary>
-        public ReactiveProperty<string> Icon { get; set; }
-
-        /// <summary>
-        /// 价格
-        /// </summary>
-        public ReactiveProperty<int> Price { get; set; }
-
-        /// <summary>
-        /// 安装槽位
-        /// </summary>
-        public ReactiveProperty<string> SlotName { get; set; }
-
-        /// <summary>
-        /// 安装时间
-        /// </summary>
-        public ReactiveProperty<string> InstallTime { get; set; }
-
-        /// <summary>
-        /// 描述
-        /// </summary>
-        public ReactiveProperty<string> Description { get; set; }
-
-        /// <summary>
-        /// 回复系数
-        /// </summary>
-        public ReactiveProperty<float> RestoreCoeff { get; set; }
-
-        /// <summary>
-        /// 储物格宽度
-        /// </summary>
-        public ReactiveProperty<int> CapacityW { get; set; }
-
-        /// <summary>
-        /// 储物格高度
-        /// </summary>
-        public ReactiveProperty<int> CapacityH { get; set; }
 
         /// <summary>
         /// 重量上限
@@ -153,19 +88,9 @@ namespace GameCore.HotUpdate.ReduxUI
         public ReactiveProperty<string> GenType { get; set; }
 
         /// <summary>
-        /// 持续发电功率
-        /// </summary>
-        public ReactiveProperty<float> ContinuousPower { get; set; }
-
-        /// <summary>
         /// 一次性发电功率
         /// </summary>
         public ReactiveProperty<float> OneshotPower { get; set; }
-
-        /// <summary>
-        /// 设施占用空间
-        /// </summary>
-        public ReactiveProperty<int> FacilitySpace { get; set; }
 
         /// <summary>
         /// 光照系数
@@ -211,21 +136,6 @@ namespace GameCore.HotUpdate.ReduxUI
         /// 可购买
         /// </summary>
         public ReactiveProperty<bool> CanBuy { get; set; }
-
-        /// <summary>
-        /// 初阶段封闭
-        /// </summary>
-        public ReactiveProperty<bool> DemoTwoBlocked { get; set; }
-
-        /// <summary>
-        /// 已售罄
-        /// </summary>
-        public ReactiveProperty<bool> SoldOut { get; set; }
-
-        /// <summary>
-        /// 方法: Buy
-        /// </summary>
-        public Action<string> Btn_Buy { get => _Btn_Buy; set => _Btn_Buy = value; }
 
         /// <summary>
         /// 方法: Close

@@ -1,10 +1,6 @@
 using System;
 using GameCore.HotUpdate;
-using GameCore.HotUpdate.Redux.Sptate;
-using GameCore.HotUpdate.Redux.UIReducer;
-using GameCore.HotUpdate.Redux.UIState;
 using R3;
-using Sayaka;
 
 namespace GameCore.HotUpdate.ReduxUI
 {

@@ -6,20 +6,10 @@ using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.Rendering;
 using UnityEngine.Events;
-using RuntimeUnitySDK.Runtime.CoreSystem.Extension;
-using RuntimeUnitySDK.Runtime.CoreSystem;
-using RuntimeUnitySDK.Runtime.CoreProvider;
-using RuntimeUnitySDK.Runtime.CoreProvider.ConfigSystem;
-using RuntimeUnitySDK.Runtime.UIFramework;
-using RuntimeUnitySDK.Runtime.UIFramework.Effect;
 using Cysharp.Threading.Tasks;
 using Object = UnityEngine.Object;
 using GameCore.HotUpdate;
-using GameCore.HotUpdate.Popup;
 using GameCore.HotUpdate.ReduxUI;
-using GameCore.HotUpdate.UIAnimationPlayer;
-using RuntimeUnitySDK.Runtime.UIFramework.Dependency;
-using GameCore.HotUpdate.BulletinMessage;
 
 namespace GameCore.HotUpdate.ReduxUI
 {
@@ -27,7 +17,7 @@ namespace GameCore.HotUpdate.ReduxUI
 	/// Redux state for the item detail popup: each ReactiveProperty lets bound views react when its
 	/// value is replaced, and the Action members are the button handlers the popup invokes.
 	/// </summary>
-	public class State_Web_ItemDetailPopup : BaseReduxState
+	public partial class State_Web_ItemDetailPopup : BaseReduxState
 	{
 		/// <summary>
 		/// Every property has a public setter and no initializer, so each stays null until assigned
@@ -42,10 +32,6 @@ namespace GameCore.HotUpdate.ReduxUI
 		public ReactiveProperty<String> _UseBtnLabel_k__BackingField { get; set; }
 		public ReactiveProperty<Boolean> _ShowSeeDetails_k__BackingField { get; set; }
 		public ReactiveProperty<Boolean> _DemoLocked_k__BackingField { get; set; }
-		/// <summary>
-		/// Each button handler takes one String argument; a null handler is not guarded here.
-		/// </summary>
-		public Action<String> _Btn_Use { get; set; }
 		public Action<String> _Btn_Close { get; set; }
 		public Action<String> _Btn_Buy { get; set; }
 		public Action<String> _Btn_SeeDetails { get; set; }

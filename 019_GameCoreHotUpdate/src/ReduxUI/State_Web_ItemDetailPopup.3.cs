@@ -1,6 +1,5 @@
 using System;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;

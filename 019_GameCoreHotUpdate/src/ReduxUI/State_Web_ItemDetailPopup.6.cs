@@ -2,7 +2,6 @@ using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.Runtime;
 using R3;
 using System;
@@ -28,7 +27,7 @@ public partial class State_Web_ItemDetailPopup : BaseReduxState
             // The getter takes no arguments, so a null argument array is passed to the runtime
             // invoke.
             IntPtr* intPtr = null;
-            System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)State_Web_ItemDetailPopup.NativeMethodInfoPtr_get_AttributeText_Public_get_ReactiveProperty_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+            System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)State_Web_ItemDetailPopup.NativeMethodInfoPtr_get_AttributeText_Public_get_ReactiveProperty_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
             // zero receives any exception raised on the native side. It must be checked before ptr
             // is used, because ptr is not meaningful when the call threw.
             Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -52,7 +51,7 @@ public partial class State_Web_ItemDetailPopup : BaseReduxState
             *intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
             // The returned pointer is ignored because the native setter returns nothing. Only the
             // exception slot matters.
-            System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)State_Web_ItemDetailPopup.NativeMethodInfoPtr_set_AttributeText_Public_set_Void_ReactiveProperty_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+            System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)State_Web_ItemDetailPopup.NativeMethodInfoPtr_set_AttributeText_Public_set_Void_ReactiveProperty_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
     }
@@ -69,7 +68,7 @@ public partial class State_Web_ItemDetailPopup : BaseReduxState
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr zero = default(IntPtr);
             IntPtr* intPtr = null;
-            System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)State_Web_ItemDetailPopup.NativeMethodInfoPtr_get_TipsText_Public_get_ReactiveProperty_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+            System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)State_Web_ItemDetailPopup.NativeMethodInfoPtr_get_TipsText_Public_get_ReactiveProperty_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
             // Native exceptions surface here as managed throws, before the result is read.
             Il2CppException.RaiseExceptionIfNecessary(zero);
             nint num = ptr;
@@ -86,7 +85,7 @@ public partial class State_Web_ItemDetailPopup : BaseReduxState
             // zero. So assigning null clears the native field instead of throwing.
             IntPtr* intPtr = stackalloc IntPtr[1];
             *intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-            System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)State_Web_ItemDetailPopup.NativeMethodInfoPtr_set_TipsText_Public_set_Void_ReactiveProperty_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+            System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)State_Web_ItemDetailPopup.NativeMethodInfoPtr_set_TipsText_Public_set_Void_ReactiveProperty_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
     }
@@ -103,7 +102,7 @@ public partial class State_Web_ItemDetailPopup : BaseReduxState
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr zero = default(IntPtr);
             IntPtr* intPtr = null;
-            System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)State_Web_ItemDetailPopup.NativeMethodInfoPtr_get_Energy_Public_get_ReactiveProperty_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+            System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)State_Web_ItemDetailPopup.NativeMethodInfoPtr_get_Energy_Public_get_ReactiveProperty_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
             // Checked before reading ptr, as in every accessor here.
             Il2CppException.RaiseExceptionIfNecessary(zero);
             nint num = ptr;
@@ -119,7 +118,7 @@ public partial class State_Web_ItemDetailPopup : BaseReduxState
             // Passing null stores zero in the native field.
             IntPtr* intPtr = stackalloc IntPtr[1];
             *intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-            System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)State_Web_ItemDetailPopup.NativeMethodInfoPtr_set_Energy_Public_set_Void_ReactiveProperty_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+            System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)State_Web_ItemDetailPopup.NativeMethodInfoPtr_set_Energy_Public_set_Void_ReactiveProperty_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
     }
@@ -138,7 +137,7 @@ public partial class State_Web_ItemDetailPopup : BaseReduxState
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr zero = default(IntPtr);
             IntPtr* intPtr = null;
-            System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)State_Web_ItemDetailPopup.NativeMethodInfoPtr_get_Satiety_Public_get_ReactiveProperty_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+            System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)State_Web_ItemDetailPopup.NativeMethodInfoPtr_get_Satiety_Public_get_ReactiveProperty_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
             // Checked before reading ptr.
             Il2CppException.RaiseExceptionIfNecessary(zero);
             nint num = ptr;
@@ -154,7 +153,7 @@ public partial class State_Web_ItemDetailPopup : BaseReduxState
             // Passing null stores zero in the native field.
             IntPtr* intPtr = stackalloc IntPtr[1];
             *intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-            System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)State_Web_ItemDetailPopup.NativeMethodInfoPtr_set_Satiety_Public_set_Void_ReactiveProperty_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+            System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)State_Web_ItemDetailPopup.NativeMethodInfoPtr_set_Satiety_Public_set_Void_ReactiveProperty_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
     }
@@ -170,7 +169,7 @@ public partial class State_Web_ItemDetailPopup : BaseReduxState
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr zero = default(IntPtr);
             IntPtr* intPtr = null;
-            System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)State_Web_ItemDetailPopup.NativeMethodInfoPtr_get_Health_Public_get_ReactiveProperty_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+            System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)State_Web_ItemDetailPopup.NativeMethodInfoPtr_get_Health_Public_get_ReactiveProperty_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
             // Checked before reading ptr.
             Il2CppException.RaiseExceptionIfNecessary(zero);
             nint num = ptr;
@@ -185,7 +184,7 @@ public partial class State_Web_ItemDetailPopup : BaseReduxState
             IntPtr zero = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[1];
             *intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-            System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)State_Web_ItemDetailPopup.NativeMethodInfoPtr_set_Health_Public_set_Void_ReactiveProperty_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+            System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)State_Web_ItemDetailPopup.NativeMethodInfoPtr_set_Health_Public_set_Void_ReactiveProperty_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
     }
@@ -201,7 +200,7 @@ public partial class State_Web_ItemDetailPopup : BaseReduxState
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr zero = default(IntPtr);
             IntPtr* intPtr = null;
-            System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)State_Web_ItemDetailPopup.NativeMethodInfoPtr_get_Life_Public_get_ReactiveProperty_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+            System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)State_Web_ItemDetailPopup.NativeMethodInfoPtr_get_Life_Public_get_ReactiveProperty_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
             // Checked before reading ptr.
             Il2CppException.RaiseExceptionIfNecessary(zero);
             nint num = ptr;
@@ -216,7 +215,7 @@ public partial class State_Web_ItemDetailPopup : BaseReduxState
             IntPtr zero = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[1];
             *intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-            System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)State_Web_ItemDetailPopup.NativeMethodInfoPtr_set_Life_Public_set_Void_ReactiveProperty_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+            System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)State_Web_ItemDetailPopup.NativeMethodInfoPtr_set_Life_Public_set_Void_ReactiveProperty_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
     }
@@ -232,7 +231,7 @@ public partial class State_Web_ItemDetailPopup : BaseReduxState
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr zero = default(IntPtr);
             IntPtr* intPtr = null;
-            System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)State_Web_ItemDetailPopup.NativeMethodInfoPtr_get_Mood_Public_get_ReactiveProperty_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+            System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)State_Web_ItemDetailPopup.NativeMethodInfoPtr_get_Mood_Public_get_ReactiveProperty_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
             // Checked before reading ptr.
             Il2CppException.RaiseExceptionIfNecessary(zero);
             nint num = ptr;
@@ -247,7 +246,7 @@ public partial class State_Web_ItemDetailPopup : BaseReduxState
             IntPtr zero = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[1];
             *intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-            System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)State_Web_ItemDetailPopup.NativeMethodInfoPtr_set_Mood_Public_set_Void_ReactiveProperty_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+            System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)State_Web_ItemDetailPopup.NativeMethodInfoPtr_set_Mood_Public_set_Void_ReactiveProperty_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
     }
@@ -264,7 +263,7 @@ public partial class State_Web_ItemDetailPopup : BaseReduxState
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr zero = default(IntPtr);
             IntPtr* intPtr = null;
-            System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)State_Web_ItemDetailPopup.NativeMethodInfoPtr_get_ColdResist_Public_get_ReactiveProperty_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+            System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)State_Web_ItemDetailPopup.NativeMethodInfoPtr_get_ColdResist_Public_get_ReactiveProperty_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
             // Checked before reading ptr.
             Il2CppException.RaiseExceptionIfNecessary(zero);
             nint num = ptr;
@@ -279,7 +278,7 @@ public partial class State_Web_ItemDetailPopup : BaseReduxState
             IntPtr zero = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[1];
             *intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-            System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)State_Web_ItemDetailPopup.NativeMethodInfoPtr_set_ColdResist_Public_set_Void_ReactiveProperty_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+            System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)State_Web_ItemDetailPopup.NativeMethodInfoPtr_set_ColdResist_Public_set_Void_ReactiveProperty_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
     }
@@ -295,7 +294,7 @@ public partial class State_Web_ItemDetailPopup : BaseReduxState
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr zero = default(IntPtr);
             IntPtr* intPtr = null;
-            System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)State_Web_ItemDetailPopup.NativeMethodInfoPtr_get_LightReq_Public_get_ReactiveProperty_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+            System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)State_Web_ItemDetailPopup.NativeMethodInfoPtr_get_LightReq_Public_get_ReactiveProperty_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
             // Checked before reading ptr.
             Il2CppException.RaiseExceptionIfNecessary(zero);
             nint num = ptr;
@@ -310,7 +309,7 @@ public partial class State_Web_ItemDetailPopup : BaseReduxState
             IntPtr zero = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[1];
             *intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-            System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)State_Web_ItemDetailPopup.NativeMethodInfoPtr_set_LightReq_Public_set_Void_ReactiveProperty_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+            System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)State_Web_ItemDetailPopup.NativeMethodInfoPtr_set_LightReq_Public_set_Void_ReactiveProperty_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
     }
@@ -327,7 +326,7 @@ public partial class State_Web_ItemDetailPopup : BaseReduxState
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr zero = default(IntPtr);
             IntPtr* intPtr = null;
-            System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)State_Web_ItemDetailPopup.NativeMethodInfoPtr_get_PlantSize_Public_get_ReactiveProperty_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+            System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)State_Web_ItemDetailPopup.NativeMethodInfoPtr_get_PlantSize_Public_get_ReactiveProperty_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
             // Checked before reading ptr.
             Il2CppException.RaiseExceptionIfNecessary(zero);
             nint num = ptr;
@@ -342,7 +341,7 @@ public partial class State_Web_ItemDetailPopup : BaseReduxState
             IntPtr zero = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[1];
             *intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-            System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)State_Web_ItemDetailPopup.NativeMethodInfoPtr_set_PlantSize_Public_set_Void_ReactiveProperty_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+            System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)State_Web_ItemDetailPopup.NativeMethodInfoPtr_set_PlantSize_Public_set_Void_ReactiveProperty_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
     }
@@ -358,7 +357,7 @@ public partial class State_Web_ItemDetailPopup : BaseReduxState
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr zero = default(IntPtr);
             IntPtr* intPtr = null;
-            System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)State_Web_ItemDetailPopup.NativeMethodInfoPtr_get_GrowthTime_Public_get_ReactiveProperty_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+            System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)State_Web_ItemDetailPopup.NativeMethodInfoPtr_get_GrowthTime_Public_get_ReactiveProperty_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
             // Checked before reading ptr.
             Il2CppException.RaiseExceptionIfNecessary(zero);
             nint num = ptr;
@@ -373,7 +372,7 @@ public partial class State_Web_ItemDetailPopup : BaseReduxState
             IntPtr zero = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[1];
             *intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-            System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)State_Web_ItemDetailPopup.NativeMethodInfoPtr_set_GrowthTime_Public_set_Void_ReactiveProperty_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+            System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)State_Web_ItemDetailPopup.NativeMethodInfoPtr_set_GrowthTime_Public_set_Void_ReactiveProperty_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
     }
@@ -389,7 +388,7 @@ public partial class State_Web_ItemDetailPopup : BaseReduxState
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr zero = default(IntPtr);
             IntPtr* intPtr = null;
-            System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)State_Web_ItemDetailPopup.NativeMethodInfoPtr_get_TrapDurability_Public_get_ReactiveProperty_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+            System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)State_Web_ItemDetailPopup.NativeMethodInfoPtr_get_TrapDurability_Public_get_ReactiveProperty_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
             // Checked before reading ptr.
             Il2CppException.RaiseExceptionIfNecessary(zero);
             nint num = ptr;
@@ -405,7 +404,7 @@ public partial class State_Web_ItemDetailPopup : BaseReduxState
             // Passing null stores zero in the native field.
             IntPtr* intPtr = stackalloc IntPtr[1];
             *intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-            System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)State_Web_ItemDetailPopup.NativeMethodInfoPtr_set_TrapDurability_Public_set_Void_ReactiveProperty_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+            System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)State_Web_ItemDetailPopup.NativeMethodInfoPtr_set_TrapDurability_Public_set_Void_ReactiveProperty_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
     }

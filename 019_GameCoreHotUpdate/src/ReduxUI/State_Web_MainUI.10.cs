@@ -1,5 +1,4 @@
 using R3;
-using UnityEngine.UIElements;
 using static GameCore.HotUpdate.ReduxUI.GeneratedData_MainUI;
 
 namespace GameCore.HotUpdate.ReduxUI {

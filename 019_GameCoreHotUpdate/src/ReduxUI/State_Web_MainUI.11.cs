@@ -1,18 +1,6 @@
 using System;
 using Cysharp.Threading.Tasks;
-using GameCore.HotUpdate.UI;
-using HotUpdate.Scripts.Config.ArrayConfig.GameIdConfig;
-using HotUpdate.Scripts.Config.ArrayConfig.StoryConfig;
-using HotUpdate.Scripts.Config.JsonConfig;
-using HotUpdate.Scripts.Tool.ReduxUITool.Attribute;
-using HotUpdate.Scripts.UI;
-using HotUpdate.Scripts.UI.Comp;
-using HotUpdate.Scripts.UI.Dictionary;
-using HotUpdate.Scripts.UI.UGUI;
-using MoreMountains.Feedbacks;
-using NUnit.Framework;
 using R3;
-using TMPro;
 using UnityEngine;
 using Action = Il2CppSystem.Action;
 using Object = Il2CppSystem.Object;

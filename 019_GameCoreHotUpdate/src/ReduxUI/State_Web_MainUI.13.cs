@@ -1,17 +1,13 @@
 using System;
-using FMODUnity;
-using FMOD.Studio;
 using GameCore;
 using Cysharp.Threading.Tasks;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
-using websocket.Model;
 using MemoryPack;
 using MemoryPack.Compression;
 using Newtonsoft.Json;
 using R3;
-using Vuplex.WebView;
 
 namespace GameCore.HotUpdate.ReduxUI
 {

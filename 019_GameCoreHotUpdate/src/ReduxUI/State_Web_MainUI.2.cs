@@ -1,7 +1,6 @@
 using System;
 using ObservableCollections;
 using R3;
-using Reflex.Attributes;
 
 namespace GameCore.HotUpdate.ReduxUI {
     /// <summary>
@@ -9,7 +8,7 @@ namespace GameCore.HotUpdate.ReduxUI {
     /// built by this class, so until injection runs each property is null. Nothing here creates,
     /// clears or disposes a value, so any use before injection throws a NullReferenceException.
     /// </summary>
-    public class State_Web_MainUI : BaseReduxState {
+    public partial class State_Web_MainUI : BaseReduxState {
         
         /// <summary>
         /// These backing fields hold the callbacks behind the Action&lt;string&gt; properties
@@ -20,115 +19,6 @@ namespace GameCore.HotUpdate.ReduxUI {
         private Action<string> _Btn_NewGame;
         private Action<string> _Btn_PureEndless;
         private Action<string> _Btn_LoadGame;
-        private Action<string> _Btn_Settings;
-        private Action<string> _Btn_Exit;
-        private Action<string> _Btn_Cart;
-        private Action<string> _Btn_Edit;
-        private Action<string> _Btn_QQ;
-        private Action<string> _Btn_Discord;
-        private Action<string> _Btn_LoadSave;
-        private Action<string> _Btn_OpenEndless;
-        private Action<string> _Btn_RebirthSave;
-        private Action<string> _Btn_DeleteSave;
-        private Action<string> _Btn_CloseSave;
-        private Action<string> _Btn_NewGameConfirm;
-        private Action<string> _Btn_CloseConfirm;
-        private Action<string> _Btn_CloseSettings;
-        private Action<string> _Btn_SelectChinese;
-        private Action<string> _Btn_SelectEnglish;
-        private Action<string> _Slider_BgVolume;
-        private Action<string> _Slider_ActionVolume;
-        private Action<string> _Btn_OpenAchievement;
-        private Action<string> _Btn_CloseAchievement;
-        private Action<string> _Select_WindowMode;
-        private Action<string> _Select_Resolution;
-        private Action<string> _Select_GraphicsQuality;
-        private Action<string> _Select_FrameRate;
-        private Action<string> _Select_FrameRateWarnOptOut;
-        private Action<string> _Select_PauseRenderFreeze;
-        
-        /// <summary>
-        /// True while the save-slot panel is open, alongside ListView_Save, which supplies the rows
-        /// it lists.
-        /// </summary>
-        [Inject]
-        public ReactiveProperty<bool> IsGameSaveShow {
-            get;
-            set;
-        }
-        
-        /// <summary>
-        /// Rows for the save panel. Subscribers track this observable list's add and remove events,
-        /// so changing items in place keeps existing bindings. Assigning a new list through the
-        /// setter leaves the old subscriptions watching the old list.
-        /// </summary>
-        [Inject]
-        public ObservableList<Data_Web_Save> ListView_Save {
-            get;
-            set;
-        }
-        
-        [Inject]
-        public ReactiveProperty<bool> HasLegacySaveNotice {
-            get;
-            set;
-        }
-        
-        [Inject]
-        public ReactiveProperty<string> Version {
-            get;
-            set;
-        }
-        
-        /// <summary>
-        /// ShowContinue and ShowReadSave are separate flags, so the view can show either, both or
-        /// neither of the two entry buttons.
-        /// </summary>
-        [Inject]
-        public ReactiveProperty<bool> ShowContinue {
-            get;
-            set;
-        }
-        
-        [Inject]
-        public ReactiveProperty<bool> ShowReadSave {
-            get;
-            set;
-        }
-        
-        [Inject]
-        public ReactiveProperty<bool> IsDemoTwo {
-            get;
-            set;
-        }
-        
-        [Inject]
-        public ReactiveProperty<string> ContinueSummary {
-            get;
-            set;
-        }
-        
-        [Inject]
-        public ReactiveProperty<string> FlavorText {
-            get;
-            set;
-        }
-        
-        /// <summary>
-        /// EndlessUnlocked is the lasting state, while EndlessJustUnlocked is a separate flag for
-        /// the moment it first becomes true. Setting one does not change the other.
-        /// </summary>
-        [Inject]
-        public ReactiveProperty<bool> EndlessUnlocked {
-            get;
-            set;
-        }
-        
-        [Inject]
-        public ReactiveProperty<bool> EndlessJustUnlocked {
-            get;
-            set;
-        }
         
         [Inject]
         public ReactiveProperty<bool> IsConfirmShow {
@@ -138,12 +28,6 @@ namespace GameCore.HotUpdate.ReduxUI {
         
         [Inject]
         public ReactiveProperty<bool> IsSettingsShow {
-            get;
-            set;
-        }
-        
-        [Inject]
-        public ReactiveProperty<bool> SettingsChineseSelected {
             get;
             set;
         }
@@ -181,12 +65,6 @@ namespace GameCore.HotUpdate.ReduxUI {
             set;
         }
         
-        [Inject]
-        public ReactiveProperty<string> SettingsResolutions {
-            get;
-            set;
-        }
-        
         /// <summary>
         /// Stored as an int, while Select_GraphicsQuality receives a string, so the handler
         /// converts between the two. SettingsGraphicsNeedRestart is a separate flag that this class
@@ -209,12 +87,6 @@ namespace GameCore.HotUpdate.ReduxUI {
         /// </summary>
         [Inject]
         public ReactiveProperty<int> SettingsFrameRate {
-            get;
-            set;
-        }
-        
-        [Inject]
-        public ReactiveProperty<bool> SettingsFrameRateWarnOptOut {
             get;
             set;
         }
@@ -315,130 +187,6 @@ namespace GameCore.HotUpdate.ReduxUI {
         }
         
         [Inject]
-        public Action<string> Btn_Settings {
-            get {
-                return _Btn_Settings;
-            }
-            set {
-                _Btn_Settings = value;
-            }
-        }
-        
-        [Inject]
-        public Action<string> Btn_Exit {
-            get {
-                return _Btn_Exit;
-            }
-            set {
-                _Btn_Exit = value;
-            }
-        }
-        
-        [Inject]
-        public Action<string> Btn_Cart {
-            get {
-                return _Btn_Cart;
-            }
-            set {
-                _Btn_Cart = value;
-            }
-        }
-        
-        [Inject]
-        public Action<string> Btn_Edit {
-            get {
-                return _Btn_Edit;
-            }
-            set {
-                _Btn_Edit = value;
-            }
-        }
-        
-        [Inject]
-        public Action<string> Btn_QQ {
-            get {
-                return _Btn_QQ;
-            }
-            set {
-                _Btn_QQ = value;
-            }
-        }
-        
-        [Inject]
-        public Action<string> Btn_Discord {
-            get {
-                return _Btn_Discord;
-            }
-            set {
-                _Btn_Discord = value;
-            }
-        }
-        
-        [Inject]
-        public Action<string> Btn_LoadSave {
-            get {
-                return _Btn_LoadSave;
-            }
-            set {
-                _Btn_LoadSave = value;
-            }
-        }
-        
-        [Inject]
-        public Action<string> Btn_OpenEndless {
-            get {
-                return _Btn_OpenEndless;
-            }
-            set {
-                _Btn_OpenEndless = value;
-            }
-        }
-        
-        [Inject]
-        public Action<string> Btn_RebirthSave {
-            get {
-                return _Btn_RebirthSave;
-            }
-            set {
-                _Btn_RebirthSave = value;
-            }
-        }
-        
-        [Inject]
-        public Action<string> Btn_DeleteSave {
-            get {
-                return _Btn_DeleteSave;
-            }
-            set {
-                _Btn_DeleteSave = value;
-            }
-        }
-        
-        [Inject]
-        public Action<string> Btn_CloseSave {
-            get {
-                return _Btn_CloseSave;
-            }
-            set {
-                _Btn_CloseSave = value;
-            }
-        }
-        
-        /// <summary>
-        /// Btn_NewGameConfirm and Btn_CloseConfirm are the two answers to the dialog tracked by
-        /// IsConfirmShow, which is set from outside rather than by these setters.
-        /// </summary>
-        [Inject]
-        public Action<string> Btn_NewGameConfirm {
-            get {
-                return _Btn_NewGameConfirm;
-            }
-            set {
-                _Btn_NewGameConfirm = value;
-            }
-        }
-        
-        [Inject]
         public Action<string> Btn_CloseConfirm {
             get {
                 return _Btn_CloseConfirm;
@@ -519,62 +267,12 @@ namespace GameCore.HotUpdate.ReduxUI {
         }
         
         [Inject]
-        public Action<string> Select_WindowMode {
-            get {
-                return _Select_WindowMode;
-            }
-            set {
-                _Select_WindowMode = value;
-            }
-        }
-        
-        [Inject]
         public Action<string> Select_Resolution {
             get {
                 return _Select_Resolution;
             }
             set {
                 _Select_Resolution = value;
-            }
-        }
-        
-        [Inject]
-        public Action<string> Select_GraphicsQuality {
-            get {
-                return _Select_GraphicsQuality;
-            }
-            set {
-                _Select_GraphicsQuality = value;
-            }
-        }
-        
-        [Inject]
-        public Action<string> Select_FrameRate {
-            get {
-                return _Select_FrameRate;
-            }
-            set {
-                _Select_FrameRate = value;
-            }
-        }
-        
-        [Inject]
-        public Action<string> Select_FrameRateWarnOptOut {
-            get {
-                return _Select_FrameRateWarnOptOut;
-            }
-            set {
-                _Select_FrameRateWarnOptOut = value;
-            }
-        }
-        
-        [Inject]
-        public Action<string> Select_PauseRenderFreeze {
-            get {
-                return _Select_PauseRenderFreeze;
-            }
-            set {
-                _Select_PauseRenderFreeze = value;
             }
         }
     }

@@ -8,14 +8,8 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using GameCore;
 using GameCore.HotUpdate;
-using GameCore.HotUpdate.Cat;
-using GameCore.HotUpdate.Data;
-using GameCore.HotUpdate.ReCat;
 using GameCore.HotUpdate.ReduxUI;
 using Cinemachine;
-using FMODUnity;
-using Il2CppSystem.Buffers;
-using Il2CppSystem.Numerics;
 using MemoryPack;
 using Newtonsoft.Json;
 using ObservableCollections;
@@ -237,7 +231,7 @@ public partial class State_Web_MainUI : BaseReduxState
 			IntPtr exc = default(IntPtr);
 			// The property getter runs inside the native runtime with no arguments; any native
 			// exception lands in exc instead of propagating directly.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Select_GraphicsQuality_Public_get_Action_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Select_GraphicsQuality_Public_get_Action_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			// Must run before the result is used, because when exc is set the returned pointer is
 			// not a valid result.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -269,7 +263,7 @@ public partial class State_Web_MainUI : BaseReduxState
 			// native side.
 			IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 			*ptr = (void*)value2;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Select_GraphicsQuality_Public_set_Void_Action_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Select_GraphicsQuality_Public_set_Void_Action_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 			// Rethrows on the managed side any exception the native setter raised.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
@@ -287,7 +281,7 @@ public partial class State_Web_MainUI : BaseReduxState
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Select_FrameRate_Public_get_Action_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Select_FrameRate_Public_get_Action_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr intPtr2 = intPtr;
 			global::Il2CppSystem.Action<string> result;
@@ -311,7 +305,7 @@ public partial class State_Web_MainUI : BaseReduxState
 			void** ptr = stackalloc void*[1];
 			IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 			*ptr = (void*)value2;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Select_FrameRate_Public_set_Void_Action_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Select_FrameRate_Public_set_Void_Action_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -328,7 +322,7 @@ public partial class State_Web_MainUI : BaseReduxState
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Select_FrameRateWarnOptOut_Public_get_Action_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Select_FrameRateWarnOptOut_Public_get_Action_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr intPtr2 = intPtr;
 			global::Il2CppSystem.Action<string> result;
@@ -352,7 +346,7 @@ public partial class State_Web_MainUI : BaseReduxState
 			void** ptr = stackalloc void*[1];
 			IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 			*ptr = (void*)value2;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Select_FrameRateWarnOptOut_Public_set_Void_Action_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Select_FrameRateWarnOptOut_Public_set_Void_Action_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -369,7 +363,7 @@ public partial class State_Web_MainUI : BaseReduxState
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Select_PauseRenderFreeze_Public_get_Action_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Select_PauseRenderFreeze_Public_get_Action_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr intPtr2 = intPtr;
 			global::Il2CppSystem.Action<string> result;
@@ -393,7 +387,7 @@ public partial class State_Web_MainUI : BaseReduxState
 			void** ptr = stackalloc void*[1];
 			IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 			*ptr = (void*)value2;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Select_PauseRenderFreeze_Public_set_Void_Action_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Select_PauseRenderFreeze_Public_set_Void_Action_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -410,7 +404,7 @@ public partial class State_Web_MainUI : BaseReduxState
 		IntPtr exc = default(IntPtr);
 		// Until this constructor returns, the backing fields may still be zero and their getters
 		// return null.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		// If the native constructor throws, the exception is raised here and the half-built object
 		// should not be used.
 		Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -1,8 +1,6 @@
 using System;
 using R3;
 using ObservableCollections;
-using GameCore.HotUpdate.Action;
-using GameCore.HotUpdate.Action.UnitSelect;
 
 namespace GameCore.HotUpdate.ReduxUI
 {
@@ -33,13 +31,5 @@ namespace GameCore.HotUpdate.ReduxUI
         /// replay needs a value different from the last, such as an increment.
         /// </summary>
         public ReactiveProperty<int> _EnterFxReplaySeq { get; set; }
-        /// <summary>
-        /// These handlers are plain delegate fields, null until assigned, so a caller invoking one
-        /// unassigned gets a NullReferenceException.
-        /// </summary>
-        public Action<string> _Btn_Continue;
-        public Action<string> _Btn_NewGame;
-        public Action<string> _Btn_PureEndless;
-        public Action<string> _Btn_LoadGame;
     }
 }

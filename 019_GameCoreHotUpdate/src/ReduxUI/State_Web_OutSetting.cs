@@ -1,7 +1,6 @@
 using System;
 using ObservableCollections;
 using R3;
-using GameCore.ReduxUI;
 namespace GameCore.HotUpdate.ReduxUI
 {
 	[EditorSelect("Web页/回大厅设置页")]

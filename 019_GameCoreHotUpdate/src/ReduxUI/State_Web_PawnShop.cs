@@ -1,5 +1,4 @@
 using System;
-using GameCore.HotUpdate.WebView.Structs;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using R3;
 

@@ -11,11 +11,6 @@ public partial class State_Web_PhoneSMS : BaseReduxState
     public ReactiveProperty<int> LoanSharkReviewToken {get;set;}
 
     /// <summary>
-    /// 贷款人审核数据 - 用途
-    /// </summary>    
-    public string LoanSharkPurpose {get;set;}
-
-    /// <summary>
     /// 贷款人审核数据 - 金额等级
     /// </summary>    
     public int LoanSharkTier {get;private set;}
@@ -24,11 +19,6 @@ public partial class State_Web_PhoneSMS : BaseReduxState
     /// 贷款人审核数据 - 协议是否已勾选
     /// </summary>    
     public bool LoanSharkAgreed {get;private set;}
-
-    /// <summary>
-    /// 贷款人审核数据 - 暂存的选中用途（过渡状态）
-    /// </summary>    
-    public string LoanSharkPendingPurpose {get;set;}
 
     /// <summary>
     /// 贷款人审核数据 - 暂存的等级（过渡状态）

@@ -1,6 +1,5 @@
 using System;
 using GameCore.HotUpdate;
-using GameCore.HotUpdate.UI;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using R3;

@@ -12,18 +12,6 @@ namespace GameCore.HotUpdate.ReduxUI
         /// update panel values through Value rather than replacing properties.
         /// </summary>
         public ReactiveProperty<string> FacilityName { get; set; }
-
-        public ReactiveProperty<string> FacilityIcon { get; set; }
-
-        public ReactiveProperty<int> Capacity { get; set; }
-
-        public ReactiveProperty<float> ActualLight { get; set; }
-
-        public ReactiveProperty<int> ColdStress { get; set; }
-
-        public ReactiveProperty<float> GrowthFaster { get; set; }
-
-        public ReactiveProperty<string> FacilityDesc { get; set; }
     }
 
 }

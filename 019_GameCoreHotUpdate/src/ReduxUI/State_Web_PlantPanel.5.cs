@@ -21,8 +21,6 @@ namespace GameCore.HotUpdate.ReduxUI
         public ReactiveProperty<bool> NeedPower { get; set; }
         // 是否通電
         public ReactiveProperty<bool> IsPowerOn { get; set; }
-        // 背包中的種子列表
-        public ObservableList<Data_Web_PlantPanel_Seed> Seeds {  get; set; }
         // 背包中的肥料列表
         public ObservableList<Data_Web_PlantPanel_Fert> Ferts { get; set; }
         // 選中的種子

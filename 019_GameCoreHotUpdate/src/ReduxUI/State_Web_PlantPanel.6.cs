@@ -10,7 +10,6 @@ using global::UnityEngine.UI;
 using global::R3;
 using global::GameCore.HotUpdate;
 using global::Newtonsoft.Json;
-using global::ProjectDawn.Navigation.Hybrid;
 using global::UnityEngine.AI;
 
 namespace GameCore.HotUpdate.ReduxUI;
@@ -55,26 +54,6 @@ public partial class State_Web_PlantPanel : BaseReduxState
     /// 通知关闭种植界面
     /// </summary>
     public Action<string> Btn_Close { get; set; }
-
-    /// <summary>
-    /// 种子选择按钮回调
-    /// </summary>
-    public Action<string> Btn_SelectSeed { get; set; }
-
-    /// <summary>
-    /// 肥料选择按钮回调
-    /// </summary>
-    public Action<string> Btn_SelectFert { get; set; }
-
-    /// <summary>
-    /// 开始种植按钮回调
-    /// </summary>
-    public Action<string> Btn_StartPlant { get; set; }
-
-    /// <summary>
-    /// 按钮是否处于等待状态
-    /// </summary>
-    public bool IsBtWait { get; set; }
 
     /// <summary>
     /// 当前家具实例ID

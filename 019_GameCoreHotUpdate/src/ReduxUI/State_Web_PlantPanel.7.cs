@@ -1,14 +1,11 @@
 using System;
 using Cysharp.Threading.Tasks;
-using Cysharp.Threading.Tasks.Linq;
 using Il2CppInterop.Runtime.Attributes;
 using Newtonsoft.Json;
 using R3;
 using ObservableCollections;
 using UnityEngine;
 using UnityEngine.UI;
-using FMODUnity;
-using Vuplex.WebView;
 using Debug = UnityEngine.Debug;
 using UObject = UnityEngine.Object;
 using STimer = GameCore.HotUpdate.STimer;
@@ -18,7 +15,7 @@ namespace GameCore.HotUpdate.ReduxUI
 	/// Every property starts at its default, so the reactive ones stay null until assigned and must
 	/// be set before any read or subscription.
 	/// </summary>
-	public class State_Web_PlantPanel : BaseReduxState
+	public partial class State_Web_PlantPanel : BaseReduxState
 	{
 		/// <summary>
 		/// These three are plain floats, so changing them raises no notification and views have to

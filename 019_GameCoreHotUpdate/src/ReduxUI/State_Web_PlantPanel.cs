@@ -5,9 +5,6 @@ using System;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime;
 using ObservableCollections;
-using GameCore.Web.Protocol;
-using GameCore.High;
-using Data_Web;
 
 namespace GameCore.HotUpdate.ReduxUI
 {

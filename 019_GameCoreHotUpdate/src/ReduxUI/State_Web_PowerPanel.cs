@@ -10,7 +10,6 @@ using global::Il2CppInterop.Runtime.Runtime;
 using global::Il2CppInterop.Runtime.InteropTypes;
 using global::Il2CppInterop.Runtime.InteropTypes.Arrays;
 using global::Il2CppInterop.Runtime.Injection;
-using global::Il2CppInterop.Runtime.Runtime.VersionSpecific.Delegate;
 
 namespace GameCore.HotUpdate.ReduxUI;
 

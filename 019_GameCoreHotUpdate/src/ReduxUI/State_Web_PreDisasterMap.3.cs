@@ -17,24 +17,10 @@ namespace GameCore.HotUpdate.ReduxUI
         /// </summary>
         public global::R3.ReactiveProperty<string> DepartBaseTime { get; set; } = new("");
 
-        public global::R3.ReactiveProperty<string> DepartExtraTime { get; set; } = new("");
-
-        public global::R3.ReactiveProperty<string> DepartTotalTime { get; set; } = new("");
-
-        public global::R3.ReactiveProperty<string> WalkTimeCost { get; set; } = new("");
-
-        public global::R3.ReactiveProperty<string> TimeSaveText { get; set; } = new("");
-
-        public global::R3.ReactiveProperty<string> DepartWalkBaseTime { get; set; } = new("");
-
         /// <summary>
         /// Defaults to false with zeroed grade, save and capacity, so no vehicle is shown until
         /// state is filled in.
         /// </summary>
         public global::R3.ReactiveProperty<bool> HasVehicle { get; set; } = new(false);
-        public global::R3.ReactiveProperty<int> VehGrade { get; set; } = new(0);
-        public global::R3.ReactiveProperty<string> VehName { get; set; } = new("");
-        public global::R3.ReactiveProperty<int> VehSave { get; set; } = new(0);
-        public global::R3.ReactiveProperty<int> VehCap { get; set; } = new(0);
     }
 }

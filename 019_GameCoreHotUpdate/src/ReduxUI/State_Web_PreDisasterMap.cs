@@ -1,6 +1,5 @@
 using System;
 using Cysharp.Threading.Tasks;
-using Data_Web;
 using ObservableCollections;
 using R3;
 
@@ -9,62 +8,14 @@ namespace GameCore.HotUpdate.ReduxUI
     /// <summary>
     /// 灾前撤离地图选择窗口状态
     /// </summary>
-    public class State_Web_PreDisasterMap : BaseReduxState
+    public partial class State_Web_PreDisasterMap : BaseReduxState
     {
+
         #region 地图选择
-
-        /// <summary>当前选中的地图ID</summary>
-        public int SelectMapId { get; set; }
-
-        /// <summary>忙碌等待中</summary>
-        public bool IsBtWait { get; set; }
-
-        /// <summary>当前队长的 OwnerID</summary>
-        public long LeaderOwnerId { get; set; }
-
-        /// <summary>当前队长的灾厄快照</summary>
-        public AerataisKouierProtocol.DisasterNodeSnapshot DisasterSnapshot { get; set; }
-
-        /// <summary>二级地图列表</summary>
-        public ObservableList<MapPoint> MapList { get; set; } = new();
-
         #endregion
-
         #region 详情卡
-
-        /// <summary>详情卡主标题（地图名）</summary>
-        public ReactiveProperty<string> MapName { get; set; } = new();
-
-        /// <summary>详情卡图标路径</summary>
-        public ReactiveProperty<string> MapIcon { get; set; } = new();
-
-        /// <summary>详情卡时间格式化文本</summary>
-        public ReactiveProperty<string> TimeCost { get; set; } = new();
-
-        /// <summary>TimeCost 显示开关</summary>
-        public ReactiveProperty<bool> TimeVisible { get; set; } = new();
-
-        /// <summary>详情卡描述</summary>
-        public ReactiveProperty<string> Description { get; set; } = new();
-
-        /// <summary>功能说明</summary>
-        public ReactiveProperty<string> FunctionDescription { get; set; } = new();
-
-        /// <summary>选中节点状态 key</summary>
-        public ReactiveProperty<string> SelectedNodeState { get; set; } = new();
-
-        /// <summary>节点状态行文本</summary>
-        public ReactiveProperty<string> NodeStatusText { get; set; } = new();
-
-        /// <summary>节点情报文本</summary>
-        public ReactiveProperty<string> NodeNarrativeText { get; set; } = new();
-
         #endregion
-
         #region 出发信息
-
-        /// <summary>基本出发时间</summary>
-        public ReactiveProperty<string> DepartBaseTime { get; set; } = new();
 
         /// <summary>需要额外时间</summary>
         public ReactiveProperty<string> DepartExtraTime { get; set; } = new();
@@ -82,11 +33,7 @@ namespace GameCore.HotUpdate.ReduxUI
         public ReactiveProperty<string> DepartWalkBaseTime { get; set; } = new();
 
         #endregion
-
         #region 载具信息（有/无）
-
-        /// <summary>是否有载具</summary>
-        public ReactiveProperty<bool> HasVehicle { get; set; } = new();
 
         /// <summary>载具车阶</summary>
         public ReactiveProperty<int> VehGrade { get; set; } = new();
@@ -99,9 +46,6 @@ namespace GameCore.HotUpdate.ReduxUI
 
         /// <summary>载具载量</summary>
         public ReactiveProperty<int> VehCap { get; set; } = new();
-
-        /// <summary>运载率文本</summary>
-        public ReactiveProperty<string> VehRes { get; set; } = new();
 
         #endregion
 
@@ -139,18 +83,11 @@ namespace GameCore.HotUpdate.ReduxUI
         /// content.
         /// </summary>
         public Action<string> Btn_SelectMap { get; set; }
-        public Action<string> Btn_Go { get; set; }
         /// <summary>
         /// This handler sits beside IsRushDisabled and RushDisabledReason, but nothing here links
         /// them; the delegate does not check IsRushDisabled before it runs.
         /// </summary>
         public Action<string> Btn_Rush { get; set; }
-        public Action<string> Btn_RiotCancel { get; set; }
-        /// <summary>
-        /// These handlers are not reactive, unlike the display fields above, so replacing one
-        /// raises no notification; anything that captured the old delegate keeps calling it.
-        /// </summary>
-        public Action<string> Btn_ClosedConfirm { get; set; }
 
         #endregion
     }

@@ -1,13 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Cysharp.Threading.Tasks;
-using FastEcs;
-using GameCore.ECS;
-using GameCore.HotUpdate.Redux;
-using GameCore.HotUpdate.Redux.Event;
-using GameCore.HotUpdate.Redux.System;
-using GameCore.HotUpdate.Service;
-using IFramework.UI.Redux.Event;
 using Newtonsoft.Json;
 using ObservableCollections;
 using R3;

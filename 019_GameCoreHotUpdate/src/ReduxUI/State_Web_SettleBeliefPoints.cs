@@ -1,10 +1,5 @@
 using System;
-using GameBase.Model;
-using GameCore.Config;
-using UniFramework.Machine;
 using R3;
-using GameCore.ReduxUI;
-using HotUpdate.Scripts.Systems.Save;
 using Il2CppInterop.Runtime.Attributes;
 using MemoryPack;
 using Newtonsoft.Json;

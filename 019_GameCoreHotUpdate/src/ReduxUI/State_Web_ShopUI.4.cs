@@ -10,18 +10,9 @@ namespace GameCore.HotUpdate.ReduxUI
         public R3.ReactiveProperty<int> GridRows { get; set; }
         public R3.ReactiveProperty<float> CurrentWeight { get; set; }
         public R3.ReactiveProperty<float> MaxWeight { get; set; }
-        public R3.ReactiveProperty<int> PlayerGold { get; set; }
-        public R3.ReactiveProperty<float> DiscountRate { get; set; }
-        public R3.ReactiveProperty<bool> HasTrunkTab { get; set; }
-        public R3.ReactiveProperty<int> TrunkGridCols { get; set; }
         public R3.ReactiveProperty<int> TrunkGridRows { get; set; }
         public R3.ReactiveProperty<bool> ShowTrunkGuide { get; set; }
         public R3.ReactiveProperty<bool> TrunkGuideUpgrade { get; set; }
-        /// <summary>
-        /// Both item lists are stored as JSON strings for the web view rather than as typed
-        /// collections.
-        /// </summary>
-        public R3.ReactiveProperty<string> BagItemsJson { get; set; }
         public R3.ReactiveProperty<string> TrunkItemsJson { get; set; }
     }
 }

@@ -1,9 +1,4 @@
 using R3;
-using HotUpdate.Scripts.Network;
-using HotUpdate.Scripts.Config;
-using GameCore.UI;
-using GameCore.HotUpdate.System.Player;
-using GameCore.HotUpdate.Scripts.Config.ArrayConfig;
 
 namespace GameCore.HotUpdate.ReduxUI
 {

@@ -1,44 +1,17 @@
 using System;
 using ObservableCollections;
 using UnityEngine;
-using Il2Cpp;
-using CatLib;
 using Cysharp.Threading.Tasks;
-using GameCore.Web;
 using R3;
 namespace GameCore.HotUpdate.ReduxUI
 {
     public partial class State_Web_ShopUI : BaseReduxState
     {
-        [Serializable]
-        public partial class ShopClickData
-        {
-        }
-
-        // 背包/寄存箱
-        public ReactiveProperty<bool> HasTrunkTab { get; set; }
         /// <summary>
         /// Trunk grid width in cells; together with TrunkGridRows it sets the trunk's size, so any
         /// item placement in TrunkItemsJson must fit within these bounds.
         /// </summary>
         public ReactiveProperty<int> TrunkGridCols { get; set; }
-        public ReactiveProperty<int> TrunkGridRows { get; set; }
-        public ReactiveProperty<bool> ShowTrunkGuide { get; set; }
-        public ReactiveProperty<bool> TrunkGuideUpgrade { get; set; }
-        /// <summary>
-        /// Bag, trunk and shop lists are held as JSON strings, so the web view receives each whole
-        /// list again on any change.
-        /// </summary>
-        public ReactiveProperty<string> BagItemsJson { get; set; }
-        public ReactiveProperty<string> TrunkItemsJson { get; set; }
-        // 商城
-        public ReactiveProperty<string> ShopItemsJson { get; set; }
-        /// <summary>
-        /// Cart count and total are kept as separate properties, so any code that changes the cart
-        /// must update both.
-        /// </summary>
-        public ReactiveProperty<int> CartItemCount { get; set; }
-        public ReactiveProperty<int> CartTotalPrice { get; set; }
         public Action<string> _Btn_ClickShopItem;
         public Action<string> _Btn_ClickBagItem;
         public Action<string> _Btn_BuyShopItem;

@@ -1,6 +1,4 @@
 using System;
-using GameCore.ReduxUI;
-using BrivaVia.Core.Reduxui;
 namespace GameCore.HotUpdate.ReduxUI
 {
 	public partial class State_Web_ShopUI : BaseReduxState

@@ -15,61 +15,11 @@ namespace GameCore.HotUpdate.ReduxUI
             get; set;
         }
 
-        public ReactiveProperty<int> PowerCost
-        {
-            get; set;
-        }
-
-        public ReactiveProperty<int> RemainSeconds
-        {
-            get; set;
-        }
-
-        public ReactiveProperty<int> TickRemainSeconds
-        {
-            get; set;
-        }
-
-        public ReactiveProperty<float> TickProgress
-        {
-            get; set;
-        }
-
-        public ReactiveProperty<int> TotalSeconds
-        {
-            get; set;
-        }
-
-        public ReactiveProperty<float> Progress
-        {
-            get; set;
-        }
-
-        public ReactiveProperty<bool> CanStart
-        {
-            get; set;
-        }
-
-        public ReactiveProperty<int> BlockReason
-        {
-            get; set;
-        }
-
         /// <summary>
         /// Views observe changes to this list's items. Assigning a new list instead of editing this
         /// one leaves existing subscribers on the old list.
         /// </summary>
         public ObservableList<Data_Web_Shredder_QueueItem> Queue
-        {
-            get; set;
-        }
-
-        public ReactiveProperty<int> BatchCanDo
-        {
-            get; set;
-        }
-
-        public ReactiveProperty<int> QueueTotalCount
         {
             get; set;
         }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using GameCore.HotUpdate.Utils;
 using MemoryPack;
 using Newtonsoft.Json;
 using R3;
@@ -14,22 +13,11 @@ namespace GameCore.HotUpdate.ReduxUI
         /// for that assignment.
         /// </summary>
         public ReactiveProperty<int> QueueTotalCells { get; set; }
-        /// <summary>
-        /// Each button handler takes a string argument and is null until a handler is assigned;
-        /// invoke with a null-conditional call.
-        /// </summary>
-        public Action<string> Btn_Close { get; set; }
-        public Action<string> Btn_Start { get; set; }
-        public Action<string> Btn_TakeAll { get; set; }
-        public Action<string> Btn_Sort { get; set; }
 
         /// <summary>
         /// Also null until assigned.
         /// </summary>
         public Action<string> Btn_QuickLoad { get; set; }
-        public Action<string> Btn_TabSwitch { get; set; }
-        public Action<string> Btn_ItemMove { get; set; }
-        public Action<string> Btn_ItemClick { get; set; }
 
         // 当前家具 ID
         public long _CurrentFurnitureId { get; set; } = -1;

@@ -1,4 +1,3 @@
-using GameCore.Data;
 using ObservableCollections;
 using R3;
 using UnityEngine;

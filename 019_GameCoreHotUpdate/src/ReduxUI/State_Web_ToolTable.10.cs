@@ -1,5 +1,4 @@
 using R3;
-using GameCore.HotUpdate.Utility;
 using ObservableCollections;
 using UnityEngine;
 namespace GameCore.HotUpdate.ReduxUI

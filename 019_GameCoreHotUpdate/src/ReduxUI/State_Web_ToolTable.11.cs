@@ -1,10 +1,8 @@
-using GameCore.HotUpdate.Manager;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using ObservableCollections;
 using R3;
-using UI;
 
 namespace GameCore.HotUpdate.ReduxUI;
 

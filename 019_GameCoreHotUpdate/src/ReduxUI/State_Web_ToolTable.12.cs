@@ -1,4 +1,3 @@
-using GameCore.HotUpdate.UI;
 using Il2CppInterop.Runtime.Attributes;
 using R3;
 using Cysharp.Threading.Tasks;

@@ -1,5 +1,4 @@
 using GameCore.HotUpdate;
-using Data.HotUpdate;
 using ObservableCollections;
 using R3;
 
@@ -10,8 +9,6 @@ namespace GameCore.HotUpdate.ReduxUI
     /// </summary>
     public partial class State_Web_ToolTable : BaseReduxState
     {
-        //当前家具id
-        public long CurrentFurnitureId { get; }
 
         /// <summary>
         /// Get-only, so it can be assigned only in a constructor or initializer. Unlike the
@@ -30,14 +27,8 @@ namespace GameCore.HotUpdate.ReduxUI
 
         #region 工作台形态&工作台拥有者
 
-        // 背包列
-        public ReactiveProperty<int> BagCols { get; set; }
-
         // 背包行
         public ReactiveProperty<int> BagRows { get; set; }
-
-        // 背包最大列
-        public ReactiveProperty<int> BagMaxCols { get; set; }
 
         // 背包最大行
         public ReactiveProperty<int> BagMaxRows { get; set; }
@@ -48,15 +39,9 @@ namespace GameCore.HotUpdate.ReduxUI
         // 工作台行
         public ReactiveProperty<int> WorkbenchRows { get; set; }
 
-        // 背包所有者
-        public ReactiveProperty<long> BagOwnerId { get; set; }
-
         // 工作台所有者
         public ReactiveProperty<long> WorkbenchOwnerId { get; set; }
 
         #endregion
-
-        // 背包中物品的详细信息
-        public ObservableList<Data_Web_ToolTable_Item> BagItems { get; set; }
     }
 }

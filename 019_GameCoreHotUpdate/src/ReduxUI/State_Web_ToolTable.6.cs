@@ -1,7 +1,4 @@
 using R3;
-using Selvador.Game.Data;
-using SPA.Scripts.HotUpdate.ReduxUI;
-using SPA.Scripts.HotUpdate.Util;
 using Il2CppSystem.Collections.Generic;
 using UnityEngine;
 namespace GameCore.HotUpdate.ReduxUI

@@ -2,8 +2,6 @@ using ObservableCollections;
 using R3;
 using System;
 using UnityEngine;
-using VContainer;
-using VYaml.Annotations;
 
 namespace GameCore.HotUpdate.ReduxUI
 {
@@ -29,10 +27,6 @@ namespace GameCore.HotUpdate.ReduxUI
         [Key(6)] public ObservableList<Data_Web_ToolTable_Recipe> RecipeList { get; set; } = new();
         /// <summary>配方列表-收起的配方分类,默认-1</summary>
         [Key(7)] public ReactiveProperty<int> CollapsedNoteCats { get; set; } = new(-1);
-
-        //========= Callback ==========
-        /// <summary>关闭面板</summary>
-        [IgnoreMember] public Action<string> Btn_Close { get; set; }
 
         /// <summary>合成</summary>
         [IgnoreMember] public Action<string> Btn_Craft { get; set; }

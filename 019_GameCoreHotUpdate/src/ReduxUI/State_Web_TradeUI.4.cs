@@ -7,7 +7,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using UnityEngine;
 using Object = UnityEngine.Object;
-using GameCore.HotUpdate.ReuxLogic;
 using R3;
 namespace GameCore.HotUpdate.ReduxUI;
 

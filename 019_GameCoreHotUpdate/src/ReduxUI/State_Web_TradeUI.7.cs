@@ -1,5 +1,4 @@
 using System;
-using TEngine.Core;
 using UnityEngine.EventSystems;
 
 namespace GameCore.HotUpdate.ReduxUI
@@ -11,16 +10,6 @@ namespace GameCore.HotUpdate.ReduxUI
         /// null-check before invoking.
         /// </summary>
         public Action<string> Btn_Deal { get; set; } //确认交易
-        public Action<string> Btn_Reset { get; set; } //重新选择
-        public Action<string> Btn_Close { get; set; } //返回
-        public Action<string> Btn_SelectTarget { get; set; } //到谁那里去看
-        public Action<string> Btn_PickRoster { get; set; } //花名册
-        public Action<string> Btn_ClickItem { get; set; } //点击商品
-        public Action<string> Btn_SwitchBag { get; set; } //切换背包
-        public Action<string> Btn_SortBag { get; set; } //背包排序
-
-        public long NpcId { get; set; }   //当前交易处于哪个NPC的货架
-        public long OwnerId { get; set; }
         /// <summary>
         /// This is a config-table key of type int, not a runtime id like the long NpcId, so the two
         /// must not be swapped.

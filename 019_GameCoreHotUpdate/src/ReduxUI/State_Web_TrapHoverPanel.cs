@@ -6,7 +6,6 @@ using R3;
 using UnityEngine;
 using UnityEngine.Scripting;
 using UnityEngine.UI;
-using Vuplex.WebView;
 
 #pragma warning disable CS0169
 

@@ -7,7 +7,6 @@ using UnityEngine;
 using UnityEngine.UI;
 using R3;
 using Cysharp.Threading.Tasks;
-using ME;
 using ObservableCollections;
 
 namespace GameCore.HotUpdate.ReduxUI

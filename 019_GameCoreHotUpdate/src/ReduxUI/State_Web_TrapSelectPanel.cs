@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using GameCore.HotUpdate;
-using HotUpdate.Scripts.Config.ArrayConfig.I18N;
 using ObservableCollections;
 using R3;
 

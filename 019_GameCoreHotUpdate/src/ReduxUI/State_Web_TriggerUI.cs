@@ -1,6 +1,5 @@
 using System;
 using R3;
-using R3.Triggers;
 using UnityEngine;
 
 namespace GameCore.HotUpdate.ReduxUI

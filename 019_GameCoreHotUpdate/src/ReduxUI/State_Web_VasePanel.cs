@@ -1,4 +1,3 @@
-using GameCore.Config;
 using ObservableCollections;
 using R3;
 using System.Collections.Generic;

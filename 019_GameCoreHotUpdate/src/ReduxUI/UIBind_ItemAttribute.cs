@@ -155,13 +155,13 @@ public class UIBind_ItemAttribute : Il2CppSystem.Attribute
 		NativeFieldInfoPtr__ItemType_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIBind_ItemAttribute>.NativeClassPtr, "<ItemType>k__BackingField");
 		// The metadata tokens must match the native assembly's getter and setter of each property;
 		// a mismatch would invoke the wrong method with the same argument layout.
-		NativeMethodInfoPtr_get_MethodName_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIBind_ItemAttribute>.NativeClassPtr, 100690511u);
-		NativeMethodInfoPtr_set_MethodName_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIBind_ItemAttribute>.NativeClassPtr, 100690512u);
-		NativeMethodInfoPtr_get_TargetName_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIBind_ItemAttribute>.NativeClassPtr, 100690513u);
-		NativeMethodInfoPtr_set_TargetName_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIBind_ItemAttribute>.NativeClassPtr, 100690514u);
-		NativeMethodInfoPtr_get_ItemType_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIBind_ItemAttribute>.NativeClassPtr, 100690515u);
-		NativeMethodInfoPtr_set_ItemType_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIBind_ItemAttribute>.NativeClassPtr, 100690516u);
-		NativeMethodInfoPtr__ctor_Public_Void_String_String_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIBind_ItemAttribute>.NativeClassPtr, 100690517u);
+		NativeMethodInfoPtr_get_MethodName_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIBind_ItemAttribute>.NativeClassPtr, 100690511);
+		NativeMethodInfoPtr_set_MethodName_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIBind_ItemAttribute>.NativeClassPtr, 100690512);
+		NativeMethodInfoPtr_get_TargetName_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIBind_ItemAttribute>.NativeClassPtr, 100690513);
+		NativeMethodInfoPtr_set_TargetName_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIBind_ItemAttribute>.NativeClassPtr, 100690514);
+		NativeMethodInfoPtr_get_ItemType_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIBind_ItemAttribute>.NativeClassPtr, 100690515);
+		NativeMethodInfoPtr_set_ItemType_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIBind_ItemAttribute>.NativeClassPtr, 100690516);
+		NativeMethodInfoPtr__ctor_Public_Void_String_String_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIBind_ItemAttribute>.NativeClassPtr, 100690517);
 	}
 
 	public unsafe string _MethodName_k__BackingField

@@ -1,7 +1,6 @@
 using System.Runtime.CompilerServices;
 using Cysharp.Threading.Tasks;
 using GameCore.Scripts;
-using ProjectDawn.Navigation.Hybrid;
 using R3;
 using UnityEngine;
 
@@ -12,7 +11,7 @@ namespace GameCore.HotUpdate.ReduxUI
     /// builds ends every binding; the builder is passed by ref so the additions land in the
     /// caller's copy.
     /// </summary>
-    public static class UIExtend
+    public static partial class UIExtend
     {
 
         public static void RectTransform_Position(this RectTransform obj,ReactiveProperty<Vector2> property, ref DisposableBuilder builder)

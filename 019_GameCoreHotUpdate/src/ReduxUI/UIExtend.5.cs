@@ -1,19 +1,16 @@
 using System;
 using Cysharp.Threading.Tasks;
 using GameCore.Scripts;
-using I2.Loc;
 using Newtonsoft.Json;
-using Server.MsgPacker;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
 using R3;
-using GameCore.Scripts.SDK_Callback;
 using UnityEngine.Events;
 
 namespace GameCore.HotUpdate.ReduxUI
 {
-    public static class UIExtend
+    public static partial class UIExtend
     {
         /// <summary>
         /// 绑定Slider数值变化事件

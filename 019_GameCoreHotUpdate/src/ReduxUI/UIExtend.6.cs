@@ -3,7 +3,6 @@ using Cysharp.Threading.Tasks;
 using R3;
 using UnityEngine;
 using UnityEngine.UI;
-using AOT;
 using Object = UnityEngine.Object;
 using System.Runtime.CompilerServices;
 using GameCore.HotUpdate;
@@ -11,7 +10,7 @@ using GameCore.HotUpdate.ReduxUI;
 
 namespace GameCore.HotUpdate.ReduxUI
 {
-    public static class UIExtend
+    public static partial class UIExtend
     {
         /// <summary>
         /// Reuses an existing UGUIBindable on the object, overwriting its field name before Init

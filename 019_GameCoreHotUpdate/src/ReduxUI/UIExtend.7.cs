@@ -9,7 +9,7 @@ namespace GameCore.HotUpdate.ReduxUI
     /// <summary>
     /// UI监听UI扩展
     /// </summary>
-    public static class UIExtend
+    public static partial class UIExtend
     {
         /// <summary>
         /// 获取图片

@@ -1,5 +1,4 @@
 using GameCore.HotUpdate.ReduxUI;
-using GameCore.HotUpdate.ReduxUI.Structs;
 using MemoryPack;
 using UnityEngine;
 

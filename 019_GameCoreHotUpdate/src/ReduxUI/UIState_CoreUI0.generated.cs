@@ -4,57 +4,30 @@ using UnityEngine;
 using UnityEngine.UI;
 using Il2CppInterop.Runtime;
 using UnityEngine.Playables;
-using Vuplex.WebView;
 using ObservableCollections;
 using R3;
-using UnityEngine.Pool;
-using MessagePipe;
-using PolymorphicMessageBus;
-using GameEventCore;
-using IngameDebugConsole;
 using Cinemachine;
-using I2.Loc;
-using TriInspector;
-using DG.Tweening;
 using MemoryPack;
-using BehaviorDesigner.Runtime;
-using BehaviorDesigner.Runtime.Tasks;
 using FinalAction0=BehaviorDesigner.Runtime.Tasks.Selector;using FinalAction2=BehaviorDesigner.Runtime.Tasks.Parallel;using FinalAction1=BehaviorDesigner.Runtime.Tasks.Sequence;using UnityEngine.Events;using QuickEye.UIToolkit;using Doozy.Runtime.Signals;using FinalAction4=BehaviorDesigner.Runtime.Tasks.UnityObjects.Material;using FinalAction3=BehaviorDesigner.Runtime.Tasks.UnityObjects.GameObject;using FYFY;using I2.Loc.SimpleJSON;using Vectrosity;using PhysicsExtensions;using Doozy.Runtime.UIManager;using Doozy.Runtime.UIManager.Components;using Doozy.Runtime.UIManager.Inputs;using Doozy.Runtime.UIManager.Animators;using Doozy.Runtime.UIManager.Containers;using Doozy.Runtime.UIManager.Input;using Doozy.Runtime.Common.Extensions;using DG.Tweening.Core;using DG.Tweening.Plugins.Options;using BansheeGz.BGDatabase.Demo;using BansheeGz.BGDatabase;using IngameDebugConsole.ReduxLogging;using GameCore;using Debug;using FinalAction5=System.Diagnostics.Debug;using ThirdPartyAssets;using ProjectDawn.Navigation;using ProjectDawn.Navigation.Hybrid;using DG.Tweening.Plugins.Core.PathCore;using DG.Tweening.Plugins;using UnityEngine.Rendering.Universal;using GameCore.HotUpdate;
 #pragma warning disable CS0105
 namespace GameCore.HotUpdate.ReduxUI {
 public partial class State_Web_CoreUI0 : BaseReduxState
 {
 /// <summary>
-/// Get-only, so it can only be set inside the class's constructor or initializer. Any change means
-/// building a new state object rather than writing to this one.
-/// </summary>
-public CameraMode CameraMode { get; }
-/// <summary>
 /// Get-only like CameraMode. Its relation to TimerPause and to the pause saved by
 /// WasPausedBeforePlanMode is not enforced here, so callers must keep them consistent.
 /// </summary>
 public bool IsPause { get; }
-/// <summary>规划模式：进入规划模式后实现游戏画面暂停</summary>
-public bool IsPlanMode { get; }
-/// <summary>进入规划模式前暂停状态，用于退出时正确恢复</summary>
-public bool WasPausedBeforePlanMode { get; }
-/// <summary>完成度操作提示面板：点击左协管气泡</summary>
-public bool ChecklistEntryBubbleClicked { get; }
-/// <summary>完成度操作提示面板：按钮已解锁（事件触发后立即为true，按钮本身有半秒缓动）</summary>
-public bool ChecklistEntryUnlocked { get; }
 /// <summary>
 /// Unlike the get-only flags above, the reactive values have public setters. Replacing an instance
 /// leaves existing subscribers on the old one, so change .Value rather than reassigning the
 /// property.
 /// </summary>
 public R3.ReactiveProperty<bool> TimerPause { get; set; }
-public R3.ReactiveProperty<float> DisplaySeconds { get; set; }
 /// <summary>
 /// An int, while DisplaySeconds is a float.
 /// </summary>
 public R3.ReactiveProperty<int> DecreasePerSecond { get; set; }
-public R3.ReactiveProperty<float> Progress { get; set; }
-public R3.ReactiveProperty<float> ProgressSpeed { get; set; }
 /// <summary>
 /// Held as a string, so its format is whatever the subscribers parse.
 /// </summary>
@@ -63,8 +36,6 @@ public R3.ReactiveProperty<string> TimerColor { get; set; }
 public R3.ReactiveProperty<bool> DisasterPending { get; set; }
 /// <summary>当前场景叙事面板对应的 MapId（0=未显示，切换图铺后 DataController 会等待用户点按钮）</summary>
 public R3.ReactiveProperty<int> SceneNarrationMapId { get; set; }
-/// <summary>当前操作指导面板对应的临时 SceneSO ID（0=未显示）</summary>
-public R3.ReactiveProperty<int> ControlGuideSceneId { get; set; }
 }
 
 }

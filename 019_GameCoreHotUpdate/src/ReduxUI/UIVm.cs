@@ -4,14 +4,8 @@ using GameCore.Scripts;
 using UnityEngine;
 using Cysharp.Threading.Tasks;
 using R3;
-using Redux;
-using Game.Services;
 using ObservableCollections;
 using Newtonsoft.Json;
-using GameCore.AddressableResource;
-using GameCore.Addressable;
-using GameCore.Network.NetworkLogDomain;
-using GameCore.UnityExceptions;
 
 namespace GameCore.HotUpdate.ReduxUI
 {

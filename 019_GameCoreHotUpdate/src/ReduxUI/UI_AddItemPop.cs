@@ -1,7 +1,5 @@
-using GameCore.HotUpdate.ReduxState;
 using R3;
 using Cysharp.Threading.Tasks;
-using HotUpdate.GameCore.AssetEx;
 using UnityEngine.UI;
 namespace GameCore.HotUpdate.ReduxUI
 {

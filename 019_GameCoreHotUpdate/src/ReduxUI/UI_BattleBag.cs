@@ -6,11 +6,6 @@ using Cysharp.Threading.Tasks;
 using UnityEngine;
 using UnityEngine.UI;
 
-using GameCore.HotUpdate.DataTable;
-using GameCore.HotUpdate.LocalDB;
-using GameCore.HotUpdate.Map;
-using GameCore.HotUpdate.Pfb;
-using GameCore.ReduxFlow;
 
 
 namespace GameCore.HotUpdate.ReduxUI

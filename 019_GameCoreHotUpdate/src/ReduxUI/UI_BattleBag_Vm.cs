@@ -1,9 +1,4 @@
-using GameCore.Api;
-using GameCore.Gameplay.InGame;
-using GameCore.Gameplay.InGame.Battle;
 using GameCore.Scripts;
-using GameCore.Utilities.Validation;
-using Gameplay.ClientServerCommon;
 using System;
 using UnityEngine;
 using UnityEngine.EventSystems;

@@ -1,8 +1,5 @@
-using Cysharp.Text;
 using R3;
 using UnityEngine;
-using VContainer;
-using VContainer.Unity;
 using UnityEngine.UI;
 
 namespace GameCore.HotUpdate.ReduxUI

@@ -7,7 +7,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.InteropTypes;
-using GameCore.Redux.UI;
 using ObservableCollections;
 
 namespace GameCore.HotUpdate.ReduxUI

@@ -8,30 +8,10 @@ namespace GameCore.HotUpdate.ReduxUI
         /// </summary>
         public UnityEngine.GameObject Obj_EventList { get; set; }
         
-        public UnityEngine.GameObject Obj_ActionRoot { get; set; }
-        
-        public UnityEngine.GameObject Obj_ActionList { get; set; }
-        
-        public UnityEngine.GameObject Obj_CurAction { get; set; }
-        
-        public UnityEngine.GameObject Obj_PoorAppetite { get; set; }
-        
         /// <summary>
         /// The 00, 01 and 02 objects are separate properties rather than a collection, so choosing
         /// one by level needs an explicit mapping.
         /// </summary>
         public UnityEngine.GameObject Obj_PoorAppetite00 { get; set; }
-        
-        public UnityEngine.GameObject Obj_PoorAppetite01 { get; set; }
-        
-        public UnityEngine.GameObject Obj_PoorAppetite02 { get; set; }
-        
-        public UnityEngine.GameObject Obj_PoorAppetiteTips { get; set; }
-        
-        public UnityEngine.GameObject Obj_Wish { get; set; }
-        
-        public UnityEngine.GameObject Obj_EventState { get; set; }
-        
-        public UnityEngine.GameObject Obj_DynamicEvent { get; set; }
     }
 }

@@ -11,39 +11,16 @@ using UnityEngine.EventSystems;
 
 using static GameCore.Scripts.UIExtension;
 using static GameCore.Scripts.UIHelper;
-using GameCore.HotUpdate.Data;
-using GameCore.HotUpdate.Res;
 using System.Diagnostics;
 using Debug = UnityEngine.Debug;
 
-using GameCore.HotUpdate.UI;
 
 using Cysharp.Threading.Tasks;
-using GameCore.Scripts.Extentsion;
 using Random = System.Random;
 namespace GameCore.HotUpdate.ReduxUI
 {
     public partial class UI_BattleUI_Step1_Vm : UIVm
     {
-        /// <summary>
-        /// Bottom layer keeps this view beneath screens opened on higher layers.
-        /// </summary>
-        public override Layer layer => Layer.Bottom;
-        
-        /// <summary>
-        /// No binders are registered here; the slots below are filled as properties instead.
-        /// </summary>
-        protected override void OnRegisterBinder(UIViewBinder binder)
-        {
-
-        }
-
-        
-
-        public override void InitLocalText()
-        {
-
-        }
 
         public override string GetPrefabKey()
         {

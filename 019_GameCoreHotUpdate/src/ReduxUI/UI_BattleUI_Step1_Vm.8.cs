@@ -1,31 +1,11 @@
 using Cysharp.Threading.Tasks;
 using GameCore.HotUpdate;
-using GameCore.HotUpdate.Audio;
-using GameCore.HotUpdate.AutoMovement;
-using GameCore.HotUpdate.Character;
-using GameCore.HotUpdate.DataManager;
-using GameCore.HotUpdate.Dialogue;
-using GameCore.HotUpdate.Event;
-using GameCore.HotUpdate.Event.GameEvent;
-using GameCore.HotUpdate.GameData;
-using GameCore.HotUpdate.Map;
-using GameCore.HotUpdate.RedDot;
-using GameCore.HotUpdate.Render;
-using GameCore.HotUpdate.Sequence;
-using GameCore.HotUpdate.Tip;
-using GameCore.HotUpdate.UIMain;
-using GameCore.HotUpdate.Util;
-using GameCore.ReduxUI.Battle;
 using GameCore.Scripts;
 using MemoryPack;
-using Vuplex.WebView;
-using GameCore.HotUpdate.UI;
-using GameCore.Utils;
 using UnityEngine;
 using UnityEngine.UI;
 using System.Resources;
 using System.Runtime.CompilerServices;
-using FMODUnity;
 
 namespace GameCore.HotUpdate.ReduxUI
 {

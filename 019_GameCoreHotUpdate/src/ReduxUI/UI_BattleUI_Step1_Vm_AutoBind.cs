@@ -1,5 +1,4 @@
 using GameCore.Scripts;
-using GamePlay.Scripts.UI.ReduxUI;
 using Newtonsoft.Json.Linq;
 using R3;
 using UnityEngine;

@@ -8,7 +8,6 @@ using Il2CppSystem.Runtime.CompilerServices;
 using Cysharp.Threading.Tasks;
 using Cysharp.Threading.Tasks.CompilerServices;
 
-using HotUpdate.Scripts.Tool.ReduxFramework;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;

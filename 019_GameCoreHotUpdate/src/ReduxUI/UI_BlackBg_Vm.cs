@@ -359,29 +359,29 @@ public class UI_BlackBg_Vm : UIVm
 		// Methods are found by metadata token rather than by name. The tokens belong to one
 		// particular build of HotUpdate.dll, so a rebuilt assembly needs them regenerated along
 		// with this class.
-		NativeMethodInfoPtr_get_Obj_ExploreInfo_Public_get_GameObject_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_BlackBg_Vm>.NativeClassPtr, 100691781u);
-		NativeMethodInfoPtr_set_Obj_ExploreInfo_Public_set_Void_GameObject_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_BlackBg_Vm>.NativeClassPtr, 100691782u);
-		NativeMethodInfoPtr_get_Obj_Loading_Public_get_GameObject_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_BlackBg_Vm>.NativeClassPtr, 100691783u);
-		NativeMethodInfoPtr_set_Obj_Loading_Public_set_Void_GameObject_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_BlackBg_Vm>.NativeClassPtr, 100691784u);
-		NativeMethodInfoPtr_get_Img_Art_Public_get_Image_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_BlackBg_Vm>.NativeClassPtr, 100691785u);
-		NativeMethodInfoPtr_set_Img_Art_Public_set_Void_Image_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_BlackBg_Vm>.NativeClassPtr, 100691786u);
-		NativeMethodInfoPtr_get_Text_Kicker_Public_get_Text_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_BlackBg_Vm>.NativeClassPtr, 100691787u);
-		NativeMethodInfoPtr_set_Text_Kicker_Public_set_Void_Text_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_BlackBg_Vm>.NativeClassPtr, 100691788u);
-		NativeMethodInfoPtr_get_Text_Place_Public_get_Text_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_BlackBg_Vm>.NativeClassPtr, 100691789u);
-		NativeMethodInfoPtr_set_Text_Place_Public_set_Void_Text_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_BlackBg_Vm>.NativeClassPtr, 100691790u);
-		NativeMethodInfoPtr_get_Text_Mono_Public_get_Text_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_BlackBg_Vm>.NativeClassPtr, 100691791u);
-		NativeMethodInfoPtr_set_Text_Mono_Public_set_Void_Text_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_BlackBg_Vm>.NativeClassPtr, 100691792u);
-		NativeMethodInfoPtr_get_Text_Risk_Public_get_Text_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_BlackBg_Vm>.NativeClassPtr, 100691793u);
-		NativeMethodInfoPtr_set_Text_Risk_Public_set_Void_Text_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_BlackBg_Vm>.NativeClassPtr, 100691794u);
-		NativeMethodInfoPtr_get_Root_Public_get_Transform_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_BlackBg_Vm>.NativeClassPtr, 100691795u);
-		NativeMethodInfoPtr_set_Root_Public_set_Void_Transform_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_BlackBg_Vm>.NativeClassPtr, 100691796u);
-		NativeMethodInfoPtr_get_Rect_Public_get_RectTransform_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_BlackBg_Vm>.NativeClassPtr, 100691797u);
-		NativeMethodInfoPtr_set_Rect_Public_set_Void_RectTransform_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_BlackBg_Vm>.NativeClassPtr, 100691798u);
-		NativeMethodInfoPtr_get_layer_Public_Virtual_get_Layer_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_BlackBg_Vm>.NativeClassPtr, 100691799u);
-		NativeMethodInfoPtr_OnRegisterBinder_Protected_Virtual_Void_UIViewBinder_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_BlackBg_Vm>.NativeClassPtr, 100691800u);
-		NativeMethodInfoPtr_InitLocalText_Public_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_BlackBg_Vm>.NativeClassPtr, 100691801u);
-		NativeMethodInfoPtr_GetPrefabKey_Public_Virtual_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_BlackBg_Vm>.NativeClassPtr, 100691802u);
-		NativeMethodInfoPtr__ctor_Protected_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_BlackBg_Vm>.NativeClassPtr, 100691803u);
+		NativeMethodInfoPtr_get_Obj_ExploreInfo_Public_get_GameObject_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_BlackBg_Vm>.NativeClassPtr, 100691781);
+		NativeMethodInfoPtr_set_Obj_ExploreInfo_Public_set_Void_GameObject_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_BlackBg_Vm>.NativeClassPtr, 100691782);
+		NativeMethodInfoPtr_get_Obj_Loading_Public_get_GameObject_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_BlackBg_Vm>.NativeClassPtr, 100691783);
+		NativeMethodInfoPtr_set_Obj_Loading_Public_set_Void_GameObject_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_BlackBg_Vm>.NativeClassPtr, 100691784);
+		NativeMethodInfoPtr_get_Img_Art_Public_get_Image_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_BlackBg_Vm>.NativeClassPtr, 100691785);
+		NativeMethodInfoPtr_set_Img_Art_Public_set_Void_Image_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_BlackBg_Vm>.NativeClassPtr, 100691786);
+		NativeMethodInfoPtr_get_Text_Kicker_Public_get_Text_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_BlackBg_Vm>.NativeClassPtr, 100691787);
+		NativeMethodInfoPtr_set_Text_Kicker_Public_set_Void_Text_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_BlackBg_Vm>.NativeClassPtr, 100691788);
+		NativeMethodInfoPtr_get_Text_Place_Public_get_Text_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_BlackBg_Vm>.NativeClassPtr, 100691789);
+		NativeMethodInfoPtr_set_Text_Place_Public_set_Void_Text_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_BlackBg_Vm>.NativeClassPtr, 100691790);
+		NativeMethodInfoPtr_get_Text_Mono_Public_get_Text_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_BlackBg_Vm>.NativeClassPtr, 100691791);
+		NativeMethodInfoPtr_set_Text_Mono_Public_set_Void_Text_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_BlackBg_Vm>.NativeClassPtr, 100691792);
+		NativeMethodInfoPtr_get_Text_Risk_Public_get_Text_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_BlackBg_Vm>.NativeClassPtr, 100691793);
+		NativeMethodInfoPtr_set_Text_Risk_Public_set_Void_Text_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_BlackBg_Vm>.NativeClassPtr, 100691794);
+		NativeMethodInfoPtr_get_Root_Public_get_Transform_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_BlackBg_Vm>.NativeClassPtr, 100691795);
+		NativeMethodInfoPtr_set_Root_Public_set_Void_Transform_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_BlackBg_Vm>.NativeClassPtr, 100691796);
+		NativeMethodInfoPtr_get_Rect_Public_get_RectTransform_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_BlackBg_Vm>.NativeClassPtr, 100691797);
+		NativeMethodInfoPtr_set_Rect_Public_set_Void_RectTransform_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_BlackBg_Vm>.NativeClassPtr, 100691798);
+		NativeMethodInfoPtr_get_layer_Public_Virtual_get_Layer_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_BlackBg_Vm>.NativeClassPtr, 100691799);
+		NativeMethodInfoPtr_OnRegisterBinder_Protected_Virtual_Void_UIViewBinder_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_BlackBg_Vm>.NativeClassPtr, 100691800);
+		NativeMethodInfoPtr_InitLocalText_Public_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_BlackBg_Vm>.NativeClassPtr, 100691801);
+		NativeMethodInfoPtr_GetPrefabKey_Public_Virtual_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_BlackBg_Vm>.NativeClassPtr, 100691802);
+		NativeMethodInfoPtr__ctor_Protected_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_BlackBg_Vm>.NativeClassPtr, 100691803);
 	}
 
 	/// <summary>

@@ -1,6 +1,5 @@
 using System;
 using Cysharp.Threading.Tasks;
-using GameCore.HotUpdate.RPGCore;
 using R3;
 using UnityEngine;
 

@@ -3,7 +3,6 @@ using UnityEngine;
 using UnityEngine.UI;
 using Cysharp.Threading.Tasks;
 using Newtonsoft.Json;
-using GameCore.HotUpdate.Avg;
 using GameCore.Scripts;
 using Il2CppInterop.Runtime.Attributes;
 

@@ -1,12 +1,10 @@
 using System;
-using AOT;
 using UnityEngine;
 using UnityEngine.UI;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Common.Attributes;
 using GameCore.HotUpdate;
-using GameCore.ReduxUI;
 using GameCore.HotUpdate.ReduxUI;
 using Cysharp.Threading.Tasks;
 

@@ -1,8 +1,5 @@
 using System;
 using GameCore;
-using GameCore.MemoryPacks;
-using GameCore.ReduxUI;
-using HotUpdate.ViewModule.ReduxUI;
 using UnityEngine;
 using Cysharp.Threading.Tasks;
 

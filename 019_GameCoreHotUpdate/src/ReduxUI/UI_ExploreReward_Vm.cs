@@ -5,7 +5,6 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using GameCore.Scripts;
-using cfg;
 using UnityEngine.UI;
 using R3;
 using GameCore.HotUpdate;

@@ -1,7 +1,6 @@
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
-using GameCore.HotUpdate.ReduxSystem;
 using UnityEngine.Events;
 using Cysharp.Threading.Tasks;
 using Image = UnityEngine.UI.Image;

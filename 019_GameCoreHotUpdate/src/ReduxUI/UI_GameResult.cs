@@ -1,5 +1,4 @@
 using Cysharp.Threading.Tasks;
-using GameCore.Data;
 using R3;
 using UnityEngine;
 using UnityEngine.UI;

@@ -1,10 +1,8 @@
 using System;
 using Cysharp.Threading.Tasks;
 using UnityEngine;
-using QTFrame;
 using ObservableCollections;
 using R3;
-using SuperScrollView;
 
 namespace GameCore.HotUpdate.ReduxUI
 {

@@ -1,21 +1,6 @@
 using System;
 using Cysharp.Threading.Tasks;
-using HotUpdate.Scripts.FMemory;
-using HotUpdate.Scripts.Game.Global;
-using HotUpdate.Scripts.Network.TData;
-using HotUpdate.Scripts.Tool.Binding;
-using HotUpdate.Scripts.Tool.GameEvent;
-using HotUpdate.Scripts.Tool.LanguageTool;
-using HotUpdate.Scripts.Tool.LanguageTool.Key;
-using HotUpdate.Scripts.Tool.ReduxFramework;
-using HotUpdate.Scripts.Tool.SerializedDataTool;
-using HotUpdate.Scripts.Tool.SerializedDataTool.DataConfigObject;
-using HotUpdate.Scripts.Tool.ThreeD;
-using HotUpdate.Scripts.Tool.UI;
-using HotUpdate.Scripts.Tool.UI.Item;
-using HotUpdate.Scripts.Tool.UI.Overlay;
 using R3;
-using UnityEngine.AddressableAssets;
 using UnityEngine.UI;
 
 namespace GameCore.HotUpdate.ReduxUI

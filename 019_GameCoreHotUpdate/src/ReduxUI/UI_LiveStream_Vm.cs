@@ -1,27 +1,10 @@
 using UnityEngine.UI;
-using GameCore.Network;
 using UnityEngine;
-using TMPro;
 using GameCore.Scripts;
-using GameCore.Configs;
-using Network.responseBody;
-using GameCore.Services;
-using GameCore.Datas;
 using UnityEngine.SceneManagement;
 using Cysharp.Threading.Tasks;
-using GameCore.Models;
-using Unity.VisualScripting;
-using GameCore.Events;
 using Newtonsoft.Json;
-using DG.Tweening;
 using ProjectDawn.Navigation;
-using GameCore.UI;
-using VuplexUniversal;
-using GameCore.Managers;
-using RestSharp;
-using log4net.Core;
-using GameCore.Shader;
-using GameCore.Services.LiveStream;
 
 namespace GameCore.HotUpdate.ReduxUI
 {

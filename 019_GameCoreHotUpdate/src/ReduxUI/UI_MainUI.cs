@@ -1,9 +1,7 @@
 using Cysharp.Threading.Tasks;
-using Cysharp.Threading.Tasks.Linq;
 using UnityEngine;
 using UnityEngine.UI;
 using R3;
-using HotUpdate.Scripts.Game.UI.ReduxUI;
 namespace GameCore.HotUpdate.ReduxUI {
     /// <summary>
     /// MainUI 场景的UI

@@ -1,11 +1,7 @@
 using System;
 using Cysharp.Threading.Tasks;
-using GameCore.HotUpdate.Datasource;
-using GameCore.HotUpdate.ReduxDispatcher;
-using GameCore.HotUpdate.ReduxStar;
 using UnityEngine;
 using UnityEngine.UI;
-using GameCore.HotUpdate.ReduxUIManager;
 using R3;
 
 namespace GameCore.HotUpdate.ReduxUI

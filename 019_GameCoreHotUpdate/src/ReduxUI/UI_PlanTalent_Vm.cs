@@ -5,7 +5,6 @@ using GameCore.Scripts;
 using UnityEngine.UI;
 using UnityEngine;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Common.XrefScans;
 using Il2CppInterop.Common.Attributes;
 
 namespace GameCore.HotUpdate.ReduxUI;

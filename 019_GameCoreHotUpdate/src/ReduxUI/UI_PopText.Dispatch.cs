@@ -1,8 +1,5 @@
 using System;
 using Cysharp.Threading.Tasks;
-using Cysharp.Threading.Tasks.Linq;
-using GameCore.Dispatch;
-using GameCore.Dispatch.ReduxModel;
 using R3;
 using Object = UnityEngine.Object;
 

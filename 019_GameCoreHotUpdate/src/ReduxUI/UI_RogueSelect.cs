@@ -1,12 +1,8 @@
 using System;
 using Cysharp.Threading.Tasks;
-using FairyGUI;
 using GameCore;
-using GameCore.Fsm;
-using GameCore.Localization;
 using R3;
 using UnityEngine;
-using FairyGUI.Utils;
 using static GameCore.UIPackageAutoGen.CommonUI_Comp;
 using static GameCore.UIPackageAutoGen.RogueUI_Comp;
 namespace GameCore.HotUpdate.ReduxUI

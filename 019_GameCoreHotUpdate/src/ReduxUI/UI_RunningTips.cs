@@ -1,9 +1,5 @@
 using Cysharp.Threading.Tasks;
-using GameCore.HotUpdate.Redux;
-using GameFlow;
-using I2.Loc;
 using R3;
-using ReduxUI.DataModel;
 using UnityEngine;
 using UnityEngine.UI;
 using Logger = GameFlow.Logger;

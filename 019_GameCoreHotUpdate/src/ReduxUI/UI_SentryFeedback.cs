@@ -4,8 +4,6 @@ using R3;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
-using GameCore.App;
-using GameCore.Base;
 
 namespace GameCore.HotUpdate.ReduxUI
 {

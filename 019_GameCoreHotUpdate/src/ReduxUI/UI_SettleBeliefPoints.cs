@@ -5,7 +5,6 @@ using R3;
 using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.Rendering;
-using GameplayNS;
 
 namespace GameCore.HotUpdate.ReduxUI
 {

@@ -1,10 +1,8 @@
 using System;
 using Cysharp.Threading.Tasks;
-using Redux.Data;
 using R3;
 using UnityEngine;
 using UnityEngine.SceneManagement;
-using RENRERA.FMOD.Auto;
 
 namespace GameCore.HotUpdate.ReduxUI
 {

@@ -15,26 +15,6 @@ public partial class UI_StateMask_Vm : UIVm
     /// </summary>
     public Image Img_Crisis03 { get; set; }
 
-    public Image Img_Crisis04 { get; set; }
-
-    public Image Img_Crisis05 { get; set; }
-
-    public Image Img_Injuried { get; set; }
-
-    public Image Img_Injuried01 { get; set; }
-
-    public Image Img_Injuried02 { get; set; }
-
-    public Image Img_Injuried03 { get; set; }
-
-    public Image Img_Frozen { get; set; }
-
-    public Image Img_Frozen01 { get; set; }
-
-    public Image Img_Frozen02 { get; set; }
-
-    public Image Img_Frozen03 { get; set; }
-
     /// <summary>
     /// Root also starts null until assigned.
     /// </summary>

@@ -1,4 +1,3 @@
-using GameCore.HotUpdate.ReduxUI.Runtime;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 

@@ -1,4 +1,3 @@
-using GameCore.ReduxUI;
 using System;
 using Cysharp.Threading.Tasks;
 using R3;

@@ -417,7 +417,7 @@ public class UI_TalentPop_Vm : GameCore.Scripts.UIVm
             var ___args = (void**) null;
             // The return value is the native object pointer, or zero when the native getter
             // returns null.
-            var ___result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Obj_LvUp_Public_get_GameObject_0, thisPtr, ___args, ref ___exception);
+            var ___result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Obj_LvUp_Public_get_GameObject_0, thisPtr, ___args, out ___exception);
             // Turns a native exception into a managed one. If this call were removed, a failed
             // native call would return as if it had succeeded.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception);
@@ -434,7 +434,7 @@ public class UI_TalentPop_Vm : GameCore.Scripts.UIVm
             var ___args = stackalloc System.IntPtr[1];
             // A null value becomes a zero pointer, so the native setter receives null.
             ___args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Obj_LvUp_Public_set_Void_GameObject_0, thisPtr, (void**) ___args, ref ___exception);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Obj_LvUp_Public_set_Void_GameObject_0, thisPtr, (void**) ___args, out ___exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception);
         }
     }
@@ -458,7 +458,7 @@ public class UI_TalentPop_Vm : GameCore.Scripts.UIVm
             var thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var ___exception = System.IntPtr.Zero;
             var ___args = (void**) null;
-            var ___result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Obj_NoCost_Public_get_GameObject_0, thisPtr, ___args, ref ___exception);
+            var ___result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Obj_NoCost_Public_get_GameObject_0, thisPtr, ___args, out ___exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception);
             return ___result == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UnityEngine.GameObject>(___result);
         }
@@ -470,7 +470,7 @@ public class UI_TalentPop_Vm : GameCore.Scripts.UIVm
             var ___exception = System.IntPtr.Zero;
             var ___args = stackalloc System.IntPtr[1];
             ___args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Obj_NoCost_Public_set_Void_GameObject_0, thisPtr, (void**) ___args, ref ___exception);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Obj_NoCost_Public_set_Void_GameObject_0, thisPtr, (void**) ___args, out ___exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception);
         }
     }
@@ -488,7 +488,7 @@ public class UI_TalentPop_Vm : GameCore.Scripts.UIVm
             var thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var ___exception = System.IntPtr.Zero;
             var ___args = (void**) null;
-            var ___result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Obj_Condition_Public_get_GameObject_0, thisPtr, ___args, ref ___exception);
+            var ___result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Obj_Condition_Public_get_GameObject_0, thisPtr, ___args, out ___exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception);
             return ___result == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UnityEngine.GameObject>(___result);
         }
@@ -500,7 +500,7 @@ public class UI_TalentPop_Vm : GameCore.Scripts.UIVm
             var ___exception = System.IntPtr.Zero;
             var ___args = stackalloc System.IntPtr[1];
             ___args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Obj_Condition_Public_set_Void_GameObject_0, thisPtr, (void**) ___args, ref ___exception);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Obj_Condition_Public_set_Void_GameObject_0, thisPtr, (void**) ___args, out ___exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception);
         }
     }
@@ -518,7 +518,7 @@ public class UI_TalentPop_Vm : GameCore.Scripts.UIVm
             var thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var ___exception = System.IntPtr.Zero;
             var ___args = (void**) null;
-            var ___result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Img_Icon_Public_get_Image_0, thisPtr, ___args, ref ___exception);
+            var ___result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Img_Icon_Public_get_Image_0, thisPtr, ___args, out ___exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception);
             return ___result == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UnityEngine.UI.Image>(___result);
         }
@@ -530,7 +530,7 @@ public class UI_TalentPop_Vm : GameCore.Scripts.UIVm
             var ___exception = System.IntPtr.Zero;
             var ___args = stackalloc System.IntPtr[1];
             ___args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Img_Icon_Public_set_Void_Image_0, thisPtr, (void**) ___args, ref ___exception);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Img_Icon_Public_set_Void_Image_0, thisPtr, (void**) ___args, out ___exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception);
         }
     }
@@ -548,7 +548,7 @@ public class UI_TalentPop_Vm : GameCore.Scripts.UIVm
             var thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var ___exception = System.IntPtr.Zero;
             var ___args = (void**) null;
-            var ___result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Text_Name_Public_get_Text_0, thisPtr, ___args, ref ___exception);
+            var ___result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Text_Name_Public_get_Text_0, thisPtr, ___args, out ___exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception);
             return ___result == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UnityEngine.UI.Text>(___result);
         }
@@ -560,7 +560,7 @@ public class UI_TalentPop_Vm : GameCore.Scripts.UIVm
             var ___exception = System.IntPtr.Zero;
             var ___args = stackalloc System.IntPtr[1];
             ___args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Text_Name_Public_set_Void_Text_0, thisPtr, (void**) ___args, ref ___exception);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Text_Name_Public_set_Void_Text_0, thisPtr, (void**) ___args, out ___exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception);
         }
     }
@@ -579,7 +579,7 @@ public class UI_TalentPop_Vm : GameCore.Scripts.UIVm
             var thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var ___exception = System.IntPtr.Zero;
             var ___args = (void**) null;
-            var ___result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Text_Lv_Public_get_Text_0, thisPtr, ___args, ref ___exception);
+            var ___result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Text_Lv_Public_get_Text_0, thisPtr, ___args, out ___exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception);
             return ___result == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UnityEngine.UI.Text>(___result);
         }
@@ -591,7 +591,7 @@ public class UI_TalentPop_Vm : GameCore.Scripts.UIVm
             var ___exception = System.IntPtr.Zero;
             var ___args = stackalloc System.IntPtr[1];
             ___args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Text_Lv_Public_set_Void_Text_0, thisPtr, (void**) ___args, ref ___exception);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Text_Lv_Public_set_Void_Text_0, thisPtr, (void**) ___args, out ___exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception);
         }
     }
@@ -609,7 +609,7 @@ public class UI_TalentPop_Vm : GameCore.Scripts.UIVm
             var thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var ___exception = System.IntPtr.Zero;
             var ___args = (void**) null;
-            var ___result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Text_Des_Public_get_Text_0, thisPtr, ___args, ref ___exception);
+            var ___result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Text_Des_Public_get_Text_0, thisPtr, ___args, out ___exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception);
             return ___result == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UnityEngine.UI.Text>(___result);
         }
@@ -621,7 +621,7 @@ public class UI_TalentPop_Vm : GameCore.Scripts.UIVm
             var ___exception = System.IntPtr.Zero;
             var ___args = stackalloc System.IntPtr[1];
             ___args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Text_Des_Public_set_Void_Text_0, thisPtr, (void**) ___args, ref ___exception);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Text_Des_Public_set_Void_Text_0, thisPtr, (void**) ___args, out ___exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception);
         }
     }
@@ -639,7 +639,7 @@ public class UI_TalentPop_Vm : GameCore.Scripts.UIVm
             var thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var ___exception = System.IntPtr.Zero;
             var ___args = (void**) null;
-            var ___result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Text_LvDes_Public_get_Text_0, thisPtr, ___args, ref ___exception);
+            var ___result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Text_LvDes_Public_get_Text_0, thisPtr, ___args, out ___exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception);
             return ___result == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UnityEngine.UI.Text>(___result);
         }
@@ -651,7 +651,7 @@ public class UI_TalentPop_Vm : GameCore.Scripts.UIVm
             var ___exception = System.IntPtr.Zero;
             var ___args = stackalloc System.IntPtr[1];
             ___args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Text_LvDes_Public_set_Void_Text_0, thisPtr, (void**) ___args, ref ___exception);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Text_LvDes_Public_set_Void_Text_0, thisPtr, (void**) ___args, out ___exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception);
         }
     }
@@ -669,7 +669,7 @@ public class UI_TalentPop_Vm : GameCore.Scripts.UIVm
             var thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var ___exception = System.IntPtr.Zero;
             var ___args = (void**) null;
-            var ___result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Text_Cost_Public_get_Text_0, thisPtr, ___args, ref ___exception);
+            var ___result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Text_Cost_Public_get_Text_0, thisPtr, ___args, out ___exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception);
             return ___result == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UnityEngine.UI.Text>(___result);
         }
@@ -681,7 +681,7 @@ public class UI_TalentPop_Vm : GameCore.Scripts.UIVm
             var ___exception = System.IntPtr.Zero;
             var ___args = stackalloc System.IntPtr[1];
             ___args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Text_Cost_Public_set_Void_Text_0, thisPtr, (void**) ___args, ref ___exception);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Text_Cost_Public_set_Void_Text_0, thisPtr, (void**) ___args, out ___exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception);
         }
     }
@@ -700,7 +700,7 @@ public class UI_TalentPop_Vm : GameCore.Scripts.UIVm
             var thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var ___exception = System.IntPtr.Zero;
             var ___args = (void**) null;
-            var ___result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Text_Lock01_Public_get_Text_0, thisPtr, ___args, ref ___exception);
+            var ___result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Text_Lock01_Public_get_Text_0, thisPtr, ___args, out ___exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception);
             return ___result == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UnityEngine.UI.Text>(___result);
         }
@@ -712,7 +712,7 @@ public class UI_TalentPop_Vm : GameCore.Scripts.UIVm
             var ___exception = System.IntPtr.Zero;
             var ___args = stackalloc System.IntPtr[1];
             ___args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Text_Lock01_Public_set_Void_Text_0, thisPtr, (void**) ___args, ref ___exception);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Text_Lock01_Public_set_Void_Text_0, thisPtr, (void**) ___args, out ___exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception);
         }
     }
@@ -730,7 +730,7 @@ public class UI_TalentPop_Vm : GameCore.Scripts.UIVm
             var thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var ___exception = System.IntPtr.Zero;
             var ___args = (void**) null;
-            var ___result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Text_Lock02_Public_get_Text_0, thisPtr, ___args, ref ___exception);
+            var ___result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Text_Lock02_Public_get_Text_0, thisPtr, ___args, out ___exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception);
             return ___result == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UnityEngine.UI.Text>(___result);
         }
@@ -742,7 +742,7 @@ public class UI_TalentPop_Vm : GameCore.Scripts.UIVm
             var ___exception = System.IntPtr.Zero;
             var ___args = stackalloc System.IntPtr[1];
             ___args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Text_Lock02_Public_set_Void_Text_0, thisPtr, (void**) ___args, ref ___exception);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Text_Lock02_Public_set_Void_Text_0, thisPtr, (void**) ___args, out ___exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception);
         }
     }
@@ -760,7 +760,7 @@ public class UI_TalentPop_Vm : GameCore.Scripts.UIVm
             var thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var ___exception = System.IntPtr.Zero;
             var ___args = (void**) null;
-            var ___result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Btn_Close_Public_get_Button_0, thisPtr, ___args, ref ___exception);
+            var ___result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Btn_Close_Public_get_Button_0, thisPtr, ___args, out ___exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception);
             return ___result == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UnityEngine.UI.Button>(___result);
         }
@@ -772,7 +772,7 @@ public class UI_TalentPop_Vm : GameCore.Scripts.UIVm
             var ___exception = System.IntPtr.Zero;
             var ___args = stackalloc System.IntPtr[1];
             ___args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Btn_Close_Public_set_Void_Button_0, thisPtr, (void**) ___args, ref ___exception);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Btn_Close_Public_set_Void_Button_0, thisPtr, (void**) ___args, out ___exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception);
         }
     }
@@ -790,7 +790,7 @@ public class UI_TalentPop_Vm : GameCore.Scripts.UIVm
             var thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var ___exception = System.IntPtr.Zero;
             var ___args = (void**) null;
-            var ___result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Btn_LvUp_Public_get_Button_0, thisPtr, ___args, ref ___exception);
+            var ___result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Btn_LvUp_Public_get_Button_0, thisPtr, ___args, out ___exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception);
             return ___result == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UnityEngine.UI.Button>(___result);
         }
@@ -802,7 +802,7 @@ public class UI_TalentPop_Vm : GameCore.Scripts.UIVm
             var ___exception = System.IntPtr.Zero;
             var ___args = stackalloc System.IntPtr[1];
             ___args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Btn_LvUp_Public_set_Void_Button_0, thisPtr, (void**) ___args, ref ___exception);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Btn_LvUp_Public_set_Void_Button_0, thisPtr, (void**) ___args, out ___exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception);
         }
     }
@@ -820,7 +820,7 @@ public class UI_TalentPop_Vm : GameCore.Scripts.UIVm
             var thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var ___exception = System.IntPtr.Zero;
             var ___args = (void**) null;
-            var ___result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Btn_Lock_Public_get_Button_0, thisPtr, ___args, ref ___exception);
+            var ___result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Btn_Lock_Public_get_Button_0, thisPtr, ___args, out ___exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception);
             return ___result == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UnityEngine.UI.Button>(___result);
         }
@@ -832,7 +832,7 @@ public class UI_TalentPop_Vm : GameCore.Scripts.UIVm
             var ___exception = System.IntPtr.Zero;
             var ___args = stackalloc System.IntPtr[1];
             ___args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Btn_Lock_Public_set_Void_Button_0, thisPtr, (void**) ___args, ref ___exception);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Btn_Lock_Public_set_Void_Button_0, thisPtr, (void**) ___args, out ___exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception);
         }
     }
@@ -850,7 +850,7 @@ public class UI_TalentPop_Vm : GameCore.Scripts.UIVm
             var thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var ___exception = System.IntPtr.Zero;
             var ___args = (void**) null;
-            var ___result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LocalText_Index0_Public_get_LocalText_0, thisPtr, ___args, ref ___exception);
+            var ___result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LocalText_Index0_Public_get_LocalText_0, thisPtr, ___args, out ___exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception);
             return ___result == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<GameCore.Scripts.LocalText>(___result);
         }
@@ -862,7 +862,7 @@ public class UI_TalentPop_Vm : GameCore.Scripts.UIVm
             var ___exception = System.IntPtr.Zero;
             var ___args = stackalloc System.IntPtr[1];
             ___args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_LocalText_Index0_Public_set_Void_LocalText_0, thisPtr, (void**) ___args, ref ___exception);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_LocalText_Index0_Public_set_Void_LocalText_0, thisPtr, (void**) ___args, out ___exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception);
         }
     }
@@ -880,7 +880,7 @@ public class UI_TalentPop_Vm : GameCore.Scripts.UIVm
             var thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var ___exception = System.IntPtr.Zero;
             var ___args = (void**) null;
-            var ___result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LocalText_Index1_Public_get_LocalText_0, thisPtr, ___args, ref ___exception);
+            var ___result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LocalText_Index1_Public_get_LocalText_0, thisPtr, ___args, out ___exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception);
             return ___result == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<GameCore.Scripts.LocalText>(___result);
         }
@@ -892,7 +892,7 @@ public class UI_TalentPop_Vm : GameCore.Scripts.UIVm
             var ___exception = System.IntPtr.Zero;
             var ___args = stackalloc System.IntPtr[1];
             ___args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_LocalText_Index1_Public_set_Void_LocalText_0, thisPtr, (void**) ___args, ref ___exception);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_LocalText_Index1_Public_set_Void_LocalText_0, thisPtr, (void**) ___args, out ___exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception);
         }
     }
@@ -910,7 +910,7 @@ public class UI_TalentPop_Vm : GameCore.Scripts.UIVm
             var thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var ___exception = System.IntPtr.Zero;
             var ___args = (void**) null;
-            var ___result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LocalText_Index3_Public_get_LocalText_0, thisPtr, ___args, ref ___exception);
+            var ___result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LocalText_Index3_Public_get_LocalText_0, thisPtr, ___args, out ___exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception);
             return ___result == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<GameCore.Scripts.LocalText>(___result);
         }
@@ -922,7 +922,7 @@ public class UI_TalentPop_Vm : GameCore.Scripts.UIVm
             var ___exception = System.IntPtr.Zero;
             var ___args = stackalloc System.IntPtr[1];
             ___args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_LocalText_Index3_Public_set_Void_LocalText_0, thisPtr, (void**) ___args, ref ___exception);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_LocalText_Index3_Public_set_Void_LocalText_0, thisPtr, (void**) ___args, out ___exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception);
         }
     }
@@ -940,7 +940,7 @@ public class UI_TalentPop_Vm : GameCore.Scripts.UIVm
             var thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var ___exception = System.IntPtr.Zero;
             var ___args = (void**) null;
-            var ___result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LocalText_Index2_Public_get_LocalText_0, thisPtr, ___args, ref ___exception);
+            var ___result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LocalText_Index2_Public_get_LocalText_0, thisPtr, ___args, out ___exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception);
             return ___result == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<GameCore.Scripts.LocalText>(___result);
         }
@@ -952,7 +952,7 @@ public class UI_TalentPop_Vm : GameCore.Scripts.UIVm
             var ___exception = System.IntPtr.Zero;
             var ___args = stackalloc System.IntPtr[1];
             ___args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_LocalText_Index2_Public_set_Void_LocalText_0, thisPtr, (void**) ___args, ref ___exception);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_LocalText_Index2_Public_set_Void_LocalText_0, thisPtr, (void**) ___args, out ___exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception);
         }
     }
@@ -970,7 +970,7 @@ public class UI_TalentPop_Vm : GameCore.Scripts.UIVm
             var thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var ___exception = System.IntPtr.Zero;
             var ___args = (void**) null;
-            var ___result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Root_Public_get_Transform_0, thisPtr, ___args, ref ___exception);
+            var ___result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Root_Public_get_Transform_0, thisPtr, ___args, out ___exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception);
             return ___result == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UnityEngine.Transform>(___result);
         }
@@ -982,7 +982,7 @@ public class UI_TalentPop_Vm : GameCore.Scripts.UIVm
             var ___exception = System.IntPtr.Zero;
             var ___args = stackalloc System.IntPtr[1];
             ___args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Root_Public_set_Void_Transform_0, thisPtr, (void**) ___args, ref ___exception);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Root_Public_set_Void_Transform_0, thisPtr, (void**) ___args, out ___exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception);
         }
     }
@@ -1001,7 +1001,7 @@ public class UI_TalentPop_Vm : GameCore.Scripts.UIVm
             var thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var ___exception = System.IntPtr.Zero;
             var ___args = (void**) null;
-            var ___result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Rect_Public_get_RectTransform_0, thisPtr, ___args, ref ___exception);
+            var ___result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Rect_Public_get_RectTransform_0, thisPtr, ___args, out ___exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception);
             return ___result == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UnityEngine.RectTransform>(___result);
         }
@@ -1013,7 +1013,7 @@ public class UI_TalentPop_Vm : GameCore.Scripts.UIVm
             var ___exception = System.IntPtr.Zero;
             var ___args = stackalloc System.IntPtr[1];
             ___args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Rect_Public_set_Void_RectTransform_0, thisPtr, (void**) ___args, ref ___exception);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Rect_Public_set_Void_RectTransform_0, thisPtr, (void**) ___args, out ___exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception);
         }
     }
@@ -1034,7 +1034,7 @@ public class UI_TalentPop_Vm : GameCore.Scripts.UIVm
             // The method is resolved against this object's actual native class before it is
             // invoked. A native subclass that overrides get_layer therefore runs its own version,
             // just as a managed virtual call would.
-            var ___obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_layer_Public_Virtual_get_Layer_0), thisPtr, ___args, ref ___exception);
+            var ___obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_layer_Public_Virtual_get_Layer_0), thisPtr, ___args, out ___exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception);
             // Value-type results come back boxed. Unboxing gives a pointer to the value inside the
             // box, and dereferencing it copies the Layer out before the box can be collected.
@@ -1057,7 +1057,7 @@ public class UI_TalentPop_Vm : GameCore.Scripts.UIVm
         ___args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(binder);
         // Goes through virtual lookup like layer does, so an override in a native subclass
         // receives the binder. A null binder is passed to native code as a zero pointer.
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnRegisterBinder_Protected_Virtual_Void_UIViewBinder_0), thisPtr, (void**) ___args, ref ___exception);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnRegisterBinder_Protected_Virtual_Void_UIViewBinder_0), thisPtr, (void**) ___args, out ___exception);
         // A native exception thrown while registering is rethrown here as a managed exception.
         // Without this call a failed registration would go unnoticed.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception);
@@ -1076,7 +1076,7 @@ public class UI_TalentPop_Vm : GameCore.Scripts.UIVm
         var ___exception = System.IntPtr.Zero;
         // No arguments are passed, so the argument array is null.
         var ___args = (void**) (void*) null;
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_InitLocalText_Public_Virtual_Void_0), thisPtr, ___args, ref ___exception);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_InitLocalText_Public_Virtual_Void_0), thisPtr, ___args, out ___exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception);
     }
     
@@ -1093,7 +1093,7 @@ public class UI_TalentPop_Vm : GameCore.Scripts.UIVm
         var ___exception = System.IntPtr.Zero;
         // No arguments are passed. The result is a native string pointer, not a boxed value.
         var ___args = (void**) (void*) null;
-        var ___obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetPrefabKey_Public_Virtual_String_0), thisPtr, ___args, ref ___exception);
+        var ___obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetPrefabKey_Public_Virtual_String_0), thisPtr, ___args, out ___exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception);
         // Converts the native string object to a managed string. This is a copy, so later changes
         // on the native side are not reflected in the returned value.
@@ -1115,7 +1115,7 @@ public class UI_TalentPop_Vm : GameCore.Scripts.UIVm
         var ___args = (void**) (void*) null;
         // Runs the native parameterless constructor on the object just allocated. It is called
         // directly, not through virtual lookup, because constructors are not virtual.
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, thisPtr, ___args, ref ___exception);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, thisPtr, ___args, out ___exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception);
     }
     

@@ -1,7 +1,6 @@
 using System.Runtime.CompilerServices;
 using Cysharp.Threading.Tasks;
 using Cinemachine;
-using ProjectDawn.Navigation.Hybrid;
 using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.Rendering;

@@ -1,6 +1,3 @@
-using GameCore.HotUpdate.Utils;
-using GameCore.HotUpdate.Redux;
-using GameCore.Modules.UI;
 using R3;
 using UnityEngine;
 using UnityEngine.UI;

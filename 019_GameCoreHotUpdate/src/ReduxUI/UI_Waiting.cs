@@ -1,6 +1,5 @@
 using System;
 using Cysharp.Threading.Tasks;
-using GameCore.HotUpdate.UIBinder;
 using R3;
 using Cysharp.Threading.Tasks.CompilerServices;
 using UnityEngine;

@@ -1,7 +1,6 @@
 using UnityEngine;
 using UnityEngine.UI;
 using GameCore.Scripts;
-using AOT;
 using Cysharp.Threading.Tasks;
 
 namespace GameCore.HotUpdate.ReduxUI

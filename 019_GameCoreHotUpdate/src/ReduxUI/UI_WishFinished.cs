@@ -1,5 +1,3 @@
-using GameCore.ReduxFrame;
-using JetBrains.Annotations;
 using MemoryPack;
 using Newtonsoft.Json;
 

@@ -1,7 +1,6 @@
 using GameCore.Scripts;
 using R3;
 using UnityEngine;
-using UnityEngine.Serialization;
 using UnityEngine.UI;
 
 namespace GameCore.HotUpdate.ReduxUI

@@ -4,10 +4,7 @@ using UnityEngine;
 using UnityEngine.AI;
 using UnityEngine.UI;
 using R3;
-using GameConfigs;
-using GameCore.View;
 using Cysharp.Threading.Tasks.CompilerServices;
-using GameCore.HotUpdate.Battle.ReduxUI;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 namespace GameCore.HotUpdate.ReduxUI

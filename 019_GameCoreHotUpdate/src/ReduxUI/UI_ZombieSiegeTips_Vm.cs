@@ -2,11 +2,9 @@ using System;
 using System.Runtime.CompilerServices;
 using Cysharp.Threading.Tasks;
 using GameCore.Scripts;
-using GameCore.Scripts.ETLite;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
-using TEngine.Default;
 using UnityEngine;
 using UnityEngine.UI;
 

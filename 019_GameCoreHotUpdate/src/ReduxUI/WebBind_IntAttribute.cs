@@ -10,8 +10,6 @@ using Il2CppSystem.Collections;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.IO;
 using Il2CppSystem.Runtime;
-using Il2CppSystem.Runtime.Remoting;
-using Il2CppSystem.Runtime.Versioning;
 using Il2CppSystem.Threading;
 using Il2CppSystem.Threading.Tasks;
 using UnityEngine.Events;

@@ -1,12 +1,10 @@
 using System.Collections.Concurrent;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
-using GameCore.HotUpdate.Tools;
 using Newtonsoft.Json.Linq;
 using ObservableCollections;
 using R3;
 using UnityEngine;
-using Vuplex.WebView;
 
 namespace GameCore.HotUpdate.ReduxUI;
 

@@ -2,7 +2,6 @@ using System;
 using Cysharp.Threading.Tasks;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
-using Vuplex.WebView;
 
 namespace GameCore.HotUpdate.ReduxUI
 {

@@ -2,11 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using Cysharp.Threading.Tasks;
-using GameCore.HotUpdate.Utilities;
-using GameCore.HotUpdate.Utilities.Extensions;
 using UnityEngine;
 #if !TAP_BROWSER
-using Vuplex.WebView;
 using Sentry;
 #endif
 using SentryLevel = Sentry.SentryLevel;

@@ -4,26 +4,10 @@ using System.Collections.Concurrent;
 using System.Collections.Generic;
 using Cysharp.Threading.Tasks;
 using GameCore;
-using GameCore.Calnovex.H5.Common;
-using GameCore.H5Bridge;
 using GameCore.HotUpdate;
-using GameCore.HotUpdate.IOC;
-using GameCore.ReduxUI.UI;
-using GameCore.RuntimeCode;
 using GameCore.UnityCore;
-using GameCore.UnityCore.API.CodeModule;
-using GameCore.UnityCore.API.UI;
-using GameCore.UnityCore.WebView;
-using GameCore.Utils;
-using HotUpdate.Runtime.JS.Common.Bridge.Handlers;
-using HotUpdate.Runtime.JS.Common.Bridge.Handlers.Audio;
-using HotUpdate.Runtime.JS.Common.Bridge.Handlers.Controller;
-using HotUpdate.Runtime.JS.Common.Bridge.Handlers.Controller.Meta;
-using HotUpdate.Runtime.JS.Common.Bridge.Handlers.Quest;
 using UnityEngine;
 using UnityEngine.UI;
-using VContainer;
-using VContainer.Unity;
 
 namespace GameCore.HotUpdate.ReduxUI
 {

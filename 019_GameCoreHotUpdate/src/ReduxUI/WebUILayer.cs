@@ -5,7 +5,6 @@ using System.IO;
 using System.Linq;
 using System.Runtime.InteropServices;
 using System.Threading;
-using Vuplex.WebView;
 using Cysharp.Threading.Tasks;
 using ObservableCollections;
 using R3;

@@ -1,5 +1,3 @@
-using Core.Feature.Redux;
-using GameCore.ReduxUI;
 
 namespace GameCore.HotUpdate.ReduxUI;
 

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using GameCore;
-using GameCore.Unity;
 
 namespace GameCore.HotUpdate.ReduxUI
 {

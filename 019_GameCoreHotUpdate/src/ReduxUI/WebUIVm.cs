@@ -5,7 +5,6 @@ using Cysharp.Threading.Tasks;
 using Cysharp.Threading.Tasks.CompilerServices;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.CompilerServices;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -664,37 +663,37 @@ public class WebUIVm : Object
 		NativeFieldInfoPtr_cachedFlushList = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WebUIVm>.NativeClassPtr, "cachedFlushList");
 		// Methods are resolved by metadata token. Each token must match the method its field is
 		// named after.
-		NativeMethodInfoPtr_get_Url_Public_Abstract_Virtual_New_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUIVm>.NativeClassPtr, 100693578u);
-		NativeMethodInfoPtr_get_UIKey_Public_Abstract_Virtual_New_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUIVm>.NativeClassPtr, 100693579u);
-		NativeMethodInfoPtr_get_ZIndex_Public_Abstract_Virtual_New_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUIVm>.NativeClassPtr, 100693580u);
-		NativeMethodInfoPtr_get_ClickThrough_Public_Virtual_New_get_ClickThroughMode_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUIVm>.NativeClassPtr, 100693581u);
-		NativeMethodInfoPtr_get_AutoDismissOnNewPanel_Public_Virtual_New_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUIVm>.NativeClassPtr, 100693582u);
-		NativeMethodInfoPtr_RequestAutoDismiss_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUIVm>.NativeClassPtr, 100693583u);
-		NativeMethodInfoPtr_UpdateInteractiveRects_Public_Void_List_1_Rect_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUIVm>.NativeClassPtr, 100693584u);
-		NativeMethodInfoPtr_ClearInteractiveRects_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUIVm>.NativeClassPtr, 100693585u);
-		NativeMethodInfoPtr_IsPointInInteractiveArea_Public_Boolean_Vector2_RectTransform_Camera_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUIVm>.NativeClassPtr, 100693586u);
-		NativeMethodInfoPtr_get_UIType_Public_get_Type_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUIVm>.NativeClassPtr, 100693587u);
-		NativeMethodInfoPtr_set_UIType_Private_set_Void_Type_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUIVm>.NativeClassPtr, 100693588u);
-		NativeMethodInfoPtr_get_InstanceId_Public_get_Int64_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUIVm>.NativeClassPtr, 100693589u);
-		NativeMethodInfoPtr_set_InstanceId_Private_set_Void_Int64_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUIVm>.NativeClassPtr, 100693590u);
-		NativeMethodInfoPtr_GetMsg_Public_Abstract_Virtual_New_List_1_String_WebJsonTools_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUIVm>.NativeClassPtr, 100693591u);
-		NativeMethodInfoPtr_OnMsgChange_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUIVm>.NativeClassPtr, 100693592u);
-		NativeMethodInfoPtr_MarkListDirty_Protected_Void_String_Action_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUIVm>.NativeClassPtr, 100693593u);
-		NativeMethodInfoPtr_FlushDirtyLists_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUIVm>.NativeClassPtr, 100693594u);
-		NativeMethodInfoPtr_OnInit_Public_Void_Type_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUIVm>.NativeClassPtr, 100693595u);
-		NativeMethodInfoPtr_CloseUI_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUIVm>.NativeClassPtr, 100693596u);
-		NativeMethodInfoPtr_StartBinding_Public_Void_BaseReduxState_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUIVm>.NativeClassPtr, 100693597u);
-		NativeMethodInfoPtr_OnBindView_Public_Virtual_New_Void_BaseReduxState_byref_DisposableBuilder_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUIVm>.NativeClassPtr, 100693598u);
-		NativeMethodInfoPtr_OnClearBinder_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUIVm>.NativeClassPtr, 100693599u);
-		NativeMethodInfoPtr_AddItemDisposable_Protected_Void_String_IDisposable_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUIVm>.NativeClassPtr, 100693600u);
-		NativeMethodInfoPtr_ClearItemDisposable_Protected_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUIVm>.NativeClassPtr, 100693601u);
-		NativeMethodInfoPtr_LoadUIHandle_Public_Virtual_New_UniTask_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUIVm>.NativeClassPtr, 100693602u);
-		NativeMethodInfoPtr_CallShowAction_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUIVm>.NativeClassPtr, 100693603u);
-		NativeMethodInfoPtr_InitLocalText_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUIVm>.NativeClassPtr, 100693604u);
-		NativeMethodInfoPtr_RegisterCallback_Protected_Void_String_Action_1_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUIVm>.NativeClassPtr, 100693605u);
-		NativeMethodInfoPtr_UnregisterCallback_Protected_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUIVm>.NativeClassPtr, 100693606u);
-		NativeMethodInfoPtr_HandleCallback_Public_Virtual_New_Void_String_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUIVm>.NativeClassPtr, 100693607u);
-		NativeMethodInfoPtr__ctor_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUIVm>.NativeClassPtr, 100693608u);
+		NativeMethodInfoPtr_get_Url_Public_Abstract_Virtual_New_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUIVm>.NativeClassPtr, 100693578);
+		NativeMethodInfoPtr_get_UIKey_Public_Abstract_Virtual_New_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUIVm>.NativeClassPtr, 100693579);
+		NativeMethodInfoPtr_get_ZIndex_Public_Abstract_Virtual_New_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUIVm>.NativeClassPtr, 100693580);
+		NativeMethodInfoPtr_get_ClickThrough_Public_Virtual_New_get_ClickThroughMode_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUIVm>.NativeClassPtr, 100693581);
+		NativeMethodInfoPtr_get_AutoDismissOnNewPanel_Public_Virtual_New_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUIVm>.NativeClassPtr, 100693582);
+		NativeMethodInfoPtr_RequestAutoDismiss_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUIVm>.NativeClassPtr, 100693583);
+		NativeMethodInfoPtr_UpdateInteractiveRects_Public_Void_List_1_Rect_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUIVm>.NativeClassPtr, 100693584);
+		NativeMethodInfoPtr_ClearInteractiveRects_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUIVm>.NativeClassPtr, 100693585);
+		NativeMethodInfoPtr_IsPointInInteractiveArea_Public_Boolean_Vector2_RectTransform_Camera_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUIVm>.NativeClassPtr, 100693586);
+		NativeMethodInfoPtr_get_UIType_Public_get_Type_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUIVm>.NativeClassPtr, 100693587);
+		NativeMethodInfoPtr_set_UIType_Private_set_Void_Type_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUIVm>.NativeClassPtr, 100693588);
+		NativeMethodInfoPtr_get_InstanceId_Public_get_Int64_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUIVm>.NativeClassPtr, 100693589);
+		NativeMethodInfoPtr_set_InstanceId_Private_set_Void_Int64_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUIVm>.NativeClassPtr, 100693590);
+		NativeMethodInfoPtr_GetMsg_Public_Abstract_Virtual_New_List_1_String_WebJsonTools_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUIVm>.NativeClassPtr, 100693591);
+		NativeMethodInfoPtr_OnMsgChange_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUIVm>.NativeClassPtr, 100693592);
+		NativeMethodInfoPtr_MarkListDirty_Protected_Void_String_Action_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUIVm>.NativeClassPtr, 100693593);
+		NativeMethodInfoPtr_FlushDirtyLists_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUIVm>.NativeClassPtr, 100693594);
+		NativeMethodInfoPtr_OnInit_Public_Void_Type_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUIVm>.NativeClassPtr, 100693595);
+		NativeMethodInfoPtr_CloseUI_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUIVm>.NativeClassPtr, 100693596);
+		NativeMethodInfoPtr_StartBinding_Public_Void_BaseReduxState_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUIVm>.NativeClassPtr, 100693597);
+		NativeMethodInfoPtr_OnBindView_Public_Virtual_New_Void_BaseReduxState_byref_DisposableBuilder_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUIVm>.NativeClassPtr, 100693598);
+		NativeMethodInfoPtr_OnClearBinder_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUIVm>.NativeClassPtr, 100693599);
+		NativeMethodInfoPtr_AddItemDisposable_Protected_Void_String_IDisposable_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUIVm>.NativeClassPtr, 100693600);
+		NativeMethodInfoPtr_ClearItemDisposable_Protected_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUIVm>.NativeClassPtr, 100693601);
+		NativeMethodInfoPtr_LoadUIHandle_Public_Virtual_New_UniTask_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUIVm>.NativeClassPtr, 100693602);
+		NativeMethodInfoPtr_CallShowAction_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUIVm>.NativeClassPtr, 100693603);
+		NativeMethodInfoPtr_InitLocalText_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUIVm>.NativeClassPtr, 100693604);
+		NativeMethodInfoPtr_RegisterCallback_Protected_Void_String_Action_1_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUIVm>.NativeClassPtr, 100693605);
+		NativeMethodInfoPtr_UnregisterCallback_Protected_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUIVm>.NativeClassPtr, 100693606);
+		NativeMethodInfoPtr_HandleCallback_Public_Virtual_New_Void_String_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUIVm>.NativeClassPtr, 100693607);
+		NativeMethodInfoPtr__ctor_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUIVm>.NativeClassPtr, 100693608);
 	}
 
 	/// <summary>
@@ -786,8 +785,8 @@ public class WebUIVm : Object
 			NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_LoadUIHandle_d__40>.NativeClassPtr, "<>1__state");
 			NativeFieldInfoPtr___t__builder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_LoadUIHandle_d__40>.NativeClassPtr, "<>t__builder");
 			NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_LoadUIHandle_d__40>.NativeClassPtr, "<>u__1");
-			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_LoadUIHandle_d__40>.NativeClassPtr, 100693609u);
-			NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_LoadUIHandle_d__40>.NativeClassPtr, 100693610u);
+			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_LoadUIHandle_d__40>.NativeClassPtr, 100693609);
+			NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_LoadUIHandle_d__40>.NativeClassPtr, 100693610);
 		}
 
 		public _LoadUIHandle_d__40(IntPtr pointer)

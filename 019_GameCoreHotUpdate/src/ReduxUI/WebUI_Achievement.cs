@@ -6,7 +6,6 @@ using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
 using R3;
-using Vuplex.WebView;
 using ObservableCollections;
 using Newtonsoft.Json.Linq;
 using UnityEngine.SceneManagement;

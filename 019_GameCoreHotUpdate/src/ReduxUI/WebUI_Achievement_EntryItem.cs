@@ -74,28 +74,28 @@ namespace GameCore.HotUpdate.ReduxUI
       WebUI_Achievement_EntryItem.NativeFieldInfoPtr__showProgress_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WebUI_Achievement_EntryItem>.NativeClassPtr, "<showProgress>k__BackingField");
       // Methods are looked up by metadata token instead of by name. Each token must stay paired
       // with the handle it fills, or a call will invoke a different accessor.
-      WebUI_Achievement_EntryItem.NativeMethodInfoPtr_get_Index_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_Achievement_EntryItem>.NativeClassPtr, 100693862U);
-      WebUI_Achievement_EntryItem.NativeMethodInfoPtr_set_Index_Public_Virtual_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_Achievement_EntryItem>.NativeClassPtr, 100693863U);
-      WebUI_Achievement_EntryItem.NativeMethodInfoPtr_get_achievementId_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_Achievement_EntryItem>.NativeClassPtr, 100693864U);
-      WebUI_Achievement_EntryItem.NativeMethodInfoPtr_set_achievementId_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_Achievement_EntryItem>.NativeClassPtr, 100693865U);
-      WebUI_Achievement_EntryItem.NativeMethodInfoPtr_get_name_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_Achievement_EntryItem>.NativeClassPtr, 100693866U);
-      WebUI_Achievement_EntryItem.NativeMethodInfoPtr_set_name_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_Achievement_EntryItem>.NativeClassPtr, 100693867U);
-      WebUI_Achievement_EntryItem.NativeMethodInfoPtr_get_des_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_Achievement_EntryItem>.NativeClassPtr, 100693868U);
-      WebUI_Achievement_EntryItem.NativeMethodInfoPtr_set_des_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_Achievement_EntryItem>.NativeClassPtr, 100693869U);
-      WebUI_Achievement_EntryItem.NativeMethodInfoPtr_get_icon_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_Achievement_EntryItem>.NativeClassPtr, 100693870U);
-      WebUI_Achievement_EntryItem.NativeMethodInfoPtr_set_icon_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_Achievement_EntryItem>.NativeClassPtr, 100693871U);
-      WebUI_Achievement_EntryItem.NativeMethodInfoPtr_get_isUnlocked_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_Achievement_EntryItem>.NativeClassPtr, 100693872U);
-      WebUI_Achievement_EntryItem.NativeMethodInfoPtr_set_isUnlocked_Public_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_Achievement_EntryItem>.NativeClassPtr, 100693873U);
-      WebUI_Achievement_EntryItem.NativeMethodInfoPtr_get_isHidden_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_Achievement_EntryItem>.NativeClassPtr, 100693874U);
-      WebUI_Achievement_EntryItem.NativeMethodInfoPtr_set_isHidden_Public_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_Achievement_EntryItem>.NativeClassPtr, 100693875U);
-      WebUI_Achievement_EntryItem.NativeMethodInfoPtr_get_progressCurrent_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_Achievement_EntryItem>.NativeClassPtr, 100693876U);
-      WebUI_Achievement_EntryItem.NativeMethodInfoPtr_set_progressCurrent_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_Achievement_EntryItem>.NativeClassPtr, 100693877U);
-      WebUI_Achievement_EntryItem.NativeMethodInfoPtr_get_progressTarget_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_Achievement_EntryItem>.NativeClassPtr, 100693878U);
-      WebUI_Achievement_EntryItem.NativeMethodInfoPtr_set_progressTarget_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_Achievement_EntryItem>.NativeClassPtr, 100693879U);
-      WebUI_Achievement_EntryItem.NativeMethodInfoPtr_get_showProgress_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_Achievement_EntryItem>.NativeClassPtr, 100693880U);
-      WebUI_Achievement_EntryItem.NativeMethodInfoPtr_set_showProgress_Public_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_Achievement_EntryItem>.NativeClassPtr, 100693881U);
-      WebUI_Achievement_EntryItem.NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_Achievement_EntryItem>.NativeClassPtr, 100693882U);
-      WebUI_Achievement_EntryItem.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_Achievement_EntryItem>.NativeClassPtr, 100693883U);
+      WebUI_Achievement_EntryItem.NativeMethodInfoPtr_get_Index_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_Achievement_EntryItem>.NativeClassPtr, 100693862);
+      WebUI_Achievement_EntryItem.NativeMethodInfoPtr_set_Index_Public_Virtual_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_Achievement_EntryItem>.NativeClassPtr, 100693863);
+      WebUI_Achievement_EntryItem.NativeMethodInfoPtr_get_achievementId_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_Achievement_EntryItem>.NativeClassPtr, 100693864);
+      WebUI_Achievement_EntryItem.NativeMethodInfoPtr_set_achievementId_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_Achievement_EntryItem>.NativeClassPtr, 100693865);
+      WebUI_Achievement_EntryItem.NativeMethodInfoPtr_get_name_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_Achievement_EntryItem>.NativeClassPtr, 100693866);
+      WebUI_Achievement_EntryItem.NativeMethodInfoPtr_set_name_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_Achievement_EntryItem>.NativeClassPtr, 100693867);
+      WebUI_Achievement_EntryItem.NativeMethodInfoPtr_get_des_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_Achievement_EntryItem>.NativeClassPtr, 100693868);
+      WebUI_Achievement_EntryItem.NativeMethodInfoPtr_set_des_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_Achievement_EntryItem>.NativeClassPtr, 100693869);
+      WebUI_Achievement_EntryItem.NativeMethodInfoPtr_get_icon_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_Achievement_EntryItem>.NativeClassPtr, 100693870);
+      WebUI_Achievement_EntryItem.NativeMethodInfoPtr_set_icon_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_Achievement_EntryItem>.NativeClassPtr, 100693871);
+      WebUI_Achievement_EntryItem.NativeMethodInfoPtr_get_isUnlocked_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_Achievement_EntryItem>.NativeClassPtr, 100693872);
+      WebUI_Achievement_EntryItem.NativeMethodInfoPtr_set_isUnlocked_Public_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_Achievement_EntryItem>.NativeClassPtr, 100693873);
+      WebUI_Achievement_EntryItem.NativeMethodInfoPtr_get_isHidden_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_Achievement_EntryItem>.NativeClassPtr, 100693874);
+      WebUI_Achievement_EntryItem.NativeMethodInfoPtr_set_isHidden_Public_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_Achievement_EntryItem>.NativeClassPtr, 100693875);
+      WebUI_Achievement_EntryItem.NativeMethodInfoPtr_get_progressCurrent_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_Achievement_EntryItem>.NativeClassPtr, 100693876);
+      WebUI_Achievement_EntryItem.NativeMethodInfoPtr_set_progressCurrent_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_Achievement_EntryItem>.NativeClassPtr, 100693877);
+      WebUI_Achievement_EntryItem.NativeMethodInfoPtr_get_progressTarget_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_Achievement_EntryItem>.NativeClassPtr, 100693878);
+      WebUI_Achievement_EntryItem.NativeMethodInfoPtr_set_progressTarget_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_Achievement_EntryItem>.NativeClassPtr, 100693879);
+      WebUI_Achievement_EntryItem.NativeMethodInfoPtr_get_showProgress_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_Achievement_EntryItem>.NativeClassPtr, 100693880);
+      WebUI_Achievement_EntryItem.NativeMethodInfoPtr_set_showProgress_Public_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_Achievement_EntryItem>.NativeClassPtr, 100693881);
+      WebUI_Achievement_EntryItem.NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_Achievement_EntryItem>.NativeClassPtr, 100693882);
+      WebUI_Achievement_EntryItem.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_Achievement_EntryItem>.NativeClassPtr, 100693883);
     }
 
     /// <summary>

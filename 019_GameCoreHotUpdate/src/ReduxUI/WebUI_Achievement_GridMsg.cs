@@ -2,8 +2,6 @@ using UnityEngine;
 using System.Collections.Generic;
 using Cysharp.Threading.Tasks;
 using GameCore.HotUpdate;
-using GameCore.HotUpdate.ReduxLib;
-using GameCore.HotUpdate.Storage;
 
 namespace GameCore.HotUpdate.ReduxUI
 {

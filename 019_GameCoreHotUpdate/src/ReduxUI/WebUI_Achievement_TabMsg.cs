@@ -1,19 +1,14 @@
 using UnityEngine;
 using UnityEngine.UI;
-using TMPro;
 using System.Collections.Generic;
 using System;
 using UnityEngine.Playables;
 using UnityEngine.EventSystems;
-using OneBase;
 using Cysharp.Threading.Tasks;
 using YooAsset;
-using DG.Tweening;
 using MemoryPack;
-using Animancer;
 using UnityEngine.Timeline;
 using Random = UnityEngine.Random;
-using Unity.Cinemachine;
 namespace GameCore.HotUpdate.ReduxUI
 {
 	public class WebUI_Achievement_TabMsg : global::GameCore.HotUpdate.ReduxUI.BaseWebUIMsg

@@ -1,12 +1,6 @@
 using System;
-using GameCore.Services.EventService;
-using GameCore.Services.ResService;
-using GameCore.Services.TableService.TbModels;
-using GameCore.Services.UIService;
 using Newtonsoft.Json;
 using R3;
-using PELDEREN;
-using PELDEREN.AOP;
 
 namespace GameCore.HotUpdate.ReduxUI
 {

@@ -70,7 +70,7 @@ public class WebUI_AddFertilizer_FertMsg : BaseWebUIMsg
             // Unlike the backing-field accessor, this calls the native getter, so any logic inside
             // it runs; a native exception is reported through intPtr and rethrown on the next
             // line.
-            nint ptr = IL2CPP.il2cpp_runtime_invoke(WebUI_AddFertilizer_FertMsg.NativeMethodInfoPtr_get_ferts_Public_get_List_1_WebUI_AddFertilizer_FertItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)null, ref intPtr);
+            nint ptr = IL2CPP.il2cpp_runtime_invoke(WebUI_AddFertilizer_FertMsg.NativeMethodInfoPtr_get_ferts_Public_get_List_1_WebUI_AddFertilizer_FertItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             List<WebUI_AddFertilizer_FertItem> result = ((ptr != (nint)0) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<WebUI_AddFertilizer_FertItem>>(ptr) : null);
             return result;
@@ -82,7 +82,7 @@ public class WebUI_AddFertilizer_FertMsg : BaseWebUIMsg
             nint* ptr = stackalloc nint[1];
             nint intPtr = default(nint);
             *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value);
-            IL2CPP.il2cpp_runtime_invoke(WebUI_AddFertilizer_FertMsg.NativeMethodInfoPtr_set_ferts_Public_set_Void_List_1_WebUI_AddFertilizer_FertItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(WebUI_AddFertilizer_FertMsg.NativeMethodInfoPtr_set_ferts_Public_set_Void_List_1_WebUI_AddFertilizer_FertItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
     }
@@ -112,7 +112,7 @@ public class WebUI_AddFertilizer_FertMsg : BaseWebUIMsg
         nint intPtr = default(nint);
         // Resolves the virtual slot on the actual native object first, so an override in a native
         // subclass is the one invoked, not only this class's method.
-        nint ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), WebUI_AddFertilizer_FertMsg.NativeMethodInfoPtr_GetMsgKey_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)null, ref intPtr);
+        nint ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), WebUI_AddFertilizer_FertMsg.NativeMethodInfoPtr_GetMsgKey_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return IL2CPP.Il2CppStringToManaged(ptr);
     }
@@ -124,7 +124,7 @@ public class WebUI_AddFertilizer_FertMsg : BaseWebUIMsg
         nint intPtr = default(nint);
         // Dispatch is virtual for the same reason as GetMsgKey, so a subclass reset runs in place
         // of this one.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), WebUI_AddFertilizer_FertMsg.NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)null, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), WebUI_AddFertilizer_FertMsg.NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -136,7 +136,7 @@ public class WebUI_AddFertilizer_FertMsg : BaseWebUIMsg
         // The native object is allocated by the chained constructor before this body runs; this
         // call then runs the native constructor on it, and any exception it raises is rethrown.
         nint intPtr = default(nint);
-        IL2CPP.il2cpp_runtime_invoke(WebUI_AddFertilizer_FertMsg.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)null, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(WebUI_AddFertilizer_FertMsg.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 

@@ -5,19 +5,11 @@ using YooAsset;
 using UnityEngine;
 using R3;
 using R3.Collections;
-using GameCore.UI;
-using R3.Triggers;
 using static GameCore.UI.CanvasScaler2D;
-using cfg;
-using SimpleJSON;
-using R3.Internal.Filters;
 using System.Collections.Immutable;
-using GamePlay;
-using GamePlay.UI;
 using MemoryPack;
 using Newtonsoft.Json;
 using Object = UnityEngine.Object;
-using HauntedCity.GamePlay.UI;
 
 namespace GameCore.HotUpdate.ReduxUI
 {

@@ -50,7 +50,7 @@ public class WebUI_Backpack_CtrlHeldMsg : BaseWebUIMsg
 			void* ptr = null;
 			// No arguments are passed, so the argument array stays null; the getter returns a
 			// boxed Boolean that must be unboxed.
-			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(WebUI_Backpack_CtrlHeldMsg.NativeMethodInfoPtr_get_ctrlHeld_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(WebUI_Backpack_CtrlHeldMsg.NativeMethodInfoPtr_get_ctrlHeld_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
 		}
@@ -65,7 +65,7 @@ public class WebUI_Backpack_CtrlHeldMsg : BaseWebUIMsg
 		void* ptr = null;
 		// The method is looked up on the object's own class first, so a native override in a
 		// subclass is the one that runs.
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WebUI_Backpack_CtrlHeldMsg.NativeMethodInfoPtr_GetMsgKey_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WebUI_Backpack_CtrlHeldMsg.NativeMethodInfoPtr_GetMsgKey_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		// A native exception comes back through intPtr and is rethrown here as a managed
 		// exception; skipping this would hide the failure.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -79,7 +79,7 @@ public class WebUI_Backpack_CtrlHeldMsg : BaseWebUIMsg
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void* ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WebUI_Backpack_CtrlHeldMsg.NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WebUI_Backpack_CtrlHeldMsg.NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -90,7 +90,7 @@ public class WebUI_Backpack_CtrlHeldMsg : BaseWebUIMsg
 	{
 		IntPtr intPtr = default(IntPtr);
 		void* ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(WebUI_Backpack_CtrlHeldMsg.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(WebUI_Backpack_CtrlHeldMsg.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

@@ -144,10 +144,10 @@ public class WebUI_Backpack_ItemsBMsg : BaseWebUIMsg
 		NativeFieldInfoPtr_MsgKey = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WebUI_Backpack_ItemsBMsg>.NativeClassPtr, "MsgKey");
 		// Methods are found by metadata token, so these numbers must match the loaded
 		// HotUpdate.dll or the lookups resolve the wrong member.
-		NativeMethodInfoPtr_get_itemsJson_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_Backpack_ItemsBMsg>.NativeClassPtr, 100694164u);
-		NativeMethodInfoPtr_set_itemsJson_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_Backpack_ItemsBMsg>.NativeClassPtr, 100694165u);
-		NativeMethodInfoPtr_GetMsgKey_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_Backpack_ItemsBMsg>.NativeClassPtr, 100694166u);
-		NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_Backpack_ItemsBMsg>.NativeClassPtr, 100694167u);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_Backpack_ItemsBMsg>.NativeClassPtr, 100694168u);
+		NativeMethodInfoPtr_get_itemsJson_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_Backpack_ItemsBMsg>.NativeClassPtr, 100694164);
+		NativeMethodInfoPtr_set_itemsJson_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_Backpack_ItemsBMsg>.NativeClassPtr, 100694165);
+		NativeMethodInfoPtr_GetMsgKey_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_Backpack_ItemsBMsg>.NativeClassPtr, 100694166);
+		NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_Backpack_ItemsBMsg>.NativeClassPtr, 100694167);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_Backpack_ItemsBMsg>.NativeClassPtr, 100694168);
 	}
 }

@@ -1,8 +1,5 @@
 using UnityEngine.UI;
-using TMPro;
 using UnityEngine;
-using GameCore.BubbleUI;
-using GameCore.VisualNovel;
 using UnityEngine.Events;
 using Il2CppInterop.Runtime.Injection;
 namespace GameCore.HotUpdate.ReduxUI;

@@ -1,12 +1,6 @@
-using BoingKit;
 using UnityEngine;
 using UnityEngine.UI;
 using Newtonsoft.Json;
-using Game.Message;
-using PDTools.Other;
-using DragonBones;
-using GameCore.Extensions;
-using Unity.VisualScripting;
 
 namespace GameCore.HotUpdate.ReduxUI
 {

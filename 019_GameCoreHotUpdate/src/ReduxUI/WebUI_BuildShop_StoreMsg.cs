@@ -2,11 +2,8 @@ using Il2CppSystem.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
 using R3;
-using ReduxFramework;
-using GameCore.HotUpdate.Misc;
 using MemoryPack;
 using UnityEngine.Rendering;
-using GameCore.Redux;
 
 namespace GameCore.HotUpdate.ReduxUI
 {

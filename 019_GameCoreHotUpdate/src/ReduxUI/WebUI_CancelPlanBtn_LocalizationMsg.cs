@@ -29,7 +29,7 @@ public class WebUI_CancelPlanBtn_LocalizationMsg : BaseWebUIMsg
 			nint exc = default(nint);
 			// Calls the native getter non-virtually through its cached method pointer; a native
 			// exception comes back through exc and is rethrown by the next line.
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_cancelBtnText_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_cancelBtnText_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return IL2CPP.Il2CppStringToManaged(num);
 		}
@@ -43,7 +43,7 @@ public class WebUI_CancelPlanBtn_LocalizationMsg : BaseWebUIMsg
 			// A null value is converted by the interop layer; the converted native string is
 			// passed as the single argument.
 			args[0] = IL2CPP.ManagedStringToIl2Cpp(value).ToPointer();
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_cancelBtnText_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_cancelBtnText_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -56,7 +56,7 @@ public class WebUI_CancelPlanBtn_LocalizationMsg : BaseWebUIMsg
 		nint exc = default(nint);
 		// The method is resolved against the object's runtime class, so a native subclass override
 		// of GetMsgKey runs instead of this class's own body.
-		nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetMsgKey_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetMsgKey_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return IL2CPP.Il2CppStringToManaged(num);
 	}
@@ -68,7 +68,7 @@ public class WebUI_CancelPlanBtn_LocalizationMsg : BaseWebUIMsg
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
 		// Resolved virtually like GetMsgKey, so a native override of OnReset is the one invoked.
-		nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -78,7 +78,7 @@ public class WebUI_CancelPlanBtn_LocalizationMsg : BaseWebUIMsg
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<WebUI_CancelPlanBtn_LocalizationMsg>.NativeClassPtr))
 	{
 		nint exc = default(nint);
-		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

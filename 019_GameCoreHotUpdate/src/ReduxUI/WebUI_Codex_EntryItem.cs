@@ -1,4 +1,3 @@
-using HotUpdate.Scripts.Tool.ReduxFrameWork;
 
 namespace GameCore.HotUpdate.ReduxUI;
 

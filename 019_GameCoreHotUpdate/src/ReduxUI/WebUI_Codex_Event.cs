@@ -4,15 +4,12 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using ProjectDawn.Navigation.Hybrid;
 using ProjectDawn.Navigation;
 using UnityEngine;
 using UnityEngine.Scripting;
 using Il2CppSystem.Collections;
-using Il2CppSystem.Runtime.Versioning;
 using Il2CppSystem.Threading;
 using UnityEngine.Bindings;
-using UnityEngine.Assertions;
 using UnityEngine.Events;
 
 #nullable disable

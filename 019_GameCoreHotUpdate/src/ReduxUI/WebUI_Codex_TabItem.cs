@@ -1,8 +1,6 @@
 using System;
 using UnityEngine;
-using GameCore.ReduxUI;
 using Il2CppInterop.Runtime.Attributes;
-using GameCore.ReduxUI.Routing;
 
 namespace GameCore.HotUpdate.ReduxUI
 {

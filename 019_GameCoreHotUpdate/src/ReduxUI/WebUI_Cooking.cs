@@ -8,7 +8,6 @@ using R3;
 using ObservableCollections;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Common;

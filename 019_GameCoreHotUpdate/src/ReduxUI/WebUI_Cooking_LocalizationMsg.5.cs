@@ -7,7 +7,6 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppSystem.Reflection;
 using Il2CppSystem.Runtime.CompilerServices;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Common.XrefScans;
 using Il2CppSystem.Runtime.Serialization;
 namespace GameCore.HotUpdate.ReduxUI;
 

@@ -10,7 +10,6 @@ public partial class WebUI_Cooking_LocalizationMsg: BaseWebUIMsg
     /// </summary>
     public string potKnownHint { get; set; }
     public string potFoggyHint { get; set; }
-    public string hotPotTitle { get; set; }
     public string hotPotPreviewLabel { get; set; }
     public string hotPotRemainLabel { get; set; }
     public string hotPotTasteLabel { get; set; }

@@ -2,12 +2,10 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using global::System;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.XrefScans;
 using global::UnityEngine;
 using global::MemoryPack;
 using global::Cysharp.Threading.Tasks;
@@ -18,13 +16,10 @@ using global::Sentry;
 using global::UnityEngine.AI;
 using global::ProjectDawn.Navigation;
 using global::UnityEngine.UI;
-using FMODUnity;
-using ProjectDawn.Navigation.Hybrid;
 using global::UnityEngine.Rendering.Universal;
 using global::Cinemachine;
 using System.Text.Json;
 using System.Linq.Expressions;
-using Global.ReduxUI.WebMessage;
 
 namespace GameCore.HotUpdate.ReduxUI
 {

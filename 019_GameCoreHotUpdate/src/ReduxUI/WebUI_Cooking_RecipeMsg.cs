@@ -6,7 +6,6 @@ using UnityEngine;
 using UnityEngine.SceneManagement;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Common.Attributes;
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,3 @@
-using GameCore.ReduxUI;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using System;

@@ -8,11 +8,6 @@ public partial class WebUI_CoreUI0_LocalizationMsg : BaseWebUIMsg
     /// </summary>
     public string endlessBadgeTextStory { get; set; }
 
-    /// <summary>
-    /// Each shop type pairs a name with a matching tip property.
-    /// </summary>
-    public string narrSupermarket { get; set; }
-
     public string narrSupermarketTip { get; set; }
 
     public string narrDecoration { get; set; }

@@ -1,4 +1,3 @@
-using WebCore;
 using System;
 
 namespace GameCore.HotUpdate.ReduxUI;

@@ -32,7 +32,7 @@ public partial class WebUI_CoreUI1 : WebUIVm
 		void** args = stackalloc void*[1];
 		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(sources);
 		// The method pointer is called directly, with no virtual lookup.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateMaturePlantsList_Private_Void_ObservableList_1_Data_CoreUI1_MaturePlant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateMaturePlantsList_Private_Void_ObservableList_1_Data_CoreUI1_MaturePlant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 		// A native exception surfaces here as a managed exception after the call returns.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
@@ -46,7 +46,7 @@ public partial class WebUI_CoreUI1 : WebUIVm
 		void** args = stackalloc void*[1];
 		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(sources);
 		// This passes the trap list to the page the same way the ripe plant list is passed.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateTrapsList_Private_Void_ObservableList_1_Data_CoreUI1_Trap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateTrapsList_Private_Void_ObservableList_1_Data_CoreUI1_Trap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -59,7 +59,7 @@ public partial class WebUI_CoreUI1 : WebUIVm
 		void** args = stackalloc void*[1];
 		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(sources);
 		// This passes the usable buff list in the same way, one argument, with no return value.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateReleasableBuffs_Private_Void_ObservableList_1_Data_CoreUI1_ReleasableBuffItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateReleasableBuffs_Private_Void_ObservableList_1_Data_CoreUI1_ReleasableBuffItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -72,7 +72,7 @@ public partial class WebUI_CoreUI1 : WebUIVm
 		void** args = stackalloc void*[1];
 		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(sources);
 		// This passes the guide hint list in the same way.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateGuideList_Private_Void_ObservableList_1_Data_CoreUI1_GuideItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateGuideList_Private_Void_ObservableList_1_Data_CoreUI1_GuideItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -85,7 +85,7 @@ public partial class WebUI_CoreUI1 : WebUIVm
 		void** args = stackalloc void*[1];
 		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(sources);
 		// This passes the neighbour rescue wish list in the same way.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateNeighborRescueWishList_Private_Void_ObservableList_1_Data_CoreUI1_NeighborRescueWishItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateNeighborRescueWishList_Private_Void_ObservableList_1_Data_CoreUI1_NeighborRescueWishItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -106,7 +106,7 @@ public partial class WebUI_CoreUI1 : WebUIVm
 		// The method is resolved against this object's runtime class before it is invoked, so an
 		// override in a derived native class runs. The Update methods call a fixed method pointer
 		// instead.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetMsg_Public_Virtual_List_1_String_WebJsonTools_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetMsg_Public_Virtual_List_1_String_WebJsonTools_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out exception);
 		// Any managed exception thrown natively is rethrown here, before the return pointer is
 		// read. A failed call therefore never hands back a partial list.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -128,7 +128,7 @@ public partial class WebUI_CoreUI1 : WebUIVm
 		IntPtr exception = IntPtr.Zero;
 		// This takes no arguments, so a null argument array is passed. As with the message
 		// builder, it dispatches virtually.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CallShowAction_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CallShowAction_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -140,7 +140,7 @@ public partial class WebUI_CoreUI1 : WebUIVm
 		IntPtr exception = IntPtr.Zero;
 		// Until this call completes, the native fields, including the message blocks, hold their
 		// default zero values.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -1,16 +1,10 @@
 using System;
-using GameData;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppSystem.Collections.Concurrent;
 using Il2CppSystem.Runtime.InteropServices;
-using Il2CppIxnoVo;
 using ObservableCollections;
-using Redux;
-using Sturdy;
-using Sturdy.Map;
 using UnityEngine;
 
 namespace GameCore.HotUpdate.ReduxUI;

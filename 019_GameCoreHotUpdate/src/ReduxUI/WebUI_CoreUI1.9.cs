@@ -1,5 +1,4 @@
 using System;
-using GameCore.HotUpdate.UI;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 

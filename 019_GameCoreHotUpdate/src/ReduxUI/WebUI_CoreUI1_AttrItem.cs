@@ -1,9 +1,7 @@
 using System;
-using GameCore.HotUpdate.CoreUI;
 using ObservableCollections;
 using UnityEngine;
 using R3;
-using R3.Triggers;
 
 namespace GameCore.HotUpdate.ReduxUI;
 

@@ -8,7 +8,6 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem;
 using UnityEngine;
 using System.Diagnostics.CodeAnalysis;
-using Il2CppInterop.Common.XrefScans;
 using Il2CppInterop.Common.Attributes;
 
 namespace GameCore.HotUpdate.ReduxUI;

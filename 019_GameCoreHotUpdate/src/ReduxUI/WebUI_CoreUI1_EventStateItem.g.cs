@@ -8,12 +8,8 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using UnityEngine;
-using FMODUnity;
-using FMOD;
 using Il2CppInterop.Runtime.Injection;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using GameCore.HotUpdate.ReduxUI;
-using GameCore.InGame;
 
 namespace GameCore.HotUpdate.ReduxUI
 {

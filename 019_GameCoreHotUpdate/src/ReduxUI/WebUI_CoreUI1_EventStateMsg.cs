@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using GameCore.HotUpdate.Redux;
-using WebUI;
 
 namespace GameCore.HotUpdate.ReduxUI;
 

@@ -1,7 +1,6 @@
 #region
 
 using System;
-using GameCore.ReduxUI;
 using R3;
 using UnityEngine;
 using UnityEngine.UI;

@@ -2,7 +2,6 @@ using System;
 using Il2CppInterop.Common;
 using UnityEngine;
 using UnityEngine.Scripting;
-using Vuplex.WebView;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Reflection;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.Class;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Common.Attributes;

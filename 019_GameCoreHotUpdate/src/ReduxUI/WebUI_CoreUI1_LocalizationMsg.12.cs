@@ -1,7 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using Cfg;
-using GameCore.HotUpdate.UI;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
@@ -13,7 +11,6 @@ using MemoryPack;
 using Newtonsoft.Json;
 using ObservableCollections;
 using R3;
-using TableConfig;
 using UnityEngine;
 using UnityEngine.UI;
 

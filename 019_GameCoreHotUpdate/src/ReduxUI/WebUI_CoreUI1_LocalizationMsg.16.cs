@@ -1,4 +1,3 @@
-using AutoWebUI;
 
 namespace GameCore.HotUpdate.ReduxUI;
 

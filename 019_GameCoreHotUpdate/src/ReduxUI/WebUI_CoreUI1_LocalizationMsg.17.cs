@@ -5,7 +5,6 @@ using GameCore.HotUpdate;
 using Il2CppInterop.Runtime;
 using UnityEngine.UI;
 using UnityEngine.SceneManagement;
-using Vuplex.WebView;
 using Newtonsoft.Json;
 
 

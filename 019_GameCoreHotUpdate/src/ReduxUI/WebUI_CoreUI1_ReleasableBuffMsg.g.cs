@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Cysharp.Threading.Tasks;
-using Cysharp.Threading.Tasks.Triggers;
-using Dorrivik.Redux;
-using UI.Redux;
 using UnityEngine;
 using Object = UnityEngine.Object;
 

@@ -6,7 +6,6 @@ using global::System.Collections.Generic;
 using global::System.Linq;
 using global::System.Runtime.InteropServices;
 using global::Cysharp.Threading.Tasks;
-using global::Cysharp.Threading.Tasks.Linq;
 using global::MemoryPack.Internal;
 
 namespace GameCore.HotUpdate.ReduxUI

@@ -1,6 +1,5 @@
 using System;
 using GameCore;
-using GameCore.MyTools;
 using R3;
 using Il2CppSystem.Collections.Generic;
 

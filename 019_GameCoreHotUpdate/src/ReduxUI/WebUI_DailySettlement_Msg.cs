@@ -1,4 +1,3 @@
-using GameCore.WebUI.Data;
 
 namespace GameCore.HotUpdate.ReduxUI;
 

@@ -9,7 +9,6 @@ using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.UI;
-using UnityEngine.UI.CoroutineTween;
 
 namespace GameCore.HotUpdate.ReduxUI;
 

@@ -3,8 +3,6 @@ using Microsoft.VisualBasic.CompilerServices;
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
-using GameCore.Locale;
-using GameCore.MelvoLin;
 using Newtonsoft.Json;
 using R3;
 using UnityEngine;

@@ -1,5 +1,3 @@
-using GameCore.ReduxUI;
-using GameCore.WebUI;
 
 namespace GameCore.HotUpdate.ReduxUI
 {

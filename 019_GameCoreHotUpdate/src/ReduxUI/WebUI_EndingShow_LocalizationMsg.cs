@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 #pragma warning disable CS0109 // 成员不隐藏继承成员；关键字不是必需的。
 
 namespace GameCore.HotUpdate.ReduxUI

@@ -1,4 +1,3 @@
-using GameCore.ReduxUI;
 
 namespace GameCore.HotUpdate.ReduxUI;
 

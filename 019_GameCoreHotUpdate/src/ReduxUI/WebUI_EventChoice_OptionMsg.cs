@@ -4,18 +4,8 @@ using UnityEngine.Events;
 using UnityEngine.UI;
 using Cysharp.Threading.Tasks;
 using R3;
-using LL;
-using Sirenix.OdinInspector;
-using Sirenix.Utilities;
 using Newtonsoft.Json;
-using Exodrifter.Rumor.Parsing;
-using Vuplex.WebView;
-using SimpleJSON;
-using DG.Tweening;
-using FMODUnity;
 using Newtonsoft.Json;
-using AOT;
-using BIFC.BridgePlugin;
 
 
 namespace GameCore.HotUpdate.ReduxUI

@@ -16,8 +16,6 @@ using Object = Il2CppSystem.Object;
 using IntPtr = System.IntPtr;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
-using GameCore.ReduxUI.Web;
-using GameCore.ReduxUI.Runtime;
 using UnityEngine.UI;
 
 namespace GameCore.HotUpdate.ReduxUI;

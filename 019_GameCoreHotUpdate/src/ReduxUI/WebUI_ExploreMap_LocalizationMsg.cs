@@ -10,14 +10,7 @@ using UnityEngine.Events;
 using UnityEngine.UI;
 using System;
 using Cinemachine;
-using FMODUnity;
 using GameCore.HotUpdate;
-using GameCore.HotUpdate.DeliveryGame;
-using GameCore.HotUpdate.Redux;
-using GameCore.HotUpdate.Redux.UIActions;
-using GameCore.HotUpdate.UI.WebUI;
-using ProjectDawn.Navigation.Hybrid;
-using Vuplex.WebView;
 namespace GameCore.HotUpdate.ReduxUI;
 
 /// <summary>

@@ -164,7 +164,7 @@ public class WebUI_ExploreMap_MapInfoMsg : BaseWebUIMsg
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* param_ = null;
-			IntPtr val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(WebUI_ExploreMap_MapInfoMsg.NativeMethodInfoPtr_get_mapName_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, ref intPtr);
+			IntPtr val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(WebUI_ExploreMap_MapInfoMsg.NativeMethodInfoPtr_get_mapName_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, out intPtr);
 			// Rethrows a native exception as a managed one, so a failed call never returns a
 			// converted result.
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -182,7 +182,7 @@ public class WebUI_ExploreMap_MapInfoMsg : BaseWebUIMsg
 			// parameter.
 			IntPtr* param_ = stackalloc IntPtr[1];
 			*param_ = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value);
-			IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(WebUI_ExploreMap_MapInfoMsg.NativeMethodInfoPtr_set_mapName_Public_set_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, ref intPtr);
+			IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(WebUI_ExploreMap_MapInfoMsg.NativeMethodInfoPtr_set_mapName_Public_set_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, out intPtr);
 			// Native exceptions from the setter are rethrown here; the setter itself returns
 			// nothing useful.
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -198,7 +198,7 @@ public class WebUI_ExploreMap_MapInfoMsg : BaseWebUIMsg
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* param_ = null;
-			IntPtr val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(WebUI_ExploreMap_MapInfoMsg.NativeMethodInfoPtr_get_mapIcon_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, ref intPtr);
+			IntPtr val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(WebUI_ExploreMap_MapInfoMsg.NativeMethodInfoPtr_get_mapIcon_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, out intPtr);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(val);
 		}
@@ -210,7 +210,7 @@ public class WebUI_ExploreMap_MapInfoMsg : BaseWebUIMsg
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* param_ = stackalloc IntPtr[1];
 			*param_ = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value);
-			IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(WebUI_ExploreMap_MapInfoMsg.NativeMethodInfoPtr_set_mapIcon_Public_set_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, ref intPtr);
+			IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(WebUI_ExploreMap_MapInfoMsg.NativeMethodInfoPtr_set_mapIcon_Public_set_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, out intPtr);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 	}
@@ -224,7 +224,7 @@ public class WebUI_ExploreMap_MapInfoMsg : BaseWebUIMsg
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* param_ = null;
-			IntPtr val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(WebUI_ExploreMap_MapInfoMsg.NativeMethodInfoPtr_get_timeDuring_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, ref intPtr);
+			IntPtr val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(WebUI_ExploreMap_MapInfoMsg.NativeMethodInfoPtr_get_timeDuring_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, out intPtr);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(val);
 		}
@@ -236,7 +236,7 @@ public class WebUI_ExploreMap_MapInfoMsg : BaseWebUIMsg
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* param_ = stackalloc IntPtr[1];
 			*param_ = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value);
-			IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(WebUI_ExploreMap_MapInfoMsg.NativeMethodInfoPtr_set_timeDuring_Public_set_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, ref intPtr);
+			IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(WebUI_ExploreMap_MapInfoMsg.NativeMethodInfoPtr_set_timeDuring_Public_set_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, out intPtr);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 	}
@@ -250,7 +250,7 @@ public class WebUI_ExploreMap_MapInfoMsg : BaseWebUIMsg
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* param_ = null;
-			IntPtr val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(WebUI_ExploreMap_MapInfoMsg.NativeMethodInfoPtr_get_itemRequire_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, ref intPtr);
+			IntPtr val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(WebUI_ExploreMap_MapInfoMsg.NativeMethodInfoPtr_get_itemRequire_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, out intPtr);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(val);
 		}
@@ -262,7 +262,7 @@ public class WebUI_ExploreMap_MapInfoMsg : BaseWebUIMsg
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* param_ = stackalloc IntPtr[1];
 			*param_ = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value);
-			IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(WebUI_ExploreMap_MapInfoMsg.NativeMethodInfoPtr_set_itemRequire_Public_set_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, ref intPtr);
+			IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(WebUI_ExploreMap_MapInfoMsg.NativeMethodInfoPtr_set_itemRequire_Public_set_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, out intPtr);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 	}
@@ -276,7 +276,7 @@ public class WebUI_ExploreMap_MapInfoMsg : BaseWebUIMsg
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* param_ = null;
-			IntPtr val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(WebUI_ExploreMap_MapInfoMsg.NativeMethodInfoPtr_get_openRequire_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, ref intPtr);
+			IntPtr val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(WebUI_ExploreMap_MapInfoMsg.NativeMethodInfoPtr_get_openRequire_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, out intPtr);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(val);
 		}
@@ -288,7 +288,7 @@ public class WebUI_ExploreMap_MapInfoMsg : BaseWebUIMsg
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* param_ = stackalloc IntPtr[1];
 			*param_ = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value);
-			IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(WebUI_ExploreMap_MapInfoMsg.NativeMethodInfoPtr_set_openRequire_Public_set_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, ref intPtr);
+			IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(WebUI_ExploreMap_MapInfoMsg.NativeMethodInfoPtr_set_openRequire_Public_set_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, out intPtr);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 	}
@@ -302,7 +302,7 @@ public class WebUI_ExploreMap_MapInfoMsg : BaseWebUIMsg
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* param_ = null;
-			IntPtr val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(WebUI_ExploreMap_MapInfoMsg.NativeMethodInfoPtr_get_description_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, ref intPtr);
+			IntPtr val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(WebUI_ExploreMap_MapInfoMsg.NativeMethodInfoPtr_get_description_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, out intPtr);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(val);
 		}
@@ -314,7 +314,7 @@ public class WebUI_ExploreMap_MapInfoMsg : BaseWebUIMsg
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* param_ = stackalloc IntPtr[1];
 			*param_ = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value);
-			IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(WebUI_ExploreMap_MapInfoMsg.NativeMethodInfoPtr_set_description_Public_set_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, ref intPtr);
+			IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(WebUI_ExploreMap_MapInfoMsg.NativeMethodInfoPtr_set_description_Public_set_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, out intPtr);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 	}
@@ -332,7 +332,7 @@ public class WebUI_ExploreMap_MapInfoMsg : BaseWebUIMsg
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* param_ = null;
-			IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(WebUI_ExploreMap_MapInfoMsg.NativeMethodInfoPtr_get_isTradeMode_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, ref intPtr);
+			IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(WebUI_ExploreMap_MapInfoMsg.NativeMethodInfoPtr_get_isTradeMode_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, out intPtr);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// Value-type results come back from the runtime invoke boxed, so the bool is read
 			// through the unboxed data pointer; the result must not be read when an exception was
@@ -350,7 +350,7 @@ public class WebUI_ExploreMap_MapInfoMsg : BaseWebUIMsg
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* param_ = null;
-			IntPtr val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(WebUI_ExploreMap_MapInfoMsg.NativeMethodInfoPtr_get_chapterLabel_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, ref intPtr);
+			IntPtr val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(WebUI_ExploreMap_MapInfoMsg.NativeMethodInfoPtr_get_chapterLabel_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, out intPtr);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(val);
 		}
@@ -362,7 +362,7 @@ public class WebUI_ExploreMap_MapInfoMsg : BaseWebUIMsg
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* param_ = stackalloc IntPtr[1];
 			*param_ = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value);
-			IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(WebUI_ExploreMap_MapInfoMsg.NativeMethodInfoPtr_set_chapterLabel_Public_set_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, ref intPtr);
+			IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(WebUI_ExploreMap_MapInfoMsg.NativeMethodInfoPtr_set_chapterLabel_Public_set_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, out intPtr);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 	}
@@ -379,7 +379,7 @@ public class WebUI_ExploreMap_MapInfoMsg : BaseWebUIMsg
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* param_ = null;
-			IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(WebUI_ExploreMap_MapInfoMsg.NativeMethodInfoPtr_get_lockState_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, ref intPtr);
+			IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(WebUI_ExploreMap_MapInfoMsg.NativeMethodInfoPtr_get_lockState_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, out intPtr);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The int result is boxed by the runtime invoke and read through the unboxed data
 			// pointer after the exception check.
@@ -396,7 +396,7 @@ public class WebUI_ExploreMap_MapInfoMsg : BaseWebUIMsg
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* param_ = null;
-			IntPtr val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(WebUI_ExploreMap_MapInfoMsg.NativeMethodInfoPtr_get_unlockHint_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, ref intPtr);
+			IntPtr val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(WebUI_ExploreMap_MapInfoMsg.NativeMethodInfoPtr_get_unlockHint_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, out intPtr);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(val);
 		}
@@ -408,7 +408,7 @@ public class WebUI_ExploreMap_MapInfoMsg : BaseWebUIMsg
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* param_ = stackalloc IntPtr[1];
 			*param_ = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value);
-			IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(WebUI_ExploreMap_MapInfoMsg.NativeMethodInfoPtr_set_unlockHint_Public_set_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, ref intPtr);
+			IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(WebUI_ExploreMap_MapInfoMsg.NativeMethodInfoPtr_set_unlockHint_Public_set_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, out intPtr);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 	}
@@ -422,7 +422,7 @@ public class WebUI_ExploreMap_MapInfoMsg : BaseWebUIMsg
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* param_ = null;
-			IntPtr val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(WebUI_ExploreMap_MapInfoMsg.NativeMethodInfoPtr_get_unlockCondJson_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, ref intPtr);
+			IntPtr val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(WebUI_ExploreMap_MapInfoMsg.NativeMethodInfoPtr_get_unlockCondJson_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, out intPtr);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(val);
 		}
@@ -434,7 +434,7 @@ public class WebUI_ExploreMap_MapInfoMsg : BaseWebUIMsg
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* param_ = stackalloc IntPtr[1];
 			*param_ = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value);
-			IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(WebUI_ExploreMap_MapInfoMsg.NativeMethodInfoPtr_set_unlockCondJson_Public_set_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, ref intPtr);
+			IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(WebUI_ExploreMap_MapInfoMsg.NativeMethodInfoPtr_set_unlockCondJson_Public_set_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, out intPtr);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 	}
@@ -447,7 +447,7 @@ public class WebUI_ExploreMap_MapInfoMsg : BaseWebUIMsg
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* param_ = null;
-			IntPtr val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(WebUI_ExploreMap_MapInfoMsg.NativeMethodInfoPtr_get_tradeCatJson_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, ref intPtr);
+			IntPtr val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(WebUI_ExploreMap_MapInfoMsg.NativeMethodInfoPtr_get_tradeCatJson_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, out intPtr);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(val);
 		}
@@ -459,7 +459,7 @@ public class WebUI_ExploreMap_MapInfoMsg : BaseWebUIMsg
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* param_ = stackalloc IntPtr[1];
 			*param_ = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value);
-			IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(WebUI_ExploreMap_MapInfoMsg.NativeMethodInfoPtr_set_tradeCatJson_Public_set_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, ref intPtr);
+			IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(WebUI_ExploreMap_MapInfoMsg.NativeMethodInfoPtr_set_tradeCatJson_Public_set_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, out intPtr);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 	}
@@ -476,7 +476,7 @@ public class WebUI_ExploreMap_MapInfoMsg : BaseWebUIMsg
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* param_ = null;
-			IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(WebUI_ExploreMap_MapInfoMsg.NativeMethodInfoPtr_get_tradeCatMore_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, ref intPtr);
+			IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(WebUI_ExploreMap_MapInfoMsg.NativeMethodInfoPtr_get_tradeCatMore_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, out intPtr);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The int result is boxed by the runtime invoke and read through the unboxed data
 			// pointer after the exception check.
@@ -493,7 +493,7 @@ public class WebUI_ExploreMap_MapInfoMsg : BaseWebUIMsg
 		IntPtr* param_ = null;
 		// GetMsgKey is resolved through the object's virtual table, so a native subclass override
 		// runs instead of this class's own implementation.
-		IntPtr val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), WebUI_ExploreMap_MapInfoMsg.NativeMethodInfoPtr_GetMsgKey_Public_Virtual_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, ref intPtr);
+		IntPtr val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), WebUI_ExploreMap_MapInfoMsg.NativeMethodInfoPtr_GetMsgKey_Public_Virtual_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, out intPtr);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(val);
 	}
@@ -507,7 +507,7 @@ public class WebUI_ExploreMap_MapInfoMsg : BaseWebUIMsg
 		IntPtr* param_ = null;
 		// OnReset is dispatched virtually, so the most derived native override runs for the actual
 		// object type.
-		IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), WebUI_ExploreMap_MapInfoMsg.NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, ref intPtr);
+		IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), WebUI_ExploreMap_MapInfoMsg.NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, out intPtr);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -520,7 +520,7 @@ public class WebUI_ExploreMap_MapInfoMsg : BaseWebUIMsg
 		IntPtr* param_ = null;
 		// Runs the native parameterless constructor on the newly allocated object; skipping it
 		// would leave the native fields uninitialised.
-		IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(WebUI_ExploreMap_MapInfoMsg.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, ref intPtr);
+		IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(WebUI_ExploreMap_MapInfoMsg.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, out intPtr);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

@@ -292,22 +292,22 @@ public class WebUI_FeedingUI : WebUIVm
 		NativeFieldInfoPtr___LocalizationMsg_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WebUI_FeedingUI>.NativeClassPtr, "<_LocalizationMsg>k__BackingField");
 		// Methods are resolved by metadata token; the tokens are consecutive, one per member in
 		// declaration order, and break if the native assembly changes.
-		NativeMethodInfoPtr_get_Url_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_FeedingUI>.NativeClassPtr, 100698205u);
-		NativeMethodInfoPtr_get_UIKey_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_FeedingUI>.NativeClassPtr, 100698206u);
-		NativeMethodInfoPtr_get_ZIndex_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_FeedingUI>.NativeClassPtr, 100698207u);
-		NativeMethodInfoPtr_get_ClickThrough_Public_Virtual_get_ClickThroughMode_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_FeedingUI>.NativeClassPtr, 100698208u);
-		NativeMethodInfoPtr_get__ItemsMsg_Public_get_WebUI_FeedingUI_ItemsMsg_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_FeedingUI>.NativeClassPtr, 100698209u);
-		NativeMethodInfoPtr_set__ItemsMsg_Public_set_Void_WebUI_FeedingUI_ItemsMsg_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_FeedingUI>.NativeClassPtr, 100698210u);
-		NativeMethodInfoPtr_get__LocalizationMsg_Public_get_WebUI_FeedingUI_LocalizationMsg_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_FeedingUI>.NativeClassPtr, 100698211u);
-		NativeMethodInfoPtr_set__LocalizationMsg_Public_set_Void_WebUI_FeedingUI_LocalizationMsg_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_FeedingUI>.NativeClassPtr, 100698212u);
-		NativeMethodInfoPtr_InitLocalText_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_FeedingUI>.NativeClassPtr, 100698213u);
-		NativeMethodInfoPtr_TakeConstantTextOrEmpty_Private_Static_String_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_FeedingUI>.NativeClassPtr, 100698214u);
-		NativeMethodInfoPtr_OnBindView_Public_Virtual_Void_BaseReduxState_byref_DisposableBuilder_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_FeedingUI>.NativeClassPtr, 100698215u);
-		NativeMethodInfoPtr_GetMsg_Public_Virtual_List_1_String_WebJsonTools_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_FeedingUI>.NativeClassPtr, 100698216u);
-		NativeMethodInfoPtr_CallShowAction_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_FeedingUI>.NativeClassPtr, 100698217u);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_FeedingUI>.NativeClassPtr, 100698218u);
-		NativeMethodInfoPtr__OnBindView_b__18_0_Private_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_FeedingUI>.NativeClassPtr, 100698219u);
-		NativeMethodInfoPtr__OnBindView_b__18_1_Private_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_FeedingUI>.NativeClassPtr, 100698220u);
+		NativeMethodInfoPtr_get_Url_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_FeedingUI>.NativeClassPtr, 100698205);
+		NativeMethodInfoPtr_get_UIKey_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_FeedingUI>.NativeClassPtr, 100698206);
+		NativeMethodInfoPtr_get_ZIndex_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_FeedingUI>.NativeClassPtr, 100698207);
+		NativeMethodInfoPtr_get_ClickThrough_Public_Virtual_get_ClickThroughMode_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_FeedingUI>.NativeClassPtr, 100698208);
+		NativeMethodInfoPtr_get__ItemsMsg_Public_get_WebUI_FeedingUI_ItemsMsg_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_FeedingUI>.NativeClassPtr, 100698209);
+		NativeMethodInfoPtr_set__ItemsMsg_Public_set_Void_WebUI_FeedingUI_ItemsMsg_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_FeedingUI>.NativeClassPtr, 100698210);
+		NativeMethodInfoPtr_get__LocalizationMsg_Public_get_WebUI_FeedingUI_LocalizationMsg_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_FeedingUI>.NativeClassPtr, 100698211);
+		NativeMethodInfoPtr_set__LocalizationMsg_Public_set_Void_WebUI_FeedingUI_LocalizationMsg_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_FeedingUI>.NativeClassPtr, 100698212);
+		NativeMethodInfoPtr_InitLocalText_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_FeedingUI>.NativeClassPtr, 100698213);
+		NativeMethodInfoPtr_TakeConstantTextOrEmpty_Private_Static_String_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_FeedingUI>.NativeClassPtr, 100698214);
+		NativeMethodInfoPtr_OnBindView_Public_Virtual_Void_BaseReduxState_byref_DisposableBuilder_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_FeedingUI>.NativeClassPtr, 100698215);
+		NativeMethodInfoPtr_GetMsg_Public_Virtual_List_1_String_WebJsonTools_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_FeedingUI>.NativeClassPtr, 100698216);
+		NativeMethodInfoPtr_CallShowAction_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_FeedingUI>.NativeClassPtr, 100698217);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_FeedingUI>.NativeClassPtr, 100698218);
+		NativeMethodInfoPtr__OnBindView_b__18_0_Private_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_FeedingUI>.NativeClassPtr, 100698219);
+		NativeMethodInfoPtr__OnBindView_b__18_1_Private_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_FeedingUI>.NativeClassPtr, 100698220);
 	}
 
 	/// <summary>

@@ -1,12 +1,9 @@
-using GameCore.HotUpdate.Redux;
-using HeavyDutyInspector.ReduxPlatform.WebUI;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using ReduxUI;
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;

@@ -1,23 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
 using GameCore;
-using GameCore.HotUpdate.Data;
-using GameCore.Network.HyNetwork;
-using GameCore.Utility;
 using GameCore.HotUpdate;
-using GameCore.HotUpdate.Avatar;
-using GameCore.HotUpdate.Char;
-using GameCore.HotUpdate.CharFsmState;
-using GameCore.HotUpdate.Cloth;
-using GameCore.HotUpdate.DressUp;
-using GameCore.HotUpdate.Episode;
-using GameCore.HotUpdate.Factory;
-using GameCore.HotUpdate.Func;
-using GameCore.HotUpdate.GraphMove;
-using GameCore.HotUpdate.LOD;
-using GameCore.HotUpdate.Manager;
-using GameCore.HotUpdate.Query;
-using GameCore.HotUpdate.Util;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
@@ -230,7 +214,7 @@ namespace GameCore.HotUpdate.ReduxUI
                 // This calls the method pointer directly, with no virtual lookup, so a subclass
                 // override of this property is not used here. The overridden members below differ
                 // and dispatch virtually.
-                nint num = IL2CPP.il2cpp_runtime_invoke(WebUI_FurnitureDetail.NativeMethodInfoPtr_get__UpdateMsg_Public_get_WebUI_FurnitureDetail_UpdateMsg_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                nint num = IL2CPP.il2cpp_runtime_invoke(WebUI_FurnitureDetail.NativeMethodInfoPtr_get__UpdateMsg_Public_get_WebUI_FurnitureDetail_UpdateMsg_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                 // An exception thrown on the native side comes back through exc and is raised here
                 // as a managed exception. Without this check, a failure would go unnoticed and num
                 // would be read as if valid.
@@ -252,7 +236,7 @@ namespace GameCore.HotUpdate.ReduxUI
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
                 // A null value is passed through as a zero pointer, because the conversion above
                 // is the variant that does not reject null.
-                IL2CPP.il2cpp_runtime_invoke(WebUI_FurnitureDetail.NativeMethodInfoPtr_set__UpdateMsg_Public_set_Void_WebUI_FurnitureDetail_UpdateMsg_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(WebUI_FurnitureDetail.NativeMethodInfoPtr_set__UpdateMsg_Public_set_Void_WebUI_FurnitureDetail_UpdateMsg_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -267,7 +251,7 @@ namespace GameCore.HotUpdate.ReduxUI
                 IntPtr exc = default(IntPtr);
                 // Virtual dispatch: the method is resolved against the runtime type of this
                 // object, so a native subclass can supply its own address.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WebUI_FurnitureDetail.NativeMethodInfoPtr_get_Url_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WebUI_FurnitureDetail.NativeMethodInfoPtr_get_Url_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The native string is copied into a managed string. A zero result maps to null.
                 return IL2CPP.Il2CppStringToManaged(result);
@@ -284,7 +268,7 @@ namespace GameCore.HotUpdate.ReduxUI
                 IntPtr exc = default(IntPtr);
                 // UIKey resolves through the same virtual dispatch as Url, so a subclass can
                 // override it.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WebUI_FurnitureDetail.NativeMethodInfoPtr_get_UIKey_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WebUI_FurnitureDetail.NativeMethodInfoPtr_get_UIKey_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return IL2CPP.Il2CppStringToManaged(result);
             }
@@ -301,7 +285,7 @@ namespace GameCore.HotUpdate.ReduxUI
                 // The runtime returns value types boxed, so the int is read through the unboxed
                 // data pointer. Reading result itself as an int would give the box address
                 // instead.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WebUI_FurnitureDetail.NativeMethodInfoPtr_get_ZIndex_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WebUI_FurnitureDetail.NativeMethodInfoPtr_get_ZIndex_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(int*)IL2CPP.il2cpp_object_unbox(result);
             }
@@ -315,7 +299,7 @@ namespace GameCore.HotUpdate.ReduxUI
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WebUI_FurnitureDetail.NativeMethodInfoPtr_get_ClickThrough_Public_Virtual_get_ClickThroughMode_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WebUI_FurnitureDetail.NativeMethodInfoPtr_get_ClickThrough_Public_Virtual_get_ClickThroughMode_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // ClickThroughMode is an enum value type and comes back boxed in the same way as
                 // ZIndex, so it is unboxed before the read.
@@ -332,7 +316,7 @@ namespace GameCore.HotUpdate.ReduxUI
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc = default(IntPtr);
                 // Non-virtual direct invoke, as with _UpdateMsg.
-                nint num = IL2CPP.il2cpp_runtime_invoke(WebUI_FurnitureDetail.NativeMethodInfoPtr_get__ButtonMsg_Public_get_WebUI_FurnitureDetail_ButtonMsg_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                nint num = IL2CPP.il2cpp_runtime_invoke(WebUI_FurnitureDetail.NativeMethodInfoPtr_get__ButtonMsg_Public_get_WebUI_FurnitureDetail_ButtonMsg_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // A zero pointer maps to null, the same as for the other message objects.
                 return (num == 0) ? null : Il2CppObjectPool.Get<WebUI_FurnitureDetail_ButtonMsg>(num);
@@ -345,7 +329,7 @@ namespace GameCore.HotUpdate.ReduxUI
                 nint exc = default(IntPtr);
                 nint* ptr = stackalloc nint[1];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_runtime_invoke(WebUI_FurnitureDetail.NativeMethodInfoPtr_set__ButtonMsg_Public_set_Void_WebUI_FurnitureDetail_ButtonMsg_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(WebUI_FurnitureDetail.NativeMethodInfoPtr_set__ButtonMsg_Public_set_Void_WebUI_FurnitureDetail_ButtonMsg_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -359,7 +343,7 @@ namespace GameCore.HotUpdate.ReduxUI
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc = default(IntPtr);
                 // Non-virtual direct invoke, as with the other message getters.
-                nint num = IL2CPP.il2cpp_runtime_invoke(WebUI_FurnitureDetail.NativeMethodInfoPtr_get__LocalizationMsg_Public_get_WebUI_FurnitureDetail_LocalizationMsg_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                nint num = IL2CPP.il2cpp_runtime_invoke(WebUI_FurnitureDetail.NativeMethodInfoPtr_get__LocalizationMsg_Public_get_WebUI_FurnitureDetail_LocalizationMsg_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return (num == 0) ? null : Il2CppObjectPool.Get<WebUI_FurnitureDetail_LocalizationMsg>(num);
             }
@@ -371,7 +355,7 @@ namespace GameCore.HotUpdate.ReduxUI
                 nint exc = default(IntPtr);
                 nint* ptr = stackalloc nint[1];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_runtime_invoke(WebUI_FurnitureDetail.NativeMethodInfoPtr_set__LocalizationMsg_Public_set_Void_WebUI_FurnitureDetail_LocalizationMsg_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(WebUI_FurnitureDetail.NativeMethodInfoPtr_set__LocalizationMsg_Public_set_Void_WebUI_FurnitureDetail_LocalizationMsg_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -384,7 +368,7 @@ namespace GameCore.HotUpdate.ReduxUI
             IntPtr exc = default(IntPtr);
             // Native code sets up the localized text. The virtual lookup lets a subclass override
             // apply.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WebUI_FurnitureDetail.NativeMethodInfoPtr_InitLocalText_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WebUI_FurnitureDetail.NativeMethodInfoPtr_InitLocalText_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -403,7 +387,7 @@ namespace GameCore.HotUpdate.ReduxUI
             // call.
             ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(builder));
             // Dispatch is virtual so the bindings of the runtime type are the ones set up.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WebUI_FurnitureDetail.NativeMethodInfoPtr_OnBindView_Public_Virtual_Void_BaseReduxState_byref_DisposableBuilder_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WebUI_FurnitureDetail.NativeMethodInfoPtr_OnBindView_Public_Virtual_Void_BaseReduxState_byref_DisposableBuilder_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -419,7 +403,7 @@ namespace GameCore.HotUpdate.ReduxUI
             // The managed page id is copied into a new native string for the call.
             ptr[1] = IL2CPP.ManagedStringToIl2Cpp(pageId);
             // The messages are built on the native side and returned as a native list of strings.
-            nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WebUI_FurnitureDetail.NativeMethodInfoPtr_GetMsg_Public_Virtual_List_1_String_WebJsonTools_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WebUI_FurnitureDetail.NativeMethodInfoPtr_GetMsg_Public_Virtual_List_1_String_WebJsonTools_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // A zero result maps to null, so callers must handle a null list as well as an empty
             // one.
@@ -433,7 +417,7 @@ namespace GameCore.HotUpdate.ReduxUI
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             // The show action runs on the native side with virtual dispatch and no arguments.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WebUI_FurnitureDetail.NativeMethodInfoPtr_CallShowAction_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WebUI_FurnitureDetail.NativeMethodInfoPtr_CallShowAction_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -444,7 +428,7 @@ namespace GameCore.HotUpdate.ReduxUI
             nint exc = default(IntPtr);
             // The constructor is called directly, not through virtual lookup, since constructors
             // are not virtual.
-            IL2CPP.il2cpp_runtime_invoke(WebUI_FurnitureDetail.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(WebUI_FurnitureDetail.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -458,7 +442,7 @@ namespace GameCore.HotUpdate.ReduxUI
             nint exc = default(IntPtr);
             nint* ptr = stackalloc nint[1];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(v);
-            IL2CPP.il2cpp_runtime_invoke(WebUI_FurnitureDetail.NativeMethodInfoPtr__OnBindView_b__21_12_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(WebUI_FurnitureDetail.NativeMethodInfoPtr__OnBindView_b__21_12_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -470,7 +454,7 @@ namespace GameCore.HotUpdate.ReduxUI
             nint exc = default(IntPtr);
             nint* ptr = stackalloc nint[1];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(v);
-            IL2CPP.il2cpp_runtime_invoke(WebUI_FurnitureDetail.NativeMethodInfoPtr__OnBindView_b__21_13_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(WebUI_FurnitureDetail.NativeMethodInfoPtr__OnBindView_b__21_13_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -482,7 +466,7 @@ namespace GameCore.HotUpdate.ReduxUI
             nint exc = default(IntPtr);
             nint* ptr = stackalloc nint[1];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(v);
-            IL2CPP.il2cpp_runtime_invoke(WebUI_FurnitureDetail.NativeMethodInfoPtr__OnBindView_b__21_14_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(WebUI_FurnitureDetail.NativeMethodInfoPtr__OnBindView_b__21_14_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -494,7 +478,7 @@ namespace GameCore.HotUpdate.ReduxUI
             nint exc = default(IntPtr);
             nint* ptr = stackalloc nint[1];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(v);
-            IL2CPP.il2cpp_runtime_invoke(WebUI_FurnitureDetail.NativeMethodInfoPtr__OnBindView_b__21_15_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(WebUI_FurnitureDetail.NativeMethodInfoPtr__OnBindView_b__21_15_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -506,7 +490,7 @@ namespace GameCore.HotUpdate.ReduxUI
             nint exc = default(IntPtr);
             nint* ptr = stackalloc nint[1];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(v);
-            IL2CPP.il2cpp_runtime_invoke(WebUI_FurnitureDetail.NativeMethodInfoPtr__OnBindView_b__21_16_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(WebUI_FurnitureDetail.NativeMethodInfoPtr__OnBindView_b__21_16_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -518,7 +502,7 @@ namespace GameCore.HotUpdate.ReduxUI
             nint exc = default(IntPtr);
             nint* ptr = stackalloc nint[1];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(v);
-            IL2CPP.il2cpp_runtime_invoke(WebUI_FurnitureDetail.NativeMethodInfoPtr__OnBindView_b__21_17_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(WebUI_FurnitureDetail.NativeMethodInfoPtr__OnBindView_b__21_17_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -530,7 +514,7 @@ namespace GameCore.HotUpdate.ReduxUI
             nint exc = default(IntPtr);
             nint* ptr = stackalloc nint[1];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(v);
-            IL2CPP.il2cpp_runtime_invoke(WebUI_FurnitureDetail.NativeMethodInfoPtr__OnBindView_b__21_18_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(WebUI_FurnitureDetail.NativeMethodInfoPtr__OnBindView_b__21_18_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -544,7 +528,7 @@ namespace GameCore.HotUpdate.ReduxUI
             nint exc = default(IntPtr);
             nint* ptr = stackalloc nint[1];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(v);
-            IL2CPP.il2cpp_runtime_invoke(WebUI_FurnitureDetail.NativeMethodInfoPtr__OnBindView_b__21_19_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(WebUI_FurnitureDetail.NativeMethodInfoPtr__OnBindView_b__21_19_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

@@ -9,12 +9,7 @@ namespace GameCore.HotUpdate.ReduxUI
         public string growthAccelLabel { get; set; }
         public string durabilityMaxLabel { get; set; }
         public string defReduceCoeffLabel { get; set; }
-        public string buyBtnText { get; set; }
         public string soldOutText { get; set; }
-        /// <summary>
-        /// Fallback label for a furniture kind with no dedicated label below.
-        /// </summary>
-        public string typeLabelDefault { get; set; }
         public string typeLabelBed { get; set; }
         public string typeLabelStorage { get; set; }
         public string typeLabelBattery { get; set; }

@@ -23,40 +23,7 @@ namespace GameCore.HotUpdate.ReduxUI
 
         }
 
-        /// <summary>
-        /// Labels start out null until the interface layer assigns them.
-        /// </summary>
-        public string slotLabel { get; set; }
-
-        public string installTimeLabel { get; set; }
-
-        public string restoreCoeffLabel { get; set; }
-
-        public string capacityLabel { get; set; }
-
-        public string weightMaxLabel { get; set; }
-
-        public string batteryCapacityLabel { get; set; }
-
-        public string cookTypeLabel { get; set; }
-
-        public string cookTypeManual { get; set; }
-
-        public string cookTypeAuto { get; set; }
-
-        public string maxIngredientLabel { get; set; }
-
-        public string maxSeasoningLabel { get; set; }
-
-        public string fuelSlotCountLabel { get; set; }
-
-        public string fuelConsumeLabel { get; set; }
-
-        public string powerConsumeLabel { get; set; }
-
         public string typeLabelSecurity { get; set; }
-
-        public string genTypeSolar { get; set; }
 
         public string genTypeFuel { get; set; }
 

@@ -8,69 +8,6 @@ namespace GameCore.HotUpdate.ReduxUI
 {
     public partial class WebUI_FurnitureDetail_LocalizationMsg : BaseWebUIMsg
     {
-        /// <summary>
-        /// Each property holds one already-translated string for the furniture detail panel; this
-        /// class stores text only and does no lookup or formatting itself.
-        /// </summary>
-        public string slotLabel { get; set; }
-
-        public string installTimeLabel { get; set; }
-
-        public string restoreCoeffLabel { get; set; }
-
-        public string capacityLabel { get; set; }
-
-        public string weightMaxLabel { get; set; }
-
-        public string batteryCapacityLabel { get; set; }
-
-        public string cookTypeLabel { get; set; }
-
-        /// <summary>
-        /// cookTypeManual and cookTypeAuto are the two values shown beside cookTypeLabel, so the
-        /// panel picks one of them rather than showing both.
-        /// </summary>
-        public string cookTypeManual { get; set; }
-
-        public string cookTypeAuto { get; set; }
-
-        public string maxIngredientLabel { get; set; }
-
-        public string maxSeasoningLabel { get; set; }
-
-        public string fuelSlotCountLabel { get; set; }
-
-        public string fuelConsumeLabel { get; set; }
-
-        public string powerConsumeLabel { get; set; }
-
-        public string cookSpeedLabel { get; set; }
-
-        public string qualityBonusLabel { get; set; }
-
-        public string frostCoeffLabel { get; set; }
-
-        public string genTypeLabel { get; set; }
-
-        public string continuousPowerLabel { get; set; }
-
-        public string oneshotPowerLabel { get; set; }
-
-        public string facilitySpaceLabel { get; set; }
-
-        public string lightCoeffLabel { get; set; }
-
-        public string tempCoeffLabel { get; set; }
-
-        public string pestCoeffLabel { get; set; }
-
-        public string weedCoeffLabel { get; set; }
-
-        public string growthAccelLabel { get; set; }
-
-        public string durabilityMaxLabel { get; set; }
-
-        public string defReduceCoeffLabel { get; set; }
 
         /// <summary>
         /// buyBtnText and soldOutText are alternative texts for the same purchase spot, one per
@@ -78,39 +15,15 @@ namespace GameCore.HotUpdate.ReduxUI
         /// </summary>
         public string buyBtnText { get; set; }
 
-        public string soldOutText { get; set; }
-
         /// <summary>
         /// typeLabelDefault is the type name kept apart from the nine specific type labels below
         /// it.
         /// </summary>
         public string typeLabelDefault { get; set; }
 
-        public string typeLabelBed { get; set; }
-
-        public string typeLabelStorage { get; set; }
-
-        public string typeLabelBattery { get; set; }
-
-        public string typeLabelCooking { get; set; }
-
-        public string typeLabelDaily { get; set; }
-
-        public string typeLabelFrozen { get; set; }
-
-        public string typeLabelGenerator { get; set; }
-
-        public string typeLabelPlanting { get; set; }
-
-        public string typeLabelSecurity { get; set; }
-
         /// <summary>
         /// The three generator type names are the values shown beside genTypeLabel.
         /// </summary>
         public string genTypeSolar { get; set; }
-
-        public string genTypeFuel { get; set; }
-
-        public string genTypeManual { get; set; }
     }
 }

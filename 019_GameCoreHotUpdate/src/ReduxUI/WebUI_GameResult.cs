@@ -1,5 +1,4 @@
 using System;
-using GameCore.AssetTools;
 using GameCore.HotUpdate.ReduxUI;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
@@ -24,7 +23,7 @@ namespace GameCore.HotUpdate.ReduxUI
                 IntPtr exc = IntPtr.Zero;
                 // Looked up through the object's virtual table, so a native subclass override is
                 // the one invoked.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WebUI_GameResult.NativeMethodInfoPtr_get_Url_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WebUI_GameResult.NativeMethodInfoPtr_get_Url_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Converts the returned native string into a managed string.
                 return IL2CPP.Il2CppStringToManaged(result);
@@ -38,7 +37,7 @@ namespace GameCore.HotUpdate.ReduxUI
             get
             {
                 IntPtr exc = IntPtr.Zero;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WebUI_GameResult.NativeMethodInfoPtr_get_UIKey_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WebUI_GameResult.NativeMethodInfoPtr_get_UIKey_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return IL2CPP.Il2CppStringToManaged(result);
             }
@@ -51,7 +50,7 @@ namespace GameCore.HotUpdate.ReduxUI
             get
             {
                 IntPtr exc = IntPtr.Zero;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WebUI_GameResult.NativeMethodInfoPtr_get_ZIndex_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WebUI_GameResult.NativeMethodInfoPtr_get_ZIndex_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The native call returns the int boxed; the value is read from the unboxed
                 // storage.
@@ -66,7 +65,7 @@ namespace GameCore.HotUpdate.ReduxUI
             get
             {
                 IntPtr exc = IntPtr.Zero;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WebUI_GameResult.NativeMethodInfoPtr_get_ClickThrough_Public_Virtual_get_ClickThroughMode_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WebUI_GameResult.NativeMethodInfoPtr_get_ClickThrough_Public_Virtual_get_ClickThroughMode_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Returned boxed like the int above; the enum value is read from its unboxed
                 // storage.
@@ -83,7 +82,7 @@ namespace GameCore.HotUpdate.ReduxUI
                 IntPtr exc = IntPtr.Zero;
                 // Not virtual, so the method handle is called directly without a virtual-table
                 // lookup.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(WebUI_GameResult.NativeMethodInfoPtr_get__LocalizationMsg_Public_get_WebUI_GameResult_LocalizationMsg_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(WebUI_GameResult.NativeMethodInfoPtr_get__LocalizationMsg_Public_get_WebUI_GameResult_LocalizationMsg_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // A zero pointer comes back as null; otherwise the pool supplies the managed
                 // wrapper for that native object.
@@ -99,7 +98,7 @@ namespace GameCore.HotUpdate.ReduxUI
                 IntPtr exc = IntPtr.Zero;
                 IntPtr* ptr = stackalloc IntPtr[1];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_runtime_invoke(WebUI_GameResult.NativeMethodInfoPtr_set__LocalizationMsg_Public_set_Void_WebUI_GameResult_LocalizationMsg_0, thisPtr, (void**)ptr, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(WebUI_GameResult.NativeMethodInfoPtr_set__LocalizationMsg_Public_set_Void_WebUI_GameResult_LocalizationMsg_0, thisPtr, (void**)ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -112,7 +111,7 @@ namespace GameCore.HotUpdate.ReduxUI
             {
                 IntPtr exc = IntPtr.Zero;
                 // Same direct, non-virtual call pattern as the localization property.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(WebUI_GameResult.NativeMethodInfoPtr_get__DataMsg_Public_get_WebUI_GameResult_DataMsg_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(WebUI_GameResult.NativeMethodInfoPtr_get__DataMsg_Public_get_WebUI_GameResult_DataMsg_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<WebUI_GameResult_DataMsg>(result);
             }
@@ -124,7 +123,7 @@ namespace GameCore.HotUpdate.ReduxUI
                 IntPtr exc = IntPtr.Zero;
                 IntPtr* ptr = stackalloc IntPtr[1];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_runtime_invoke(WebUI_GameResult.NativeMethodInfoPtr_set__DataMsg_Public_set_Void_WebUI_GameResult_DataMsg_0, thisPtr, (void**)ptr, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(WebUI_GameResult.NativeMethodInfoPtr_set__DataMsg_Public_set_Void_WebUI_GameResult_DataMsg_0, thisPtr, (void**)ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -135,7 +134,7 @@ namespace GameCore.HotUpdate.ReduxUI
         {
             IntPtr exc = IntPtr.Zero;
             // Virtual dispatch, so a native override fills the localized texts.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WebUI_GameResult.NativeMethodInfoPtr_InitLocalText_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WebUI_GameResult.NativeMethodInfoPtr_InitLocalText_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -146,7 +145,7 @@ namespace GameCore.HotUpdate.ReduxUI
             IntPtr exc = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(key);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(WebUI_GameResult.NativeMethodInfoPtr_LocOrEmpty_Private_Static_String_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(WebUI_GameResult.NativeMethodInfoPtr_LocOrEmpty_Private_Static_String_String_0, IntPtr.Zero, (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return IL2CPP.Il2CppStringToManaged(result);
         }
@@ -164,7 +163,7 @@ namespace GameCore.HotUpdate.ReduxUI
             // pointer to its unboxed data rather than the boxed object; changes made by the native
             // side land in that unboxed storage.
             ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(builder));
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WebUI_GameResult.NativeMethodInfoPtr_OnBindView_Public_Virtual_Void_BaseReduxState_byref_DisposableBuilder_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WebUI_GameResult.NativeMethodInfoPtr_OnBindView_Public_Virtual_Void_BaseReduxState_byref_DisposableBuilder_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -178,7 +177,7 @@ namespace GameCore.HotUpdate.ReduxUI
             ptr[1] = IL2CPP.ManagedStringToIl2Cpp(pageId);
             // Virtual dispatch on the native side; the result may be null, which is returned as
             // null.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WebUI_GameResult.NativeMethodInfoPtr_GetMsg_Public_Virtual_List_1_String_WebJsonTools_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WebUI_GameResult.NativeMethodInfoPtr_GetMsg_Public_Virtual_List_1_String_WebJsonTools_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The list is a native collection type, not a System list, so callers must use the
             // interop collection API.
@@ -191,7 +190,7 @@ namespace GameCore.HotUpdate.ReduxUI
         {
             IntPtr exc = IntPtr.Zero;
             // Virtual dispatch, so the native override performs the show action.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WebUI_GameResult.NativeMethodInfoPtr_CallShowAction_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WebUI_GameResult.NativeMethodInfoPtr_CallShowAction_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -200,7 +199,7 @@ namespace GameCore.HotUpdate.ReduxUI
         public unsafe WebUI_GameResult() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<WebUI_GameResult>.NativeClassPtr))
         {
             IntPtr exc = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(WebUI_GameResult.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(WebUI_GameResult.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -211,7 +210,7 @@ namespace GameCore.HotUpdate.ReduxUI
             IntPtr exc = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(v);
-            IL2CPP.il2cpp_runtime_invoke(WebUI_GameResult.NativeMethodInfoPtr__OnBindView_b__18_0_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(WebUI_GameResult.NativeMethodInfoPtr__OnBindView_b__18_0_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -222,7 +221,7 @@ namespace GameCore.HotUpdate.ReduxUI
             IntPtr exc = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(v);
-            IL2CPP.il2cpp_runtime_invoke(WebUI_GameResult.NativeMethodInfoPtr__OnBindView_b__18_1_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(WebUI_GameResult.NativeMethodInfoPtr__OnBindView_b__18_1_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -233,7 +232,7 @@ namespace GameCore.HotUpdate.ReduxUI
             IntPtr exc = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(v);
-            IL2CPP.il2cpp_runtime_invoke(WebUI_GameResult.NativeMethodInfoPtr__OnBindView_b__18_2_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(WebUI_GameResult.NativeMethodInfoPtr__OnBindView_b__18_2_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -244,7 +243,7 @@ namespace GameCore.HotUpdate.ReduxUI
             IntPtr exc = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(v);
-            IL2CPP.il2cpp_runtime_invoke(WebUI_GameResult.NativeMethodInfoPtr__OnBindView_b__18_3_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(WebUI_GameResult.NativeMethodInfoPtr__OnBindView_b__18_3_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -255,7 +254,7 @@ namespace GameCore.HotUpdate.ReduxUI
             IntPtr exc = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(v);
-            IL2CPP.il2cpp_runtime_invoke(WebUI_GameResult.NativeMethodInfoPtr__OnBindView_b__18_4_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(WebUI_GameResult.NativeMethodInfoPtr__OnBindView_b__18_4_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

@@ -1,6 +1,3 @@
-using Core.Feature.Redux;
-using GameCore.Features.VirtualPhone;
-using GameCore.ReduxUI;
 
 namespace GameCore.HotUpdate.ReduxUI;
 

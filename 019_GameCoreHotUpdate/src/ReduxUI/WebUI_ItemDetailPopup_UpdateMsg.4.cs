@@ -1,8 +1,3 @@
-using GameCore.Gameplay;
-using GameCore.Gameplay.Component;
-using GameCore.Network;
-using GameCore.Utils;
-using Localization;
 using Newtonsoft.Json.Linq;
 using UnityEngine;
 
@@ -14,8 +9,6 @@ public partial class WebUI_ItemDetailPopup_UpdateMsg : BaseWebUIMsg
     /// Compares SubGroup to "food" with exact, case-sensitive string equality.
     /// </summary>
     public bool showFoodTag2 => _itemDef.SubGroup == "food";
-    
-    public string shelfLifeText { get; set; }
     public string shelfLifeColor { get; set; } = "#56FF8E";
     /// <summary>
     /// True when _shelfLifeRate is zero or below, so an item whose shelf life has just reached zero
@@ -26,21 +19,11 @@ public partial class WebUI_ItemDetailPopup_UpdateMsg : BaseWebUIMsg
     /// Starts as an empty string rather than null, so the popup gets "" when no use count is set.
     /// </summary>
     public string useCountText { get; set; } = "";
-    public string attributeText { get; set; }
-    public string tipsText { get; set; }
-    public float energy => _energy;
     /// <summary>
     /// Satiety is read from the _food field.
     /// </summary>
     public float satiety => _food;
     public float health => _health;
-    public float life => _life;
-    public float mood => _mood;
     public int coldResist => _itemDef.ColdRedundancy;
     public int lightReq => _lightReq;
-    public string plantSize { get; set; }
-    public string growthTime { get; set; }
-    public string description { get; set; }
-    public string itemDescription { get; set; }
-    public bool hasShelfLife => _itemDef.HasShelfLife;
 }

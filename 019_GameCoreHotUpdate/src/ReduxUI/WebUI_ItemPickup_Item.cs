@@ -4,7 +4,6 @@ using GameCore.HotUpdate.ReduxUI;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using UnityEngine;
 using UnityEngine.UI;
 

@@ -1,18 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
-using Experilous.Core;
-using GameCore.Reflection;
-using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
 using R3;
 using ObservableCollections;
 using Unity.Mathematics;
 using Cysharp.Threading.Tasks;
-using TheraBytes.BetterUi;
-using Vuplex.WebView;
-using HighlightPlus;
 using Newtonsoft.Json;
 
 namespace GameCore.HotUpdate.ReduxUI;

@@ -3,12 +3,6 @@ using UnityEngine;
 using UnityEngine.UI;
 using Cysharp.Threading.Tasks;
 using R3;
-using FenveniaGameCore.GameMessage;
-using FenveniaGameCore.GamePackage;
-using FenveniaGameCore.Interface;
-using FenveniaGameCore.Interface.Model;
-using FenveniaGameCore.Interface.View;
-using FenveniaGameCore.Static;
 namespace GameCore.HotUpdate.ReduxUI
 {
     /// <summary>

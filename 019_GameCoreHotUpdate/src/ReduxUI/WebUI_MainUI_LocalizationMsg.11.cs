@@ -1,8 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using GameCore.BehaviorTree;
-using GameCore.Database;
-using GameCore.UI;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Runtime;

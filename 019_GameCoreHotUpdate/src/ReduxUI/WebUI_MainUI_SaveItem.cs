@@ -1,6 +1,3 @@
-using TCGGame;
-using TCGGame.Core;
-using TCGGame.UI;
 using UnityEngine;
 using UnityEngine.UI;
 

@@ -1,5 +1,4 @@
 using System;
-using GameCore.HotUpdate.Redux;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;

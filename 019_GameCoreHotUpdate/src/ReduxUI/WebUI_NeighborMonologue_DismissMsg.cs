@@ -2,7 +2,6 @@ using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 namespace GameCore.HotUpdate.ReduxUI;
@@ -37,11 +36,11 @@ public class WebUI_NeighborMonologue_DismissMsg : BaseWebUIMsg
 		NativeFieldInfoPtr_MsgKey = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WebUI_NeighborMonologue_DismissMsg>.NativeClassPtr, "MsgKey");
 		// Methods are located by metadata token, so these numbers must match the loaded
 		// HotUpdate.dll exactly.
-		NativeMethodInfoPtr_get_monologueId_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_NeighborMonologue_DismissMsg>.NativeClassPtr, 100699714u);
-		NativeMethodInfoPtr_set_monologueId_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_NeighborMonologue_DismissMsg>.NativeClassPtr, 100699715u);
-		NativeMethodInfoPtr_GetMsgKey_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_NeighborMonologue_DismissMsg>.NativeClassPtr, 100699716u);
-		NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_NeighborMonologue_DismissMsg>.NativeClassPtr, 100699717u);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_NeighborMonologue_DismissMsg>.NativeClassPtr, 100699718u);
+		NativeMethodInfoPtr_get_monologueId_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_NeighborMonologue_DismissMsg>.NativeClassPtr, 100699714);
+		NativeMethodInfoPtr_set_monologueId_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_NeighborMonologue_DismissMsg>.NativeClassPtr, 100699715);
+		NativeMethodInfoPtr_GetMsgKey_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_NeighborMonologue_DismissMsg>.NativeClassPtr, 100699716);
+		NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_NeighborMonologue_DismissMsg>.NativeClassPtr, 100699717);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_NeighborMonologue_DismissMsg>.NativeClassPtr, 100699718);
 	}
 
 	public unsafe string monologueId

@@ -49,7 +49,7 @@ namespace GameCore.HotUpdate.ReduxUI
 				// A native exception is not thrown here. It is stored in intPtr, and the next line
 				// rethrows it as a managed exception. The return value is only read after that
 				// check.
-				IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(WebUI_NeighborMonologue_ShowMsg.NativeMethodInfoPtr_get_text_Public_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+				IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(WebUI_NeighborMonologue_ShowMsg.NativeMethodInfoPtr_get_text_Public_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// The native string is copied into a new managed string. A null native string
 				// becomes a null managed string.
@@ -63,7 +63,7 @@ namespace GameCore.HotUpdate.ReduxUI
 				IntPtr intPtr = default(IntPtr);
 				IntPtr* intPtr2 = stackalloc IntPtr[1];
 				*intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value);
-				IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(WebUI_NeighborMonologue_ShowMsg.NativeMethodInfoPtr_set_text_Public_set_Void_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+				IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(WebUI_NeighborMonologue_ShowMsg.NativeMethodInfoPtr_set_text_Public_set_Void_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 		}
@@ -77,7 +77,7 @@ namespace GameCore.HotUpdate.ReduxUI
 				global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
 				void** ptr = null;
-				IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(WebUI_NeighborMonologue_ShowMsg.NativeMethodInfoPtr_get_tag_Public_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+				IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(WebUI_NeighborMonologue_ShowMsg.NativeMethodInfoPtr_get_tag_Public_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(intPtr2);
 			}
@@ -89,7 +89,7 @@ namespace GameCore.HotUpdate.ReduxUI
 				IntPtr intPtr = default(IntPtr);
 				IntPtr* intPtr2 = stackalloc IntPtr[1];
 				*intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value);
-				IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(WebUI_NeighborMonologue_ShowMsg.NativeMethodInfoPtr_set_tag_Public_set_Void_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+				IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(WebUI_NeighborMonologue_ShowMsg.NativeMethodInfoPtr_set_tag_Public_set_Void_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 		}
@@ -108,7 +108,7 @@ namespace GameCore.HotUpdate.ReduxUI
 				void** ptr = null;
 				// The runtime invoke returns the float boxed as a native object. It is unboxed and
 				// then dereferenced to read the value.
-				IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(WebUI_NeighborMonologue_ShowMsg.NativeMethodInfoPtr_get_anchorX_Public_get_Single_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+				IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(WebUI_NeighborMonologue_ShowMsg.NativeMethodInfoPtr_get_anchorX_Public_get_Single_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return *(float*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
@@ -125,7 +125,7 @@ namespace GameCore.HotUpdate.ReduxUI
 				global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
 				void** ptr = null;
-				IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(WebUI_NeighborMonologue_ShowMsg.NativeMethodInfoPtr_get_anchorY_Public_get_Single_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+				IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(WebUI_NeighborMonologue_ShowMsg.NativeMethodInfoPtr_get_anchorY_Public_get_Single_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return *(float*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
@@ -143,7 +143,7 @@ namespace GameCore.HotUpdate.ReduxUI
 				global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
 				void** ptr = null;
-				IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(WebUI_NeighborMonologue_ShowMsg.NativeMethodInfoPtr_get_autoHideSeconds_Public_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+				IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(WebUI_NeighborMonologue_ShowMsg.NativeMethodInfoPtr_get_autoHideSeconds_Public_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// The int result comes back boxed, just like the anchor getters, and must be
 				// unboxed before it is read.
@@ -163,7 +163,7 @@ namespace GameCore.HotUpdate.ReduxUI
 				global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
 				void** ptr = null;
-				IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(WebUI_NeighborMonologue_ShowMsg.NativeMethodInfoPtr_get_monologueId_Public_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+				IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(WebUI_NeighborMonologue_ShowMsg.NativeMethodInfoPtr_get_monologueId_Public_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(intPtr2);
 			}
@@ -175,7 +175,7 @@ namespace GameCore.HotUpdate.ReduxUI
 				IntPtr intPtr = default(IntPtr);
 				IntPtr* intPtr2 = stackalloc IntPtr[1];
 				*intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value);
-				IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(WebUI_NeighborMonologue_ShowMsg.NativeMethodInfoPtr_set_monologueId_Public_set_Void_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+				IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(WebUI_NeighborMonologue_ShowMsg.NativeMethodInfoPtr_set_monologueId_Public_set_Void_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 		}
@@ -195,7 +195,7 @@ namespace GameCore.HotUpdate.ReduxUI
 			// The method is looked up through the object's virtual table, so a native subclass
 			// override of GetMsgKey runs. Invoking the stored method pointer directly would always
 			// run this class's version.
-			IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), WebUI_NeighborMonologue_ShowMsg.NativeMethodInfoPtr_GetMsgKey_Public_Virtual_String_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), WebUI_NeighborMonologue_ShowMsg.NativeMethodInfoPtr_GetMsgKey_Public_Virtual_String_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(intPtr2);
 		}
@@ -212,7 +212,7 @@ namespace GameCore.HotUpdate.ReduxUI
 			void** ptr = null;
 			// Dispatched virtually like GetMsgKey, so an override of OnReset on the native object
 			// runs instead of this class's own reset.
-			IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), WebUI_NeighborMonologue_ShowMsg.NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), WebUI_NeighborMonologue_ShowMsg.NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -225,7 +225,7 @@ namespace GameCore.HotUpdate.ReduxUI
 			void** ptr = null;
 			// The native constructor runs only after the base wrapper is bound to the new pointer,
 			// because the invoke needs that pointer through this.
-			IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(WebUI_NeighborMonologue_ShowMsg.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(WebUI_NeighborMonologue_ShowMsg.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 

@@ -4,10 +4,7 @@ using Il2CppSystem.IO;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using R3;
-using UISystem;
 using UnityEngine;
-using UnityEngine.Android;
-using Vuplex.WebView;
 
 namespace GameCore.HotUpdate.ReduxUI;
 

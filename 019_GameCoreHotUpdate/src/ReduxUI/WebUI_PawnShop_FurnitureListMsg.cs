@@ -42,7 +42,7 @@ namespace GameCore.HotUpdate.ReduxUI
                 IntPtr exc = default(IntPtr);
                 nint* ptr = null;
                 // No arguments, so a null argument array is passed to the getter.
-                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_furnitureListJson_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_furnitureListJson_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
                 // A native exception comes back through exc and is rethrown here as a managed one,
                 // so callers never get a result from a failed call.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -58,7 +58,7 @@ namespace GameCore.HotUpdate.ReduxUI
                 // setter; it is only valid for this call.
                 void** obj = stackalloc void*[1];
                 *obj = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
-                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_furnitureListJson_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref exc);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_furnitureListJson_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -71,7 +71,7 @@ namespace GameCore.HotUpdate.ReduxUI
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 nint* ptr = null;
-                nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_playerGold_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_playerGold_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The runtime-invoke call returns a value-type result boxed, so the int is read
                 // out of the box with unbox rather than taken from the returned pointer itself.
@@ -88,7 +88,7 @@ namespace GameCore.HotUpdate.ReduxUI
             nint* ptr = null;
             // The method is looked up virtually on the live object, so an override in a native
             // subclass runs instead of this class's own body.
-            nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), (IntPtr)NativeMethodInfoPtr_GetMsgKey_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), (IntPtr)NativeMethodInfoPtr_GetMsgKey_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return IL2CPP.Il2CppStringToManaged(result);
         }
@@ -101,7 +101,7 @@ namespace GameCore.HotUpdate.ReduxUI
             IntPtr exc = default(IntPtr);
             nint* ptr = null;
             // Virtual dispatch as in GetMsgKey, so a subclass's reset logic is the one that runs.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), (IntPtr)NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), (IntPtr)NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -112,7 +112,7 @@ namespace GameCore.HotUpdate.ReduxUI
         {
             IntPtr exc = default(IntPtr);
             nint* ptr = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

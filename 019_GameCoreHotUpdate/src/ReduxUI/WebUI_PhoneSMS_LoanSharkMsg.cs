@@ -1,15 +1,8 @@
-using GameScripts.HotFix;
-using GameScripts.HotFix.PBModel;
-using UnityDI;
-using Spine.Unity;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.UI;
 using Cysharp.Threading.Tasks;
 using GameCore.HotUpdate;
-using GameCore.ReduxUI;
-using GameFramework.Core;
-using GameScripts.Flow;
 
 namespace GameCore.HotUpdate.ReduxUI
 {

@@ -22,7 +22,6 @@ using UnityEngine.Events;
 using MemoryPack;
 using Cinemachine;
 using ProjectDawn.Navigation;
-using ProjectDawn.Navigation.Hybrid;
 using GameCore;
 using GameCore.HotUpdate;
 using GameCore.HotUpdate.ReduxUI;

@@ -7,8 +7,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using ObservableCollections;
 using R3;
-using Script.Esc.Tween;
-using Script.GameFramework.TimerManager;
 using UnityEngine;
 
 namespace GameCore.HotUpdate.ReduxUI;

@@ -205,15 +205,15 @@ public class WebUI_PlanTalent_Msg : BaseWebUIMsg
 		NativeFieldInfoPtr_MsgKey = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WebUI_PlanTalent_Msg>.NativeClassPtr, "MsgKey");
 		// Tokens run one per member in declaration order, ownPoints getter first and constructor
 		// last; a changed native assembly breaks this mapping.
-		NativeMethodInfoPtr_get_ownPoints_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_PlanTalent_Msg>.NativeClassPtr, 100700233u);
-		NativeMethodInfoPtr_set_ownPoints_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_PlanTalent_Msg>.NativeClassPtr, 100700234u);
-		NativeMethodInfoPtr_get_faithPoint_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_PlanTalent_Msg>.NativeClassPtr, 100700235u);
-		NativeMethodInfoPtr_set_faithPoint_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_PlanTalent_Msg>.NativeClassPtr, 100700236u);
-		NativeMethodInfoPtr_get_list_Public_get_List_1_WebUI_PlanTalent_ItemMsg_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_PlanTalent_Msg>.NativeClassPtr, 100700237u);
-		NativeMethodInfoPtr_set_list_Public_set_Void_List_1_WebUI_PlanTalent_ItemMsg_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_PlanTalent_Msg>.NativeClassPtr, 100700238u);
-		NativeMethodInfoPtr_GetMsgKey_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_PlanTalent_Msg>.NativeClassPtr, 100700239u);
-		NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_PlanTalent_Msg>.NativeClassPtr, 100700240u);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_PlanTalent_Msg>.NativeClassPtr, 100700241u);
+		NativeMethodInfoPtr_get_ownPoints_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_PlanTalent_Msg>.NativeClassPtr, 100700233);
+		NativeMethodInfoPtr_set_ownPoints_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_PlanTalent_Msg>.NativeClassPtr, 100700234);
+		NativeMethodInfoPtr_get_faithPoint_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_PlanTalent_Msg>.NativeClassPtr, 100700235);
+		NativeMethodInfoPtr_set_faithPoint_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_PlanTalent_Msg>.NativeClassPtr, 100700236);
+		NativeMethodInfoPtr_get_list_Public_get_List_1_WebUI_PlanTalent_ItemMsg_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_PlanTalent_Msg>.NativeClassPtr, 100700237);
+		NativeMethodInfoPtr_set_list_Public_set_Void_List_1_WebUI_PlanTalent_ItemMsg_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_PlanTalent_Msg>.NativeClassPtr, 100700238);
+		NativeMethodInfoPtr_GetMsgKey_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_PlanTalent_Msg>.NativeClassPtr, 100700239);
+		NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_PlanTalent_Msg>.NativeClassPtr, 100700240);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_PlanTalent_Msg>.NativeClassPtr, 100700241);
 	}
 
 	public WebUI_PlanTalent_Msg(IntPtr pointer)

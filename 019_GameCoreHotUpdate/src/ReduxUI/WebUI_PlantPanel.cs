@@ -1,13 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Client;
-using Client.API;
 using Cysharp.Threading.Tasks;
-using Data;
-using Data.Web;
-using Database.Web;
-using GameCore.ReduxUI;
 using R3;
 using ObservableCollections;
 

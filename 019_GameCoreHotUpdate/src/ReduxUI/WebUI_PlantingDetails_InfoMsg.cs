@@ -1,26 +1,8 @@
-using Cysharp.Text;
 using R3;
 using ObservableCollections;
 using UnityEngine;
-using GameCore.HotUpdate.BattleManager;
-using HotUpdate.Scripts.Game.Global;
 using UnityEngine.Events;
-using DataFramework;
-using GameCore.HotUpdate.Tools;
-using GameCore.System;
-using R3.Triggers;
-using Vuplex.WebView;
 using Cinemachine;
-using GameCore.HotUpdate.Garden;
-using HotUpdate.Scripts.Unit.RpgView;
-using HotUpdate.Scripts.UI.Prefab;
-using HotUpdate.Scripts.UI.UIs.Roguelike;
-using HotUpdate.Scripts.UI.WebUIExtend;
-using HotUpdate.Scripts.Util;
-using LitMotion;
-using LitMotion.Extensions;
-using ObservableCollections.R3;
-using Sirenix.OdinInspector;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
 

@@ -1,23 +1,12 @@
 using System.Collections.Generic;
 using System.Linq;
-using GameCore.HotUpdate.UI;
-using GameCore.HotUpdate.WebUI.ZChat;
-using OfflineModeChat.Data;
 using R3;
 using ObservableCollections;
-using GameCore.HotUpdate.Data;
 using Cysharp.Threading.Tasks;
-using GameCore.UI.Common;
-using GameCore.Web;
-using PrilavikProtocol;
 using UnityEngine;
 using UnityEngine.UI;
 using System;
 using System.Collections.Generic;
-using GameCore.HotUpdate.Web;
-using GameCore.HotUpdate.WebUI;
-using LaunchSceneController;
-using UnityEngine.PlayerLoop;
 using Newtonsoft.Json;
 
 namespace GameCore.HotUpdate.ReduxUI
@@ -559,7 +548,7 @@ namespace GameCore.HotUpdate.ReduxUI
     /// the returned list.
     /// </summary>
     [Serializable]
-    public class WebUI_PreDisasterMap_LocalizationMsg
+    public partial class WebUI_PreDisasterMap_LocalizationMsg
     {
         public string button_tips { get; set; }
 

@@ -1,4 +1,3 @@
-using GameCore.ReduxUI;
 
 namespace GameCore.HotUpdate.ReduxUI
 {
@@ -6,7 +5,7 @@ namespace GameCore.HotUpdate.ReduxUI
     /// One message carries every translated label for the pre-disaster map screen, matched to the
     /// web interface by the shared MsgKey.
     /// </summary>
-    public class WebUI_PreDisasterMap_LocalizationMsg : BaseWebUIMsg
+    public partial class WebUI_PreDisasterMap_LocalizationMsg : BaseWebUIMsg
     {
         public string areaLabel { get; set; }
         public string timeCostLabel { get; set; }

@@ -1,22 +1,11 @@
 using System.Collections.Generic;
-using GameCore.HotUpdate.UI;
-using GameCore.HotUpdate.WebUI.ZChat;
-using OfflineModeChat.Data;
 using R3;
 using ObservableCollections;
-using GameCore.HotUpdate.Data;
 using Cysharp.Threading.Tasks;
-using GameCore.UI.Common;
-using GameCore.Web;
-using PrilavikProtocol;
 using UnityEngine;
 using UnityEngine.UI;
 using System;
 using System.Collections.Generic;
-using GameCore.HotUpdate.Web;
-using GameCore.HotUpdate.WebUI;
-using LaunchSceneController;
-using UnityEngine.PlayerLoop;
 
 namespace GameCore.HotUpdate.ReduxUI
 {
@@ -25,10 +14,9 @@ namespace GameCore.HotUpdate.ReduxUI
     /// the point belongs to, and -1 marks a point excluded from counts.
     /// </summary>
     [Serializable]
-    public class WebUI_PreDisasterMap_MapPointItem
+    public partial class WebUI_PreDisasterMap_MapPointItem
     {
         public int Height { get; set; }
-        public int Index { get; set; }
         public float Lat { get; set; }
         public int Level { get; set; }
         public float Lon { get; set; }
@@ -49,7 +37,7 @@ namespace GameCore.HotUpdate.ReduxUI
     /// derived from their sizes.
     /// </summary>
     [Serializable]
-    public class WebUI_PreDisasterMap_MapListMsg
+    public partial class WebUI_PreDisasterMap_MapListMsg
     {
         public int MapList_Count { get; set; }
 

@@ -1,11 +1,5 @@
 using GameCore.HotUpdate;
-using GameCore.HotUpdate.Core.Route;
-using GameCore.HotUpdate.Log;
-using GameCore.HotUpdate.Network;
-using GameCore.HotUpdate.Path;
 using GameCore.HotUpdate.ReduxUI;
-using GameCore.HotUpdate.Tools;
-using GameCore.HotUpdate.UI;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;

@@ -1,6 +1,5 @@
 using GameCore.HotUpdate;
 using UnityEngine;
-using UnityEngine.Assertions;
 using Newtonsoft.Json;
 using R3;
 

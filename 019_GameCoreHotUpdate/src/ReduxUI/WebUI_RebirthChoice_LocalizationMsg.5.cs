@@ -65,11 +65,6 @@ public partial class WebUI_RebirthChoice_LocalizationMsg : BaseWebUIMsg
     public string confirmTitleMajor { get; set; }
 
     /// <summary>
-    /// 主要确认最后标题
-    /// </summary>
-    public string confirmTitleMajorLast { get; set; }
-
-    /// <summary>
     /// 次要确认 yes
     /// </summary>
     public string confirmYesMinor { get; set; }

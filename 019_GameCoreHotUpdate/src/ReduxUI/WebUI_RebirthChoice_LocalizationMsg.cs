@@ -2,80 +2,23 @@ namespace GameCore.HotUpdate.ReduxUI;
 
 public partial class WebUI_RebirthChoice_LocalizationMsg : BaseWebUIMsg
 {
-    // ---- 入口页 landing ----
-    public string title { get; set; }
-    public string titleLast { get; set; }
-    public string subTitle { get; set; }
-    public string nameDay1 { get; set; }
-    public string sayDay1 { get; set; }
-    public string nameDay5 { get; set; }
-    public string sayDay5 { get; set; }
-    public string nameMajor { get; set; }
-    public string sayMajor { get; set; }
-    public string costLabelFaith { get; set; }
-    public string costLabelChance { get; set; }
-    public string unitChance { get; set; }
-    public string haveFaith { get; set; }
-    public string haveChance { get; set; }
-    public string ctaMinor { get; set; }
-    public string ctaMajor { get; set; }
-    public string lackFaith { get; set; }
-    public string lackNoSnap { get; set; }
-    public string lackLastChance { get; set; }
-    public string lackDisabled { get; set; }
-    public string lackNoChance { get; set; }
-    public string lackDayTooEarly { get; set; }
-    public string detailMinor { get; set; }
-    /// <summary>
-    /// Variant of detailMinor for the case where the minor rebirth has no cost.
-    /// </summary>
-    public string detailMinorNoCost { get; set; }
-    public string detailMajor { get; set; }
-
-    // ---- 详情页 guide ----
-    public string guideTitle { get; set; }
-    public string guideHook { get; set; }
-    public string guideItem1Name { get; set; }
-    public string guideItem1Desc { get; set; }
-    public string guideItem2Name { get; set; }
-    public string guideItem2Desc { get; set; }
-    public string guideFoot { get; set; }
-    public string guideBody { get; set; }
-    public string guideCta { get; set; }
-
-    // ---- 复活确认 confirmOverlay ----
-    public string confirmTitleMinor { get; set; }
-    public string confirmTitleMajor { get; set; }
     /// <summary>
     /// Variant of confirmTitleMajor for the last remaining chance, shown alongside confirmLastWarn.
     /// </summary>
     public string confirmTitleMajorLast { get; set; }
-    public string confirmYesMinor { get; set; }
-    public string confirmYesMajor { get; set; }
-    public string confirmNo { get; set; }
     /// <summary>
     /// Only a prefix for the hold prompt; the rest of that line is not part of this message.
     /// </summary>
     public string confirmHoldPrefix { get; set; }
-    public string confirmAfterFaith { get; set; }
-    public string confirmAfterChance { get; set; }
-    public string confirmLastWarn { get; set; }
 
     // ---- 错误/按压提示 hint ----
     public string hintHold { get; set; }
-    public string hintHoldEarly { get; set; }
-    public string hintFail { get; set; }
 
     /// <summary>
     /// The key comes from the static MsgKey, so every instance reports the same key
     /// "WebUI_RebirthChoice" no matter which texts it holds.
     /// </summary>
     public override string GetMsgKey() => MsgKey;
-    /// <summary>
-    /// Declared after the method that uses it, but as a static readonly field it is initialized
-    /// before any instance call, so GetMsgKey never returns null.
-    /// </summary>
-    public static readonly string MsgKey = "WebUI_RebirthChoice";
 
     /// <summary>
     /// Every property assigned in the class must also be set to null here; a field left out would

@@ -1,12 +1,9 @@
 using System;
 using System.Collections.Generic;
-using _WebSocket.WebUI.WebBinder;
 using Il2CppInterop.Runtime.Injection;
 using Newtonsoft.Json;
 using R3;
 using UnityEngine;
-using Vuplex.WebView;
-using _WebSocket;
 using Newtonsoft.Json.Linq;
 using ObservableCollections;
 

@@ -1,24 +1,5 @@
 using UnityEngine;
 using GameCore.HotUpdate;
-using GameCore.HotUpdate.Upload;
-using GameCore.HotUpdate.Redux;
-using GameCore.HotUpdate.Combat;
-using GameCore.HotUpdate.Utilities;
-using GameCore.HotUpdate.Event.Base;
-using GameCore.HotUpdate.ServerProto;
-using GameCore.HotUpdate.Audio;
-using GameCore.HotUpdate.CsvTables;
-using GameCore.HotUpdate.LoginSys;
-using GameCore.HotUpdate.WebsocketNet;
-using GameCore.HotUpdate.WebsocketNet.ProtoMessage;
-using GameCore.HotUpdate.GameNetwork;
-using GameCore.HotUpdate.Bag.Base;
-using GameCore.HotUpdate.RedPoint.IAP;
-using GameCore.HotUpdate.NoviceGuide;
-using GameCore.HotUpdate.Shop;
-using GameCore.HotUpdate.Sentry;
-using GameCore.HotUpdate.OpenRouter;
-using GameCore.HotUpdate.Quest;
 namespace GameCore.HotUpdate.ReduxUI
 {
     public class WebUI_RebirthUpgrade_LocalizationMsg : BaseWebUIMsg

@@ -1,5 +1,4 @@
 using GameCore.HotUpdate;
-using GameCore.HotUpdate.UI;
 
 namespace GameCore.HotUpdate.ReduxUI
 {

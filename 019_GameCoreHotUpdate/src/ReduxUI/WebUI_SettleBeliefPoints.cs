@@ -1,15 +1,5 @@
 using System.Collections.Generic;
-using GameCore.ReduxUI;
-using HotUpdate.Scripts.Config.ArchiveConfig;
 using UnityEngine;
-using HotUpdate.Scripts.Config.JsonConfig;
-using HotUpdate.Scripts.Save.Web;
-using HotUpdate.Scripts.Static._Localization;
-using HotUpdate.Scripts.Tool.ReduxTool.Reducer;
-using HotUpdate.Scripts.UI.UITool;
-using HotUpdate.Scripts.UI.WebUI.Vm;
-using QFramework;
-using QFramework.GuideKit;
 using R3;
 
 namespace GameCore.HotUpdate.ReduxUI

@@ -1,7 +1,6 @@
 using Cysharp.Threading.Tasks;
 using UnityEngine;
 using R3;
-using HotUpdate.Scripts.Tool.ReduxUI;
 
 
 namespace GameCore.HotUpdate.ReduxUI

@@ -1,5 +1,4 @@
 using UnityEngine;
-using GameCore.Common;
 using Newtonsoft.Json;
 
 namespace GameCore.HotUpdate.ReduxUI

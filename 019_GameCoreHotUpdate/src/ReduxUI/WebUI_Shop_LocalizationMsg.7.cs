@@ -1,6 +1,3 @@
-using GameCore.HotUpdate.Slime;
-using GameCore.HotUpdate.WebUI;
-using GameCore.ReduxUI;
 
 namespace GameCore.HotUpdate.ReduxUI
 {

@@ -15,7 +15,7 @@ namespace GameCore.HotUpdate.ReduxUI
     /// Screen model that mirrors the shredder state into an embedded page through the BagMsg,
     /// StateMsg, TickMsg and LocalizationMsg payloads.
     /// </summary>
-    public class WebUI_Shredder : WebUIVm
+    public partial class WebUI_Shredder : WebUIVm
     {
         public override void InitLocalText()
         {

@@ -1,7 +1,5 @@
 using System;
 using Cysharp.Threading.Tasks;
-using GameCore.HotUpdate.UI;
-using GameData.Configs;
 using Newtonsoft.Json.Linq;
 using UnityEngine;
 

@@ -10,7 +10,6 @@ using System.Linq.Expressions;
 using UnityEngine.SceneManagement;
 using UnityEngine.EventSystems;
 using Il2CppSystem.Collections.Generic;
-using Il2CppInterop.Common.XrefScans;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Common;
 

@@ -1,22 +1,9 @@
-using cfg.StrategyAI;
-using GameCore.HotUpdate.Scripts.State;
-using GameCore.HotUpdate.Scripts.WebJs.Model;
-using HotUpdate.Scripts.Tool.ReduxTool.Extensions;
-using HotUpdate.Scripts.Tool.ReduxTool.Interfaces;
-using HotUpdate.Scripts.Tool.ReduxTool.Reducers.StoreExtension;
-using HotUpdate.Scripts.Tool.ReduxTool;
-using HotUpdate.Scripts.UI.WebUI;
-using HotUpdate.Scripts.Web;
-using GameCore.HotUpdate.Scripts.WebGLJS;
 using Il2CppInterop.Runtime.Attributes;
 using Newtonsoft.Json;
-using HotUpdate.Scripts.Config.JsonConfig;
 using R3;
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.Playables;
-using HotUpdate.Scripts.Tool.WeChat;
-using HotUpdate.Scripts.UI.UICanvas;
 
 namespace GameCore.HotUpdate.ReduxUI
 {

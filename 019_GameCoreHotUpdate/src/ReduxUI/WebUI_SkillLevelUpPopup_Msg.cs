@@ -1,9 +1,5 @@
-using GameCore.RpaeTypes;
-using GameCore.HotUpdate.WebUI_Redux;
-using GameCore.HotUpdate.Event;
 using Newtonsoft.Json;
 using UnityEngine;
-using GameCore.HotUpdate.Reuse;
 
 namespace GameCore.HotUpdate.ReduxUI
 {

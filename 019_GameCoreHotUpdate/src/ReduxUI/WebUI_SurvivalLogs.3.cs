@@ -1,16 +1,6 @@
 using System;
 using System.Linq;
 using Cysharp.Threading.Tasks;
-using GameCore.ReduxUI;
-using GameCore.ReduxUI.Components;
-using GameCore.ReduxUI.FrameBufferComponents;
-using GameLogic.HotUpdate.GameComponents;
-using HotUpdate.Scripts.Config.ArrayConfig;
-using HotUpdate.Scripts.Config.JsonConfig;
-using HotUpdate.Scripts.Game;
-using HotUpdate.Scripts.Game.GamePlay;
-using HotUpdate.Scripts.Network;
-using HotUpdate.Scripts.Tool.LanguageSetting;
 using ObservableCollections;
 using R3;
 using UnityEngine;

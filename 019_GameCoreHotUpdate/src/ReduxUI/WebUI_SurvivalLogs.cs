@@ -2,13 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Cysharp.Threading.Tasks;
-using GameCore.ReduxFeature;
-using GameCore.ReduxFeature.SurvivalLogs;
-using GameCore.ReduxFeature.PlayerDatum;
-using GameCore.ReduxUI;
-using GameCore.WebJsonTools;
-using JetBrains.Annotations;
-using ModestTree;
 using Newtonsoft.Json;
 using ObservableCollections;
 using R3;
@@ -239,18 +232,6 @@ namespace GameCore.HotUpdate.ReduxUI
                 };
             
             return msg;
-        }
-
-        /// <summary>
-        /// 调用显示动作的方法。
-        /// </summary>
-        public override void CallShowAction() => GameCore.Services.FMod_.Singleton.Theme_survival_log_detail();
-
-        /// <summary>
-        /// 构造函数。
-        /// </summary>
-        public WebUI_SurvivalLogs()
-        {
         }
     }
 }

@@ -1,10 +1,6 @@
 using System;
 using R3;
 using UnityEngine;
-using VContainer;
-using DG;
-using DG.Tweening;
-using GameCore.Utils;
 using UnityEngine.UI;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Runtime;
@@ -12,14 +8,11 @@ using Il2CppInterop.Common.Attributes;
 using GameCore.HotUpdate.ReduxUI;
 using GameCore.HotUpdate;
 using Cysharp.Threading.Tasks;
-using VitalRouter;
 using UnityEngine.Events;
 using UnityEngine.EventSystems;
 using static DG.Tweening.DOTweenModuleUnityVersion;
-using GameCore.HotUpdate.Rx;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
-using R3.Triggers;
 namespace GameCore.HotUpdate.ReduxUI
 {
     public partial class WebUI_SurvivalLogs_LocalizationMsg : BaseWebUIMsg

@@ -28,7 +28,7 @@ public partial class WebUI_SurvivalLogs_LocalizationMsg : BaseWebUIMsg
 			// A getter takes no arguments, so a null argument array is passed to the native
 			// invoke.
 			void** obj2 = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_memoGuideLine2_Public_get_String_0, obj, (void**)obj2, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_memoGuideLine2_Public_get_String_0, obj, (void**)obj2, out intPtr);
 			// The native call reports a thrown exception through intPtr rather than by unwinding,
 			// so this check must run before the result is used; skipping it would convert a
 			// meaningless return pointer.
@@ -48,7 +48,7 @@ public partial class WebUI_SurvivalLogs_LocalizationMsg : BaseWebUIMsg
 			void** obj2 = stackalloc void*[1];
 			*obj2 = (void*)(nint)IL2CPP.ManagedStringToIl2Cpp(value);
 			// The return pointer of a void setter carries no value and is ignored.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_memoGuideLine2_Public_set_Void_String_0, obj, (void**)obj2, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_memoGuideLine2_Public_set_Void_String_0, obj, (void**)obj2, out intPtr);
 			// Rethrows a native exception raised by the setter; the property keeps whatever state
 			// the native side left it in.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -63,7 +63,7 @@ public partial class WebUI_SurvivalLogs_LocalizationMsg : BaseWebUIMsg
 			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr intPtr = default(IntPtr);
 			void** obj2 = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_memoGuideLine3_Public_get_String_0, obj, (void**)obj2, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_memoGuideLine3_Public_get_String_0, obj, (void**)obj2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return IL2CPP.Il2CppStringToManaged(intPtr2);
 		}
@@ -75,7 +75,7 @@ public partial class WebUI_SurvivalLogs_LocalizationMsg : BaseWebUIMsg
 			IntPtr intPtr = default(IntPtr);
 			void** obj2 = stackalloc void*[1];
 			*obj2 = (void*)(nint)IL2CPP.ManagedStringToIl2Cpp(value);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_memoGuideLine3_Public_set_Void_String_0, obj, (void**)obj2, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_memoGuideLine3_Public_set_Void_String_0, obj, (void**)obj2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 	}
@@ -88,7 +88,7 @@ public partial class WebUI_SurvivalLogs_LocalizationMsg : BaseWebUIMsg
 			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr intPtr = default(IntPtr);
 			void** obj2 = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_memoGuideLine4_Public_get_String_0, obj, (void**)obj2, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_memoGuideLine4_Public_get_String_0, obj, (void**)obj2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return IL2CPP.Il2CppStringToManaged(intPtr2);
 		}
@@ -100,7 +100,7 @@ public partial class WebUI_SurvivalLogs_LocalizationMsg : BaseWebUIMsg
 			IntPtr intPtr = default(IntPtr);
 			void** obj2 = stackalloc void*[1];
 			*obj2 = (void*)(nint)IL2CPP.ManagedStringToIl2Cpp(value);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_memoGuideLine4_Public_set_Void_String_0, obj, (void**)obj2, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_memoGuideLine4_Public_set_Void_String_0, obj, (void**)obj2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 	}
@@ -116,7 +116,7 @@ public partial class WebUI_SurvivalLogs_LocalizationMsg : BaseWebUIMsg
 			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr intPtr = default(IntPtr);
 			void** obj2 = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_memoGuideBtnOk_Public_get_String_0, obj, (void**)obj2, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_memoGuideBtnOk_Public_get_String_0, obj, (void**)obj2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return IL2CPP.Il2CppStringToManaged(intPtr2);
 		}
@@ -128,7 +128,7 @@ public partial class WebUI_SurvivalLogs_LocalizationMsg : BaseWebUIMsg
 			IntPtr intPtr = default(IntPtr);
 			void** obj2 = stackalloc void*[1];
 			*obj2 = (void*)(nint)IL2CPP.ManagedStringToIl2Cpp(value);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_memoGuideBtnOk_Public_set_Void_String_0, obj, (void**)obj2, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_memoGuideBtnOk_Public_set_Void_String_0, obj, (void**)obj2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 	}
@@ -145,7 +145,7 @@ public partial class WebUI_SurvivalLogs_LocalizationMsg : BaseWebUIMsg
 			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr intPtr = default(IntPtr);
 			void** obj2 = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_dimsMoreFormat_Public_get_String_0, obj, (void**)obj2, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_dimsMoreFormat_Public_get_String_0, obj, (void**)obj2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return IL2CPP.Il2CppStringToManaged(intPtr2);
 		}
@@ -157,7 +157,7 @@ public partial class WebUI_SurvivalLogs_LocalizationMsg : BaseWebUIMsg
 			IntPtr intPtr = default(IntPtr);
 			void** obj2 = stackalloc void*[1];
 			*obj2 = (void*)(nint)IL2CPP.ManagedStringToIl2Cpp(value);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_dimsMoreFormat_Public_set_Void_String_0, obj, (void**)obj2, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_dimsMoreFormat_Public_set_Void_String_0, obj, (void**)obj2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 	}
@@ -174,7 +174,7 @@ public partial class WebUI_SurvivalLogs_LocalizationMsg : BaseWebUIMsg
 			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr intPtr = default(IntPtr);
 			void** obj2 = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_profSourceTitle_Public_get_String_0, obj, (void**)obj2, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_profSourceTitle_Public_get_String_0, obj, (void**)obj2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return IL2CPP.Il2CppStringToManaged(intPtr2);
 		}
@@ -186,7 +186,7 @@ public partial class WebUI_SurvivalLogs_LocalizationMsg : BaseWebUIMsg
 			IntPtr intPtr = default(IntPtr);
 			void** obj2 = stackalloc void*[1];
 			*obj2 = (void*)(nint)IL2CPP.ManagedStringToIl2Cpp(value);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_profSourceTitle_Public_set_Void_String_0, obj, (void**)obj2, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_profSourceTitle_Public_set_Void_String_0, obj, (void**)obj2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 	}
@@ -199,7 +199,7 @@ public partial class WebUI_SurvivalLogs_LocalizationMsg : BaseWebUIMsg
 			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr intPtr = default(IntPtr);
 			void** obj2 = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_profSourceProduction_Public_get_String_0, obj, (void**)obj2, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_profSourceProduction_Public_get_String_0, obj, (void**)obj2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return IL2CPP.Il2CppStringToManaged(intPtr2);
 		}
@@ -211,7 +211,7 @@ public partial class WebUI_SurvivalLogs_LocalizationMsg : BaseWebUIMsg
 			IntPtr intPtr = default(IntPtr);
 			void** obj2 = stackalloc void*[1];
 			*obj2 = (void*)(nint)IL2CPP.ManagedStringToIl2Cpp(value);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_profSourceProduction_Public_set_Void_String_0, obj, (void**)obj2, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_profSourceProduction_Public_set_Void_String_0, obj, (void**)obj2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 	}
@@ -224,7 +224,7 @@ public partial class WebUI_SurvivalLogs_LocalizationMsg : BaseWebUIMsg
 			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr intPtr = default(IntPtr);
 			void** obj2 = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_profSourcePlant_Public_get_String_0, obj, (void**)obj2, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_profSourcePlant_Public_get_String_0, obj, (void**)obj2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return IL2CPP.Il2CppStringToManaged(intPtr2);
 		}
@@ -236,7 +236,7 @@ public partial class WebUI_SurvivalLogs_LocalizationMsg : BaseWebUIMsg
 			IntPtr intPtr = default(IntPtr);
 			void** obj2 = stackalloc void*[1];
 			*obj2 = (void*)(nint)IL2CPP.ManagedStringToIl2Cpp(value);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_profSourcePlant_Public_set_Void_String_0, obj, (void**)obj2, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_profSourcePlant_Public_set_Void_String_0, obj, (void**)obj2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 	}
@@ -249,7 +249,7 @@ public partial class WebUI_SurvivalLogs_LocalizationMsg : BaseWebUIMsg
 			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr intPtr = default(IntPtr);
 			void** obj2 = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_profSourceCooking_Public_get_String_0, obj, (void**)obj2, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_profSourceCooking_Public_get_String_0, obj, (void**)obj2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return IL2CPP.Il2CppStringToManaged(intPtr2);
 		}
@@ -261,7 +261,7 @@ public partial class WebUI_SurvivalLogs_LocalizationMsg : BaseWebUIMsg
 			IntPtr intPtr = default(IntPtr);
 			void** obj2 = stackalloc void*[1];
 			*obj2 = (void*)(nint)IL2CPP.ManagedStringToIl2Cpp(value);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_profSourceCooking_Public_set_Void_String_0, obj, (void**)obj2, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_profSourceCooking_Public_set_Void_String_0, obj, (void**)obj2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 	}
@@ -274,7 +274,7 @@ public partial class WebUI_SurvivalLogs_LocalizationMsg : BaseWebUIMsg
 			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr intPtr = default(IntPtr);
 			void** obj2 = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_profSourceTrap_Public_get_String_0, obj, (void**)obj2, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_profSourceTrap_Public_get_String_0, obj, (void**)obj2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return IL2CPP.Il2CppStringToManaged(intPtr2);
 		}
@@ -286,7 +286,7 @@ public partial class WebUI_SurvivalLogs_LocalizationMsg : BaseWebUIMsg
 			IntPtr intPtr = default(IntPtr);
 			void** obj2 = stackalloc void*[1];
 			*obj2 = (void*)(nint)IL2CPP.ManagedStringToIl2Cpp(value);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_profSourceTrap_Public_set_Void_String_0, obj, (void**)obj2, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_profSourceTrap_Public_set_Void_String_0, obj, (void**)obj2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 	}
@@ -299,7 +299,7 @@ public partial class WebUI_SurvivalLogs_LocalizationMsg : BaseWebUIMsg
 			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr intPtr = default(IntPtr);
 			void** obj2 = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_profSourceExplore_Public_get_String_0, obj, (void**)obj2, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_profSourceExplore_Public_get_String_0, obj, (void**)obj2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return IL2CPP.Il2CppStringToManaged(intPtr2);
 		}
@@ -311,7 +311,7 @@ public partial class WebUI_SurvivalLogs_LocalizationMsg : BaseWebUIMsg
 			IntPtr intPtr = default(IntPtr);
 			void** obj2 = stackalloc void*[1];
 			*obj2 = (void*)(nint)IL2CPP.ManagedStringToIl2Cpp(value);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_profSourceExplore_Public_set_Void_String_0, obj, (void**)obj2, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_profSourceExplore_Public_set_Void_String_0, obj, (void**)obj2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 	}
@@ -324,7 +324,7 @@ public partial class WebUI_SurvivalLogs_LocalizationMsg : BaseWebUIMsg
 			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr intPtr = default(IntPtr);
 			void** obj2 = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_profSourceDefense_Public_get_String_0, obj, (void**)obj2, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_profSourceDefense_Public_get_String_0, obj, (void**)obj2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return IL2CPP.Il2CppStringToManaged(intPtr2);
 		}
@@ -336,7 +336,7 @@ public partial class WebUI_SurvivalLogs_LocalizationMsg : BaseWebUIMsg
 			IntPtr intPtr = default(IntPtr);
 			void** obj2 = stackalloc void*[1];
 			*obj2 = (void*)(nint)IL2CPP.ManagedStringToIl2Cpp(value);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_profSourceDefense_Public_set_Void_String_0, obj, (void**)obj2, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_profSourceDefense_Public_set_Void_String_0, obj, (void**)obj2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 	}
@@ -353,7 +353,7 @@ public partial class WebUI_SurvivalLogs_LocalizationMsg : BaseWebUIMsg
 			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr intPtr = default(IntPtr);
 			void** obj2 = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_lv0Badge_Public_get_String_0, obj, (void**)obj2, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_lv0Badge_Public_get_String_0, obj, (void**)obj2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return IL2CPP.Il2CppStringToManaged(intPtr2);
 		}
@@ -365,7 +365,7 @@ public partial class WebUI_SurvivalLogs_LocalizationMsg : BaseWebUIMsg
 			IntPtr intPtr = default(IntPtr);
 			void** obj2 = stackalloc void*[1];
 			*obj2 = (void*)(nint)IL2CPP.ManagedStringToIl2Cpp(value);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_lv0Badge_Public_set_Void_String_0, obj, (void**)obj2, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_lv0Badge_Public_set_Void_String_0, obj, (void**)obj2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 	}
@@ -378,7 +378,7 @@ public partial class WebUI_SurvivalLogs_LocalizationMsg : BaseWebUIMsg
 			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr intPtr = default(IntPtr);
 			void** obj2 = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_lv0StageHint_Public_get_String_0, obj, (void**)obj2, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_lv0StageHint_Public_get_String_0, obj, (void**)obj2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return IL2CPP.Il2CppStringToManaged(intPtr2);
 		}
@@ -390,7 +390,7 @@ public partial class WebUI_SurvivalLogs_LocalizationMsg : BaseWebUIMsg
 			IntPtr intPtr = default(IntPtr);
 			void** obj2 = stackalloc void*[1];
 			*obj2 = (void*)(nint)IL2CPP.ManagedStringToIl2Cpp(value);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_lv0StageHint_Public_set_Void_String_0, obj, (void**)obj2, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_lv0StageHint_Public_set_Void_String_0, obj, (void**)obj2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 	}

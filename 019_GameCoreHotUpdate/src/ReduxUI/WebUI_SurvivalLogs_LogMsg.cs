@@ -1,7 +1,4 @@
 using System.Collections.Generic;
-using GameCore.HotUpdate.Save.MemoryPack_GravitySurvivalSave;
-using GameCore.HotUpdate.Stage.StageCore.Member;
-using GameCore.HotUpdate.UI.WebUI.GWebWindow;
 using Newtonsoft.Json;
 
 namespace GameCore.HotUpdate.ReduxUI

@@ -1,16 +1,10 @@
 using UnityEngine;
 using UnityEngine.UI;
 using System.Collections.Generic;
-using Spine.Unity;
-using Spine;
 using Newtonsoft.Json;
 using System;
 using Cysharp.Threading.Tasks;
-using BraveVans.CommonWidgets;
-using UISystem;
 using System.Runtime.CompilerServices;
-using BraveVan;
-using Vuplex.WebView;
 
 namespace GameCore.HotUpdate.ReduxUI
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Cysharp.Threading.Tasks;
 using UnityEngine;
-using GameCore.ReduxUI;
 using GameCore.HotUpdate;
 using GameCore;
 using Il2CppInterop.Runtime.Injection;

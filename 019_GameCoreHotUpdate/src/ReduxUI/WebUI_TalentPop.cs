@@ -13,7 +13,6 @@ using R3;
 using UnityEngine;
 using Cysharp.Threading.Tasks;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using MemoryPack;
 namespace GameCore.HotUpdate.ReduxUI;
 

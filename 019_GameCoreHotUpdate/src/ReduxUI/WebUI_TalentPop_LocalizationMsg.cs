@@ -1,25 +1,12 @@
 using Newtonsoft.Json;
 using UnityEngine;
 using ObservableCollections;
-using SRDebugger;
-using GameCore.ReduxUI;
-using UIKit;
 using UnityEngine.Rendering;
-using UnityEngine.Rendering.PostProcessing;
-using UnityEngine.Serialization;
 using UnityEngine.Events;
-using DarkTonic.MasterAudio;
-using ZooMate;
-using MetadataApi;
-using AppBridge;
 using GameCore.HotUpdate.ReduxUI;
 using Cysharp.Threading.Tasks;
-using Mikrocosmos.Numerics;
-using MetadataApi.Game;
 using ObservableCollections;
 using Cinemachine;
-using GameCore.ReduxUI;
-using UIKit.Utility;
 
 namespace GameCore.HotUpdate.ReduxUI;
 

@@ -1,8 +1,6 @@
 using Cysharp.Threading.Tasks;
 using R3;
 using UnityEngine;
-using GameCore.Redux;
-using GameCore.Common;
 using GameCore.HotUpdate;
 
 namespace GameCore.HotUpdate.ReduxUI

@@ -10,9 +10,8 @@ using R3;
 
 namespace GameCore.HotUpdate.ReduxUI;
 
-public class WebUI_ToolTable : WebUIVm
+public partial class WebUI_ToolTable : WebUIVm
 {
-    private static readonly IntPtr NativeFieldInfoPtr___BagMsg_k__BackingField;
     private static readonly IntPtr NativeFieldInfoPtr___StatusMsg_k__BackingField;
     private static readonly IntPtr NativeFieldInfoPtr___TipsMsg_k__BackingField;
     private static readonly IntPtr NativeFieldInfoPtr___ResultMsg_k__BackingField;

@@ -367,41 +367,5 @@ namespace GameCore.HotUpdate.ReduxUI
 
 			private static readonly nint NativeMethodInfoPtr__UpdateBagItems_b__10_Internal_Void_Boolean_0;
 		}
-
-		[ObfuscatedName("GameCore.HotUpdate.ReduxUI.WebUI_ToolTable+<>c__DisplayClass33_0")]
-		public sealed partial class __c__DisplayClass33_0 : Il2CppSystem.Object
-		{
-			/// <summary>
-			/// Same layout as the bag closure above, with the workbench callbacks in place of the
-			/// bag ones; keep the two in step when native signatures change.
-			/// </summary>
-			private static readonly nint NativeFieldInfoPtr_msg;
-
-			private static readonly nint NativeFieldInfoPtr___4__this;
-
-			private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
-
-			private static readonly nint NativeMethodInfoPtr__UpdateWorkbenchItems_b__0_Internal_Void_Int32_0;
-
-			private static readonly nint NativeMethodInfoPtr__UpdateWorkbenchItems_b__1_Internal_Void_Int32_0;
-
-			private static readonly nint NativeMethodInfoPtr__UpdateWorkbenchItems_b__2_Internal_Void_Int32_0;
-
-			private static readonly nint NativeMethodInfoPtr__UpdateWorkbenchItems_b__3_Internal_Void_Int32_0;
-
-			private static readonly nint NativeMethodInfoPtr__UpdateWorkbenchItems_b__4_Internal_Void_Int32_0;
-
-			private static readonly nint NativeMethodInfoPtr__UpdateWorkbenchItems_b__5_Internal_Void_Int32_0;
-
-			private static readonly nint NativeMethodInfoPtr__UpdateWorkbenchItems_b__6_Internal_Void_Int64_0;
-
-			private static readonly nint NativeMethodInfoPtr__UpdateWorkbenchItems_b__7_Internal_Void_String_0;
-
-			private static readonly nint NativeMethodInfoPtr__UpdateWorkbenchItems_b__8_Internal_Void_String_0;
-
-			private static readonly nint NativeMethodInfoPtr__UpdateWorkbenchItems_b__9_Internal_Void_String_0;
-
-			private static readonly nint NativeMethodInfoPtr__UpdateWorkbenchItems_b__10_Internal_Void_Boolean_0;
-		}
 	}
 }

@@ -8,16 +8,6 @@ public partial class WebUI_ToolTable : WebUIVm {
 	/// </summary>
 	private static readonly nint NativeFieldInfoPtr___BagMsg_k__BackingField;
 
-	private static readonly nint NativeFieldInfoPtr___StatusMsg_k__BackingField;
-
-	private static readonly nint NativeFieldInfoPtr___TipsMsg_k__BackingField;
-
-	private static readonly nint NativeFieldInfoPtr___ResultMsg_k__BackingField;
-
-	private static readonly nint NativeFieldInfoPtr___RecipeMsg_k__BackingField;
-
-	private static readonly nint NativeFieldInfoPtr___LocalizationMsg_k__BackingField;
-
 	/// <summary>
 	/// Method handles are resolved once per process in the static constructor. Each name encodes
 	/// the member, its access, whether it is virtual, its return type and its parameter types, so
@@ -44,32 +34,6 @@ public partial class WebUI_ToolTable : WebUIVm {
 	private static readonly nint NativeMethodInfoPtr_get__ResultMsg_Public_get_WebUI_ToolTable_ResultMsg_0;
 
 	private static readonly nint NativeMethodInfoPtr_set__ResultMsg_Public_set_Void_WebUI_ToolTable_ResultMsg_0;
-
-	private static readonly nint NativeMethodInfoPtr_get__RecipeMsg_Public_get_WebUI_ToolTable_RecipeMsg_0;
-
-	private static readonly nint NativeMethodInfoPtr_set__RecipeMsg_Public_set_Void_WebUI_ToolTable_RecipeMsg_0;
-
-	private static readonly nint NativeMethodInfoPtr_get__LocalizationMsg_Public_get_WebUI_ToolTable_LocalizationMsg_0;
-
-	private static readonly nint NativeMethodInfoPtr_set__LocalizationMsg_Public_set_Void_WebUI_ToolTable_LocalizationMsg_0;
-
-	private static readonly nint NativeMethodInfoPtr_InitLocalText_Public_Virtual_Void_0;
-
-	private static readonly nint NativeMethodInfoPtr_OnBindView_Public_Virtual_Void_BaseReduxState_byref_DisposableBuilder_0;
-
-	private static readonly nint NativeMethodInfoPtr_UpdateBagItems_Private_Void_ObservableList_1_Data_Web_ToolTable_Item_0;
-
-	private static readonly nint NativeMethodInfoPtr_UpdateWorkbenchItems_Private_Void_ObservableList_1_Data_Web_ToolTable_Item_0;
-
-	private static readonly nint NativeMethodInfoPtr_UpdateCabinetTabs_Private_Void_ObservableList_1_Data_Web_ToolTable_CabinetTab_0;
-
-	private static readonly nint NativeMethodInfoPtr_UpdateRecipeList_Private_Void_ObservableList_1_Data_Web_ToolTable_Recipe_0;
-
-	private static readonly nint NativeMethodInfoPtr_GetMsg_Public_Virtual_List_1_String_WebJsonTools_String_0;
-
-	private static readonly nint NativeMethodInfoPtr_CallShowAction_Public_Virtual_Void_0;
-
-	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 
 	/// <summary>
 	/// Page address the panel opens. Each read calls into the runtime and converts the string

@@ -2,11 +2,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using Cysharp.Threading.Tasks;
 using R3;
-using GameCore.UI;
 using GameCore.HotUpdate;
-using GameCore.HotUpdate.ReduxUI.Shared;
-using GameCore.Gameplay;
-using GameCore.Gameplay.Item;
 
 namespace GameCore.HotUpdate.ReduxUI
 {

@@ -3,11 +3,6 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using R3;
-using GameCore.HotUpdate.WebView;
-using GameCore.HotUpdate.commonRedux;
-using GameCore.HotUpdate.redux;
-using GameCore.HotUpdate.ReduxUI.Store;
-using Vuplex.WebView;
 #pragma warning disable CA2255
 
 #pragma warning disable CA1050

@@ -1,11 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
-using GameCore.CommonGenreTools;
-using GameCore.Event;
-using GameCore.ReduxStateMachine;
-using GameCore.ReduxStateMachine.BehaviorTreeNode.BehaviorTreeNodeAsset;
-using GameCore.VisualNovel.StateObject;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
@@ -16,7 +11,6 @@ using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
-using Vuplex.WebView;
 
 namespace GameCore.HotUpdate.ReduxUI;
 

@@ -1,4 +1,3 @@
-using GameCore.UI;
 namespace GameCore.HotUpdate.ReduxUI;
 
 public class WebUI_Trade_BagMsg : BaseWebUIMsg

@@ -137,11 +137,11 @@ public class WebUI_TrapPanel_BaitMsg : global::GameCore.HotUpdate.ReduxUI.BaseWe
 		NativeFieldInfoPtr_MsgKey = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::GameCore.HotUpdate.ReduxUI.WebUI_TrapPanel_BaitMsg>.NativeClassPtr, "MsgKey");
 		// Methods are found by metadata token, so these numbers must match the loaded
 		// HotUpdate.dll or the lookups resolve to the wrong method or fail.
-		NativeMethodInfoPtr_get_baits_Public_get_List_1_WebUI_TrapPanel_BaitItem_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::GameCore.HotUpdate.ReduxUI.WebUI_TrapPanel_BaitMsg>.NativeClassPtr, 100704123u);
-		NativeMethodInfoPtr_set_baits_Public_set_Void_List_1_WebUI_TrapPanel_BaitItem_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::GameCore.HotUpdate.ReduxUI.WebUI_TrapPanel_BaitMsg>.NativeClassPtr, 100704124u);
-		NativeMethodInfoPtr_GetMsgKey_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::GameCore.HotUpdate.ReduxUI.WebUI_TrapPanel_BaitMsg>.NativeClassPtr, 100704125u);
-		NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::GameCore.HotUpdate.ReduxUI.WebUI_TrapPanel_BaitMsg>.NativeClassPtr, 100704126u);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::GameCore.HotUpdate.ReduxUI.WebUI_TrapPanel_BaitMsg>.NativeClassPtr, 100704127u);
+		NativeMethodInfoPtr_get_baits_Public_get_List_1_WebUI_TrapPanel_BaitItem_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::GameCore.HotUpdate.ReduxUI.WebUI_TrapPanel_BaitMsg>.NativeClassPtr, 100704123);
+		NativeMethodInfoPtr_set_baits_Public_set_Void_List_1_WebUI_TrapPanel_BaitItem_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::GameCore.HotUpdate.ReduxUI.WebUI_TrapPanel_BaitMsg>.NativeClassPtr, 100704124);
+		NativeMethodInfoPtr_GetMsgKey_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::GameCore.HotUpdate.ReduxUI.WebUI_TrapPanel_BaitMsg>.NativeClassPtr, 100704125);
+		NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::GameCore.HotUpdate.ReduxUI.WebUI_TrapPanel_BaitMsg>.NativeClassPtr, 100704126);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::GameCore.HotUpdate.ReduxUI.WebUI_TrapPanel_BaitMsg>.NativeClassPtr, 100704127);
 	}
 
 	/// <summary>

@@ -1,4 +1,3 @@
-using GameCore.WebUI;
 using GameCore;
 using System;
 using UnityEngine;

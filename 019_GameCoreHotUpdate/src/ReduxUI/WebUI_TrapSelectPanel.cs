@@ -1,7 +1,4 @@
 using Cysharp.Threading.Tasks;
-using GameCore.HotUpdate.EventGroups;
-using GameCore.HotUpdate.Redux;
-using GameCore.HotUpdate.Web;
 using Newtonsoft.Json;
 using ObservableCollections;
 using R3;

@@ -95,7 +95,7 @@ public class WebUI_TrapSelectPanel_HeaderMsg : BaseWebUIMsg
             System.IntPtr exc = default(nint);
             byte* intPtr = null;
             // A getter has no arguments, so a null argument array is passed.
-            global::System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(WebUI_TrapSelectPanel_HeaderMsg.NativeMethodInfoPtr_get_roomName_Public_get_String_0, obj, (void**)intPtr, ref exc);
+            global::System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(WebUI_TrapSelectPanel_HeaderMsg.NativeMethodInfoPtr_get_roomName_Public_get_String_0, obj, (void**)intPtr, out exc);
             // A native exception is only reported through exc; this call rethrows it on the
             // managed side before the result is used.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -111,7 +111,7 @@ public class WebUI_TrapSelectPanel_HeaderMsg : BaseWebUIMsg
             // string pointer.
             System.IntPtr* intPtr = stackalloc System.IntPtr[1];
             *intPtr = IL2CPP.ManagedStringToIl2Cpp(value);
-            IL2CPP.il2cpp_runtime_invoke(WebUI_TrapSelectPanel_HeaderMsg.NativeMethodInfoPtr_set_roomName_Public_set_Void_String_0, obj, (void**)intPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(WebUI_TrapSelectPanel_HeaderMsg.NativeMethodInfoPtr_set_roomName_Public_set_Void_String_0, obj, (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
@@ -128,7 +128,7 @@ public class WebUI_TrapSelectPanel_HeaderMsg : BaseWebUIMsg
             global::System.IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
             System.IntPtr exc = default(nint);
             byte* intPtr = null;
-            global::System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(WebUI_TrapSelectPanel_HeaderMsg.NativeMethodInfoPtr_get_availableCount_Public_get_Int32_0, obj, (void**)intPtr, ref exc);
+            global::System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(WebUI_TrapSelectPanel_HeaderMsg.NativeMethodInfoPtr_get_availableCount_Public_get_Int32_0, obj, (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The runtime returns value types boxed, so the result is unboxed and read as a 32-bit
             // int.
@@ -144,7 +144,7 @@ public class WebUI_TrapSelectPanel_HeaderMsg : BaseWebUIMsg
             global::System.IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
             System.IntPtr exc = default(nint);
             byte* intPtr = null;
-            global::System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(WebUI_TrapSelectPanel_HeaderMsg.NativeMethodInfoPtr_get_mismatchCount_Public_get_Int32_0, obj, (void**)intPtr, ref exc);
+            global::System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(WebUI_TrapSelectPanel_HeaderMsg.NativeMethodInfoPtr_get_mismatchCount_Public_get_Int32_0, obj, (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -158,7 +158,7 @@ public class WebUI_TrapSelectPanel_HeaderMsg : BaseWebUIMsg
             global::System.IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
             System.IntPtr exc = default(nint);
             byte* intPtr = null;
-            global::System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(WebUI_TrapSelectPanel_HeaderMsg.NativeMethodInfoPtr_get_isEmpty_Public_get_Boolean_0, obj, (void**)intPtr, ref exc);
+            global::System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(WebUI_TrapSelectPanel_HeaderMsg.NativeMethodInfoPtr_get_isEmpty_Public_get_Boolean_0, obj, (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The boxed Boolean is one byte; any nonzero byte counts as true.
             return *(byte*)(void*)IL2CPP.il2cpp_object_unbox(result) != 0;
@@ -173,7 +173,7 @@ public class WebUI_TrapSelectPanel_HeaderMsg : BaseWebUIMsg
             global::System.IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
             System.IntPtr exc = default(nint);
             byte* intPtr = null;
-            global::System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(WebUI_TrapSelectPanel_HeaderMsg.NativeMethodInfoPtr_get_isAllMismatch_Public_get_Boolean_0, obj, (void**)intPtr, ref exc);
+            global::System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(WebUI_TrapSelectPanel_HeaderMsg.NativeMethodInfoPtr_get_isAllMismatch_Public_get_Boolean_0, obj, (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(byte*)(void*)IL2CPP.il2cpp_object_unbox(result) != 0;
         }
@@ -189,7 +189,7 @@ public class WebUI_TrapSelectPanel_HeaderMsg : BaseWebUIMsg
         global::System.IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
         System.IntPtr exc = default(nint);
         byte* intPtr2 = null;
-        global::System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(intPtr, obj, (void**)intPtr2, ref exc);
+        global::System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(intPtr, obj, (void**)intPtr2, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return IL2CPP.Il2CppStringToManaged(result);
     }
@@ -204,7 +204,7 @@ public class WebUI_TrapSelectPanel_HeaderMsg : BaseWebUIMsg
         global::System.IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
         System.IntPtr exc = default(nint);
         byte* intPtr2 = null;
-        IL2CPP.il2cpp_runtime_invoke(intPtr, obj, (void**)intPtr2, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(intPtr, obj, (void**)intPtr2, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -216,7 +216,7 @@ public class WebUI_TrapSelectPanel_HeaderMsg : BaseWebUIMsg
         global::System.IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
         System.IntPtr exc = default(nint);
         byte* intPtr = null;
-        IL2CPP.il2cpp_runtime_invoke(WebUI_TrapSelectPanel_HeaderMsg.NativeMethodInfoPtr__ctor_Public_Void_0, obj, (void**)intPtr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(WebUI_TrapSelectPanel_HeaderMsg.NativeMethodInfoPtr__ctor_Public_Void_0, obj, (void**)intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -1,5 +1,4 @@
 using System;
-using HotUpdate.CodeBase.UI;
 using UnityEngine;
 
 namespace GameCore.HotUpdate.ReduxUI

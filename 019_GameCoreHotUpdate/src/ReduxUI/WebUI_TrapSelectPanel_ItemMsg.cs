@@ -7,7 +7,6 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using UnityEngine;
-using Vuplex.WebView;
 using Il2CppObjectPool = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool;
 
 namespace GameCore.HotUpdate.ReduxUI

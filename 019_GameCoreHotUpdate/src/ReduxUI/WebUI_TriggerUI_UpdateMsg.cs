@@ -8,7 +8,6 @@ using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 namespace GameCore.HotUpdate.ReduxUI;
 
 /// <summary>
@@ -259,21 +258,21 @@ public class WebUI_TriggerUI_UpdateMsg : BaseWebUIMsg
         // Methods are found by metadata token, not by name. The tokens run in a consecutive block
         // in declaration order. They only match the HotUpdate.dll these pointers were built
         // against, so a changed assembly silently binds the wrong methods.
-        NativeMethodInfoPtr_get_title_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_TriggerUI_UpdateMsg>.NativeClassPtr, 100704340u);
-        NativeMethodInfoPtr_set_title_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_TriggerUI_UpdateMsg>.NativeClassPtr, 100704341u);
-        NativeMethodInfoPtr_get_des1_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_TriggerUI_UpdateMsg>.NativeClassPtr, 100704342u);
-        NativeMethodInfoPtr_set_des1_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_TriggerUI_UpdateMsg>.NativeClassPtr, 100704343u);
-        NativeMethodInfoPtr_get_des2_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_TriggerUI_UpdateMsg>.NativeClassPtr, 100704344u);
-        NativeMethodInfoPtr_set_des2_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_TriggerUI_UpdateMsg>.NativeClassPtr, 100704345u);
-        NativeMethodInfoPtr_get_buttonText_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_TriggerUI_UpdateMsg>.NativeClassPtr, 100704346u);
-        NativeMethodInfoPtr_set_buttonText_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_TriggerUI_UpdateMsg>.NativeClassPtr, 100704347u);
-        NativeMethodInfoPtr_get_imageUrl_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_TriggerUI_UpdateMsg>.NativeClassPtr, 100704348u);
-        NativeMethodInfoPtr_set_imageUrl_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_TriggerUI_UpdateMsg>.NativeClassPtr, 100704349u);
-        NativeMethodInfoPtr_get_showClose_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_TriggerUI_UpdateMsg>.NativeClassPtr, 100704350u);
-        NativeMethodInfoPtr_set_showClose_Public_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_TriggerUI_UpdateMsg>.NativeClassPtr, 100704351u);
-        NativeMethodInfoPtr_GetMsgKey_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_TriggerUI_UpdateMsg>.NativeClassPtr, 100704352u);
-        NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_TriggerUI_UpdateMsg>.NativeClassPtr, 100704353u);
-        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_TriggerUI_UpdateMsg>.NativeClassPtr, 100704354u);
+        NativeMethodInfoPtr_get_title_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_TriggerUI_UpdateMsg>.NativeClassPtr, 100704340);
+        NativeMethodInfoPtr_set_title_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_TriggerUI_UpdateMsg>.NativeClassPtr, 100704341);
+        NativeMethodInfoPtr_get_des1_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_TriggerUI_UpdateMsg>.NativeClassPtr, 100704342);
+        NativeMethodInfoPtr_set_des1_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_TriggerUI_UpdateMsg>.NativeClassPtr, 100704343);
+        NativeMethodInfoPtr_get_des2_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_TriggerUI_UpdateMsg>.NativeClassPtr, 100704344);
+        NativeMethodInfoPtr_set_des2_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_TriggerUI_UpdateMsg>.NativeClassPtr, 100704345);
+        NativeMethodInfoPtr_get_buttonText_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_TriggerUI_UpdateMsg>.NativeClassPtr, 100704346);
+        NativeMethodInfoPtr_set_buttonText_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_TriggerUI_UpdateMsg>.NativeClassPtr, 100704347);
+        NativeMethodInfoPtr_get_imageUrl_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_TriggerUI_UpdateMsg>.NativeClassPtr, 100704348);
+        NativeMethodInfoPtr_set_imageUrl_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_TriggerUI_UpdateMsg>.NativeClassPtr, 100704349);
+        NativeMethodInfoPtr_get_showClose_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_TriggerUI_UpdateMsg>.NativeClassPtr, 100704350);
+        NativeMethodInfoPtr_set_showClose_Public_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_TriggerUI_UpdateMsg>.NativeClassPtr, 100704351);
+        NativeMethodInfoPtr_GetMsgKey_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_TriggerUI_UpdateMsg>.NativeClassPtr, 100704352);
+        NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_TriggerUI_UpdateMsg>.NativeClassPtr, 100704353);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebUI_TriggerUI_UpdateMsg>.NativeClassPtr, 100704354);
     }
 
     /// <summary>

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using GameCore.ReduxUI;
 using MemoryPack;
 using ObservableCollections;
 using R3;

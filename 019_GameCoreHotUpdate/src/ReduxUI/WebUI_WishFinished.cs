@@ -1,10 +1,5 @@
 using System.Collections.Generic;
 using Cysharp.Threading.Tasks;
-using GameCore.Kingdom.Network.SlotProto;
-using GameCore.UI;
-using HotUpdate.Scripts.Config.JsonConfig;
-using HotUpdate.Scripts.Tool.WebTool;
-using I2.Loc;
 using R3;
 
 namespace GameCore.HotUpdate.ReduxUI

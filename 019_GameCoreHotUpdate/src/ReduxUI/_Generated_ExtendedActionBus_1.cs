@@ -1,4 +1,3 @@
-using GameCore.ReduxUI;
 
 namespace GameCore.HotUpdate.ReduxUI{
     public partial class Ac_Loading_OpenUI : BaseReduxAction<State_UI_Loading>

@@ -1,6 +1,4 @@
 using UnityEngine;
-using GameCore.Redux;
-using GameCore.ReduxUI;
 using ObservableCollections;
 using R3;
 using System;

@@ -1,5 +1,4 @@
 using System;
-using GameCore.HotUpdate.Audio;
 using MemoryPack;
 using System;
 using R3;

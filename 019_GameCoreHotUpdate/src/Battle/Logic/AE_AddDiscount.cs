@@ -1,9 +1,4 @@
 using System;
-using HotUpdate.Scripts.Battle.Entitys;
-using HotUpdate.Scripts.Battle.Gameplay.Map;
-using HotUpdate.Scripts.Battle.Gameplay.Player;
-using HotUpdate.Scripts.Config;
-using TEngine;
 using Random = System.Random;
 
 namespace GameCore.HotUpdate.Battle.Logic

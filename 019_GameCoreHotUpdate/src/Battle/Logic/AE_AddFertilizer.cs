@@ -1,5 +1,4 @@
 using System;
-using Cfg;
 
 namespace GameCore.HotUpdate.Battle.Logic
 {

@@ -1,5 +1,4 @@
 using System.Linq;
-using GameCore.HotUpdate.Audio;
 using R3;
 
 namespace GameCore.HotUpdate.Battle.Logic

@@ -1,4 +1,3 @@
-using ET;
 using UnityEngine;
 
 namespace GameCore.HotUpdate.Battle.Logic

@@ -1,5 +1,3 @@
-using ET;
-using GameCore.SubSystem.Effect.Effects_Fsm;
 using UnityEngine;
 
 namespace GameCore.HotUpdate.Battle.Logic

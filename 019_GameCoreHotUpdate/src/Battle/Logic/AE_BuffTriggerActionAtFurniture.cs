@@ -8,7 +8,6 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using GameCore.HotUpdate;
-using GameCore.HotUpdate.Data.Excel;
 
 namespace GameCore.HotUpdate.Battle.Logic
 {

@@ -1,5 +1,4 @@
 using System;
-using Cfg;
 using GameCore;
 using GameCore.HotUpdate;
 

@@ -1,6 +1,4 @@
-using GameCore.HotUpdate.Data;
 using UnityEngine;
-using UnityEngine.Assertions;
 
 namespace GameCore.HotUpdate.Battle.Logic
 {

@@ -1,7 +1,4 @@
 using System.Linq;
-using GameCore.High;
-using JetBrains.Annotations;
-using OverlayFw.Basics;
 using UnityEngine;
 
 namespace GameCore.HotUpdate.Battle.Logic

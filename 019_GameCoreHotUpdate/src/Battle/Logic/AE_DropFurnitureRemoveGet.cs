@@ -1,8 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using Cysharp.Text;
-using GameLogic.FightTool;
-using Google.Protobuf.Collections;
 using UnityEngine;
 
 namespace GameCore.HotUpdate.Battle.Logic

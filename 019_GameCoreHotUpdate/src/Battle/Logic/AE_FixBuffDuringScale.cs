@@ -1,7 +1,4 @@
 using System;
-using HotUpdate.Scripts.Battle.Entitys;
-using HotUpdate.Scripts.Battle.Gameplay.Zone;
-using TEngine;
 using Random = System.Random;
 
 namespace GameCore.HotUpdate.Battle.Logic

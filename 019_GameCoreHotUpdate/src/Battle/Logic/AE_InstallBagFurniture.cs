@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using Google.Protobuf.Collections;
 using UnityEngine;
 using Random = UnityEngine.Random;
 

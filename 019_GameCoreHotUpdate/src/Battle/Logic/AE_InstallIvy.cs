@@ -1,6 +1,4 @@
-using GameCore.HotUpdate.Table;
 using Cysharp.Threading.Tasks;
-using Sound;
 using UnityEngine;
 
 namespace GameCore.HotUpdate.Battle.Logic

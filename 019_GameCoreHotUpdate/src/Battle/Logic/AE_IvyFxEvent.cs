@@ -3,8 +3,6 @@ using UnityEngine;
 using MemoryPack;
 using Cysharp.Threading.Tasks;
 using R3;
-using GameCore.HotUpdate.UI;
-using GameCore.Audio;
 
 
 namespace GameCore.HotUpdate.Battle.Logic

@@ -1,8 +1,3 @@
-using GameCore.HotUpdate.Battle.Data;
-using GameCore.HotUpdate.Battle.Extension;
-using GameCore.HotUpdate.UIData;
-using GameCore.HotUpdate.View;
-using Il2CppCysharp.Threading.Tasks;
 using Il2CppSystem.Collections.Generic;
 using UnityEngine;
 namespace GameCore.HotUpdate.Battle.Logic;

@@ -1,20 +1,3 @@
-using GameCore.HotUpdate.Battle.Data;
-using GameCore.HotUpdate.Battle.Event;
-using GameCore.HotUpdate.Battle.Event.Common;
-using GameCore.HotUpdate.Battle.Extension;
-using GameCore.HotUpdate.Battle.Logic.FSM;
-using GameCore.HotUpdate.Battle.Logic.Skill;
-using GameCore.HotUpdate.Battle.Net;
-using GameCore.HotUpdate.Battle.Skill;
-using GameCore.HotUpdate.Battle.Skill.SkillNew;
-using GameCore.HotUpdate.Battle.Skill.SkillNew.BuffNew;
-using GameCore.HotUpdate.Battle.View;
-using GameCore.HotUpdate.Message.C2S;
-using GameCore.HotUpdate.UI;
-using GameCore.HotUpdate.UIData;
-using GameCore.HotUpdate.Utils;
-using GameCore.HotUpdate.View;
-using Il2CppCysharp.Threading.Tasks;
 using UnityEngine;
 namespace GameCore.HotUpdate.Battle.Logic;
 

@@ -1,13 +1,5 @@
 using System;
 using System.Linq;
-using GameCore.HotUpdate.Battle.Data;
-using GameCore.HotUpdate.Battle.Extension;
-using GameCore.HotUpdate.GRPC;
-using GameCore.HotUpdate.UIData;
-using GameCore.HotUpdate.Utils;
-using GameCore.HotUpdate.View;
-using Il2CppCysharp.Threading.Tasks;
-using Il2CppNewtonsoft.Json.Linq;
 using UnityEngine;
 namespace GameCore.HotUpdate.Battle.Logic;
 

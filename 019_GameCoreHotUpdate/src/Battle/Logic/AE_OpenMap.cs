@@ -1,6 +1,4 @@
 using System;
-using GameCore.Battle.Logic;
-using GameCore.Data;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;

@@ -1,7 +1,4 @@
 using System;
-using GameCore.Battle;
-using GameCore.Battle.Logic;
-using GameCore.UI;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;

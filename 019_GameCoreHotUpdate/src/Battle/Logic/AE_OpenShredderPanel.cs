@@ -1,4 +1,3 @@
-using Agent;
 using System.Collections.Generic;
 using System.Linq;
 

@@ -1,4 +1,3 @@
-using Agent;
 using System;
 using Random = UnityEngine.Random;
 

@@ -1,5 +1,3 @@
-using GameCore.Battle;
-using Sounder;
 namespace GameCore.HotUpdate.Battle.Logic
 {   
     public class AE_OpenTVGamePanel :BtNode

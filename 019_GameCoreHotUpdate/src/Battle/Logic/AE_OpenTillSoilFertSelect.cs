@@ -1,4 +1,3 @@
-using GameCore.Battle;
 
 namespace GameCore.HotUpdate.Battle.Logic
 {   //打开耕地化肥的界面

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using GameCore.Battle;
 using R3;
 namespace GameCore.HotUpdate.Battle.Logic
 {   //打开贸易地图

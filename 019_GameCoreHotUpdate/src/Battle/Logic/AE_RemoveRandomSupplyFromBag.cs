@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Fantasy.Entitas.Interface;
 using Random = UnityEngine.Random;
 
 namespace GameCore.HotUpdate.Battle.Logic

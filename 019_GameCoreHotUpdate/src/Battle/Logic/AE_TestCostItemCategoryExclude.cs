@@ -1,6 +1,3 @@
-using GameCore.HotUpdate.Data;
-using GameCore.Item;
-using GameCore.Item.Category;
 
 namespace GameCore.HotUpdate.Battle.Logic
 {

@@ -1,7 +1,3 @@
-using GameCore.HotUpdate.Data;
-using GameCore.Item;
-using GameCore.Item.Category;
-using GameCore.Item.Food;
 
 namespace GameCore.HotUpdate.Battle.Logic
 {

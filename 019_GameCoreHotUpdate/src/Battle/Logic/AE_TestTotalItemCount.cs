@@ -1,18 +1,3 @@
-using Archero;
-using GameCore.HotUpdate.Battle.AbilityEngineV2.Abstract;
-using GameCore.HotUpdate.Battle.AbilityEngineV2.BtRuntime;
-using GameCore.HotUpdate.Battle.AbilityEngineV2.SpecIds;
-using GameCore.HotUpdate.Battle.Attributes;
-using GameCore.HotUpdate.Battle.LProjectile;
-using GameCore.HotUpdate.Battle.Logic.Actions;
-using GameCore.HotUpdate.Battle.Logic.CommonCond;
-using GameCore.HotUpdate.Goods;
-using GameCore.HotUpdate.Hero;
-using GameCore.HotUpdate.Util;
-using Config.Static;
-using ET;
-using FP;
-using fixMath.NET;
 using UnityEngine;
 using Logger = Core.Lib.Log.Logger;
 

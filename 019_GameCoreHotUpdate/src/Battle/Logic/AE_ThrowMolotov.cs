@@ -1,4 +1,3 @@
-using Cfg;
 
 namespace GameCore.HotUpdate.Battle.Logic
 {

@@ -4,7 +4,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using System;
 using Il2CppInterop.Common;
-using Il2CppInterop.Common.XrefScans;
 using System.Numerics;
 using UnityEngine;
 using GameCore.HotUpdate.Battle.Logic;

@@ -1,4 +1,3 @@
-using HotUpdate.Scripts.Static;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,25 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using FixMath.NET;
-using GameConfig;
-using GameConfig.Skill;
-using GameCore.HotUpdate.Battle.Client.ServerBuff;
-using GameCore.HotUpdate.Battle.Logic.AI;
-using GameCore.HotUpdate.Battle.Logic.Blackboard;
-using GameCore.HotUpdate.Battle.Logic.BuffArgs;
-using GameCore.HotUpdate.Battle.Logic.ChangeState;
-using GameCore.HotUpdate.Battle.Logic.Components;
-using GameCore.HotUpdate.Battle.Logic.DamageSystem;
-using GameCore.HotUpdate.Battle.Logic.ScriptBuffContext;
-using GameCore.HotUpdate.Battle.Logic.SkillArules;
-using GameCore.HotUpdate.Battle.Logic.Skills;
-using GameCore.HotUpdate.Battle.Logic.StateChangeSkill;
-using GameCore.HotUpdate.Battle.Logic.StateChangeSkillDetector;
-using GameCore.HotUpdate.Battle.Logic.Target;
-using GameCore.HotUpdate.Battle.Logic.Vision;
-using GameCore.HotUpdate.Foundation.DataStruct;
-using Lockstep.Math;
-using tabtoy;
 using UnityEngine;
 
 namespace GameCore.HotUpdate.Battle.Logic

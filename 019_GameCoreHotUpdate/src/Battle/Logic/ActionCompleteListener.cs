@@ -3,8 +3,6 @@ using System.Collections.Concurrent;
 using R3;
 using Newtonsoft.Json;
 using Cysharp.Threading.Tasks;
-using HotUpdate.Scripts.Tool.ObjectPool;
-using HotUpdate.Scripts.Data;
 
 namespace GameCore.HotUpdate.Battle.Logic
 {

@@ -1,12 +1,4 @@
 using System.Collections.Generic;
-using Config;
-using FAP.UniTaskExt;
-using FMODUnity;
-using FWL.Core;
-using FWL.Logger;
-using FWL.Message;
-using GameCore.HotUpdate.Social;
-using RedNetwork;
 using UnityEngine;
 
 namespace GameCore.HotUpdate.Battle.Logic

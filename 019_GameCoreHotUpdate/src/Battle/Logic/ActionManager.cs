@@ -1,7 +1,4 @@
-using GameCore.Battle;
-using GameCore.Battle.Editor;
 using GameCore.HotUpdate.Battle.Logic;
-using GameCore.HotUpdate.Battle.Outside;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Il2CppAction;
 
 namespace GameCore.HotUpdate.Battle.Logic;
 

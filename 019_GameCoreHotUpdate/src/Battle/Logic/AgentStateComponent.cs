@@ -1,6 +1,3 @@
-using Base.Common;
-using GameCore.Common;
-using GameCore.HotUpdate.Utility;
 using Il2CppInterop.Runtime;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Linq;

@@ -1,24 +1,16 @@
 #region
 
-using Animancer;
-using GameCore.HotUpdate.GlobalData;
-using game.main.table;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.XrefScans;
 using System;
 using Cysharp.Threading.Tasks;
-using GameCore.HotUpdate.Battle.Fsm;
-using GameCore.HotUpdate.Utils;
-using GameCore.HotUpdate.Utils.AssetsLoader;
 using R3;
 using Sentry;
 using UnityEngine;
 using UnityEngine.UI;
-using Il2CppSystem.Runtime.Remoting.Contexts;
 
 #endregion
 

@@ -3,24 +3,14 @@
 using System;
 using Cinemachine;
 using Cysharp.Threading.Tasks;
-using GameCore.HotUpdate.Battle.Controller.InLevel;
-using GameCore.HotUpdate.Battle.Fsm;
-using GameCore.HotUpdate.GlobalData;
-using GameCore.HotUpdate.Utils;
-using GameCore.HotUpdate.Utils.AssetsLoader;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.XrefScans;
-using Il2CppSystem.Runtime.Remoting.Contexts;
-using ND.SimpleCharacter;
 using R3;
-using StageData;
 using UnityEngine;
 using UnityEngine.UI;
-using Vuplex.WebView;
 
 #endregion
 

@@ -1,4 +1,3 @@
-using GameCore.HotUpdate.Battle.Component;
 using Il2CppSystem.Collections.Generic;
 using MemoryPack;
 using UnityEngine;

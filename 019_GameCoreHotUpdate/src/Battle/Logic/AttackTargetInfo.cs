@@ -60,7 +60,7 @@ namespace GameCore.HotUpdate.Battle.Logic
             NativeFieldInfoPtr_BoundsHalfZ = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(nativeClassPtr, "BoundsHalfZ");
             // The constructor is found by metadata token, not by name, so the token has to match
             // the loaded HotUpdate.dll.
-            NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(nativeClassPtr, 100716077u);
+            NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(nativeClassPtr, 100716077);
         }
 
         /// <summary>

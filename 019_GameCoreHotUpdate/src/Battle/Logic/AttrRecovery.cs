@@ -1,6 +1,5 @@
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.XrefScans;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
@@ -204,21 +203,21 @@ public class AttrRecovery : Il2CppSystem.Object
 		// Methods are resolved by metadata token, not by name, so these numbers only match the
 		// assembly they were taken from. Each getter and setter pair uses consecutive tokens, and
 		// the constructor follows the last setter.
-		NativeMethodInfoPtr_get_CurKey_Public_get_AttrName_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AttrRecovery>.NativeClassPtr, 100707170u);
-		NativeMethodInfoPtr_set_CurKey_Public_set_Void_AttrName_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AttrRecovery>.NativeClassPtr, 100707171u);
-		NativeMethodInfoPtr_get_MaxKey_Public_get_AttrName_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AttrRecovery>.NativeClassPtr, 100707172u);
-		NativeMethodInfoPtr_set_MaxKey_Public_set_Void_AttrName_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AttrRecovery>.NativeClassPtr, 100707173u);
-		NativeMethodInfoPtr_get_IntervalKey_Public_get_AttrName_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AttrRecovery>.NativeClassPtr, 100707174u);
-		NativeMethodInfoPtr_set_IntervalKey_Public_set_Void_AttrName_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AttrRecovery>.NativeClassPtr, 100707175u);
-		NativeMethodInfoPtr_get_TargetKey_Public_get_AttrName_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AttrRecovery>.NativeClassPtr, 100707176u);
-		NativeMethodInfoPtr_set_TargetKey_Public_set_Void_AttrName_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AttrRecovery>.NativeClassPtr, 100707177u);
-		NativeMethodInfoPtr_get_AutoAddKey_Public_get_AttrName_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AttrRecovery>.NativeClassPtr, 100707178u);
-		NativeMethodInfoPtr_set_AutoAddKey_Public_set_Void_AttrName_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AttrRecovery>.NativeClassPtr, 100707179u);
-		NativeMethodInfoPtr_get_AutoDelKey_Public_get_AttrName_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AttrRecovery>.NativeClassPtr, 100707180u);
-		NativeMethodInfoPtr_set_AutoDelKey_Public_set_Void_AttrName_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AttrRecovery>.NativeClassPtr, 100707181u);
-		NativeMethodInfoPtr_get_Cd_Public_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AttrRecovery>.NativeClassPtr, 100707182u);
-		NativeMethodInfoPtr_set_Cd_Public_set_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AttrRecovery>.NativeClassPtr, 100707183u);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AttrRecovery>.NativeClassPtr, 100707184u);
+		NativeMethodInfoPtr_get_CurKey_Public_get_AttrName_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AttrRecovery>.NativeClassPtr, 100707170);
+		NativeMethodInfoPtr_set_CurKey_Public_set_Void_AttrName_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AttrRecovery>.NativeClassPtr, 100707171);
+		NativeMethodInfoPtr_get_MaxKey_Public_get_AttrName_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AttrRecovery>.NativeClassPtr, 100707172);
+		NativeMethodInfoPtr_set_MaxKey_Public_set_Void_AttrName_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AttrRecovery>.NativeClassPtr, 100707173);
+		NativeMethodInfoPtr_get_IntervalKey_Public_get_AttrName_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AttrRecovery>.NativeClassPtr, 100707174);
+		NativeMethodInfoPtr_set_IntervalKey_Public_set_Void_AttrName_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AttrRecovery>.NativeClassPtr, 100707175);
+		NativeMethodInfoPtr_get_TargetKey_Public_get_AttrName_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AttrRecovery>.NativeClassPtr, 100707176);
+		NativeMethodInfoPtr_set_TargetKey_Public_set_Void_AttrName_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AttrRecovery>.NativeClassPtr, 100707177);
+		NativeMethodInfoPtr_get_AutoAddKey_Public_get_AttrName_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AttrRecovery>.NativeClassPtr, 100707178);
+		NativeMethodInfoPtr_set_AutoAddKey_Public_set_Void_AttrName_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AttrRecovery>.NativeClassPtr, 100707179);
+		NativeMethodInfoPtr_get_AutoDelKey_Public_get_AttrName_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AttrRecovery>.NativeClassPtr, 100707180);
+		NativeMethodInfoPtr_set_AutoDelKey_Public_set_Void_AttrName_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AttrRecovery>.NativeClassPtr, 100707181);
+		NativeMethodInfoPtr_get_Cd_Public_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AttrRecovery>.NativeClassPtr, 100707182);
+		NativeMethodInfoPtr_set_Cd_Public_set_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AttrRecovery>.NativeClassPtr, 100707183);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AttrRecovery>.NativeClassPtr, 100707184);
 	}
 
 	public unsafe AttrName _CurKey_k__BackingField

@@ -1,7 +1,4 @@
 using System.Collections.Generic;
-using GameCore.HotUpdate.Battle.Head.Component;
-using GameCore.HotUpdate.Battle.Logic.Attribute;
-using GameCore.HotUpdate.Battle.Logic.Table.Cache;
 using UnityEngine;
 
 namespace GameCore.HotUpdate.Battle.Logic

@@ -2,10 +2,6 @@ using Cysharp.Threading.Tasks;
 using GameCore.HotUpdate.Battle.Logic;
 using System;
 using System.Collections.Generic;
-using Battle.View.Troop.AvatarDisplay;
-using GameCore.HotUpdate.Battle.Logic.Component.Refactor;
-using GameCore.HotUpdate.Battle.Logic.Refactor.HandMadeSkill;
-using GameCore.HotUpdate.Res;
 using Il2CppInterop.Runtime;
 using Newtonsoft.Json;
 

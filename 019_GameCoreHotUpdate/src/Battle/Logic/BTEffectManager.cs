@@ -1,14 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using GameCore.HotUpdate.Battle.Entities;
-using GameCore.HotUpdate.Battle.Logic.TreeSystem.Runtime;
-using GameCore.HotUpdate.Battle.Logic.TreeSystem.Runtime.Node;
-using GameCore.HotUpdate.Entities;
-using GameCore.HotUpdate.Entities.Modifiers;
-using GameCore.HotUpdate.FunctionModules.MemoFeature.Logic;
-using GameCore.HotUpdate.Logic;
-using GameCore.HotUpdate.Logic.TreeSystem.Node;
 using MemoryPack;
 using Newtonsoft.Json;
 using UnityEngine;

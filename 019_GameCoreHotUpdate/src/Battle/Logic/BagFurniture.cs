@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using GameCore.HotUpdate.Config.Battle;
 using UnityEngine;
 using HashSet = Il2CppSystem.Collections.Generic.HashSet<int>;
 

@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using GameCore.HotUpdate.Battle.CPos;
-using GameCore.HotUpdate.Manager.Logic;
-using HotUpdate.Scripts.Game.FSM;
 using Il2CppInterop.Runtime.Attributes;
 using R3.Collections;
 

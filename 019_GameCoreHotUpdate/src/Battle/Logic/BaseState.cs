@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using GameCore.Battle.AI;
 using UnityEngine;
 
 namespace GameCore.HotUpdate.Battle.Logic

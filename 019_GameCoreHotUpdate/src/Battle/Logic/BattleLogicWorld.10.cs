@@ -1,20 +1,6 @@
 using System.Runtime.CompilerServices;
-using GameCore.HotUpdate.Battle.Logic.AI;
-using GameCore.HotUpdate.Battle.Logic.Character;
-using GameCore.HotUpdate.Faith;
-using GameCore.HotUpdate.Combat;
 using Newtonsoft.Json.Linq;
 using GameCore;
-using GameCore.HotUpdate.DynamicEvents;
-using GameCore.HotUpdate.Item;
-using GameCore.HotUpdate.Map.Area;
-using GameCore.HotUpdate.Map.Floor;
-using GameCore.HotUpdate.Power;
-using GameCore.HotUpdate.Runtime;
-using GameCore.HotUpdate.SaveLoad;
-using GameCore.HotUpdate.Tags;
-using GameCore.HotUpdate.Time;
-using GameCore.HotUpdate.UI;
 using UnityEngine;
 
 namespace GameCore.HotUpdate.Battle.Logic

@@ -1,4 +1,3 @@
-using GameCore.HotUpdate.Taptap;
 using ProjectDawn.Navigation;
 using UnityEngine;
 

@@ -1,42 +1,10 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using UnityEngine.AddressableAssets;
-using GameCore.Architecture.Event;
-using GameCore.HotUpdate.Battle.Interactive.FSM;
-using GameCore.HotUpdate.Battle.Logic.FSM;
-using GameCore.HotUpdate.DrawConstraint;
-using GameCore.HotUpdate.Util;
-using GameCore.Mind;
-using GameCore.Utility;
 using Cysharp.Threading.Tasks;
-using GameCore.Core.Utility;
-using GameCore.HotUpdate.Door;
-using GameCore.HotUpdate.Log;
-using GameCore.HotUpdate.UI;
-using GameCore.Mind.UI.Node;
-using GameCore.HotUpdate.Mind.Puppet;
-using Logic.Timeline;
-using FMODUnity;
-using GameCore.HotUpdate.Mind;
 using static GameCore.Config.AgentDataTable;
-using GameCore.Battle.Tool;
-using GameEndings;
-using GameCore.HotUpdate.UI.TestWindow;
 using System.Linq;
-using GameCore.HotUpdate.Util.Pool;
-using GameCore.Config;
-using GameCore.HotUpdate.Battle.Logic.CityMapInteractive;
-using GameCore.HotUpdate.Loading;
-using GameCore.HotUpdate.Settings;
 using System.Collections;
-using GameCore.HotUpdate.ServerData;
-using GameCore.HotUpdate.Battle.Logic.FSM.State;
-using DG.Tweening;
-using Battle.StateManager;
-using GameCore.HotUpdate.Battle.Interactive;
-using GameCore.HotUpdate.FormEditor.BT;
-using GameCore.HotUpdate.Archive;
 using UnityEngine.SceneManagement;
 
 namespace GameCore.HotUpdate.Battle.Logic
@@ -44,13 +12,9 @@ namespace GameCore.HotUpdate.Battle.Logic
 
     public partial class BattleLogicWorld : BaseSingleton<BattleLogicWorld>
     {
-        public bool IsUpdate { get; set; } = true;
 
-        internal bool IsPause { get; private set; }
 
-        private static readonly int TruthHospitalMapId;
 
-        private static readonly HashSet<int> TruthInvestigationTaskCsIds = new HashSet<int>();
 
         public bool IsPlanMode { get; private set; }
 
@@ -58,7 +22,6 @@ namespace GameCore.HotUpdate.Battle.Logic
 
         public GameMode GameModeKey { get; private set; }
 
-        internal AgentManager _AgentManager { get; private set; }
 
         internal FsmManager _FsmManager { get; private set; }
 
@@ -78,7 +41,6 @@ namespace GameCore.HotUpdate.Battle.Logic
 
         internal DataCollectionManager _DataCollectionManager { get; private set; }
 
-        internal WishManager _WishManager { get; private set; }
 
         internal LoanSharkManager _LoanSharkManager { get; private set; }
 
@@ -102,46 +64,21 @@ namespace GameCore.HotUpdate.Battle.Logic
 
         internal TowerCombatManager _TowerCombatManager { get; private set; }
 
-        internal TowerDefensePlanBridge _TowerDefensePlanBridge { get; private set; }
 
-        internal TowerRingUnlockManager _TowerRingUnlockManager { get; private set; }
 
-        internal MolotovManager _MolotovManager { get; private set; }
 
-        internal NeighborMonologueManager _NeighborMonologueManager { get; private set; }
 
-        internal NpcCommonManager _NpcCommonManager { get; private set; }
 
-        internal FaithManager _FaithManager { get; private set; }
 
-        internal SymbolManager _SymbolManager { get; private set; }
 
-        internal ProficiencyManager _ProficiencyManager { get; private set; }
 
-        internal SurvivalResultsManager _SurvivalResultsManager { get; private set; }
-        internal ConditionSetManager _ConditionSetManager { get; private set; }
-        internal RewardSetManager _RewardSetManager { get; private set; }
-        internal DynamicEventManager _DynamicEventManager { get; private set; }
-        internal TagManager _TagManager { get; private set; }
 
-        internal FloorMenuBridge _FloorMenuBridge { get; private set; }
 
-        internal AreaUnlockBridge _AreaUnlockBridge { get; private set; }
 
-        internal SlotOccupantBinder _SlotOccupantBinder { get; private set; }
 
-        internal StoryTipsBridge _StoryTipsBridge { get; private set; }
-        internal PermissionsManager _PermissionsManager { get; private set; }
 
-        internal CharacterTalkManager _CharacterTalkManager { get; private set; }
-        internal PowerManager _PowerManager { get; private set; }
-        internal PromptTriggerManager _PromptTriggerManager { get; private set; }
-        internal NpcDialogueManager _NpcDialogueManager { get; private set; }
 
-        internal GameOverTriggerManager _GameOverTriggerManager { get; private set; }
 
-        internal LineEndingManager _LineEndingManager { get; private set; }
-        internal GirlLineEndingManager _GirlLineEndingManager { get; private set; }
         internal WarehouseLineEndingManager _WarehouseLineEndingManager { get; private set; }
         internal GuideTaskManager _GuideTaskManager { get; private set; }
         internal ExploreManager _ExploreManager { get; private set; }
@@ -157,22 +94,8 @@ namespace GameCore.HotUpdate.Battle.Logic
         internal GossipPushManager _GossipPushManager { get; private set; }
         internal GroupAngerManager _GroupAngerManager { get; private set; }
         internal GroupChatManager _GroupChatManager { get; private set; }
-        internal CityChatPushManager _CityChatPushManager { get; private set; }
 
-        internal DropItemManager _DropItemManager { get; private set; }
-        internal SceneRatManager _SceneRatManager { get; private set; }
-        internal GroundLootManager _GroundLootManager { get; private set; }
-        internal FurnitureLootManager _FurnitureLootManager { get; private set; }
-        internal InstallPlanManager _InstallPlanManager { get; private set; }
-        internal TrapPlanManager _TrapPlanManager { get; private set; }
-        internal TrapManager _TrapManager { get; private set; }
-        internal IvyPlanManager _IvyPlanManager { get; private set; }
-        internal WeatherManager _WeatherManager { get; private set; }
-        internal EndlessManager _EndlessManager { get; private set; }
-        internal ChecklistManager _ChecklistManager { get; private set; }
 
-        internal PurchaseSafetyManager _PurchaseSafetyManager { get; private set; }
-        internal SearchMarkerManager _SearchMarkerManager { get; private set; }
         internal ExploreSearchStateManager _ExploreSearchStateManager { get; private set; }
         internal ShopSignManager _ShopSignManager { get; private set; }
 
@@ -180,7 +103,6 @@ namespace GameCore.HotUpdate.Battle.Logic
 
         internal CodexManager _CodexManager { get; private set; }
 
-        private static bool PauseGuardVerboseLog;
 
         #region 战斗尘土
         public async UniTask<Dictionary<string, PreLoaderData>> GetLoadingRes(GameSaveData gameSaveData)
@@ -496,7 +418,6 @@ namespace GameCore.HotUpdate.Battle.Logic
             }
         }
 
-        private string _lastPauseStack;
 
         private float _pausedElapsed;
 
@@ -511,7 +432,6 @@ namespace GameCore.HotUpdate.Battle.Logic
         /// A longer threshold of five minutes, paired with the 30 s normal one.
         /// </summary>
         public const float PAUSE_SELF_HEAL_MODAL_SECONDS = 300f;
-        private HashSet<string> _userUIPauseHolds = new HashSet<string>();
         private bool _disableResponseActive;
 
         private void OnUserUIPauseHoldBegin()

@@ -11,13 +11,9 @@ namespace GameCore.HotUpdate.Battle.Logic
         /// </summary>
         public bool IsUpdate { get; }
 
-        public bool IsPause { get; }
 
-        public bool IsPlanMode { get; }
 
-        public int CurrentViewFloorId { get; }
 
-        public GameMode GameModeKey { get; }
 
         /// <summary>
         /// Private setters mean only this partial class, across all its files, can assign the
@@ -25,22 +21,13 @@ namespace GameCore.HotUpdate.Battle.Logic
         /// </summary>
         public AgentManager _AgentManager { get; private set; }
 
-        public FsmManager _FsmManager { get; private set; }
 
-        public BTEffectManager _BTEffectManager { get; private set; }
 
-        public DirectorManager _DirectorManager { get; private set; }
 
-        public RandomManager _RandomManager { get; private set; }
 
-        public BtThinkingManager _BtThinkingManager { get; private set;}
 
-        public ActionManager _ActionManager { get; private set; }
 
-        public ItemManager _ItemManager { get; private set; }
 
-        public GameTimeManager _GameTimeManager { get; private set; }
 
-        public DataCollectionManager _DataCollectionManager { get; private set; }
     }
 }

@@ -1,5 +1,3 @@
-using GameCore.HotUpdate.Battle.Logic.Bridges;
-using GameCore.HotUpdate.Battle.Logic.Managers;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using UnityEngine;

@@ -1,6 +1,4 @@
 using System;
-using GameCore.HotUpdate.Battle.Common;
-using GameCore.HotUpdate.Battle.Common.Config;
 using Cysharp.Threading.Tasks;
 using UnityEngine;
 using MemoryPack;

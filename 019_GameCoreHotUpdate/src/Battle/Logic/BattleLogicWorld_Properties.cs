@@ -1,17 +1,4 @@
 using System;
-using GameCore.HotUpdate.Battle.Bridge;
-using GameCore.HotUpdate.Tower;
-using GameCore.HotUpdate.Tower.Managers;
-using GameCore.HotUpdate.Tower.Managers.Faith;
-using GameCore.HotUpdate.Tower.Managers.Fire;
-using GameCore.HotUpdate.Tower.Managers.Monologue;
-using GameCore.HotUpdate.Tower.Managers.Npc;
-using GameCore.HotUpdate.Tower.Managers.Plan;
-using GameCore.HotUpdate.Tower.Managers.Present;
-using GameCore.HotUpdate.Tower.Managers.Proficiency;
-using GameCore.HotUpdate.Tower.Managers.Symbol;
-using GameCore.HotUpdate.Tower.Managers.Timer;
-using GameCore.HotUpdate.Tower.Managers.Unlock;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;

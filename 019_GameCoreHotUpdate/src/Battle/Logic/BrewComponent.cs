@@ -1,7 +1,5 @@
-using AOT;
 using GameCore.HotUpdate;
 using GameCore.HotUpdate.Battle.Logic;
-using GameCore.HotUpdate.Table;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using MemoryPack;

@@ -2,18 +2,6 @@ using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using Cysharp.Threading.Tasks;
 using GameCore.HotUpdate;
-using GameCore.HotUpdate.Battle.Bus;
-using GameCore.HotUpdate.Battle.Logic.BtEffect.HandMadeEffect;
-using GameCore.HotUpdate.Battle.SkillSystem;
-using GameCore.HotUpdate.Character;
-using GameCore.HotUpdate.Events;
-using GameCore.HotUpdate.Item;
-using GameCore.HotUpdate.Player;
-using GameCore.HotUpdate.Stat;
-using GameCore.HotUpdate.Skill;
-using GameCore.HotUpdate.Tile;
-using GameCore.HotUpdate.Utils;
-using Main.RunTimeScripts.Infra.Bus;
 using MemoryPack;
 using UnityEngine;
 

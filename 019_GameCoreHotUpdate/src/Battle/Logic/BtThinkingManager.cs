@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using FairyGUI.Utils;
-using GameCore.HotUpdate.Battle.BehaviorTree.Nodes;
-using Global;
 using Newtonsoft.Json;
 using UnityEngine;
 

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using GameCore.HotUpdate.Core;
-using GameCore.HotUpdate.Core.Entity;
 using UnityEngine;
 
 

@@ -1,26 +1,5 @@
 using Cysharp.Threading.Tasks;
-using GameCore.HotUpdate.Battle.Logic.AssistBattle;
-using GameCore.HotUpdate.Battle.Logic.Ecs;
-using GameCore.HotUpdate.Battle.Logic.Ecs.Component;
-using GameCore.HotUpdate.Battle.Logic.Ecs.Component.BaseComponent;
-using GameCore.HotUpdate.Battle.Logic.Ecs.Component.Card;
-using GameCore.HotUpdate.Battle.Logic.Ecs.DataSystem.Executor;
-using GameCore.HotUpdate.Battle.Logic.Ecs.System;
-using GameCore.HotUpdate.Battle.Logic.Ecs.System.Maps.BlackFog;
-using GameCore.HotUpdate.Battle.Logic.Ecs.System.ScriptAction;
-using GameCore.HotUpdate.Battle.Logic.Ecs.View.ECS.System;
-using GameCore.HotUpdate.Battle.Logic.Ecs.View.ECS.View;
-using GameCore.HotUpdate.Battle.Logic.Ecs.View.ECS.View.BehaviorAsset;
-using GameCore.HotUpdate.Battle.Logic.Ecs.View.ECS.View.TimelineAsset;
-using GameCore.HotUpdate.Battle.Logic.privacy;
-using GameCore.HotUpdate.Battle.Logic.Utils;
-using GameCore.HotUpdate.Battle.Scene;
-using Game.HotUpdate.Scene;
-using GameConfigs.HotUpdate;
-using GameCore.Audio;
 using GameCore.HotUpdate;
-using PriteTia.Define;
-using PriteTia.Define.Ex;
 using UnityEngine;
 using ESListenerType = GameCore.HotUpdate.Battle.Logic.Ecs.Component.ESListenerType;
 

@@ -1,8 +1,4 @@
-using GameCore.HotUpdate.Utility;
-using GameCore.MemPack;
-using KMonoBehaviour;
 using UnityEngine;
-using UnityEngine.Assertions;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Debug = GameCore.HotUpdate.Env.Debug;

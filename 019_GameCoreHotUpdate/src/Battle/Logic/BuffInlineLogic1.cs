@@ -1,7 +1,3 @@
-using GameCore.HotUpdate.Battle.ExcelConfigData;
-using GameCore.HotUpdate.Battle.Logic.BT.Effect;
-using GameCore.HotUpdate.Battle.Logic.BT.Selector;
-using GameCore.HotUpdate.Battle.Logic.Operations;
 using UnityEngine;
 
 namespace GameCore.HotUpdate.Battle.Logic

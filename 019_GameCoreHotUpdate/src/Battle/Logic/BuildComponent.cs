@@ -1,7 +1,4 @@
 using System;
-using GameCore.HotUpdate.Battle.Core;
-using GameCore.HotUpdate.Battle.Control;
-using GameCore.HotUpdate.Battle.Data;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;

@@ -1,6 +1,3 @@
-using HotUpdate.Scripts.Config.ArrayConfig.Battle;
-using HotUpdate.Scripts.Config.JsonConfig.Item;
-using HotUpdate.Scripts.Network;
 using Il2CppInterop.Runtime.Attributes;
 
 namespace GameCore.HotUpdate.Battle.Logic

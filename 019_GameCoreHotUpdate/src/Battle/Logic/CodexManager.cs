@@ -1,7 +1,4 @@
 using System;
-using GameCore.HotUpdate.Battle.Logic.Managers;
-using GameCore.HotUpdate.Battle.Logic.Rpc.ClientToPlatform;
-using GameCore.HotUpdate.Event;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using GameCore.GamePlay;
-using GameHotUpdate.Procedures;
 using R3;
 using UnityEngine.Rendering;
 

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Concurrent;
 using GameCore.HotUpdate.Battle.Logic;
-using GameCore.HotUpdate.Common;
-using GameCore.HotUpdate.PhaseNode;
 using Newtonsoft.Json;
 using UnityEngine;
 using Logger = UnityEngine.Logger;

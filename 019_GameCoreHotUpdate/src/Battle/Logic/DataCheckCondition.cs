@@ -1,5 +1,3 @@
-using GameCore.Configs;
-using GameCore.HotUpdate.Battle.DynamicEvent;
 
 namespace GameCore.HotUpdate.Battle.Logic;
 

@@ -179,29 +179,6 @@ public unsafe partial class DataCollectionSnapshot : Il2CppSystem.Object
 		IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), FieldAddress(field), value);
 	}
 
-	public List<VitalityChangeRecord> VitalityHistory
-	{
-		get
-		{
-			IntPtr result = InvokeNative(DataCollectionSnapshot.NativeMethodInfoPtr_get_VitalityHistory_Public_get_List_1_VitalityChangeRecord_0, null);
-			// A zero pointer maps to null instead of a wrapper around nothing. A non-zero result
-			// is wrapped, not copied, so changes made through the returned list change the
-			// snapshot's own list. The same holds for every collection getter below.
-			return result == IntPtr.Zero ? null : new List<VitalityChangeRecord>(result);
-		}
-		set
-		{
-			// Reference arguments are passed as an array holding one object pointer. A null value
-			// becomes a zero pointer, so assigning null passes null to the native setter.
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			InvokeNative(DataCollectionSnapshot.NativeMethodInfoPtr_set_VitalityHistory_Public_set_Void_List_1_VitalityChangeRecord_0, (void**)ptr);
-			// Keeps the managed wrapper reachable until the native call has returned. Otherwise
-			// the wrapper could be collected during the call and release its hold on the native
-			// list while the setter still uses it.
-			System.GC.KeepAlive(value);
-		}
-	}
 
 	/// <summary>
 	/// Reads and writes the compiler-generated backing field directly, bypassing the native getter
@@ -221,21 +198,6 @@ public unsafe partial class DataCollectionSnapshot : Il2CppSystem.Object
 		}
 	}
 
-	public List<ItemUsageRecord> LeadingRoleUsedItemsHistory
-	{
-		get
-		{
-			IntPtr result = InvokeNative(DataCollectionSnapshot.NativeMethodInfoPtr_get_LeadingRoleUsedItemsHistory_Public_get_List_1_ItemUsageRecord_0, null);
-			return result == IntPtr.Zero ? null : new List<ItemUsageRecord>(result);
-		}
-		set
-		{
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			InvokeNative(DataCollectionSnapshot.NativeMethodInfoPtr_set_LeadingRoleUsedItemsHistory_Public_set_Void_List_1_ItemUsageRecord_0, (void**)ptr);
-			System.GC.KeepAlive(value);
-		}
-	}
 
 	public List<ItemUsageRecord> _LeadingRoleUsedItemsHistory_k__BackingField
 	{
@@ -250,21 +212,6 @@ public unsafe partial class DataCollectionSnapshot : Il2CppSystem.Object
 		}
 	}
 
-	public List<ActionRecord> LeadingRoleUsedActionsHistory
-	{
-		get
-		{
-			IntPtr result = InvokeNative(DataCollectionSnapshot.NativeMethodInfoPtr_get_LeadingRoleUsedActionsHistory_Public_get_List_1_ActionRecord_0, null);
-			return result == IntPtr.Zero ? null : new List<ActionRecord>(result);
-		}
-		set
-		{
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			InvokeNative(DataCollectionSnapshot.NativeMethodInfoPtr_set_LeadingRoleUsedActionsHistory_Public_set_Void_List_1_ActionRecord_0, (void**)ptr);
-			System.GC.KeepAlive(value);
-		}
-	}
 
 	public List<ActionRecord> _LeadingRoleUsedActionsHistory_k__BackingField
 	{
@@ -279,21 +226,6 @@ public unsafe partial class DataCollectionSnapshot : Il2CppSystem.Object
 		}
 	}
 
-	public List<BuffChangeRecord> LeadingRoleBuffChanges
-	{
-		get
-		{
-			IntPtr result = InvokeNative(DataCollectionSnapshot.NativeMethodInfoPtr_get_LeadingRoleBuffChanges_Public_get_List_1_BuffChangeRecord_0, null);
-			return result == IntPtr.Zero ? null : new List<BuffChangeRecord>(result);
-		}
-		set
-		{
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			InvokeNative(DataCollectionSnapshot.NativeMethodInfoPtr_set_LeadingRoleBuffChanges_Public_set_Void_List_1_BuffChangeRecord_0, (void**)ptr);
-			System.GC.KeepAlive(value);
-		}
-	}
 
 	public List<BuffChangeRecord> _LeadingRoleBuffChanges_k__BackingField
 	{
@@ -308,21 +240,6 @@ public unsafe partial class DataCollectionSnapshot : Il2CppSystem.Object
 		}
 	}
 
-	public List<EventLogRecord> EventLogHistory
-	{
-		get
-		{
-			IntPtr result = InvokeNative(DataCollectionSnapshot.NativeMethodInfoPtr_get_EventLogHistory_Public_get_List_1_EventLogRecord_0, null);
-			return result == IntPtr.Zero ? null : new List<EventLogRecord>(result);
-		}
-		set
-		{
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			InvokeNative(DataCollectionSnapshot.NativeMethodInfoPtr_set_EventLogHistory_Public_set_Void_List_1_EventLogRecord_0, (void**)ptr);
-			System.GC.KeepAlive(value);
-		}
-	}
 
 	public List<EventLogRecord> _EventLogHistory_k__BackingField
 	{
@@ -337,25 +254,6 @@ public unsafe partial class DataCollectionSnapshot : Il2CppSystem.Object
 		}
 	}
 
-	/// <summary>
-	/// The dictionary maps an int key to an int value. The native getter returns the snapshot's own
-	/// dictionary, wrapped and not copied.
-	/// </summary>
-	public Dictionary<int, int> PreDisasterPurchaseRecords
-	{
-		get
-		{
-			IntPtr result = InvokeNative(DataCollectionSnapshot.NativeMethodInfoPtr_get_PreDisasterPurchaseRecords_Public_get_Dictionary_2_Int32_Int32_0, null);
-			return result == IntPtr.Zero ? null : new Dictionary<int, int>(result);
-		}
-		set
-		{
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			InvokeNative(DataCollectionSnapshot.NativeMethodInfoPtr_set_PreDisasterPurchaseRecords_Public_set_Void_Dictionary_2_Int32_Int32_0, (void**)ptr);
-			System.GC.KeepAlive(value);
-		}
-	}
 
 	public Dictionary<int, int> _PreDisasterPurchaseRecords_k__BackingField
 	{
@@ -370,21 +268,6 @@ public unsafe partial class DataCollectionSnapshot : Il2CppSystem.Object
 		}
 	}
 
-	public Dictionary<int, int> PreDisasterFurniturePurchaseRecords
-	{
-		get
-		{
-			IntPtr result = InvokeNative(DataCollectionSnapshot.NativeMethodInfoPtr_get_PreDisasterFurniturePurchaseRecords_Public_get_Dictionary_2_Int32_Int32_0, null);
-			return result == IntPtr.Zero ? null : new Dictionary<int, int>(result);
-		}
-		set
-		{
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			InvokeNative(DataCollectionSnapshot.NativeMethodInfoPtr_set_PreDisasterFurniturePurchaseRecords_Public_set_Void_Dictionary_2_Int32_Int32_0, (void**)ptr);
-			System.GC.KeepAlive(value);
-		}
-	}
 
 	public Dictionary<int, int> _PreDisasterFurniturePurchaseRecords_k__BackingField
 	{
@@ -399,24 +282,6 @@ public unsafe partial class DataCollectionSnapshot : Il2CppSystem.Object
 		}
 	}
 
-	/// <summary>
-	/// A set of int map identifiers, so adding the same map again has no effect.
-	/// </summary>
-	public HashSet<int> PreDisasterJumpedMaps
-	{
-		get
-		{
-			IntPtr result = InvokeNative(DataCollectionSnapshot.NativeMethodInfoPtr_get_PreDisasterJumpedMaps_Public_get_HashSet_1_Int32_0, null);
-			return result == IntPtr.Zero ? null : new HashSet<int>(result);
-		}
-		set
-		{
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			InvokeNative(DataCollectionSnapshot.NativeMethodInfoPtr_set_PreDisasterJumpedMaps_Public_set_Void_HashSet_1_Int32_0, (void**)ptr);
-			System.GC.KeepAlive(value);
-		}
-	}
 
 	public HashSet<int> _PreDisasterJumpedMaps_k__BackingField
 	{
@@ -465,19 +330,6 @@ public unsafe partial class DataCollectionSnapshot : Il2CppSystem.Object
 		}
 	}
 
-	public int GameTimeSeconds
-	{
-		get
-		{
-			return *(int*)IL2CPP.il2cpp_object_unbox(InvokeNative(DataCollectionSnapshot.NativeMethodInfoPtr_get_GameTimeSeconds_Public_get_Int32_0, null));
-		}
-		set
-		{
-			void** args = stackalloc void*[1];
-			args[0] = &value;
-			InvokeNative(DataCollectionSnapshot.NativeMethodInfoPtr_set_GameTimeSeconds_Public_set_Void_Int32_0, args);
-		}
-	}
 
 	public int _GameTimeSeconds_k__BackingField
 	{
@@ -491,21 +343,6 @@ public unsafe partial class DataCollectionSnapshot : Il2CppSystem.Object
 		}
 	}
 
-	public string SaveFileName
-	{
-		get
-		{
-			// The native string is converted into a new managed string. Changing the result does
-			// not change the snapshot.
-			return IL2CPP.Il2CppStringToManaged(InvokeNative(DataCollectionSnapshot.NativeMethodInfoPtr_get_SaveFileName_Public_get_String_0, null));
-		}
-		set
-		{
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.ManagedStringToIl2Cpp(value);
-			InvokeNative(DataCollectionSnapshot.NativeMethodInfoPtr_set_SaveFileName_Public_set_Void_String_0, (void**)ptr);
-		}
-	}
 
 	public string _SaveFileName_k__BackingField
 	{
@@ -521,19 +358,6 @@ public unsafe partial class DataCollectionSnapshot : Il2CppSystem.Object
 		}
 	}
 
-	public int TurnIndex
-	{
-		get
-		{
-			return *(int*)IL2CPP.il2cpp_object_unbox(InvokeNative(DataCollectionSnapshot.NativeMethodInfoPtr_get_TurnIndex_Public_get_Int32_0, null));
-		}
-		set
-		{
-			void** args = stackalloc void*[1];
-			args[0] = &value;
-			InvokeNative(DataCollectionSnapshot.NativeMethodInfoPtr_set_TurnIndex_Public_set_Void_Int32_0, args);
-		}
-	}
 
 	public int _TurnIndex_k__BackingField
 	{
@@ -547,21 +371,6 @@ public unsafe partial class DataCollectionSnapshot : Il2CppSystem.Object
 		}
 	}
 
-	public List<SceneTransitionRecord> SceneTransitions
-	{
-		get
-		{
-			IntPtr result = InvokeNative(DataCollectionSnapshot.NativeMethodInfoPtr_get_SceneTransitions_Public_get_List_1_SceneTransitionRecord_0, null);
-			return result == IntPtr.Zero ? null : new List<SceneTransitionRecord>(result);
-		}
-		set
-		{
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			InvokeNative(DataCollectionSnapshot.NativeMethodInfoPtr_set_SceneTransitions_Public_set_Void_List_1_SceneTransitionRecord_0, (void**)ptr);
-			System.GC.KeepAlive(value);
-		}
-	}
 
 	public List<SceneTransitionRecord> _SceneTransitions_k__BackingField
 	{
@@ -576,21 +385,6 @@ public unsafe partial class DataCollectionSnapshot : Il2CppSystem.Object
 		}
 	}
 
-	public List<ProficiencyChangeRecord> ProficiencyChanges
-	{
-		get
-		{
-			IntPtr result = InvokeNative(DataCollectionSnapshot.NativeMethodInfoPtr_get_ProficiencyChanges_Public_get_List_1_ProficiencyChangeRecord_0, null);
-			return result == IntPtr.Zero ? null : new List<ProficiencyChangeRecord>(result);
-		}
-		set
-		{
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			InvokeNative(DataCollectionSnapshot.NativeMethodInfoPtr_set_ProficiencyChanges_Public_set_Void_List_1_ProficiencyChangeRecord_0, (void**)ptr);
-			System.GC.KeepAlive(value);
-		}
-	}
 
 	public List<ProficiencyChangeRecord> _ProficiencyChanges_k__BackingField
 	{
@@ -605,21 +399,6 @@ public unsafe partial class DataCollectionSnapshot : Il2CppSystem.Object
 		}
 	}
 
-	public List<PlantStateRecord> PlantStateChanges
-	{
-		get
-		{
-			IntPtr result = InvokeNative(DataCollectionSnapshot.NativeMethodInfoPtr_get_PlantStateChanges_Public_get_List_1_PlantStateRecord_0, null);
-			return result == IntPtr.Zero ? null : new List<PlantStateRecord>(result);
-		}
-		set
-		{
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			InvokeNative(DataCollectionSnapshot.NativeMethodInfoPtr_set_PlantStateChanges_Public_set_Void_List_1_PlantStateRecord_0, (void**)ptr);
-			System.GC.KeepAlive(value);
-		}
-	}
 
 	public List<PlantStateRecord> _PlantStateChanges_k__BackingField
 	{
@@ -634,21 +413,6 @@ public unsafe partial class DataCollectionSnapshot : Il2CppSystem.Object
 		}
 	}
 
-	public List<DynamicEventTraceRecord> DynamicEventTraces
-	{
-		get
-		{
-			IntPtr result = InvokeNative(DataCollectionSnapshot.NativeMethodInfoPtr_get_DynamicEventTraces_Public_get_List_1_DynamicEventTraceRecord_0, null);
-			return result == IntPtr.Zero ? null : new List<DynamicEventTraceRecord>(result);
-		}
-		set
-		{
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			InvokeNative(DataCollectionSnapshot.NativeMethodInfoPtr_set_DynamicEventTraces_Public_set_Void_List_1_DynamicEventTraceRecord_0, (void**)ptr);
-			System.GC.KeepAlive(value);
-		}
-	}
 
 	public List<DynamicEventTraceRecord> _DynamicEventTraces_k__BackingField
 	{
@@ -663,21 +427,6 @@ public unsafe partial class DataCollectionSnapshot : Il2CppSystem.Object
 		}
 	}
 
-	public List<FaithPointChangeRecord> FaithPointChanges
-	{
-		get
-		{
-			IntPtr result = InvokeNative(DataCollectionSnapshot.NativeMethodInfoPtr_get_FaithPointChanges_Public_get_List_1_FaithPointChangeRecord_0, null);
-			return result == IntPtr.Zero ? null : new List<FaithPointChangeRecord>(result);
-		}
-		set
-		{
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			InvokeNative(DataCollectionSnapshot.NativeMethodInfoPtr_set_FaithPointChanges_Public_set_Void_List_1_FaithPointChangeRecord_0, (void**)ptr);
-			System.GC.KeepAlive(value);
-		}
-	}
 
 	public List<FaithPointChangeRecord> _FaithPointChanges_k__BackingField
 	{
@@ -692,498 +441,39 @@ public unsafe partial class DataCollectionSnapshot : Il2CppSystem.Object
 		}
 	}
 
-	public List<RebirthEventRecord> RebirthEvents
-	{
-		get
-		{
-			IntPtr result = InvokeNative(DataCollectionSnapshot.NativeMethodInfoPtr_get_RebirthEvents_Public_get_List_1_RebirthEventRecord_0, null);
-			return result == IntPtr.Zero ? null : new List<RebirthEventRecord>(result);
-		}
-		set
-		{
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			InvokeNative(DataCollectionSnapshot.NativeMethodInfoPtr_set_RebirthEvents_Public_set_Void_List_1_RebirthEventRecord_0, (void**)ptr);
-			System.GC.KeepAlive(value);
-		}
-	}
 
-	public List<RebirthEventRecord> _RebirthEvents_k__BackingField
-	{
-		get
-		{
-			IntPtr result = ReadField(DataCollectionSnapshot.NativeFieldInfoPtr__RebirthEvents_k__BackingField);
-			return result == IntPtr.Zero ? null : new List<RebirthEventRecord>(result);
-		}
-		set
-		{
-			WriteField(DataCollectionSnapshot.NativeFieldInfoPtr__RebirthEvents_k__BackingField, IL2CPP.Il2CppObjectBaseToPtr(value));
-		}
-	}
 
-	public List<NeighborGiftRecord> NeighborGifts
-	{
-		get
-		{
-			IntPtr result = InvokeNative(DataCollectionSnapshot.NativeMethodInfoPtr_get_NeighborGifts_Public_get_List_1_NeighborGiftRecord_0, null);
-			return result == IntPtr.Zero ? null : new List<NeighborGiftRecord>(result);
-		}
-		set
-		{
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			InvokeNative(DataCollectionSnapshot.NativeMethodInfoPtr_set_NeighborGifts_Public_set_Void_List_1_NeighborGiftRecord_0, (void**)ptr);
-			System.GC.KeepAlive(value);
-		}
-	}
 
-	public List<NeighborGiftRecord> _NeighborGifts_k__BackingField
-	{
-		get
-		{
-			IntPtr result = ReadField(DataCollectionSnapshot.NativeFieldInfoPtr__NeighborGifts_k__BackingField);
-			return result == IntPtr.Zero ? null : new List<NeighborGiftRecord>(result);
-		}
-		set
-		{
-			WriteField(DataCollectionSnapshot.NativeFieldInfoPtr__NeighborGifts_k__BackingField, IL2CPP.Il2CppObjectBaseToPtr(value));
-		}
-	}
 
-	public List<PhoneSMSRecord> PhoneSmsEvents
-	{
-		get
-		{
-			IntPtr result = InvokeNative(DataCollectionSnapshot.NativeMethodInfoPtr_get_PhoneSmsEvents_Public_get_List_1_PhoneSMSRecord_0, null);
-			return result == IntPtr.Zero ? null : new List<PhoneSMSRecord>(result);
-		}
-		set
-		{
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			InvokeNative(DataCollectionSnapshot.NativeMethodInfoPtr_set_PhoneSmsEvents_Public_set_Void_List_1_PhoneSMSRecord_0, (void**)ptr);
-			System.GC.KeepAlive(value);
-		}
-	}
 
-	public List<PhoneSMSRecord> _PhoneSmsEvents_k__BackingField
-	{
-		get
-		{
-			IntPtr result = ReadField(DataCollectionSnapshot.NativeFieldInfoPtr__PhoneSmsEvents_k__BackingField);
-			return result == IntPtr.Zero ? null : new List<PhoneSMSRecord>(result);
-		}
-		set
-		{
-			WriteField(DataCollectionSnapshot.NativeFieldInfoPtr__PhoneSmsEvents_k__BackingField, IL2CPP.Il2CppObjectBaseToPtr(value));
-		}
-	}
 
-	public List<LoanSharkRecord> LoanSharkEvents
-	{
-		get
-		{
-			IntPtr result = InvokeNative(DataCollectionSnapshot.NativeMethodInfoPtr_get_LoanSharkEvents_Public_get_List_1_LoanSharkRecord_0, null);
-			return result == IntPtr.Zero ? null : new List<LoanSharkRecord>(result);
-		}
-		set
-		{
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			InvokeNative(DataCollectionSnapshot.NativeMethodInfoPtr_set_LoanSharkEvents_Public_set_Void_List_1_LoanSharkRecord_0, (void**)ptr);
-			System.GC.KeepAlive(value);
-		}
-	}
 
-	public List<LoanSharkRecord> _LoanSharkEvents_k__BackingField
-	{
-		get
-		{
-			IntPtr result = ReadField(DataCollectionSnapshot.NativeFieldInfoPtr__LoanSharkEvents_k__BackingField);
-			return result == IntPtr.Zero ? null : new List<LoanSharkRecord>(result);
-		}
-		set
-		{
-			WriteField(DataCollectionSnapshot.NativeFieldInfoPtr__LoanSharkEvents_k__BackingField, IL2CPP.Il2CppObjectBaseToPtr(value));
-		}
-	}
 
-	public List<AchievementRecord> AchievementUnlocks
-	{
-		get
-		{
-			IntPtr result = InvokeNative(DataCollectionSnapshot.NativeMethodInfoPtr_get_AchievementUnlocks_Public_get_List_1_AchievementRecord_0, null);
-			return result == IntPtr.Zero ? null : new List<AchievementRecord>(result);
-		}
-		set
-		{
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			InvokeNative(DataCollectionSnapshot.NativeMethodInfoPtr_set_AchievementUnlocks_Public_set_Void_List_1_AchievementRecord_0, (void**)ptr);
-			System.GC.KeepAlive(value);
-		}
-	}
 
-	public List<AchievementRecord> _AchievementUnlocks_k__BackingField
-	{
-		get
-		{
-			IntPtr result = ReadField(DataCollectionSnapshot.NativeFieldInfoPtr__AchievementUnlocks_k__BackingField);
-			return result == IntPtr.Zero ? null : new List<AchievementRecord>(result);
-		}
-		set
-		{
-			WriteField(DataCollectionSnapshot.NativeFieldInfoPtr__AchievementUnlocks_k__BackingField, IL2CPP.Il2CppObjectBaseToPtr(value));
-		}
-	}
 
-	public List<WishCompletedRecord> WishCompletions
-	{
-		get
-		{
-			IntPtr result = InvokeNative(DataCollectionSnapshot.NativeMethodInfoPtr_get_WishCompletions_Public_get_List_1_WishCompletedRecord_0, null);
-			return result == IntPtr.Zero ? null : new List<WishCompletedRecord>(result);
-		}
-		set
-		{
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			InvokeNative(DataCollectionSnapshot.NativeMethodInfoPtr_set_WishCompletions_Public_set_Void_List_1_WishCompletedRecord_0, (void**)ptr);
-			System.GC.KeepAlive(value);
-		}
-	}
 
-	public List<WishCompletedRecord> _WishCompletions_k__BackingField
-	{
-		get
-		{
-			IntPtr result = ReadField(DataCollectionSnapshot.NativeFieldInfoPtr__WishCompletions_k__BackingField);
-			return result == IntPtr.Zero ? null : new List<WishCompletedRecord>(result);
-		}
-		set
-		{
-			WriteField(DataCollectionSnapshot.NativeFieldInfoPtr__WishCompletions_k__BackingField, IL2CPP.Il2CppObjectBaseToPtr(value));
-		}
-	}
 
-	public List<WeatherChangeRecord> WeatherChanges
-	{
-		get
-		{
-			IntPtr result = InvokeNative(DataCollectionSnapshot.NativeMethodInfoPtr_get_WeatherChanges_Public_get_List_1_WeatherChangeRecord_0, null);
-			return result == IntPtr.Zero ? null : new List<WeatherChangeRecord>(result);
-		}
-		set
-		{
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			InvokeNative(DataCollectionSnapshot.NativeMethodInfoPtr_set_WeatherChanges_Public_set_Void_List_1_WeatherChangeRecord_0, (void**)ptr);
-			System.GC.KeepAlive(value);
-		}
-	}
 
-	public List<WeatherChangeRecord> _WeatherChanges_k__BackingField
-	{
-		get
-		{
-			IntPtr result = ReadField(DataCollectionSnapshot.NativeFieldInfoPtr__WeatherChanges_k__BackingField);
-			return result == IntPtr.Zero ? null : new List<WeatherChangeRecord>(result);
-		}
-		set
-		{
-			WriteField(DataCollectionSnapshot.NativeFieldInfoPtr__WeatherChanges_k__BackingField, IL2CPP.Il2CppObjectBaseToPtr(value));
-		}
-	}
 
-	public List<FloorChangeRecord> FloorChanges
-	{
-		get
-		{
-			IntPtr result = InvokeNative(DataCollectionSnapshot.NativeMethodInfoPtr_get_FloorChanges_Public_get_List_1_FloorChangeRecord_0, null);
-			return result == IntPtr.Zero ? null : new List<FloorChangeRecord>(result);
-		}
-		set
-		{
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			InvokeNative(DataCollectionSnapshot.NativeMethodInfoPtr_set_FloorChanges_Public_set_Void_List_1_FloorChangeRecord_0, (void**)ptr);
-			System.GC.KeepAlive(value);
-		}
-	}
 
-	public List<FloorChangeRecord> _FloorChanges_k__BackingField
-	{
-		get
-		{
-			IntPtr result = ReadField(DataCollectionSnapshot.NativeFieldInfoPtr__FloorChanges_k__BackingField);
-			return result == IntPtr.Zero ? null : new List<FloorChangeRecord>(result);
-		}
-		set
-		{
-			WriteField(DataCollectionSnapshot.NativeFieldInfoPtr__FloorChanges_k__BackingField, IL2CPP.Il2CppObjectBaseToPtr(value));
-		}
-	}
 
-	public List<TalentUpdateRecord> TalentUpdates
-	{
-		get
-		{
-			IntPtr result = InvokeNative(DataCollectionSnapshot.NativeMethodInfoPtr_get_TalentUpdates_Public_get_List_1_TalentUpdateRecord_0, null);
-			return result == IntPtr.Zero ? null : new List<TalentUpdateRecord>(result);
-		}
-		set
-		{
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			InvokeNative(DataCollectionSnapshot.NativeMethodInfoPtr_set_TalentUpdates_Public_set_Void_List_1_TalentUpdateRecord_0, (void**)ptr);
-			System.GC.KeepAlive(value);
-		}
-	}
 
-	public List<TalentUpdateRecord> _TalentUpdates_k__BackingField
-	{
-		get
-		{
-			IntPtr result = ReadField(DataCollectionSnapshot.NativeFieldInfoPtr__TalentUpdates_k__BackingField);
-			return result == IntPtr.Zero ? null : new List<TalentUpdateRecord>(result);
-		}
-		set
-		{
-			WriteField(DataCollectionSnapshot.NativeFieldInfoPtr__TalentUpdates_k__BackingField, IL2CPP.Il2CppObjectBaseToPtr(value));
-		}
-	}
 
-	public List<EndingRecord> EndingEvents
-	{
-		get
-		{
-			IntPtr result = InvokeNative(DataCollectionSnapshot.NativeMethodInfoPtr_get_EndingEvents_Public_get_List_1_EndingRecord_0, null);
-			return result == IntPtr.Zero ? null : new List<EndingRecord>(result);
-		}
-		set
-		{
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			InvokeNative(DataCollectionSnapshot.NativeMethodInfoPtr_set_EndingEvents_Public_set_Void_List_1_EndingRecord_0, (void**)ptr);
-			System.GC.KeepAlive(value);
-		}
-	}
 
-	public List<EndingRecord> _EndingEvents_k__BackingField
-	{
-		get
-		{
-			IntPtr result = ReadField(DataCollectionSnapshot.NativeFieldInfoPtr__EndingEvents_k__BackingField);
-			return result == IntPtr.Zero ? null : new List<EndingRecord>(result);
-		}
-		set
-		{
-			WriteField(DataCollectionSnapshot.NativeFieldInfoPtr__EndingEvents_k__BackingField, IL2CPP.Il2CppObjectBaseToPtr(value));
-		}
-	}
 
-	public List<DisasterMilestoneRecord> DisasterMilestones
-	{
-		get
-		{
-			IntPtr result = InvokeNative(DataCollectionSnapshot.NativeMethodInfoPtr_get_DisasterMilestones_Public_get_List_1_DisasterMilestoneRecord_0, null);
-			return result == IntPtr.Zero ? null : new List<DisasterMilestoneRecord>(result);
-		}
-		set
-		{
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			InvokeNative(DataCollectionSnapshot.NativeMethodInfoPtr_set_DisasterMilestones_Public_set_Void_List_1_DisasterMilestoneRecord_0, (void**)ptr);
-			System.GC.KeepAlive(value);
-		}
-	}
 
-	public List<DisasterMilestoneRecord> _DisasterMilestones_k__BackingField
-	{
-		get
-		{
-			IntPtr result = ReadField(DataCollectionSnapshot.NativeFieldInfoPtr__DisasterMilestones_k__BackingField);
-			return result == IntPtr.Zero ? null : new List<DisasterMilestoneRecord>(result);
-		}
-		set
-		{
-			WriteField(DataCollectionSnapshot.NativeFieldInfoPtr__DisasterMilestones_k__BackingField, IL2CPP.Il2CppObjectBaseToPtr(value));
-		}
-	}
 
-	public List<TrapEventRecord> TrapEvents
-	{
-		get
-		{
-			IntPtr result = InvokeNative(DataCollectionSnapshot.NativeMethodInfoPtr_get_TrapEvents_Public_get_List_1_TrapEventRecord_0, null);
-			return result == IntPtr.Zero ? null : new List<TrapEventRecord>(result);
-		}
-		set
-		{
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			InvokeNative(DataCollectionSnapshot.NativeMethodInfoPtr_set_TrapEvents_Public_set_Void_List_1_TrapEventRecord_0, (void**)ptr);
-			System.GC.KeepAlive(value);
-		}
-	}
 
-	public List<TrapEventRecord> _TrapEvents_k__BackingField
-	{
-		get
-		{
-			IntPtr result = ReadField(DataCollectionSnapshot.NativeFieldInfoPtr__TrapEvents_k__BackingField);
-			return result == IntPtr.Zero ? null : new List<TrapEventRecord>(result);
-		}
-		set
-		{
-			WriteField(DataCollectionSnapshot.NativeFieldInfoPtr__TrapEvents_k__BackingField, IL2CPP.Il2CppObjectBaseToPtr(value));
-		}
-	}
 
-	public List<PreDisasterDecisionRecord> PreDisasterDecisions
-	{
-		get
-		{
-			IntPtr result = InvokeNative(DataCollectionSnapshot.NativeMethodInfoPtr_get_PreDisasterDecisions_Public_get_List_1_PreDisasterDecisionRecord_0, null);
-			return result == IntPtr.Zero ? null : new List<PreDisasterDecisionRecord>(result);
-		}
-		set
-		{
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			InvokeNative(DataCollectionSnapshot.NativeMethodInfoPtr_set_PreDisasterDecisions_Public_set_Void_List_1_PreDisasterDecisionRecord_0, (void**)ptr);
-			System.GC.KeepAlive(value);
-		}
-	}
 
-	public List<PreDisasterDecisionRecord> _PreDisasterDecisions_k__BackingField
-	{
-		get
-		{
-			IntPtr result = ReadField(DataCollectionSnapshot.NativeFieldInfoPtr__PreDisasterDecisions_k__BackingField);
-			return result == IntPtr.Zero ? null : new List<PreDisasterDecisionRecord>(result);
-		}
-		set
-		{
-			WriteField(DataCollectionSnapshot.NativeFieldInfoPtr__PreDisasterDecisions_k__BackingField, IL2CPP.Il2CppObjectBaseToPtr(value));
-		}
-	}
 
-	public List<AttributeChangeRecord> AttributeChanges
-	{
-		get
-		{
-			IntPtr result = InvokeNative(DataCollectionSnapshot.NativeMethodInfoPtr_get_AttributeChanges_Public_get_List_1_AttributeChangeRecord_0, null);
-			return result == IntPtr.Zero ? null : new List<AttributeChangeRecord>(result);
-		}
-		set
-		{
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			InvokeNative(DataCollectionSnapshot.NativeMethodInfoPtr_set_AttributeChanges_Public_set_Void_List_1_AttributeChangeRecord_0, (void**)ptr);
-			System.GC.KeepAlive(value);
-		}
-	}
 
-	public List<AttributeChangeRecord> _AttributeChanges_k__BackingField
-	{
-		get
-		{
-			IntPtr result = ReadField(DataCollectionSnapshot.NativeFieldInfoPtr__AttributeChanges_k__BackingField);
-			return result == IntPtr.Zero ? null : new List<AttributeChangeRecord>(result);
-		}
-		set
-		{
-			WriteField(DataCollectionSnapshot.NativeFieldInfoPtr__AttributeChanges_k__BackingField, IL2CPP.Il2CppObjectBaseToPtr(value));
-		}
-	}
 
-	public List<ItemAcquireRecord> ItemAcquires
-	{
-		get
-		{
-			IntPtr result = InvokeNative(DataCollectionSnapshot.NativeMethodInfoPtr_get_ItemAcquires_Public_get_List_1_ItemAcquireRecord_0, null);
-			return result == IntPtr.Zero ? null : new List<ItemAcquireRecord>(result);
-		}
-		set
-		{
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			InvokeNative(DataCollectionSnapshot.NativeMethodInfoPtr_set_ItemAcquires_Public_set_Void_List_1_ItemAcquireRecord_0, (void**)ptr);
-			System.GC.KeepAlive(value);
-		}
-	}
 
-	public List<ItemAcquireRecord> _ItemAcquires_k__BackingField
-	{
-		get
-		{
-			IntPtr result = ReadField(DataCollectionSnapshot.NativeFieldInfoPtr__ItemAcquires_k__BackingField);
-			return result == IntPtr.Zero ? null : new List<ItemAcquireRecord>(result);
-		}
-		set
-		{
-			WriteField(DataCollectionSnapshot.NativeFieldInfoPtr__ItemAcquires_k__BackingField, IL2CPP.Il2CppObjectBaseToPtr(value));
-		}
-	}
 
-	public List<StoryEventRecord> StoryEvents
-	{
-		get
-		{
-			IntPtr result = InvokeNative(DataCollectionSnapshot.NativeMethodInfoPtr_get_StoryEvents_Public_get_List_1_StoryEventRecord_0, null);
-			return result == IntPtr.Zero ? null : new List<StoryEventRecord>(result);
-		}
-		set
-		{
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			InvokeNative(DataCollectionSnapshot.NativeMethodInfoPtr_set_StoryEvents_Public_set_Void_List_1_StoryEventRecord_0, (void**)ptr);
-			System.GC.KeepAlive(value);
-		}
-	}
 
-	public List<StoryEventRecord> _StoryEvents_k__BackingField
-	{
-		get
-		{
-			IntPtr result = ReadField(DataCollectionSnapshot.NativeFieldInfoPtr__StoryEvents_k__BackingField);
-			return result == IntPtr.Zero ? null : new List<StoryEventRecord>(result);
-		}
-		set
-		{
-			WriteField(DataCollectionSnapshot.NativeFieldInfoPtr__StoryEvents_k__BackingField, IL2CPP.Il2CppObjectBaseToPtr(value));
-		}
-	}
 
-	public List<FurnitureInstallRecord> FurnitureInstalls
-	{
-		get
-		{
-			IntPtr result = InvokeNative(DataCollectionSnapshot.NativeMethodInfoPtr_get_FurnitureInstalls_Public_get_List_1_FurnitureInstallRecord_0, null);
-			return result == IntPtr.Zero ? null : new List<FurnitureInstallRecord>(result);
-		}
-		set
-		{
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			InvokeNative(DataCollectionSnapshot.NativeMethodInfoPtr_set_FurnitureInstalls_Public_set_Void_List_1_FurnitureInstallRecord_0, (void**)ptr);
-			System.GC.KeepAlive(value);
-		}
-	}
 
-	public List<FurnitureInstallRecord> _FurnitureInstalls_k__BackingField
-	{
-		get
-		{
-			IntPtr result = ReadField(DataCollectionSnapshot.NativeFieldInfoPtr__FurnitureInstalls_k__BackingField);
-			return result == IntPtr.Zero ? null : new List<FurnitureInstallRecord>(result);
-		}
-		set
-		{
-			WriteField(DataCollectionSnapshot.NativeFieldInfoPtr__FurnitureInstalls_k__BackingField, IL2CPP.Il2CppObjectBaseToPtr(value));
-		}
-	}
 
 	public List<CraftProduceRecord> CraftProduces
 	{
@@ -1201,18 +491,6 @@ public unsafe partial class DataCollectionSnapshot : Il2CppSystem.Object
 		}
 	}
 
-	public List<CraftProduceRecord> _CraftProduces_k__BackingField
-	{
-		get
-		{
-			IntPtr result = ReadField(DataCollectionSnapshot.NativeFieldInfoPtr__CraftProduces_k__BackingField);
-			return result == IntPtr.Zero ? null : new List<CraftProduceRecord>(result);
-		}
-		set
-		{
-			WriteField(DataCollectionSnapshot.NativeFieldInfoPtr__CraftProduces_k__BackingField, IL2CPP.Il2CppObjectBaseToPtr(value));
-		}
-	}
 
 	public List<CookProduceRecord> CookProduces
 	{
@@ -1230,18 +508,6 @@ public unsafe partial class DataCollectionSnapshot : Il2CppSystem.Object
 		}
 	}
 
-	public List<CookProduceRecord> _CookProduces_k__BackingField
-	{
-		get
-		{
-			IntPtr result = ReadField(DataCollectionSnapshot.NativeFieldInfoPtr__CookProduces_k__BackingField);
-			return result == IntPtr.Zero ? null : new List<CookProduceRecord>(result);
-		}
-		set
-		{
-			WriteField(DataCollectionSnapshot.NativeFieldInfoPtr__CookProduces_k__BackingField, IL2CPP.Il2CppObjectBaseToPtr(value));
-		}
-	}
 
 	/// <summary>
 	/// First allocates the native object, then runs the native constructor on it. The allocation

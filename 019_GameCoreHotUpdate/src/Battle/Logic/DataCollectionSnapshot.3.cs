@@ -252,25 +252,6 @@ public partial class DataCollectionSnapshot : Il2CppSystem.Object
 		}
 	}
 
-	/// <summary>
-	/// There is no setter; the total is read from the native side only and cannot be assigned
-	/// through this wrapper.
-	/// </summary>
-	public unsafe int TotalCostSurvivalPoint
-	{
-		[CallerCount(4)]
-		[CachedScanResults(RefRangeStart = 352, RefRangeEnd = 356, XrefRangeStart = 352, XrefRangeEnd = 356, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		get
-		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr exc;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TotalCostSurvivalPoint_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
-			// The boxed Int32 is unboxed with a raw pointer read; if the native getter ever
-			// returned a null pointer, this read would dereference zero instead of giving 0.
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
-		}
-	}
 
 	/// <summary>
 	/// Like the other Int32 getters, this is read only and unboxed straight from the returned

@@ -16,8 +16,6 @@ namespace GameCore.HotUpdate.Battle.Logic
         /// new members at the end.
         /// </summary>
         public List<ItemUsageRecord> _LeadingRoleUsedItemsHistory { get; set; } 
-        public List<CraftProduceRecord> CraftProduces { get; set; }
-        public List<CookProduceRecord> CookProduces { get; set; }
         public List<ActionRecord> _LeadingRoleUsedActionsHistory { get; set; }
         public List<BuffChangeRecord> _LeadingRoleBuffChanges { get; set; }
         public List<EventLogRecord> _EventLogHistory { get; set; }

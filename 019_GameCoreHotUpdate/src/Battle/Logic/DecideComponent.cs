@@ -1,5 +1,3 @@
-using GameCore.AI.BehaviorTree.JsonHelper;
-using GameCore.Singleton;
 using UnityEngine;
 
 namespace GameCore.HotUpdate.Battle.Logic

@@ -1,8 +1,4 @@
 using System.Collections.Generic;
-using GameConfigs;
-using GameCore.HotUpdate.Counterforce;
-using GameFramework;
-using GameFramework.Countdown;
 using UnityEngine;
 
 namespace GameCore.HotUpdate.Battle.Logic

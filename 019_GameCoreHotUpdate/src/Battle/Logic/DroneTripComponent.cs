@@ -1,8 +1,5 @@
 using System;
 using System.Collections.Generic;
-using GameCore.Data.Save;
-using GameCore.ECS;
-using GameCore.ECS.Effect;
 using Newtonsoft.Json;
 using R3;
 using UnityEngine;

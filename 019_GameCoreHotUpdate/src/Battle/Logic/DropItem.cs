@@ -1,6 +1,5 @@
 using System;
 using Cysharp.Threading.Tasks;
-using GameCore.HotUpdate.UI;
 using UnityEngine;
 using Object = System.Object;
 using Random = System.Random;

@@ -1,9 +1,4 @@
 using System.Collections.Generic;
-using GameCore.Battle.Logic;
-using GameCore.DataTableModel.DataBase;
-using GameCore.HotUpdate.Core;
-using GameCore.HotUpdate.Core.Extension;
-using GameCore.HotUpdate.Event;
 using UnityEngine;
 
 namespace GameCore.HotUpdate.Battle.Logic

@@ -1,15 +1,11 @@
 using System;
 using System.Collections.Generic;
-using BattleRuntime.GameCore.ECS.Domain.Runtime;
-using GameConfig;
 using UnityEngine;
 using MemoryPack;
 using UObject = System.Object;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 using UnityEngine.Rendering.Universal;
-using GameCore.HotUpdate.Battle.Core;
-using GameCore.HotUpdate.Battle.View;
 using Cysharp.Threading.Tasks;
 
 namespace GameCore.HotUpdate.Battle.Logic
@@ -18,10 +14,6 @@ namespace GameCore.HotUpdate.Battle.Logic
     {
         #region Progress Sentinel & Storage
 
-        /// <summary>
-        /// 背包组件未找到时的哨兵：GetTaskCsProgressValue 返回 -1
-        /// </summary>
-        public readonly static int BagSatietyProgressSentinel = -1;
 
         /// <summary>
         /// 动态事件配置中的高亮家具 Key（与 Event.ActionRequire.Key 对应）
@@ -55,8 +47,6 @@ namespace GameCore.HotUpdate.Battle.Logic
 
         #region 温室计数哨兵
 
-        /// <summary>温室花/草项目总数未往背包存储：鲜花求赞路径与任务哨兵一致，OR(-102)/OR(-103) 永久不满足</summary>
-        public readonly static int GreenhouseFlowerCurSentinel = -102;
 
         /// <summary>
         /// Goal half of the flower pair. It is a different value from the current-count sentinel
@@ -65,8 +55,6 @@ namespace GameCore.HotUpdate.Battle.Logic
         /// </summary>
         public readonly static int GreenhouseFlowerGoalSentinel = -103;
 
-        /// <summary>温室果蔬 21～31 品类合计数量未往背包存储</summary>
-        public readonly static int GreenhouseVegFruitCurSentinel = -104;
 
         /// <summary>
         /// Goal half of the vegetable and fruit pair (-105, paired with -104). As with the flower
@@ -146,10 +134,6 @@ namespace GameCore.HotUpdate.Battle.Logic
 
         #region 数据结构
 
-        /// <summary>
-        /// 脚本配置字典 (Key: 事件ID)
-        /// </summary>
-        public Dictionary<int, DynamicEventConfig> Configs { get; set; }
 
         /// <summary>
         /// 危机事件存档（存储在 GameSaveData 中）
@@ -179,10 +163,6 @@ namespace GameCore.HotUpdate.Battle.Logic
         /// </summary>
         public Dictionary<int, long> EventIdToInstanceId { get; set; } = new Dictionary<int, long>();
 
-        /// <summary>
-        /// 运行时正在执行的事件ID集合
-        /// </summary>
-        private HashSet<int> runningEventIds { get; set; } = new HashSet<int>();
 
         /// <summary>
         /// 是否已触发首日专属事件
@@ -204,10 +184,6 @@ namespace GameCore.HotUpdate.Battle.Logic
         /// </summary>
         private int CurrentTriggeringCrisisId { get; set; }
 
-        /// <summary>
-        /// UI事件队列
-        /// </summary>
-        private Queue<UIEventArgs> UIEventQueue { get; set; }
 
         /// <summary>
         /// 记录UI当前事件的调度时间
@@ -220,101 +196,43 @@ namespace GameCore.HotUpdate.Battle.Logic
         /// </summary>
         public float UIShowInterval = 3f;
 
-        /// <summary>
-        /// 据点信念值
-        /// 开始值为0，在结算时，根据信念值播报不同的话，然后据点信念值清零
-        /// </summary>
-        private int SettlementBeliefPoint { get; set; }
 
         /// <summary>
         /// 事件自动转短信映射
         /// </summary>
         private Dictionary<int, int> _eventAutoSmsMap;
 
-        /// <summary>
-        /// 延后发放开始奖励的事件ID集合
-        /// </summary>
-        private HashSet<int> _pendingStartRewardEventIds;
 
         #endregion
 
         #region FSM State Constants
 
-        /// <summary>
-        /// 挂起状态：做任务了（等待玩家做任务）
-        /// </summary>
-        public const byte FSM_STATE_DO_TASK = (byte)EventExecutionPhase.DO_TASK;
-        /// <summary>
-        /// Phase after a task succeeds. The value is EventExecutionPhase.ASSIGNMENT cast to byte,
-        /// so every phase value must fit in 0..255. When IsGmAutoComplete is set, entering this
-        /// state closes the task automatically.
-        /// </summary>
-        public const byte FSM_STATE_ASSIGNMENT = (byte)EventExecutionPhase.ASSIGNMENT;
 
-        /// <summary>
-        /// 强制弹窗挂起状态：仅等待 EventHintUI 关闭回调完成（不自动转入 DO_TASK，由玩家通过 Hint 的「立即前往」/「稍后处理」操作驱动）
-        /// </summary>
-        public const byte FSM_STATE_UI_EVENT_HINT = (byte)EventExecutionPhase.UI_EVENT_HINT;
 
         #endregion
 
         #region 危机循环音效管理
 
-        /// <summary>
-        /// 当前正在播放的危机循环音效列表
-        /// </summary>
-        private List<CrisisAudioLoop> crisisAudioLoops;
 
-        /// <summary>
-        /// crisisAudioLoops 下一个槽位的 OwnerId 种子：每创建一个新 Loop 就自增，
-        /// 用作 CrisisAudioLoop.OwnerId，登记到 FSM UserData 供 OnTry 取用。
-        /// </summary>
-        private int crisisAudioOwnerIdNext;
 
-        /// <summary>
-        /// 危机循环音效扫描计时器
-        /// </summary>
-        private float crisisAudioScanTimer;
 
         #endregion
 
         #region 游戏时间常量
 
-        /// <summary>
-        /// 游戏中1天 = 现实中多少秒（用于将现实秒数转换为游戏天数）
-        /// 根据配置表定义：游戏中1小时=现实中5秒，所以1天=24小时=120秒
-        /// </summary>
-        public readonly static int SecondsPerGameDay = 120;
 
         #endregion
 
         #region 趋势预测翻滚参数（配置化）
 
-        /// <summary>预测翻滚剩余天数上限</summary>
-        public readonly static int ForecastRollOverMaxDays = 30;
 
         #endregion
 
         #region 家具事件范围限定
-        /// <summary>
-        /// 有进行中事件的家具配置ID集合
-        /// 用于检测 MainUIFurniture 是否需要刷新感叹号状态
-        /// </summary>
-        private HashSet<int> _furnituresWithInProgressEvent = new HashSet<int>();
         #endregion
 
         #region 正在进行家具 ActivityEvents 变化事件的 FurnitureConfigId 判重缓冲区
 
-        /// <summary>
-        /// 复用临时 List，避免 OnFurnitureBagChanged 热路径每帧分配。
-        /// </summary>
-        private readonly List<long> _counterProgressHitBuffer = new List<long>(8);
-        /// <summary>
-        /// Marks that _counterProgressHitBuffer is in use. Because the buffer is reused rather than
-        /// allocated per call, a nested pass that ran while this is set would clear or overwrite
-        /// entries the outer pass is still reading.
-        /// </summary>
-        private bool _counterProgressBusy;
 
         #endregion
     }

@@ -7,12 +7,8 @@ namespace GameCore.HotUpdate.Battle.Logic
     public partial class DynamicEventManager : BaseEntity
     {
         // Properties
-        public bool IsLocked { [Il2CppInterop.Common.Attributes.CallerCount(0)] get => GetNativeValue<bool>(NativeMethodInfoPtr_get_IsLocked_Public_get_Boolean_0); }
-        public bool IsChoiceUIShowing { [Il2CppInterop.Common.Attributes.CallerCount(0)] get => GetNativeValue<bool>(NativeMethodInfoPtr_get_IsChoiceUIShowing_Public_get_Boolean_0); }
 
-        public bool IsGmAutoConfirm { [Il2CppInterop.Common.Attributes.CallerCount(0)] get => GetNativeValue<bool>(NativeMethodInfoPtr_get_IsGmAutoConfirm_Public_get_Boolean_0); }
 
-        public bool IsGmAutoComplete { [Il2CppInterop.Common.Attributes.CallerCount(0)] get => GetNativeValue<bool>(NativeMethodInfoPtr_get_IsGmAutoComplete_Public_get_Boolean_0); }
 
         /// <summary>
         /// Each read returns a wrapper around the live native dictionary, so changes made through
@@ -20,19 +16,10 @@ namespace GameCore.HotUpdate.Battle.Logic
         /// </summary>
         public Il2CppSystem.Collections.Generic.Dictionary<int, DynamicEventConfig> Configs { [Il2CppInterop.Common.Attributes.CallerCount(134)] [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 528, RefRangeEnd = 662, XrefRangeStart = 528, XrefRangeEnd = 662)] get => GetNativeObject<Il2CppSystem.Collections.Generic.Dictionary<int, DynamicEventConfig>>(NativeMethodInfoPtr_get_Configs_Public_get_Dictionary_2_Int32_DynamicEventConfig_0); [Il2CppInterop.Common.Attributes.CallerCount(3)] [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 54633, RefRangeEnd = 54636, XrefRangeStart = 54633, XrefRangeEnd = 54636)] set => SetNativeObject(NativeMethodInfoPtr_set_Configs_Public_set_Void_Dictionary_2_Int32_DynamicEventConfig_0, value); }
 
-        public DynamicEventSave DynamicEventSave { [Il2CppInterop.Common.Attributes.CallerCount(5)] [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 824, RefRangeEnd = 829, XrefRangeStart = 824, XrefRangeEnd = 829)] get => GetNativeObject<DynamicEventSave>(NativeMethodInfoPtr_get_DynamicEventSave_Public_get_DynamicEventSave_0); [Il2CppInterop.Common.Attributes.CallerCount(2)] [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 54637, RefRangeEnd = 54639, XrefRangeStart = 54637, XrefRangeEnd = 54639)] set => SetNativeObject(NativeMethodInfoPtr_set_DynamicEventSave_Public_set_Void_DynamicEventSave_0, value); }
 
-        public Il2CppSystem.Collections.Generic.Dictionary<int, CrisisPointSave> CrisisPointMap { [Il2CppInterop.Common.Attributes.CallerCount(24)] [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 829, RefRangeEnd = 853, XrefRangeStart = 829, XrefRangeEnd = 853)] get => GetNativeObject<Il2CppSystem.Collections.Generic.Dictionary<int, CrisisPointSave>>(NativeMethodInfoPtr_get_CrisisPointMap_Public_get_Dictionary_2_Int32_CrisisPointSave_0); [Il2CppInterop.Common.Attributes.CallerCount(1)] [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 54640, RefRangeEnd = 54641, XrefRangeStart = 54640, XrefRangeEnd = 54641)] set => SetNativeObject(NativeMethodInfoPtr_set_CrisisPointMap_Public_set_Void_Dictionary_2_Int32_CrisisPointSave_0, value); }
 
-        public Il2CppSystem.Collections.Generic.List<DynamicEventArgs> CacheArgs { [Il2CppInterop.Common.Attributes.CallerCount(5)] [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 853, RefRangeEnd = 858, XrefRangeStart = 853, XrefRangeEnd = 858)] get => GetNativeObject<Il2CppSystem.Collections.Generic.List<DynamicEventArgs>>(NativeMethodInfoPtr_get_CacheArgs_Private_get_List_1_DynamicEventArgs_0); [Il2CppInterop.Common.Attributes.CallerCount(0)] [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0)] set => SetNativeObject(NativeMethodInfoPtr_set_CacheArgs_Private_set_Void_List_1_DynamicEventArgs_0, value); }
 
-        /// <summary>
-        /// Running event arguments keyed by a long instance id; EventIdToInstanceId maps an int
-        /// event id to that instance id.
-        /// </summary>
-        public Il2CppSystem.Collections.Generic.Dictionary<long, DynamicEventArgs> CurrentArgsDict { [Il2CppInterop.Common.Attributes.CallerCount(3)] [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 356, RefRangeEnd = 359, XrefRangeStart = 356, XrefRangeEnd = 359)] get => GetNativeObject<Il2CppSystem.Collections.Generic.Dictionary<long, DynamicEventArgs>>(NativeMethodInfoPtr_get_CurrentArgsDict_Public_get_Dictionary_2_Int64_DynamicEventArgs_0); [Il2CppInterop.Common.Attributes.CallerCount(0)] [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0)] set => SetNativeObject(NativeMethodInfoPtr_set_CurrentArgsDict_Public_set_Void_Dictionary_2_Int64_DynamicEventArgs_0, value); }
 
-        public Il2CppSystem.Collections.Generic.Dictionary<int, long> EventIdToInstanceId { [Il2CppInterop.Common.Attributes.CallerCount(5)] [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 359, RefRangeEnd = 364, XrefRangeStart = 359, XrefRangeEnd = 364)] get => GetNativeObject<Il2CppSystem.Collections.Generic.Dictionary<int, long>>(NativeMethodInfoPtr_get_EventIdToInstanceId_Public_get_Dictionary_2_Int32_Int64_0); [Il2CppInterop.Common.Attributes.CallerCount(0)] [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0)] set => SetNativeObject(NativeMethodInfoPtr_set_EventIdToInstanceId_Public_set_Void_Dictionary_2_Int32_Int64_0, value); }
 
         /// <summary>
         /// Getter and setter reach the native private accessors, so changes here bypass any
@@ -46,13 +33,9 @@ namespace GameCore.HotUpdate.Battle.Logic
         public bool HasRunningCrisis { [Il2CppInterop.Common.Attributes.CallerCount(2)] [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 455487, RefRangeEnd = 455489, XrefRangeStart = 455486, XrefRangeEnd = 455487)] get => GetNativeValue<bool>(NativeMethodInfoPtr_get_HasRunningCrisis_Public_get_Boolean_0); }
  
 
-        public bool HasTriggeredFirstDayEvent { [Il2CppInterop.Common.Attributes.CallerCount(0)] get => GetNativeValue<bool>(NativeMethodInfoPtr_get_HasTriggeredFirstDayEvent_Private_get_Boolean_0); }
 
-        public Il2CppSystem.Collections.Generic.List<CrisisPointSave> SortedCrisisList { [Il2CppInterop.Common.Attributes.CallerCount(0)] get => GetNativeObject<Il2CppSystem.Collections.Generic.List<CrisisPointSave>>(NativeMethodInfoPtr_get_SortedCrisisList_Private_get_List_1_CrisisPointSave_0); [Il2CppInterop.Common.Attributes.CallerCount(1)] [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 54646, RefRangeEnd = 54647, XrefRangeStart = 54646, XrefRangeEnd = 54647)] set => SetNativeObject(NativeMethodInfoPtr_set_SortedCrisisList_Private_set_Void_List_1_CrisisPointSave_0, value); }
 
-        public int CrisisPointTipIndex { [Il2CppInterop.Common.Attributes.CallerCount(0)] get => GetNativeValue<int>(NativeMethodInfoPtr_get_CrisisPointTipIndex_Private_get_Int32_0); }
 
-        public int CurrentTriggeringCrisisId { [Il2CppInterop.Common.Attributes.CallerCount(0)] get => GetNativeValue<int>(NativeMethodInfoPtr_get_CurrentTriggeringCrisisId_Private_get_Int32_0); }
 
         /// <summary>
         /// Every native call on this manager goes through here: it resolves the native instance,

@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using UIFramework;
 using UnityEngine;
-using Cfg.View;
 using GameCore;
 using Object = UnityEngine.Object;
 using Random = System.Random;
@@ -24,7 +22,6 @@ namespace GameCore.HotUpdate.Battle.Logic
         /// </summary>
         private Queue<UIEventArgs> UIEventQueue { get; set; }  = new(); //表现层事件队列
 
-        private float UIIntervalAccumulator { get; set; } = 150f; //表现层间隔
 
         #region 扩展 据点信念度相关
 

@@ -4,30 +4,13 @@
 
 using System.Collections.Generic;
 using Cinemachine;
-using Config;
-using LvControlNameSpace;
-using UI;
-using GameCore.Display;
-using GameCore.Display.MapObjects;
-using GameCore.HotUpdate.Actions;
-using GameCore.HotUpdate.ActionScript;
 using GameCore.HotUpdate.Battle;
 using GameCore.HotUpdate.Battle.Logic;
-using GameCore.HotUpdate.Battle.Logic.Adventure;
-using GameCore.HotUpdate.Battle.Logic.Performance;
-using GameCore.HotUpdate.Battle.Logic.SLock;
-using GameCore.Memorybook;
-using GameCore.Resource;
-using GameCore.Resource.HotResMgr;
-using GameCore.Terminal;
 using Newtonsoft.Json;
 using R3;
-using TcpSocket;
 using UnityEngine;
 using EventCustomResourceManager = GameCore.HotUpdate.Actions.EventCustomResourceManager;
 using UISkinManager = LvControlNameSpace.UISkinManager;
-using GameCore.HotUpdate.Battle.Logic.DynamicEvent;
-using GameCore.HotUpdate.UI.EventView;
 using Il2CppSystem.Collections.Generic;
 
 
@@ -39,75 +22,27 @@ namespace GameCore.HotUpdate.Battle.Logic
     /// </summary>
     public partial class DynamicEventManager : BaseEntity
     {
-        /// <summary>
-        /// 标记常量：代表高亮哨兵值
-        /// </summary>
-        public static int HighlightSentinelKey { get; }
         
-        /// <summary>
-        /// 标记常量：代表播种罐进度哨兵槽
-        /// </summary>
-        public static int PlantPotProgressSentinel { get; }
         
-        /// <summary>
-        /// 标记常量：代表通用计数器进度哨兵槽
-        /// </summary>
-        public static int CounterProgressSentinel { get; }
         
-        /// <summary>
-        /// 标记常量：代表物品存量进度哨兵槽
-        /// </summary>
-        public static int StockpileItemCountProgressSentinel { get; }
         
-        /// <summary>
-        /// 标记常量：代表仓储容量进度哨兵槽
-        /// </summary>
-        public static int StockpileStorageProgressSentinel { get; }
 
-        /// <summary>
-        /// 标记常量：代表饱腹度进度哨兵槽
-        /// </summary>
-        public static int StockpileSatietyProgressSentinel { get; }
         
         /// <summary>
         /// 标记常量：代表温房-花当前值哨兵槽
         /// </summary>
         public static int GreenhouseFlowerCurSentinel { get; }
         
-        /// <summary>
-        /// 标记常量：代表温房-花目标值哨兵槽
-        /// </summary>
-        public static int GreenhouseFlowerGoalSentinel { get; }
         
         /// <summary>
         /// 标记常量：代表温房-果蔬当前值哨兵槽
         /// </summary>
         public static int GreenhouseVegFruitCurSentinel { get; }
         
-        /// <summary>
-        /// 标记常量：代表温房-果蔬目标值哨兵槽
-        /// </summary>
-        public static int GreenhouseVegFruitGoalSentinel { get; }
         
-        /// <summary>
-        /// 标记常量：代表温房-舒适度当前值哨兵槽
-        /// </summary>
-        public static int GreenhouseComfortCurSentinel { get; }
         
-        /// <summary>
-        /// 标记常量：代表温房-舒适度目标值哨兵槽
-        /// </summary>
-        public static int GreenhouseComfortGoalSentinel { get; }
         
-        /// <summary>
-        /// 标记常量：代表静默刷新的哨兵值
-        /// </summary>
-        public static int UpdateOnlySentinel { get; }
         
-        /// <summary>
-        /// 检查结束类事件ID集合
-        /// </summary>
-        public static Il2CppSystem.Collections.Generic.HashSet<int> DoorGuardianCheckEndEvents { get; set; } = new();
         
         /// <summary>
         /// Backing field for the lock flag. It is a plain public field with no property wrapper
@@ -129,15 +64,7 @@ namespace GameCore.HotUpdate.Battle.Logic
         /// </summary>
         public bool _IsGmAutoComplete_k__BackingField;
         
-        /// <summary>
-        /// GM 自动步骤延迟时间（秒）
-        /// </summary>
-        public static float GM_AUTO_STEP_DELAY { get; }
         
-        /// <summary>
-        /// GM 自动确认/完成定时器字典（EventInstance.Key -> 剩余等待时间）
-        /// </summary>
-        public Il2CppSystem.Collections.Generic.Dictionary<long, float> _gmAutoTimers;
         
         /// <summary>
         /// 动态事件配置字典：key=动态事件ID，value=动态事件配置数据
@@ -204,20 +131,12 @@ namespace GameCore.HotUpdate.Battle.Logic
         /// </summary>
         public float _UIIntervalAccumulator_k__BackingField { get; set; } = 0f;
         
-        /// <summary>
-        /// UI显示间隔时间
-        /// </summary>
-        public static float UIShowInterval { get; }
 
         /// <summary>
         /// 每次结算获得的信念点数量
         /// </summary>
         public int _SettlementBeliefPoint_k__BackingField { get; set; }
         
-        /// <summary>
-        /// 事件ID → 自动短信映射
-        /// </summary>
-        public Il2CppSystem.Collections.Generic.Dictionary<int, int> _eventAutoSmsMap { get; set; } = new();
 
 
     }

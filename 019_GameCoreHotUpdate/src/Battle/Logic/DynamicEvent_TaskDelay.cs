@@ -1,15 +1,5 @@
 using System;
-using Cfg.vist_things;
-using HotUpdate.Scripts.Config.ArchiveConfig;
 using GameCore.HotUpdate.Battle.Logic;
-using HotUpdate.Scripts.Archive;
-using HotUpdate.Scripts.Collector;
-using HotUpdate.Scripts.FSM;
-using HotUpdate.Scripts.Tool.Battle.EventTask;
-using HotUpdate.Scripts.Tool.Battle.Pass;
-using HotUpdate.Scripts.Tool.GameEvent;
-using HotUpdate.Scripts.Tool.ObjectPool;
-using HotUpdate.Scripts.UI.UIInGame.BattleResult;
 
 using static HotUpdate.Scripts.Tool.FunnyMonoBehaviour.MonoTool;
 using UObject = UnityEngine.Object;

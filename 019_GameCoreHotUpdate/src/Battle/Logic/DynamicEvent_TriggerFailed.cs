@@ -1,4 +1,3 @@
-using HotUpdate.Scripts.FSM;
 
 namespace GameCore.HotUpdate.Battle.Logic
 {

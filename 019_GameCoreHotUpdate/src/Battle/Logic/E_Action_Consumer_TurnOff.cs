@@ -1,5 +1,3 @@
-using GameCore.HotUpdate.Battle.Logic.BattleJsons;
-using GameCore.HotUpdate.Battle.Logic.Bt.Holder;
 
 namespace GameCore.HotUpdate.Battle.Logic
 {

@@ -1,7 +1,3 @@
-using cfg;
-using cfg.BaseEnum;
-using cfg.道具大全;
-using GameCore.HotUpdate.Declare;
 using Newtonsoft.Json;
 using UnityEngine;
 

@@ -1,10 +1,5 @@
 using System;
-using A2;
-using Script.Battle.Logic;
-using cfg.tag;
-using cfg.effect;
 using GameCore.HotUpdate.Battle.Logic;
-using cfg.org;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;

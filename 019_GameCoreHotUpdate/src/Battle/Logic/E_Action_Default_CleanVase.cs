@@ -1,7 +1,3 @@
-using BehaviourTree;
-using GameCore.HotUpdate.Bt;
-using GameCore.HotUpdate.FSM;
-using GameCore.HotUpdate.MemoryPack;
 using Il2CppInterop.Runtime.Attributes;
 using MemoryPack;
 

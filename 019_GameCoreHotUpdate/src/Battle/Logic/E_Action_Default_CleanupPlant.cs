@@ -1,8 +1,4 @@
 using System.Collections.Generic;
-using BehaviourTree;
-using GameCore.HotUpdate.Bt;
-using GameCore.HotUpdate.FSM;
-using GameCore.HotUpdate.MemoryPack;
 using Il2CppInterop.Runtime.Attributes;
 using MemoryPack;
 

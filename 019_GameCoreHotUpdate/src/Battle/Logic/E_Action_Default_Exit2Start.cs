@@ -1,4 +1,3 @@
-using HotUpdate.Scripts.Tool.GameEvent;
 using UnityEngine;
 
 namespace GameCore.HotUpdate.Battle.Logic

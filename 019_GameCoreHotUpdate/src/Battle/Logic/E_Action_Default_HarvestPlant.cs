@@ -1,6 +1,4 @@
 using UnityEngine;
-using cfg;
-using GameCore.HotUpdate.Config;
 namespace GameCore.HotUpdate.Battle.Logic
 {
     /// <summary>

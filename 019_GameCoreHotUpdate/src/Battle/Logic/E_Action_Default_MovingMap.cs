@@ -2,7 +2,6 @@ using System;
 using UnityEngine;
 using Il2CppInterop.Runtime;
 using Cysharp.Threading.Tasks;
-using GameCore.HotUpdate.Battle.View;
 using R3;
 using ObservableCollections;
 

@@ -1,6 +1,4 @@
 using Cysharp.Threading.Tasks;
-using GameCore.HotUpdate.Battle.BattleEffectManager;
-using GameCore.HotUpdate.Battle.Logic.Team;
 using UnityEngine;
 
 namespace GameCore.HotUpdate.Battle.Logic

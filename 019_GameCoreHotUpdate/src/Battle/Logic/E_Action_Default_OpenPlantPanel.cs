@@ -1,5 +1,3 @@
-using GameCore.HotUpdate.Battle.System;
-using HotUpdate.Scripts.Battle.BattleEffectHandlers;
 using Il2CppSystem;
 
 namespace GameCore.HotUpdate.Battle.Logic

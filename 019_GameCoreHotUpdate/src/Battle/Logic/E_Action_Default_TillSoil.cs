@@ -1,9 +1,5 @@
-using Config;
-using GameConfigs;
-using GameCore.Battle.Logic;
 using GameCore.HotUpdate.Battle;
 using GameCore.HotUpdate.Battle.Logic;
-using HotUpdate.Scripts.Battle.Logic;
 using Il2CppSystem.Collections.Generic;
 using UnityEngine;
 

@@ -1,4 +1,3 @@
-using GameCore.HotUpdate.BehaviorTree;
 
 namespace GameCore.HotUpdate.Battle.Logic
 {

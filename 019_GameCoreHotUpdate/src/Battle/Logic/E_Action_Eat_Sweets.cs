@@ -7,9 +7,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections;
 using Il2CppSystem.IO;
-using Il2CppSystem.Numerics;
 using Il2CppSystem.Reflection;
-using Il2CppSystem.Text.RegularExpressions;
 
 namespace GameCore.HotUpdate.Battle.Logic
 {

@@ -1,4 +1,3 @@
-using GameCore.Data;
 using UnityEngine;
 
 namespace GameCore.HotUpdate.Battle.Logic

@@ -1,5 +1,3 @@
-using Game.Core;
-using Game.Core.BlackBoard;
 using UnityEngine;
 
 namespace GameCore.HotUpdate.Battle.Logic

@@ -1,6 +1,3 @@
-using GameCore.HotUpdate.Battle.Buff.Base;
-using GameCore.HotUpdate.Battle.CoreLogic;
-using GameCore.HotUpdate.GAS.Attr;
 
 namespace GameCore.HotUpdate.Battle.Logic;
 

@@ -1,8 +1,5 @@
 using Cysharp.Threading.Tasks;
-using GameCore.HotUpdate.BehaviorTree;
-using Config;
 using UnityEngine;
-using UnityEngine.Serialization;
 
 namespace GameCore.HotUpdate.Battle.Logic
 {

@@ -1,4 +1,3 @@
-using GameCore.HotUpdate.View;
 
 namespace GameCore.HotUpdate.Battle.Logic;
 

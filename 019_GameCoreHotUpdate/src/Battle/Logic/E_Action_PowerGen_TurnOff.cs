@@ -1,6 +1,3 @@
-using ET.Ability;
-using GameCore.Battle;
-using cfg.bt;
 using static GameCore.Mgr.ilruntime.ILRComponent;
 
 namespace GameCore.HotUpdate.Battle.Logic

@@ -1,9 +1,5 @@
 using System;
 using Cysharp.Threading.Tasks;
-using GameCore.HotUpdate.Battle.Logic.SDNode;
-using GameCore.HotUpdate.Battle.Logic.SDNode.RangeGatherNode;
-using GameCore.HotUpdate.Battle.Logic.SDNode.ResourceProductionNode;
-using GameCore.HotUpdate.Battle.Logic.SDNode.ValueNode;
 using R3;
 using Random = UnityEngine.Random;
 

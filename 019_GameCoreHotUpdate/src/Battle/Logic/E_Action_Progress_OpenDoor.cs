@@ -1,11 +1,3 @@
-using Cfg;
-using Cfg.Battle;
-using Framework;
-using GameCore.HotUpdate.Audio.Logic;
-using GameCore.HotUpdate.Core;
-using GameCore.HotUpdate.Core.Logic;
-using GameCore.HotUpdate.Data;
-using GameCore.HotUpdate.Table;
 using MemoryPack;
 using UnityEngine;
 

@@ -1,7 +1,4 @@
 using System;
-using GameCore.Buff;
-using GameCore.GamePlay;
-using GameCore.GamePlay.Trigger;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;

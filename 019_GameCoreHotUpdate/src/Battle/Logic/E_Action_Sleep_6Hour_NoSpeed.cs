@@ -1,9 +1,4 @@
-using GameCore.HotUpdate.Battle.Controller;
 using GameCore.HotUpdate.Battle.Logic;
-using GameCore.HotUpdate.Proto.BTMsg;
-using LogicProto;
-using Sirenix.OdinInspector;
-using Sirenix.Serialization;
 using UnityEngine;
 
 namespace GameCore.HotUpdate.Battle.Logic

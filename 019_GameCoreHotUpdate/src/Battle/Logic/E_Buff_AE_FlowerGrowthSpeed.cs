@@ -1,9 +1,4 @@
 using Cinemachine;
-using cfg.skill;
-using cfg.PerformanceExamination;
-using GameCore.HotUpdate.Battle.AssetsReference;
-using GameCore.HotUpdate.Battle.GamePlayLogic;
-using GameCore.HotUpdate.Battle.View;
 using MemoryPack;
 using UnityEngine;
 

@@ -1,5 +1,4 @@
 using Cysharp.Threading.Tasks;
-using GFrameWork;
 namespace GameCore.HotUpdate.Battle.Logic
 {
     public class E_Buff_AE_GeneratorFuelSaving : BaseBtEffectHandMadeConfig

@@ -1,6 +1,3 @@
-using GameConfigs;
-using GameCore.HotUpdate.Battle.Logic.Data;
-using Sirenix.OdinInspector;
 
 namespace GameCore.HotUpdate.Battle.Logic
 {

@@ -1,4 +1,3 @@
-using YooAssetBundles;
 
 namespace GameCore.HotUpdate.Battle.Logic;
 

@@ -3,7 +3,6 @@ using MemoryPack;
 
 using UnityEngine;
 
-using GameCore.Manager;
 
 namespace GameCore.HotUpdate.Battle.Logic
 {

@@ -1,8 +1,3 @@
-using HotUpdate.Scripts.Common;
-using HotUpdate.Scripts.Config.ArrayConfig;
-using HotUpdate.Scripts.RedTideGame.Battle.Logic.Certificates;
-using HotUpdate.Scripts.Socket;
-using HotUpdate.Scripts.Tool.ReferencePool;
 using UnityEngine;
 
 namespace GameCore.HotUpdate.Battle.Logic

@@ -1,6 +1,5 @@
 using Cysharp.Threading.Tasks;
 using System.Collections.Generic;
-using GamePlay.Battle.Effect;
 
 namespace GameCore.HotUpdate.Battle.Logic
 {

@@ -1,4 +1,3 @@
-using GamePlay.Battle.Effect;
 
 namespace GameCore.HotUpdate.Battle.Logic
 {

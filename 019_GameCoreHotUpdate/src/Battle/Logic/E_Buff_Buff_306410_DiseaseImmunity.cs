@@ -1,11 +1,5 @@
 using Cysharp.Threading.Tasks;
-using GameCore.HotUpdate.Battle.Logic.BulletModules;
-using GameCore.HotUpdate.Battle.Logic.BulletModules.View;
-using GameCore.HotUpdate.Battle.View.Base.Bullet;
-using GameKit.Dependencies.Utilities;
-using GameKit.Dependencies.Utilities.Extension;
 using UnityEngine;
-using VContainer;
 
 namespace GameCore.HotUpdate.Battle.Logic
 {

@@ -1,7 +1,4 @@
 using System;
-using GameBase.LibClass;
-using GameConfigs;
-using GameConfigs.ET;
 using GameCore;
 using GameCore.HotUpdate.Battle.Logic;
 using GameCore.HotUpdate;

@@ -1,4 +1,3 @@
-using GameCore.HotUpdate.Battle.Sc.AI;
 
 namespace GameCore.HotUpdate.Battle.Logic
 {

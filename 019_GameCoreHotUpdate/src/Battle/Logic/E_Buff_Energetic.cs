@@ -1,4 +1,3 @@
-using GameProto;
 using UnityEngine;
 
 namespace GameCore.HotUpdate.Battle.Logic

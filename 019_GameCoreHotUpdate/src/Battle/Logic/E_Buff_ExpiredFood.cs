@@ -1,5 +1,3 @@
-using ZenteRio.Config;
-using Ext;
 
 namespace GameCore.HotUpdate.Battle.Logic
 {

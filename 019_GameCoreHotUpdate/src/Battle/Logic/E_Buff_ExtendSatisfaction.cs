@@ -1,4 +1,3 @@
-using GameCore.HotUpdate.Collect;
 
 namespace GameCore.HotUpdate.Battle.Logic
 {

@@ -1,4 +1,3 @@
-using GameCore.HotUpdate.Collect;
 using MemoryPack;
 using UnityEngine;
 

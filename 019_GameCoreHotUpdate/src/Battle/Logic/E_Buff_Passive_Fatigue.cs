@@ -1,8 +1,3 @@
-using FixMath.NET;
-using GameCore.Battle;
-using GameCore.Battle.Logic;
-using GameCore.BehaviorTree;
-using SkillConfigData;
 using UnityEngine;
 
 namespace GameCore.HotUpdate.Battle.Logic

@@ -1,4 +1,3 @@
-using ET.Ability;
 using UnityEngine;
 
 namespace GameCore.HotUpdate.Battle.Logic

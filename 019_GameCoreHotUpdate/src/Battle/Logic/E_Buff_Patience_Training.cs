@@ -1,9 +1,6 @@
 using System;
 using System.Diagnostics.Tracing;
-using cfg;
-using cfg.battle;
 using Cysharp.Threading.Tasks;
-using Sproto;
 using Action = System.Action;
 using Random = UnityEngine.Random;
 using static GameCore.HotUpdate.Battle.Logic.U_Btree_Attribute;

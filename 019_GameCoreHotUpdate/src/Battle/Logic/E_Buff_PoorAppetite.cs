@@ -3,8 +3,6 @@ using Il2CppSystem;
 using Il2CppSystem.Collections;
 using Il2CppSystem.Collections.Generic;
 using GameCore;
-using GameCore.Learning;
-using GameCore.MapInterface;
 using Object = UnityEngine.Object;
 using UnityEngine;
 using Action = Il2CppSystem.Action;

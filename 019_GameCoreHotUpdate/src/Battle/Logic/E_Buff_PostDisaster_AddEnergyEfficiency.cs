@@ -4,8 +4,6 @@ using Object = UnityEngine.Object;
 using Il2CppSystem;
 using Il2CppSystem.Collections.Generic;
 using GameCore;
-using GameCore.Learning;
-using GameCore.MapInterface;
 using Action = System.Action;
 
 namespace GameCore.HotUpdate.Battle.Logic

@@ -1,5 +1,3 @@
-using GameCore.HotUpdate.Battle.Config;
-using GameCore.HotUpdate.Battle.Data;
 
 namespace GameCore.HotUpdate.Battle.Logic
 {

@@ -1,4 +1,3 @@
-using GameCore.Battle.Logic;
 
 namespace GameCore.HotUpdate.Battle.Logic;
 

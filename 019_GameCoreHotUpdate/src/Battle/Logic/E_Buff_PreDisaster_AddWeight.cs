@@ -1,8 +1,6 @@
 using UnityEngine;
 using Cysharp.Threading.Tasks;
 using System.Numerics;
-using AYellowpaper.SerializedCollections;
-using NaughtyAttributes;
 using GameCore.HotUpdate.Battle.Logic;
 
 namespace GameCore.HotUpdate.Battle.Logic

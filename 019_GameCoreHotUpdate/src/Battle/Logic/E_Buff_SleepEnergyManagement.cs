@@ -1,5 +1,3 @@
-using GameCore.HotUpdate.Battle.Logic.HandMadeConfig;
-using TableConfig;
 
 namespace GameCore.HotUpdate.Battle.Logic
 {

@@ -1,6 +1,4 @@
-using HotUpdate.Scripts.Tool.ReferencePoolTool;
 using UnityEngine;
-using UnityEngine.Serialization;
 
 namespace GameCore.HotUpdate.Battle.Logic
 {

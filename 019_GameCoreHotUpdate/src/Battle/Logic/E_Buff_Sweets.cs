@@ -1,4 +1,3 @@
-using cfg;
 using GameCore;
 using GameCore.HotUpdate.Battle.Logic;
 

@@ -1,6 +1,4 @@
 using System;
-using Config;
-using NetWork;
 
 using UnityEngine;
 

@@ -1,13 +1,5 @@
 using System;
-using AL.EasingFunction;
 using Cysharp.Threading.Tasks;
-using FMODUnity;
-using GameCore.AssetHelperRuntime;
-using GameCore.Definition.Option;
-using GameCore.Definition.Skin;
-using GameCore.Feature.Level.Business;
-using GameCore.Performance;
-using GameCore.UGUIHelper;
 using R3;
 using UnityEngine;
 using UnityEngine.UI;

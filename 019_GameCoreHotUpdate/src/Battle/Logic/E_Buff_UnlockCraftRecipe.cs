@@ -1,8 +1,5 @@
 #pragma warning disable 1573
 using Cysharp.Threading.Tasks;
-using GameCore.Core.Event;
-using GameCore.Core.Event.Events;
-using GameCore.UGUIHelper;
 using R3;
 using UnityEngine;
 using UnityEngine.UI;

@@ -1,8 +1,3 @@
-using GameCore.Core.Achievement.Event;
-using GameCore.Core.Event;
-using GameCore.Core.Event.Events;
-using GameCore.Feature.Level.Business;
-using GameCore.UGUIHelper;
 using UnityEngine;
 using UnityEngine.UI;
 

@@ -2,10 +2,7 @@ using System.Collections.Generic;
 using UnityEngine;
 using GameCore.HotUpdate;
 using GameCore.HotUpdate.Battle.Logic;
-using GameCore.BattleService.AI;
-using GameCore.BattleService.Config;
 using Cysharp.Threading.Tasks;
-using GameCore.HotUpdate.View;
 
 namespace GameCore.HotUpdate.Battle.Logic
 {

@@ -1,6 +1,4 @@
 using System.Runtime.CompilerServices;
-using Common.Logger;
-using GameCore.HotUpdate.Battle.Data;
 using MemoryPack;
 
 namespace GameCore.HotUpdate.Battle.Logic

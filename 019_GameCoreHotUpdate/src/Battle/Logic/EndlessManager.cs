@@ -1,11 +1,5 @@
 using System;
 using System.Collections.Generic;
-using GameCore.Common;
-using GameCore.HotUpdate.Common;
-using GameCore.HotUpdate.Config;
-using GameCore.HotUpdate.Data;
-using GameCore.HotUpdate.Network;
-using GameCore.HotUpdate.Survivors;
 using Config_EndlessConfig = GameCore.HotUpdate.Config.Config_EndlessConfig;
 using Config_EndlessTier = GameCore.HotUpdate.Config.Config_EndlessTier;
 using UnityEngine;

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Cinemachine;
-using GameCore.HotUpdate.Battle.Data;
-using GameCore.HotUpdate.Battle.UI;
 using UnityEngine;
 
 namespace GameCore.HotUpdate.Battle.Logic

@@ -1,28 +1,8 @@
 using Newtonsoft.Json;
-using GameCore.Cfg;
-using GameCore.GameConfig;
-using GameCore.UtilityAlgorithm;
 using UnityEngine.Events;
-using Core;
-using Core.Event;
-using HotUpdate.Scripts.Game.Core;
-using HotUpdate.Scripts.Game.Logs;
-using HotUpdate.Scripts.Game.Network;
-using GameCore.HotUpdate.Battle.Logic.Core;
-using HotUpdate.Scripts.Game.Logic;
-using Game.Core.Fsm;
-using Core.GameEventSystem;
 using Cysharp.Threading.Tasks;
-using GameCore.HotUpdate.Battle.Logic.Entity;
-using Game.Logic.Fsm;
-using Core.GameTask;
 using UnityEngine;
-using Game.Logic.Skill;
-using Core.ProdScene;
 using GameCore;
-using Game.Logic.BattleFlow;
-using Core.UI;
-using Battle.Subsystem.Minimap.Shared;
 
 namespace GameCore.HotUpdate.Battle.Logic
 {

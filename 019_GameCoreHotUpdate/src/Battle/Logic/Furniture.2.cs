@@ -1,12 +1,6 @@
 using System.Numerics;
-using Config;
 using Il2CppInterop.Runtime;
-using GameCore.HotUpdate.Battle2.Logic;
-using GameCore.HotUpdate.Battle2.Net;
-using GameCore.HotUpdate.Battle2.Player;
-using GameCore.HotUpdate.Cat.Message;
 using Newtonsoft.Json.Linq;
-using Server.net.cs.net_data_tool;
 
 namespace GameCore.HotUpdate.Battle.Logic {
     public partial class Furniture : BaseAgent {

@@ -1,10 +1,6 @@
 using System;
 using Newtonsoft.Json;
 using UnityEngine;
-using GameCore.Battle;
-using GameCore.Battle.Logic;
-using GameCore.HotUpdate.UI.Logic.Windows;
-using GameCore.HotUpdate.UI.Logic.Core;
 using Il2CppInterop.Common;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;

@@ -1,9 +1,7 @@
 #pragma warning disable CS0105
-using GameCore.Configs;
 using GameCore.HotUpdate;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.XrefScans;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using FlyProtocol;
-using GameCore.HotUpdate.Services.Save;
 using MemoryPack;
 using UnityEngine;
 

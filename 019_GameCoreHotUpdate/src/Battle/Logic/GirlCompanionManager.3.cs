@@ -1,20 +1,6 @@
-using Config;
 using Cysharp.Threading.Tasks;
-using GameCore.HotUpdate.Battle.Animation;
-using GameCore.HotUpdate.Battle.Animation.BattleClip;
-using GameCore.HotUpdate.Battle.Animation.Controller;
-using GameCore.HotUpdate.Battle.Logic.Component;
-using GameCore.HotUpdate.Battle.Logic.Component.AI;
-using GameCore.HotUpdate.Battle.Logic.Component.Effect;
-using GameCore.HotUpdate.Battle.Logic.Component.Move;
-using GameCore.HotUpdate.Battle.Logic.Component.State;
-using GameCore.HotUpdate.Battle.Logic.Component.State.StateActions;
-using GameCore.HotUpdate.Battle.Service;
 using GameCore.HotUpdate;
-using GameCore.HotUpdate.Base.Component;
-using GameCore.HotUpdate.Base.Struct;
 using Newtonsoft.Json;
-using Proto.Common;
 using MemoryPack;
 using UnityEngine;
 

@@ -1,14 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using GameCore.HotUpdate.Battle.ConfigData;
-using GameCore.HotUpdate.Battle.DataSave;
-using GameCore.HotUpdate.Battle.MemoryCard;
-using GameCore.HotUpdate.Battle.Net.SaveLoad;
-using GameCore.HotUpdate.Battle.Utils;
 using GameCore.HotUpdate.Battle.Logic;
-using GameCore.HotUpdate.Battle.Logic.ClueSystem;
-using GameCore.Start;
 using UnityEngine;
 
 namespace GameCore.HotUpdate.Battle.Logic
@@ -17,66 +10,20 @@ namespace GameCore.HotUpdate.Battle.Logic
     {
         private bool IsLocked { get; set; }
 
-        public const string TAG_COMPANION_MAN_DEAD = "companion_man_dead";
-        public const string TAG_COMPANION_RESCUE_COMPLETE = "companion_rescue_complete";
-        public const string TAG_COMPANION_ENDING_COZY = "companion_ending_cozy";
-        public const string TAG_COMPANION_KNOT_SETTLED = "companion_knot_settled";
-        public const string TAG_COMPANION_PREDISASTER_MEET = "companion_predisaster_meet";
-        public const string AFFINITY_FLAG_PREDISASTER = "companion_affinity_predisaster";
-        public const string COMPANION_AFFINITY_LV1 = "companion_affinity_lv1";
-        public const string COMPANION_AFFINITY_LV2 = "companion_affinity_lv2";
-        public const string COMPANION_AFFINITY_LV3 = "companion_affinity_lv3";
 
-        public const int COMPANION_PLAYER_SELECT_ID = 35109;
-        public const int COMPANION_RESCUE_ID_MIN = 1001;
 
-        private int progress;
-        private int affinity;
 
-        private List<int> todayCategories = new List<int>();
 
-        private List<int> milestoneDone = new List<int>();
 
-        private List<int> affinityOnceFlags = new List<int>();
 
-        private int lastRollDay = -1;
-        private int lastProactiveGiftDay = -1;
-        private int lastCompanionSmsDay = -1;
-        private int lastReturnSmsStamp = -1;
 
-        private bool affinitySeeded;
 
-        private int pendingDeathEventId = -1;
-        private int rescueTriggerDay = -1;
 
-        private int activeRescueId;
 
-        private int activeCrisisIndex = -1;
-        private int crisisRequiredCategory = 0;
-        private List<int> firedCrisisIdxList = new List<int>();
-        private int crisisDeadlineDay = -1;
-        private int lastCrisisDay = -1;
-        private int neglectAnchorSeconds = -1;
 
-        public string TAG_COMPANION_CRISIS_RESOLVED_FMT = "companion_crisis_resolved_{0}";
-        public string TAG_COMPANION_CRISIS_EXPIRED_FMT = "companion_crisis_expired_{0}";
-        public string TAG_COMPANION_WALL_TRIGGERED = "companion_wall_triggered";
 
-        private int survivalTier = TIER_UI_DYING;
-        private int tierAnchorSeconds = -1;
-        private bool wishPendingReveal;
-        private int wishIndex = -1;
-        private int struggleState = 0;
-        private int struggleDeadlineSeconds = -1;
-        private int struggleCount = 0;
-        private int lastSendDay = -1;
-        private int consecutiveSendDays = 0;
 
-        public const int TIER_UI_DYING = 1;
 
-        private string TAG_COMPANION_STRUGGLE_RESCUE = "companion_struggle_rescue";
-        private string TAG_COMPANION_STRUGGLE_REFUSE = "companion_struggle_refuse";
-        private string TAG_COMPANION_STRUGGLE_SAVED = "companion_struggle_saved";
 
         /// <summary>
         /// Each value is written under its own key, and LoadGame reads the same keys back. Lists

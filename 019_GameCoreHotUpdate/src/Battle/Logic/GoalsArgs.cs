@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
-using GameCore.HotUpdate.Battle.Data;
 using UnityEngine;
 
 namespace GameCore.HotUpdate.Battle.Logic {

@@ -1,9 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using GameCore.HotUpdate.Battle.Action;
-using GameCore.HotUpdate.Battle.Logic.GuideListeners;
-using GameCore.HotUpdate.Battle.Logic.UI.Guide;
-using HotUpdate.Game;
 using UnityEngine;
 
 namespace GameCore.HotUpdate.Battle.Logic;

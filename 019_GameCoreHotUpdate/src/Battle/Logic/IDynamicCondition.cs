@@ -1,4 +1,3 @@
-using GameCore.HotUpdate.Scripts.Config;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;

@@ -1,8 +1,4 @@
 using Cysharp.Threading.Tasks;
-using GameCore.Battle.GamePlay;
-using GameCore.Battle.GamePlay.Logic;
-using GameCore.Battle.GamePlay.Render;
-using GameCore.Battle.LockStep;
 
 namespace GameCore.HotUpdate.Battle.Logic
 {

@@ -1,21 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
-using xc;
-using xc.Protocol;
-using xc.Protocol.Config;
-using xc.Protocol.NotCS;
-using xc.Protocol.CSMessage;
-using xc.Battle.Logic;
-using xc.Battle.Common;
-using cfg;
 using ConditionConfig = cfg.Battle.Condition;
-using HotUpdate.Scripts.Config.Quest;
-using HotUpdate.Scripts.Tool.Localization;
 using UnityEngine;
-using GameCore.HotUpdate.UI.Battle;
-using GameCore.HotUpdate.Battle.Logic.Display.EventDriven;
-using HotUpdate.Scripts.Battle.HotUpdate.Battle.Logic.Handler.Sys;
 
 namespace GameCore.HotUpdate.Battle.Logic
 {

@@ -1,23 +1,11 @@
 using MemoryPack;
 using System.Collections.Generic;
 using Cinemachine;
-using FMOD.Studio;
-using GameCore.HotUpdate.Battle.Constant.Enum;
-using GameCore.HotUpdate.Battle.Constant.Enum.Buff;
-using GameCore.HotUpdate.Battle.GameLogic;
-using GameCore.HotUpdate.Battle.Logic.Action;
-using GameCore.HotUpdate.Battle.Logic.Buff;
-using GameCore.HotUpdate.Battle.ResourcesMgr;
-using GameCore.HotUpdate.Battle.SaveLoad;
-using GameCore.HotUpdate.Redux;
 using Il2CppInterop.Runtime.Attributes;
-using Map;
 using ObservableCollections;
 using R3;
 using UnityEngine;
-using UnityEngine.Serialization;
 using Cysharp.Threading.Tasks;
-using Cysharp.Threading.Tasks.Linq;
 
 namespace GameCore.HotUpdate.Battle.Logic
 {
@@ -32,7 +20,6 @@ namespace GameCore.HotUpdate.Battle.Logic
         /// Items grouped by owner id, then by item id.
         /// </summary>
         public Dictionary<long, Dictionary<long, ItemData>> OwnerCache { get; private set; } = new Dictionary<long, Dictionary<long, ItemData>>();
-        public Dictionary<int, int> ItemDailyUsageDict { get; private set; } = new Dictionary<int, int>();
 
         /// <summary>
         /// Each (owner, item) pair is warned about at most once, because a HashSet ignores
@@ -53,19 +40,11 @@ namespace GameCore.HotUpdate.Battle.Logic
         private static readonly float BrewFreezeTimeScale;
         private static readonly float ColdStorageSealedTimeScale;
 
-        private long lastOverWeightItemId = 0;
-        private long lastOverWeightOwnerId = 0;
 
         private static readonly string READ_BOOK_EFFECT_NAME;
 
-        private bool _doorBoxEmptyCheckPending;
 
-        /// <summary>
-        /// The flags below hold state only while a load repair is in progress.
-        /// </summary>
-        private bool _isLoadRepairing;
         private bool _loadRepairOutOfBounds;
         private bool _loadRepairNoSpace;
-        private long _loadRepairByOwner;
     }
 }

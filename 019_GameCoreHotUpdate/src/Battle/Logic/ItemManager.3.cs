@@ -1,15 +1,10 @@
-using GameCore.HotUpdate.Battle.Model.LocalData;
-using GameCore.HotUpdate.Battle.Model.ServerData;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppSystem.Text;
 using ObservableCollections;
 using R3;
-using RenderDto;
 using System;
-using UJST;
 using UnityEngine;
-using UnityEngine.Pool;
 using static GameCore.HotUpdate.Battle.Logic.Schedule.ScheduleActionFactory;
 using Color = UnityEngine.Color;
 
@@ -17,22 +12,6 @@ namespace GameCore.HotUpdate.Battle.Logic
 {
     public partial class ItemManager : BaseEntity
     {
-        public static string TAG_GOT_HANDHELD_CONSOLE;
-        public static readonly float MinValidTimeScale;
-        public static readonly int InvalidTimeScaleReportLimit;
-        /// <summary>
-        /// Uses an Il2Cpp HashSet, so each value is recorded at most once.
-        /// </summary>
-        public Il2CppSystem.Collections.Generic.HashSet<int> invalidTimeScaleReported = new Il2CppSystem.Collections.Generic.HashSet<int>();
-        public static readonly float BrewFreezeTimeScale;
-        public static readonly float ColdStorageSealedTimeScale;
-        public int lastOverWeightItemId = 0;
-        public long lastOverWeightOwnerId = 0L;
-        public static string READ_BOOK_EFFECT_NAME;
-        public bool _doorBoxEmptyCheckPending = false;
-        public bool _isLoadRepairing = false;
-        public int _loadRepairOutOfBounds = 0;
-        public int _loadRepairNoSpace = 0;
         /// <summary>
         /// Keyed by owner id, one sample per owner whose saved bag needed repair during load.
         /// </summary>

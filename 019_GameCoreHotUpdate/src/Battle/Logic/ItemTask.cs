@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using cfg;
 using Il2CppSystem.Runtime.InteropServices;
 
 namespace GameCore.HotUpdate.Battle.Logic

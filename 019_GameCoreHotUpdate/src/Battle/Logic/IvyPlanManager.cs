@@ -6,9 +6,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
-using NodeCanvas.Framework;
-using ParadoxNotion;
-using ParadoxNotion.Serialization;
 using UnityEngine;
 
 namespace GameCore.HotUpdate.Battle.Logic;

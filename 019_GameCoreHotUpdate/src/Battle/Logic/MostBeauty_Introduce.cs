@@ -1,13 +1,7 @@
 using GameCore;
-using GameCore.FriendlyCodeName;
 using GameCore.HotUpdate;
 using GameCore.HotUpdate.Battle;
-using GameCore.HotUpdate.Battle.AE;
-using GameCore.HotUpdate.Battle.Cmd;
 using GameCore.HotUpdate.Battle.Logic;
-using GameCore.HotUpdate.Battle.View;
-using GameCore.HotUpdate.MainPanelUI;
-using GameCore.HotUpdate.Res;
 using MemoryPack;
 
 namespace GameCore.HotUpdate.Battle.Logic

@@ -1,12 +1,7 @@
 using System;
-using GameCore.Systems.Market;
-using GameCore.Systems.Playboy;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using UnityEngine;
-using FMOD;
-using FMODUnity;
-using cfg;
 
 namespace GameCore.HotUpdate.Battle.Logic
 {

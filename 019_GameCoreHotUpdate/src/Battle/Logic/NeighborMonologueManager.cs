@@ -1,7 +1,5 @@
 using System;
-using GameCore.Battle.Hot.Logic.MonoBehaviour;
 using GameCore.HotUpdate.Battle.Logic;
-using Il2Cpp;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;

@@ -1,12 +1,5 @@
 using System;
 using System.Collections.Generic;
-using GameCore.Config;
-using GameCore.Controller;
-using GameCore.GameData;
-using GameCore.Manager;
-using GameCore.SaveGame;
-using GameCore.SpecialOrder;
-using GameCore.Tutorial;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 

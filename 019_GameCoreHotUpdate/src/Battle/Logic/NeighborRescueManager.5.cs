@@ -1,8 +1,3 @@
-using Config;
-using GameCore.HotUpdate.Battle.Logic.NeighborRescue;
-using Gameplay.Battle;
-using UI;
-using UI.Map;
 using UnityEngine;
 using UnityEngine.AI;
 

@@ -1,34 +1,12 @@
 using System.Collections.Generic;
 using MemoryPack;
 using Cinemachine;
-using FMODUnity;
 using Il2CppInterop.Runtime.Injection;
-using ItemConfig;
-using ItemConfig_SpecialItem;
 using Newtonsoft.Json;
 using Sentry;
 using UnityEngine;
-using GameCore.HotUpdate.Battle.Core;
-using GameCore.HotUpdate.Battle.Enums;
-using GameCore.HotUpdate.Battle.Interfaces;
-using GameCore.HotUpdate.Battle.LevelObjects;
-using GameCore.HotUpdate.Battle.LevelObject.LevelTypes;
-using GameCore.HotUpdate.Battle.Networks.Events;
-using GameCore.HotUpdate.Battle.UI;
-using GameCore.HotUpdate.Battle.Utils;
 using GameCore.HotUpdate;
-using GameCore.HotUpdate.NPC;
-using GameCore.HotUpdate.NPC.Events.Data;
-using GameCore.HotUpdate.UI;
-using GameCore.HotUpdate.UI.Common;
-using GameCore.HotUpdate.UI.Common.Settlement;
-using UI.HomeTown;
-using GameData;
-using GameData.J_Config;
-using GameData.Network;
-using Vuplex.WebView;
 using MyDebug = GameCore.HotUpdate.MyDebug;
-using GameCore.HotUpdate.Battle.Logic.Npc;
 
 
 namespace GameCore.HotUpdate.Battle.Logic

@@ -1,7 +1,6 @@
 using Cysharp.Threading.Tasks;
 using System.Collections.Generic;
 using System.Linq;
-using GameCore.HotUpdate.Manager.ConfigManager;
 
 namespace GameCore.HotUpdate.Battle.Logic
 {

@@ -1,19 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.CompilerServices;
-using GameCore.HotUpdate.Ai.Gm;
-using GameCore.HotUpdate.Battle.Ai.Gm;
-using GameCore.HotUpdate.Battle.Data;
-using GameCore.HotUpdate.Battle.MsgEvents;
-using GameCore.HotUpdate.Data;
-using GameCore.HotUpdate.Platform;
-using GameCore.HotUpdate.UI.Battle;
-using GameCore.HotUpdate.UI.Common;
-using GameCore.HotUpdate.UI.Save;
-using GameCore.HotUpdate.UI.Web.Data;
-using GameCore.HotUpdate.Utils;
-using HotUpdate.Scripts.Tool.SimpleTools;
-using HotUpdateTest;
 using UnityEngine;
 
 namespace GameCore.HotUpdate.Battle.Logic;

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Cysharp.Threading.Tasks;
 using GameCore.HotUpdate.Battle.Logic;
-using GameCore.HotUpdate.Core.CommonSystem;
 using UnityEngine;
 
 namespace GameCore.HotUpdate.Battle.Logic

@@ -3,7 +3,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.IO;
 using Cysharp.Threading.Tasks;
 using GameCore.HotUpdate;
-using GameCore.HotUpdate.Framework;
 using UnityEngine;
 using Newtonsoft.Json.Linq;
 using File = System.IO.File;
@@ -14,7 +13,6 @@ using Quaternion = UnityEngine.Quaternion;
 using Vector2 = UnityEngine.Vector2;
 using Vector3 = UnityEngine.Vector3;
 using FMODX = FMODUnity;
-using GameCore.HotUpdate.Core.CommonSystem;
 using Newtonsoft.Json;
 
 namespace GameCore.HotUpdate.Battle.Logic

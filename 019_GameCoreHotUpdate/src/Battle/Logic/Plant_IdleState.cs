@@ -1,6 +1,3 @@
-using GameCore.HotUpdate.Battle.View;
-using GameCore.HotUpdate.Character;
-using PotatoEngine.Fsm;
 using UnityEngine;
 
 namespace GameCore.HotUpdate.Battle.Logic

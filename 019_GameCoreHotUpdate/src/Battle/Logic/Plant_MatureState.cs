@@ -1,6 +1,4 @@
-using GameCore.Character;
 using GameCore.HotUpdate;
-using PotatoEngine.Fsm;
 
 namespace GameCore.HotUpdate.Battle.Logic
 {

@@ -1,5 +1,3 @@
-using GameCore.HotUpdate.Battle.View;
-using PotatoEngine.Fsm;
 using UnityEngine;
 
 namespace GameCore.HotUpdate.Battle.Logic

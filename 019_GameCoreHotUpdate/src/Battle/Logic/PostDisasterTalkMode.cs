@@ -1,5 +1,4 @@
 using System;
-using GameCore.HotUpdate.Narrative.Runtime;
 
 namespace GameCore.HotUpdate.Battle.Logic
 {

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using GameCore.HotUpdate.Battle.Config;
 using UnityEngine;
 
 namespace GameCore.HotUpdate.Battle.Logic

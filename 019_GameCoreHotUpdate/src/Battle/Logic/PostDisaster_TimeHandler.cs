@@ -2,7 +2,6 @@ using UnityEngine;
 using System.Collections.Generic;
 using GameCore;
 using System.Linq;
-using GameCore.HotUpdate.UI;
 using System;
 
 namespace GameCore.HotUpdate.Battle.Logic

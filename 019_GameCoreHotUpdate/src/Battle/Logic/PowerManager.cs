@@ -1,14 +1,8 @@
 using System;
 using System.Globalization;
 using Il2CppInterop.Runtime;
-using GameCore.Data;
 using GameCore.HotUpdate;
 using GameCore.HotUpdate.Battle;
-using GameCore.HotUpdate.Battle.System.Talent;
-using GameCore.Managers;
-using GameCore.Systems;
-using GameCore.Data.Save;
-using MapGameSave;
 using Il2CppSystem.Collections.Generic;
 using UnityEngine;
 using Object = UnityEngine.Object;

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using GameCore.Configs;
 using Il2CppInterop.Runtime;
 
 namespace GameCore.HotUpdate.Battle.Logic

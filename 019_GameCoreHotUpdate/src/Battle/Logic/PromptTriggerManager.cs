@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using GameCore.HotUpdate;
-using GameCore.HotUpdate.Data;
 using Debug = UnityEngine.Debug;
 
 namespace GameCore.HotUpdate.Battle.Logic

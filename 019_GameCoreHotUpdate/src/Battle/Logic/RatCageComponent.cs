@@ -4,8 +4,6 @@ using UnityEngine.AI;
 using System.Collections.Generic;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime;
-using DG.Tweening;
-using DG.Tweening.Core;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using UnityEngine.Timeline;

@@ -3,21 +3,11 @@ using System.Collections.Generic;
 using System.Linq;
 
 using Sentry;
-using AOT;
-using FMODPlus.Core;
-using GameCore.HotUpdate.Api;
-using GameCore.HotUpdate.Battle.GameSystem;
-using GameCore.HotUpdate.Model;
-using HotUpdate.Scripts.Battle.Common;
-using HotUpdate.Scripts.Battle.Event;
-using HotUpdate.Scripts.Data;
-using HotUpdate.Scripts.GameData.Config;
 using GameSettingManager = GameCore.HotUpdate.Battle.Logic.GameSettingManager;
 using UnityEngine;
 using UnityEngine.AI;
 using Il2CppSystem.Collections.Generic;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using GameCore.HotUpdate.Battle.View;
 
 namespace GameCore.HotUpdate.Battle.Logic
 {

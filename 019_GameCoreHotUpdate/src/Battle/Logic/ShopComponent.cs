@@ -1,12 +1,5 @@
 #region
 
-using GameCore.EventBus;
-using GameCore.HotUpdate.Battle.Config;
-using GameCore.HotUpdate.Config;
-using GameCore.EventBus.Events;
-using GameCore.HotUpdate.Events;
-using GameCore.Player;
-using GameCore.Utils;
 using Il2CppSystem.Collections.Generic;
 
 #endregion

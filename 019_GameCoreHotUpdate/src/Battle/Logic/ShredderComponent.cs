@@ -1,4 +1,3 @@
-using GameConfig;
 
 namespace GameCore.HotUpdate.Battle.Logic {
     /// <summary>

@@ -2,12 +2,7 @@
 
 using System;
 using System.Collections.Generic;
-using AOT;
 using Cysharp.Threading.Tasks;
-using GameCore.HotUpdate.Battle.Event;
-using GameCore.HotUpdate.Core;
-using GameEvent;
-using GameLogic;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using R3;
 using R3.Collections;

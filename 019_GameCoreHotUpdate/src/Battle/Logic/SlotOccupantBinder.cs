@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using GameCore.HotUpdate;
-using GameCore.HotUpdate.Api;
 using GameCore.HotUpdate.Battle;
 using GameCore.HotUpdate.Battle.Logic;
 using UnityEngine;

@@ -1,5 +1,4 @@
 #pragma warning disable CS0108
-using Assets.Scripts.Save;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;

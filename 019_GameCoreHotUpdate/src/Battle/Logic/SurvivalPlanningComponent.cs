@@ -1,5 +1,3 @@
-using GameConfig;
-using GameConfig.Battle;
 using Il2CppSystem.Collections.Generic;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
@@ -7,7 +5,6 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using System;
 using System.Runtime;
-using HotUpdate.Scripts.Config.ArrayConfig;
 
 namespace GameCore.HotUpdate.Battle.Logic
 {

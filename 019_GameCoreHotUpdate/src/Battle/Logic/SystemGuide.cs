@@ -1,5 +1,4 @@
 using System;
-using GameCore.Data;
 
 namespace GameCore.HotUpdate.Battle.Logic
 {

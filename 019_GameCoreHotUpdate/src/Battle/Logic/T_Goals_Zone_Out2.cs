@@ -1,5 +1,3 @@
-using PBBase;
-using TrickyTowers.Thinking;
 using UnityEngine;
 using static CityHallLightingManager;
 using static UnityEngine.EventSystems.PointerEventData;

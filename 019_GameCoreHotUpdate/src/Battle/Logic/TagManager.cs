@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Battle.Logic.SaveData;
 using Newtonsoft.Json;
 using UnityEngine;
 

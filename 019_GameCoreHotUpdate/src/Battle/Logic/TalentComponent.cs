@@ -1,9 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Config;
-using GameCore.Attribute;
-using GameCore.Buff;
-using GameCore.Factory;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
@@ -11,7 +7,6 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppSystem.Collections.Concurrent;
 using UnityEngine;
 
 namespace GameCore.HotUpdate.Battle.Logic;

@@ -1,15 +1,7 @@
 using System.Runtime.InteropServices;
 using Cysharp.Threading.Tasks;
 using GameCore.HotUpdate;
-using GameCore.HotUpdate.Battle.Base;
-using GameCore.HotUpdate.Battle.Client.ItemSystem;
-using GameCore.HotUpdate.Core;
-using GameCore.HotUpdate.Model;
-using GameCore.HotUpdate.Scene;
-using GameCore.HotUpdate.Util;
-using HotUpdate.Scripts.UI.UIForm;
 using ProjectDawn.Navigation;
-using ProjectDawn.Navigation.Hybrid;
 using UnityEngine;
 using UnityEngine.UI;
 

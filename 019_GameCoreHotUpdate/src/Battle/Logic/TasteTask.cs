@@ -1,5 +1,3 @@
-using GameConfig;
-using GameConfig.Fight;
 
 namespace GameCore.HotUpdate.Battle.Logic
 {

@@ -2,8 +2,6 @@ using MemoryPack;
 using System;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Script.Battle;
-using Script.Battle.IL2CPP;
 using UnityEngine;
 namespace GameCore.HotUpdate.Battle.Logic;
 

@@ -1,10 +1,8 @@
 using System;
-using EventSystem;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using GameCore.HotUpdate;
-using GameCore.Runtime;
 
 namespace GameCore.HotUpdate.Battle.Logic
 {
@@ -22,7 +20,7 @@ namespace GameCore.HotUpdate.Battle.Logic
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* args = stackalloc IntPtr[1];
             // Unlike the receiver, a null dispatcher is passed through as a null native pointer.
-            args[0] = IL2CPP.Il2CppObjectBaseToPtr(dispatcher);
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(((object)dispatcher as Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase));
             // Calls the resolved method directly, not through the virtual table, so a managed
             // override of this method is not reached from here.
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEventRegister_Public_Virtual_Final_New_Void_EventDispatcher_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
@@ -152,15 +150,15 @@ namespace GameCore.HotUpdate.Battle.Logic
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TowerDefensePlanBridge>.NativeClassPtr);
             // Tokens run in one sequence in declaration order. Every one has to match the loaded
             // HotUpdate.dll, or calls go to the wrong method.
-            NativeMethodInfoPtr_OnEventRegister_Public_Virtual_Final_New_Void_EventDispatcher_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TowerDefensePlanBridge>.NativeClassPtr, 100716078u);
-            NativeMethodInfoPtr_Initialize_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TowerDefensePlanBridge>.NativeClassPtr, 100716079u);
-            NativeMethodInfoPtr_OnTagsChanged_Private_Void_List_1_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TowerDefensePlanBridge>.NativeClassPtr, 100716080u);
-            NativeMethodInfoPtr_OnQueryDefenseUnlocked_Private_Void_Action_1_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TowerDefensePlanBridge>.NativeClassPtr, 100716081u);
-            NativeMethodInfoPtr_OnQueryWaveOperationLocked_Private_Void_Action_1_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TowerDefensePlanBridge>.NativeClassPtr, 100716082u);
-            NativeMethodInfoPtr_OnQueryDefenseLevel_Private_Void_Action_1_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TowerDefensePlanBridge>.NativeClassPtr, 100716083u);
-            NativeMethodInfoPtr_IsUnlocked_Private_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TowerDefensePlanBridge>.NativeClassPtr, 100716084u);
-            NativeMethodInfoPtr_OnDestroy_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TowerDefensePlanBridge>.NativeClassPtr, 100716085u);
-            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TowerDefensePlanBridge>.NativeClassPtr, 100716086u);
+            NativeMethodInfoPtr_OnEventRegister_Public_Virtual_Final_New_Void_EventDispatcher_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TowerDefensePlanBridge>.NativeClassPtr, 100716078);
+            NativeMethodInfoPtr_Initialize_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TowerDefensePlanBridge>.NativeClassPtr, 100716079);
+            NativeMethodInfoPtr_OnTagsChanged_Private_Void_List_1_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TowerDefensePlanBridge>.NativeClassPtr, 100716080);
+            NativeMethodInfoPtr_OnQueryDefenseUnlocked_Private_Void_Action_1_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TowerDefensePlanBridge>.NativeClassPtr, 100716081);
+            NativeMethodInfoPtr_OnQueryWaveOperationLocked_Private_Void_Action_1_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TowerDefensePlanBridge>.NativeClassPtr, 100716082);
+            NativeMethodInfoPtr_OnQueryDefenseLevel_Private_Void_Action_1_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TowerDefensePlanBridge>.NativeClassPtr, 100716083);
+            NativeMethodInfoPtr_IsUnlocked_Private_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TowerDefensePlanBridge>.NativeClassPtr, 100716084);
+            NativeMethodInfoPtr_OnDestroy_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TowerDefensePlanBridge>.NativeClassPtr, 100716085);
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TowerDefensePlanBridge>.NativeClassPtr, 100716086);
         }
     }
 }

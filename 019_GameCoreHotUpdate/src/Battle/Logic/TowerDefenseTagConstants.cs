@@ -1,5 +1,4 @@
 using System;
-using TrickCal.HotUpdate.Battle.Logic.Tags;
 
 namespace GameCore.HotUpdate.Battle.Logic
 {

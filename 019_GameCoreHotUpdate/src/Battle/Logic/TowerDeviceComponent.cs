@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using GameCore.HotUpdate.Battle.Data;
-using GameMain.HotUpdate;
 using UnityEngine;
 
 namespace GameCore.HotUpdate.Battle.Logic

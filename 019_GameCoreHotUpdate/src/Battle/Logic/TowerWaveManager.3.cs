@@ -1,12 +1,5 @@
 using System;
 using GameCore;
-using GameCore.Configs;
-using GameCore.Configs.Events;
-using GameCore.Localization;
-using GameCore.Outer;
-using GameCore.Outer.Event;
-using GameCore.SystemEvents.Args;
-using GameCore.Timer;
 using UnityEngine;
 using ObservableCollections;
 using R3;

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using GameCore.HotUpdate.Battle.Classes;
 
 namespace GameCore.HotUpdate.Battle.Logic;
 

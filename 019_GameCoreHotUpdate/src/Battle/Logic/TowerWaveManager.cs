@@ -1,19 +1,9 @@
  using System;
 using System.Collections.Generic;
-using GameCore.HotUpdate.AgentManager;
-using GameCore.HotUpdate.Battle.Modules;
-using Config;
-using Config.Audio;
-using Config.LevelDesign;
-using Config.BattleObject;
-using GameCore.HotUpdate.Player;
-using GameCore.HotUpdate.Battle.UI;
-using GameCore.HotUpdate.ItemFarm;
 using ObservableCollections;
 using ProjectDawn.Navigation;
 using Unity.Mathematics;
 using UnityEngine;
-using UnityEngine.Serialization;
 using ConfigHelper = Config.ConfigHelper;
 
 namespace GameCore.HotUpdate.Battle.Logic
@@ -66,59 +56,28 @@ namespace GameCore.HotUpdate.Battle.Logic
             private set;
         }
 
-        private readonly List<long> aliveZombieIds = new List<long>();
 
-        private readonly List<SpawnGroupRuntime> spawnGroups = new List<SpawnGroupRuntime>();
 
-        private readonly List<int> aliveCountByCap = new List<int>();
 
-        private readonly Queue<KeyValuePair<long, float>> corpseQueue = new Queue<KeyValuePair<long, float>>();
 
-        private readonly List<long> retreatingZombies = new List<long>();
 
-        private readonly List<TowerZombieSaveData> pendingRespawns = new List<TowerZombieSaveData>();
 
-        private float tickAccumulator;
 
-        private float retreatElapsed;
 
-        private float hudPushAccumulator;
 
-        private float finalChargePortentTimer;
 
-        private float waveOpenTotalSeconds;
 
-        /// <summary>HP 预算上限。</summary>
-        private int maxTotalHpBudget;
 
-        private int waveIndex;
 
-        private List<int> crisisStageIndex;
 
-        private int waveKillCount;
 
-        private int lastRewardedKillCount;
 
-        public List<int> FinalSiegeStartEventIds
-        {
-            get;
-            set;
-        }
 
-        private int waveDeviceDamage;
 
-        private int waveStructureDamage;
 
-        private bool pendingCrisisBarRestore;
 
-        public static bool VerboseLog
-        {
-            get;
-            set;
-        }
         #region Wave Internal Methods
 
-        private float zombieDebugTextAccumulator;
 
         /// <summary>
         /// Does nothing unless verbose mode is on.

@@ -1,3 +1,4 @@
+using System;
 #pragma warning disable CS0105
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;

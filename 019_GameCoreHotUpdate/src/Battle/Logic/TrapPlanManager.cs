@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using GameCore.HotUpdate.Battle.Data;
-using GameCore.HotUpdate.Battle.Logic.Trap;
 
 namespace GameCore.HotUpdate.Battle.Logic
 {

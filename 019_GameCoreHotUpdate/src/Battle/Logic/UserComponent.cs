@@ -1,10 +1,7 @@
-using Battle.View;
-using HotFix;
 using Il2CppInterop.Runtime.Injection;
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using UnityEngine.Pool;
 
 namespace GameCore.HotUpdate.Battle.Logic
 {

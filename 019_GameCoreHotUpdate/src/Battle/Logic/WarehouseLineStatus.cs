@@ -30,7 +30,7 @@ namespace GameCore.HotUpdate.Battle.Logic
             NativeFieldInfoPtr_Milestones = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WarehouseLineStatus>.NativeClassPtr, "Milestones");
             NativeFieldInfoPtr_ProgressCurrent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WarehouseLineStatus>.NativeClassPtr, "ProgressCurrent");
             NativeFieldInfoPtr_ProgressTarget = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WarehouseLineStatus>.NativeClassPtr, "ProgressTarget");
-            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WarehouseLineStatus>.NativeClassPtr, 0x600C8B7u);
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WarehouseLineStatus>.NativeClassPtr, 0x600C8B7);
         }
 
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 481342, XrefRangeEnd = 481350, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]

@@ -1,22 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using HotUpdate.Scripts.Battle.Model;
 using UnityEngine;
-using I2.Loc;
-using cfg.common;
-using GameCore.Battle.Logic;
-using GameCore.HotUpdate.Data;
-using HotUpdate.Scripts.Battle.Common;
-using HotUpdate.Scripts.Battle.Static.ConfigStructs;
-using HotUpdate.Scripts.Config;
-using HotUpdate.Scripts.Config.ArrayConfig;
-using HotUpdate.Scripts.Modules.BagSystem;
-using HotUpdate.Scripts.Tool.ObjectPool;
-using HotUpdate.Scripts.Tool.ReferencePool;
-using HotUpdate.Scripts.UI.UIs.Controller;
-using HotUpdate.Scripts.UI.UIs.Controller.Item;
-using HotUpdate.Scripts.UI.UIs.Controller.Sms;
 using Newtonsoft.Json;
 
 namespace GameCore.HotUpdate.Battle.Logic

@@ -1,12 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
-using GameCore.HotUpdate.Battle.InSide;
 using GameCore.HotUpdate.Battle.Logic;
-using GameCore.Runtime;
-using GameCore.Runtime.DesignPattern;
-using GameCore.Runtime.Game;
-using GameCore.Runtime.Game.Data;
-using GameCore.Runtime.Global;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;

@@ -1,13 +1,7 @@
 using System.Collections.Generic;
 using System;
-using GameCore.Share;
-using GameCore.Foundation.DesignType;
-using GameCore.Foundation.ResourceManagement;
 using UnityEngine;
 using GameCore.HotUpdate.Battle.Logic;
-using GameCore.HotUpdate.Services;
-using GameCore.HotUpdate.UI.Views.Screens;
-using GameCore.HotUpdate.Utils;
 using SentrySdk = Sentry.SentrySdk;
 #pragma warning disable CS0114
 namespace GameCore.HotUpdate.Battle.Logic

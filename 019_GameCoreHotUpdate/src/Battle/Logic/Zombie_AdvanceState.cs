@@ -1,4 +1,3 @@
-using PotatoEngine.Fsm;
 
 namespace GameCore.HotUpdate.Battle.Logic
 {

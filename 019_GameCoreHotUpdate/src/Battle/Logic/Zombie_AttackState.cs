@@ -1,8 +1,4 @@
 using System;
-using FixMath.NET;
-using GameCore.HotUpdate.Battle.Logic.AI_Control;
-using GameCore.Unity.Shared;
-using GameData;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;

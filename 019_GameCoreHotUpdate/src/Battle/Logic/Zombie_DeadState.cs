@@ -1,7 +1,4 @@
 using System;
-using FixMath.NET;
-using GameCore.HotUpdate.Battle.Logic.AI_Control;
-using GameData;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using UnityEngine;

@@ -1,6 +1,3 @@
-using BehaviorTree;
-using HotUpdate.GamePlay.LevelSystem.Components.FurnitureLocomotionLib;
-using HotUpdate.GamePlay.SkillSystem;
 using UnityEngine;
 
 namespace GameCore.HotUpdate.Battle.Show

@@ -1,4 +1,3 @@
-using BehaviorTree;
 
 namespace GameCore.HotUpdate.Battle.Show
 {

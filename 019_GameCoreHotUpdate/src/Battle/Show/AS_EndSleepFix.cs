@@ -1,5 +1,3 @@
-using BehaviorTree;
-using HotUpdate.GamePlay.SkillSystem;
 
 namespace GameCore.HotUpdate.Battle.Show
 {

@@ -1,4 +1,3 @@
-using GameCore.BT;
 using UnityEngine;
 
 namespace GameCore.HotUpdate.Battle.Show;

@@ -1,21 +1,12 @@
 using System;
 using System.Collections.Generic;
-using GameCore.Sdk;
-using Common.Entity;
 using Cysharp.Threading.Tasks;
-using FMODUnity;
 using UnityEngine;
-using GameCore.Configs;
 using GameCore.Scripts;
-using Unity.VisualScripting;
 using Object = UnityEngine.Object;
-using ProjectDawn.Navigation.Hybrid;
 using ProjectDawn.Navigation;
 using UnityEngine.Scripting;
-using GameCore.Tools;
-using Assets.Scripts.Debug;
 using UnityEngine.Events;
-using Assets.Scripts.Common;
 using MemoryPack;
 
 namespace GameCore.HotUpdate.Battle.Show
@@ -35,7 +26,6 @@ namespace GameCore.HotUpdate.Battle.Show
         /// they keep their values for the instance's whole lifetime.
         /// </summary>
         private bool isAnimatorIgnore { get; } = false;
-        private long animatorIgnoreHolder { get; } = 0;
         private bool isDead { get; } = false;
         private BaseHeadBar headBar { get; set; }
         

@@ -1,25 +1,14 @@
 using System;
-using GameCore.HotUpdate.Battle.Enum;
-using LifeCycle;
 using UnityEngine;
-using GameCore.HotUpdate.SystemV2;
 using Cinemachine;
-using Game.Core;
 using UnityEngine.AI;
 using System.Collections.Generic;
-using DG.Tweening;
-using FMODUnity;
 using MemoryPack;
-using NanoECS.Context;
 using ProjectDawn.Navigation;
 using R3;
-using Sigtrap.Relays;
 using UnityEngine.Rendering.Universal;
-using UnityEngine.VFX;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
-using AOT;
-using DynamicShadowProjector;
 
 namespace GameCore.HotUpdate.Battle.Show
 {

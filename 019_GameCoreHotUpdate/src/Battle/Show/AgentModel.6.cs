@@ -1,12 +1,7 @@
 using System;
 using System.Collections.Generic;
-using GameBattle.Scripts.Result;
-using GameCore.AstarPathFinding.Core;
-using Game.Modules.HeadBar;
-using GameCore.Data;
 using GameCore.HotUpdate.Battle;
 using GameCore.Scripts;
-using GameCore.Scripts.Weapon.Weapon;
 using UnityEngine;
 using UnityEngine.AI;
 using Action = System.Action;
@@ -34,15 +29,10 @@ namespace GameCore.HotUpdate.Battle.Show
         public GameObject CircleIndicator;
         public GameObject RangeIndicator;
         public GameObject Obj;
-        public ModelAnimator Animator { get; set; }
-        public ShowState ModelState { get; set; }
-        public Dictionary<AniState, bool> stateDictionary { get; set; }
-        public bool isAnimatorIgnore { get; set; }
         /// <summary>
         /// Paired with isAnimatorIgnore; stored as a long, not a bool.
         /// </summary>
         public long animatorIgnoreHolder { get; set; }
-        public bool isDead { get; set; }
         public float idleCheckTimer;
         public bool isTimePaused;
         /// <summary>
@@ -65,7 +55,5 @@ namespace GameCore.HotUpdate.Battle.Show
         public Quaternion startTurnRotation;
         public bool isTurning;
         public bool isTurnAnimPlaying;
-        public BaseHeadBar headBar { get; set; }
-        public InstanceIdType Type { get; set; }
     }
 }

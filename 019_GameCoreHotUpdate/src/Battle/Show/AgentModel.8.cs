@@ -1,17 +1,4 @@
 using Cinemachine;
-using GameCore.Battle.AI;
-using GameCore.Band;
-using GameCore.Battle.Map;
-using GameCore.Battle.DealingControls;
-using GameCoreCommon.Interfaces.GameMain;
-using GameCore.Components;
-using GameCore.Config;
-using GameCore.Datas;
-using GameCore.Brain;
-using GameCore.Types;
-using GameCore.Core.Dialog;
-using HotUpdate.FMOD;
-using GameCore.HotUpdate.Battle.Show.Waypoints;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using UnityEngine;
 using UnityEngine.Rendering;

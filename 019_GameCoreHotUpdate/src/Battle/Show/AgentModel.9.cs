@@ -1,9 +1,7 @@
 using UnityEngine;
 using UnityEngine.UI;
-using GameCore.HotUpdate.CameraBrain;
 using Cysharp.Threading.Tasks;
 using ProjectDawn.Navigation;
-using ProjectDawn.Navigation.Hybrid;
 
 namespace GameCore.HotUpdate.Battle.Show
 {

@@ -1,15 +1,9 @@
 using System;
-using GameCore.Audio;
 using Cysharp.Threading.Tasks;
-using GameCore.Battle.Config;
-using GameCore.Battle.Core;
-using GameCore.HotUpdate.Battle.Show.UI.Struct;
-using GameCore.Safe;
 using MemoryPack;
 using Newtonsoft.Json.Linq;
 using ProjectDawn.Navigation;
 using UnityEngine;
-using GameCore.Battle.Data;
 using Animator = UnityEngine.Animator;
 using Object = Il2CppSystem.Object;
 using UnityRendering = UnityEngine.Rendering;

@@ -1,11 +1,6 @@
 using System;
-using DefaultNamespace;
-using GameConfig;
 using GameCore.HotUpdate;
 using GameCore.HotUpdate.Battle.Logic;
-using GameCore.HotUpdate.Resource.Config;
-using GameFramework;
-using GameLogic;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using GameCore.Battle.Scene;
-using GameCore.Core.HotUpdate.Core;
 using UnityEngine;
 
 namespace GameCore.HotUpdate.Battle.Show

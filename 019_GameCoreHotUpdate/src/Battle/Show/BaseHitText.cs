@@ -1,7 +1,6 @@
 using System;
 using GameCore.Scripts;
 using UnityEngine;
-using UnityToast;
 
 namespace GameCore.HotUpdate.Battle.Show
 {

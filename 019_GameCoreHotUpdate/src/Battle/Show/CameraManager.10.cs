@@ -1,15 +1,8 @@
-using GameCore.HotUpdate.Core.Camera;
-using GameCore.HotUpdate.Core.Command;
-using GameCore.HotUpdate.Core.Message;
-using GameCore.HotUpdate.Core.Pool;
 using GameCore.HotUpdate.Battle.Logic;
-using GameCore.HotUpdate.UI;
-using Message.Client;
 using Sentry;
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Unity.Cinemachine;
 using UnityEngine;
 using UnityEngine.UI;
 using R3;

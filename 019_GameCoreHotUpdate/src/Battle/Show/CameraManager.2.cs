@@ -2,41 +2,11 @@ using System;
 using UnityEngine;
 using System.Collections.Generic;
 using UnityEngine.Rendering;
-using Ralsazo.RHI;
-using Battle.Client.Show;
-using Battle.Client.Show.Scene;
 using Cinemachine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
-using GameCore.HotUpdate.Battle.Show.BuildCamera;
-using HotUpdate.Battle.Client.Player;
-using HotUpdate.Scripts.Battle.Client;
-using HotUpdate.Scripts.Extensions;
-using Battle.Client.Logic.BuildPlacement;
-using Battle.Config;
-using Battle.Core.Build;
-using GameCore.HotUpdate.Battle.Client.Player;
-using HotUpdate.Scripts.BattleClient.Showv;
-using HotUpdate.Scripts.BattleClient.ViewModel;
-using HotUpdate.Scripts.Battle.Client.Audio;
-using HotUpdate.Scripts.Battle.Client.Commands;
-using HotUpdate.Scripts.Battle.Client.Mode;
-using HotUpdate.Scripts.Battle.Client.SandBag;
-using HotUpdate.Scripts.Battle.Client.Show;
-using HotUpdate.Scripts.Battle.Client.Show.Effect;
-using HotUpdate.Scripts.Battle.Client.Show.Role.Components;
-using HotUpdate.Scripts.Battle.Client.ViewModel;
-using HotUpdate.Scripts.Common;
-using HotUpdate.Scripts.Common.Audio;
-using HotUpdate.Scripts.Config;
-using HotUpdate.Scripts.Extensions.Extension;
-using HotUpdate.Scripts.Extensions.Messager;
-using UnityEngine.InputSystem;
-using HotUpdate.Scripts.Tool.Battle.ShowViewMapping;
 using Object = UnityEngine.Object;
 using System.Text;
-using GameCore.HotUpdate.Battle.Client.Handle;
-using GameCore.HotUpdate.Battle.Show.Role.RoleInit;
 
 namespace GameCore.HotUpdate.Battle.Show
 {
@@ -49,7 +19,6 @@ namespace GameCore.HotUpdate.Battle.Show
         /// </summary>
         private int mapConfigId { get; set; } = 0;
 
-        private Vector3 maxWorldPosition { get; set; }
         private Vector3 minWorldPosition { get; set; }
 
         private float TouchTIme { get; set; }
@@ -73,7 +42,6 @@ namespace GameCore.HotUpdate.Battle.Show
             set;
         }
 
-        public Camera main { get; private set; }
 
         CinemachineBrain cinemachineBrain { get; set; }
 
@@ -103,23 +71,14 @@ namespace GameCore.HotUpdate.Battle.Show
 
         float _deadFocusZoomDistance { get; set; }
 
-        public float DeadFocusTravelDuration = 0.5f;
-        public float DeadZoomDuration = 0.25f;
-        public float DeadZoomDistanceRatio = 0.10f;
         private float currentFollowFOV { get; set; } = 60f;  // 当前固定 FOV
         private float currentFreeFOV { get; set; } = 60f;
         private float targetFollowFOV { get; set; } = 60f;  // 目标固定 FOV
         private float targetFreeFOV { get; set; } = 60f;
-        public float FovLerpSpeed = 10f; // 拉伸速度
 
-        public float DeadRotateYaw = 15f;
-        public float DeadRotatePitch = 10f;
 
-        private GameObject SubCamera { get; set; }
 
-        public Camera ui { get; private set; }
 
-        private long selectInstanceId { get; set; }
 
         List<Transform> CameraPosList { get; set; } = new List<Transform>(16);
 
@@ -137,14 +96,12 @@ namespace GameCore.HotUpdate.Battle.Show
 
         int _pendingFurnitureSlotType { get; set; }
 
-        private string _movingFurnitureOriginalSlot;
         private string _movingTrapOriginalSlot;
 
         bool _isPlanModeActive { get; set; }
 
         float lastJumpMapTime { get; set; }
 
-        private float JUMP_MAP_PROTECTION_DURATION;
         private float JUMP_MAP_MIN_PROTECTION;
         private float FLOOR_CATCH_UP_Y_THRESHOLD;
 
@@ -439,7 +396,6 @@ namespace GameCore.HotUpdate.Battle.Show
         #region 相机控制
 
         // 英雄跟随偏移量
-        private Vector3 _baseFollowOffset = new Vector3(7.7f, 20f, -12.3f);
 
         bool _enableIdleDrift { get; set; }
 
@@ -447,30 +403,11 @@ namespace GameCore.HotUpdate.Battle.Show
 
         CinemachineBasicMultiChannelPerlin _freeIdleNoise { get; set; }
 
-        private float _idleNoiseAmplitude;
-        private float _idleNoiseTargetAmplitude;
-        private float _idleNoiseFrequency;
-        private float _idleNoiseLerpSpeed;
 
-        private bool _isExploreMode = true;
-        private CinemachineTransposer _followTransposer;
 
-        private Vector3 _gmRaiseOffset;
 
         #region Peek 巡视相机
 
-        private Vector3 _peekOffset;
-        private float _baseXDamping;
-        private float _baseYDamping;
-        private float _baseZDamping;
-        private bool _peekLocked;
-        private Vector3 _peekLastFollowPos;
-        private bool _peekLastFollowPosValid;
-        private float _peekDampingBlend;
-        private float _peekInputIdleTimer;
-        private bool _peekReturning;
-        private Vector3 _peekReturnFrom;
-        private float _peekReturnTimer;
 
         /// <summary>
         /// 巡视偏移半径上限
@@ -517,30 +454,15 @@ namespace GameCore.HotUpdate.Battle.Show
         /// </summary>
         private float PEEK_KEYBOARD_SPEED;
 
-        private bool _peekLoopAlive;
 
         #endregion
         // 规划模式原始楼层
-        private int _planModeOriginalFloor = 0;
 
         // 地面 Collider 缓存
-        private readonly List<Collider> _groundBoxColliderCache = new List<Collider>();
-        private bool _groundBoxCacheBuilt = false;
 
-        private string LiveStreamDroneSoundPath;
 
         // 副相机参数
-        public static Vector3 SubCameraWorldPos = Vector3.zero;
-        public static float SubCameraRangeCenterOffsetX = 0f;
-        public static Vector3 SubCameraWorldEuler = new Vector3(25f, -15f, 0f);
-        public static int NeighborBasketFurnitureConfigId = 200010;
-        private bool neighborBasketHiddenByCamera = false;
 
-        private static readonly string NeighborAiHomeRootName = "Conpy_AI_Home";
-        private AIHomeShell neighborAiHomeShell;
-        private Vector3 neighborAiHomeBoundsMin = Vector3.zero;
-        private Vector3 neighborAiHomeBoundsMax = new Vector3(5.25f, 5.2f, 6.4f);
-        private float neighborAiHomeGroundY = 0f;
 
         private void EnsureNeighborAiHomeShellCache()
         {
@@ -587,18 +509,6 @@ namespace GameCore.HotUpdate.Battle.Show
 
         #region Render Freeze (暂停冻帧)
 
-        private bool _isRenderFrozen = false;
-        private RenderTexture _freezeRT = null;
-        private GameObject _freezeCanvasGo = null;
-        private RawImage _freezeImage = null;
-        private int _freezeSavedCullingMask = 0;
-        private bool _freezeSavedPostProcessing = false;
-        private Vector3 _freezeSavedCameraPos = Vector3.zero;
-        private Quaternion _freezeSavedCameraRot = Quaternion.identity;
-        private CameraMode _freezeSavedCameraMode = CameraMode.Free;
-        private bool _freezeRevealBlending = false;
-        private float _freezeRevealElapsed = 0f;
-        private bool _freezeRevealHooked = false;
         private float FREEZE_REVEAL_BLEND_DURATION;
         #endregion
 

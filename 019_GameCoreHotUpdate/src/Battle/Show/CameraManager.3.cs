@@ -2,8 +2,6 @@ using System;
 using System.CodeDom.Compiler;
 using System.Runtime.CompilerServices;
 using Cinemachine;
-using GameCore.HotUpdate.FSM;
-using GameCore.HotUpdate.FSM.CameraFSM;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
@@ -15,13 +13,7 @@ namespace GameCore.HotUpdate.Battle.Show;
 
 public partial class CameraManager : BaseEntity
 {
-    /// <summary>
-    /// Each static pointer identifies one native accessor method and is passed to
-    /// il2cpp_runtime_invoke; the getter and setter for a property use separate pointers.
-    /// </summary>
-    private static readonly IntPtr NativeMethodInfoPtr_get_cameraRoot_Private_get_GameObject_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_set_cameraRoot_Private_set_Void_GameObject_0;
 
     private static readonly IntPtr NativeMethodInfoPtr_get_main_Public_get_Camera_0;
 

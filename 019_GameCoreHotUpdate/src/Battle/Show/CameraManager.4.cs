@@ -1,8 +1,6 @@
 using System.Buffers;
 using Cinemachine;
 using Cysharp.Threading.Tasks;
-using GameCore.Managers;
-using GameCore.Utlis;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppSystem.Collections.Generic;
@@ -34,9 +32,7 @@ public partial class CameraManager : BaseEntity
 
     public bool IsTrapPlanMode { get; }
 
-    public bool IsMolotovAimMode { get; }
 
-    public float MolotovAimPlaneY { get; }
 
     /// <summary>
     /// Get-only, so it keeps the value it is given at construction and nothing here changes it
@@ -46,36 +42,23 @@ public partial class CameraManager : BaseEntity
 
     public bool _isPlanModeActive { get; }
 
-    public CameraMode cameraMode { get; }
 
-    public int mapConfigId { get; }
 
     /// <summary>
     /// Upper corner of the map bounds; pairs with minWorldPosition.
     /// </summary>
     public Vector3 maxWorldPosition { get; }
 
-    public Vector3 minWorldPosition { get; }
 
-    public float TouchTIme { get; }
 
-    public float sensitivity { get; }
 
-    public Vector3 targetCameraPosition { get; }
 
-    public float cameraLerpSpeed { get; }
 
-    public bool isDraggingCamera { get; }
 
-    public float scrollSensitivity { get; }
 
-    public float currentFollowFOV { get; }
 
-    public float currentFreeFOV { get; }
 
-    public float targetFollowFOV { get; }
 
-    public float targetFreeFOV { get; }
 
     /// <summary>
     /// Long instance id of the selected unit.

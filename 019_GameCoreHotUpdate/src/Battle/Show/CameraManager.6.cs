@@ -1,9 +1,5 @@
 using System;
 using Cysharp.Threading.Tasks;
-using GameCore.HotUpdate.UI;
-using GameCore.Functions.DynamicFunctions;
-using GameCore.SaveData;
-using JetBrains.Annotations;
 using R3;
 using UnityEngine;
 using UnityEngine.Rendering;

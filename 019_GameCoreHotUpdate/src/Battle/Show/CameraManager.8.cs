@@ -1,13 +1,6 @@
-using GameAI;
-using GameCore.HotUpdate.Battle.Building;
-using GameCore.HotUpdate.Battle.Level;
 using GameCore.Scripts;
-using GameCore.Scripts.Battle.GameEntities.Building.Furnitures;
-using GameCore.Scripts.Battle.GameEntities.Show;
 using UnityEngine;
 using R3;
-using GameCore.HotUpdate.Battle.Navi;
-using GameCore.HotTween;
 
 namespace GameCore.HotUpdate.Battle.Show
 {
@@ -59,10 +52,8 @@ namespace GameCore.HotUpdate.Battle.Show
         /// it is being moved to.
         /// </summary>
         public string _movingFurnitureOriginalSlot;
-        public string _movingTrapOriginalSlot;
 
         // === 规划模式状态 ===
-        private bool _isPlanModeActive;
 
         public bool __isPlanModeActive_k__BackingField 
         {
@@ -212,15 +203,9 @@ namespace GameCore.HotUpdate.Battle.Show
         /// maximum period, both in seconds.
         /// </summary>
         public static readonly float JUMP_MAP_PROTECTION_DURATION; // 跳转场景最大保护期（秒）
-        public static readonly float JUMP_MAP_MIN_PROTECTION; // 跳转场景最短保护期（秒）
-        public static readonly float FLOOR_CATCH_UP_Y_THRESHOLD; // 地面 catch-up 的 Y 阈值
 
-        public bool isBattleSelectOpen; // 战局选择界面打开中
 
-        public bool isTimePaused; // 时间暂停中
 
-        public bool isKeyboardMoveBlocked; // 键盘移动被屏蔽
-        public bool isRebindListening; // 键位绑定监听中
 
         //副摄像机状态
         private bool _isSubCameraActive;

@@ -1,14 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Cinemachine;
-using FMODUnity;
-using GameCore.HotUpdate.Battle.Config;
-using GameCore.HotUpdate.Battle.Interactable;
-using GameCore.HotUpdate.Battle.Model;
-using GameCore.HotUpdate.Battle.Trigger;
-using GameCore.HotUpdate.Battle.Trigger.Data;
 using UnityEngine;
-using UnityEngine.Profiling;
 using UnityEngine.Rendering;
 using UnityEngine.UI;
 using Random = UnityEngine.Random;
@@ -162,50 +155,14 @@ namespace GameCore.HotUpdate.Battle.Show
         /// </summary>
         public float _peekReturnTimer = 0f;
 
-        /// <summary>
-        /// 感知半径值。
-        /// </summary>
-        public static readonly float PEEK_RADIUS = 6f;
 
-        /// <summary>
-        /// 感知软区比例。
-        /// </summary>
-        public static readonly float PEEK_SOFT_RATIO = 1.3333f;
 
-        /// <summary>
-        /// 感知复原动画时长（回归 follow target）。
-        /// </summary>
-        public static readonly float PEEK_RETURN_DURATION = 1f;
 
-        /// <summary>
-        /// 锁定感知位置时临时使用的 damping 值。
-        /// </summary>
-        public static readonly float PEEK_DRAG_DAMPING = 700f;
 
-        /// <summary>
-        /// 停止输入多少秒后开始推进 damping 复原。
-        /// </summary>
-        public static readonly float PEEK_DRAG_IDLE_DELAY = 1f;
 
-        /// <summary>
-        /// damping 从锁定值复原到原值所需时间。
-        /// </summary>
-        public static readonly float PEEK_DAMPING_RESTORE_DURATION = 3f;
 
-        /// <summary>
-        /// 瞬移阈值（距离 ≤ 此值时跳过过渡动画）。
-        /// </summary>
-        public static readonly float PEEK_TELEPORT_THRESHOLD = 1.0f;
 
-        /// <summary>
-        /// 吸附判定的最小距离。
-        /// </summary>
-        public static readonly float PEEK_SNAP_EPSILON = 0.5f;
         
-        /// <summary>
-        /// 感知模式键盘驱动速度（单位/秒）。
-        /// </summary>
-        public static readonly float PEEK_KEYBOARD_SPEED = 15f;
 
         /// <summary>
         /// 规划模式下暂存的原始楼层。

@@ -1,8 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using GameCore.GameData;
-using GameCore.HotUpdate.ShowObj.CameraObjs;
-using GameCore.UI;
 using Cinemachine;
 using ObservableCollections;
 using R3;
@@ -310,69 +307,46 @@ public partial class CameraManager : BaseEntity
     /// </summary>
     private static readonly nint NativeMethodInfoPtr_set_cameraRoot_Private_set_Void_GameObject_0;
 
-    private static readonly nint NativeMethodInfoPtr_get_main_Public_get_Camera_0;
 
-    private static readonly nint NativeMethodInfoPtr_set_main_Private_set_Void_Camera_0;
 
-    private static readonly nint NativeMethodInfoPtr_get_cinemachineBrain_Private_get_CinemachineBrain_0;
 
-    private static readonly nint NativeMethodInfoPtr_set_cinemachineBrain_Private_set_Void_CinemachineBrain_0;
 
-    private static readonly nint NativeMethodInfoPtr_get_FollowCamera_Private_get_CinemachineVirtualCamera_0;
 
-    private static readonly nint NativeMethodInfoPtr_set_FollowCamera_Private_set_Void_CinemachineVirtualCamera_0;
 
-    private static readonly nint NativeMethodInfoPtr_get_FreeCamera_Private_get_CinemachineVirtualCamera_0;
 
-    private static readonly nint NativeMethodInfoPtr_set_FreeCamera_Private_set_Void_CinemachineVirtualCamera_0;
 
-    private static readonly nint NativeMethodInfoPtr_get_DeadCamera_Private_get_CinemachineVirtualCamera_0;
 
-    private static readonly nint NativeMethodInfoPtr_set_DeadCamera_Private_set_Void_CinemachineVirtualCamera_0;
 
-    private static readonly nint NativeMethodInfoPtr_get_DeadPos_Private_get_Transform_0;
 
-    private static readonly nint NativeMethodInfoPtr_set_DeadPos_Private_set_Void_Transform_0;
 
-    private static readonly nint NativeMethodInfoPtr_get__isDeadZooming_Private_get_Boolean_0;
 
     private static readonly nint NativeMethodInfoPtr_set__isDeadZooming_Private_set_Void_Boolean_0;
 
-    private static readonly nint NativeMethodInfoPtr_get__deadZoomFrom_Private_get_Vector3_0;
 
     private static readonly nint NativeMethodInfoPtr_set__deadZoomFrom_Private_set_Void_Vector3_0;
 
-    private static readonly nint NativeMethodInfoPtr_get__deadZoomTo_Private_get_Vector3_0;
 
     private static readonly nint NativeMethodInfoPtr_set__deadZoomTo_Private_set_Void_Vector3_0;
 
-    private static readonly nint NativeMethodInfoPtr_get__deadRotFrom_Private_get_Quaternion_0;
 
     private static readonly nint NativeMethodInfoPtr_set__deadRotFrom_Private_set_Void_Quaternion_0;
 
-    private static readonly nint NativeMethodInfoPtr_get__deadRotTo_Private_get_Quaternion_0;
 
     private static readonly nint NativeMethodInfoPtr_set__deadRotTo_Private_set_Void_Quaternion_0;
 
-    private static readonly nint NativeMethodInfoPtr_get__deadZoomElapsed_Private_get_Single_0;
 
     private static readonly nint NativeMethodInfoPtr_set__deadZoomElapsed_Private_set_Void_Single_0;
 
-    private static readonly nint NativeMethodInfoPtr_get__deadPhase_Private_get_Int32_0;
 
     private static readonly nint NativeMethodInfoPtr_set__deadPhase_Private_set_Void_Int32_0;
 
-    private static readonly nint NativeMethodInfoPtr_get__deadFocusPivot_Private_get_Vector3_0;
 
     private static readonly nint NativeMethodInfoPtr_set__deadFocusPivot_Private_set_Void_Vector3_0;
 
-    private static readonly nint NativeMethodInfoPtr_get__deadFocusZoomDistance_Private_get_Single_0;
 
     private static readonly nint NativeMethodInfoPtr_set__deadFocusZoomDistance_Private_set_Void_Single_0;
 
-    private static readonly nint NativeMethodInfoPtr_get_SubCamera_Private_get_GameObject_0;
 
-    private static readonly nint NativeMethodInfoPtr_set_SubCamera_Private_set_Void_GameObject_0;
 
     private static readonly nint NativeMethodInfoPtr_get_ui_Public_get_Camera_0;
 

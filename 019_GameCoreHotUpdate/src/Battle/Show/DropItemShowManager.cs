@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using GameCore.HotUpdate.Core.UI;
 using UnityEngine;
 
 namespace GameCore.HotUpdate.Battle.Show

@@ -1,6 +1,4 @@
 using System.Runtime.InteropServices;
-using GameCore.HotUpdate.Abilities.AVisionShows;
-using GameCore.ScriptableObjects;
 using UnityEngine;
 
 namespace GameCore.HotUpdate.Battle.Show

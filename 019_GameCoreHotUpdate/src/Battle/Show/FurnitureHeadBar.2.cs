@@ -9,18 +9,7 @@ namespace GameCore.HotUpdate.Battle.Show
 {
 	public partial class FurnitureHeadBar : BaseHeadBar
 	{
-		/// <summary>
-		/// Each field pointer below holds native field metadata, not the field's value. It is
-		/// readonly so that it is set only once, by the static constructor.
-		/// </summary>
-		public static readonly IntPtr NativeFieldInfoPtr_HpResPath;
 
-		/// <summary>
-		/// The backing-field pointers address the storage behind native auto-properties. Going
-		/// through them reads or writes that storage directly and skips whatever the property
-		/// accessors do.
-		/// </summary>
-		public static readonly IntPtr NativeFieldInfoPtr__Obj_Hp_k__BackingField;
 
 		public static readonly IntPtr NativeFieldInfoPtr__Img_HpValue_k__BackingField;
 
@@ -80,12 +69,7 @@ namespace GameCore.HotUpdate.Battle.Show
 
 		public static readonly IntPtr NativeFieldInfoPtr__Text_MainEventName_k__BackingField;
 
-		/// <summary>
-		/// IsEventPlaying's storage pointer pairs with a getter and a private setter further down.
-		/// </summary>
-		public static readonly IntPtr NativeFieldInfoPtr__IsEventPlaying_k__BackingField;
 
-		public static readonly IntPtr NativeFieldInfoPtr_isShowHPEnabled;
 
 		public static readonly IntPtr NativeFieldInfoPtr_isVisible;
 
@@ -95,11 +79,6 @@ namespace GameCore.HotUpdate.Battle.Show
 
 		public static readonly IntPtr NativeFieldInfoPtr__isPlantHovered;
 
-		/// <summary>
-		/// The plant, tower, blackout, LEGACY_, STORY_, POLLUTION_ and SHOP_SIGN_ groups hold
-		/// tuning numbers. Their values live on the native side and are not shown here.
-		/// </summary>
-		public static readonly IntPtr NativeFieldInfoPtr_PLANT_BAR_ALPHA_IDLE;
 
 		public static readonly IntPtr NativeFieldInfoPtr_PLANT_BAR_ALPHA_HOVER;
 
@@ -291,11 +270,6 @@ namespace GameCore.HotUpdate.Battle.Show
 
 		public static readonly IntPtr NativeFieldInfoPtr__shopSignFailedPath;
 
-		/// <summary>
-		/// Method pointers below hold native method metadata. Calling through one requires an
-		/// argument list that matches the native signature encoded in its name.
-		/// </summary>
-		public static readonly IntPtr NativeMethodInfoPtr_get_PrefabPath_Public_Virtual_get_String_0;
 
 		public static readonly IntPtr NativeMethodInfoPtr_get_Obj_Hp_Public_get_GameObject_0;
 
@@ -421,14 +395,12 @@ namespace GameCore.HotUpdate.Battle.Show
 
 		public static readonly IntPtr NativeMethodInfoPtr_set_Text_MainEventName_Public_set_Void_Text_0;
 
-		public static readonly IntPtr NativeMethodInfoPtr_get_IsEventPlaying_Public_get_Boolean_0;
 
 		/// <summary>
 		/// The setter name records Private, matching the native accessibility.
 		/// </summary>
 		public static readonly IntPtr NativeMethodInfoPtr_set_IsEventPlaying_Private_set_Void_Boolean_0;
 
-		public static readonly IntPtr NativeMethodInfoPtr_OnRegisterBinder_Public_Virtual_Void_UIViewBinder_0;
 
 		public static readonly IntPtr NativeMethodInfoPtr_PlayEvent_Public_Void_Int32_Single_0;
 
@@ -454,7 +426,6 @@ namespace GameCore.HotUpdate.Battle.Show
 
 		public static readonly IntPtr NativeMethodInfoPtr_ApplyPlantHoverAlpha_Private_Void_0;
 
-		public static readonly IntPtr NativeMethodInfoPtr_ApplyAlphaToNode_Private_Static_Void_GameObject_Single_0;
 
 		public static readonly IntPtr NativeMethodInfoPtr_ApplyScaleToNode_Private_Static_Void_GameObject_Vector3_0;
 
@@ -506,13 +477,11 @@ namespace GameCore.HotUpdate.Battle.Show
 
 		public static readonly IntPtr NativeMethodInfoPtr_UpdateBlackoutPulse_Private_Void_Single_0;
 
-		public static readonly IntPtr NativeMethodInfoPtr_EaseOutBack_Private_Static_Single_Single_Single_0;
 
 		public static readonly IntPtr NativeMethodInfoPtr_ResetTriggerVisual_Private_Void_0;
 
 		public static readonly IntPtr NativeMethodInfoPtr_ApplyTriggerVisual_Private_Void_Single_Single_0;
 
-		public static readonly IntPtr NativeMethodInfoPtr_BeginTriggerShow_Private_Void_Boolean_StoryShowType_Boolean_0;
 
 		public static readonly IntPtr NativeMethodInfoPtr_BeginTriggerHide_Private_Void_0;
 
@@ -524,7 +493,6 @@ namespace GameCore.HotUpdate.Battle.Show
 
 		public static readonly IntPtr NativeMethodInfoPtr_HidePlantAnomaly_Public_Void_0;
 
-		public static readonly IntPtr NativeMethodInfoPtr_GetTaskAnomalyIconPath_Private_Static_String_PlantAnomaly_0;
 
 		public static readonly IntPtr NativeMethodInfoPtr_UpdateDecayTimeText_Private_Void_0;
 
@@ -554,13 +522,10 @@ namespace GameCore.HotUpdate.Battle.Show
 
 		public static readonly IntPtr NativeMethodInfoPtr_IsPollutionCueOnCarrier_Private_Boolean_0;
 
-		public static readonly IntPtr NativeMethodInfoPtr_AdjustScreenPoint_Protected_Virtual_Vector2_Vector2_0;
 
-		public static readonly IntPtr NativeMethodInfoPtr_OnTimePauseStateChanged_Protected_Virtual_Void_Boolean_0;
 
 		public static readonly IntPtr NativeMethodInfoPtr_OnLogicUpdate_Protected_Virtual_Void_Single_0;
 
-		public static readonly IntPtr NativeMethodInfoPtr_OnDestroy_Public_Virtual_Void_0;
 
 		/// <summary>
 		/// This pointer is for the parameterless native constructor, which allocates nothing by

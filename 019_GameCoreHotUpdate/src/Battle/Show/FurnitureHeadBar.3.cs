@@ -1,5 +1,3 @@
-using HotUpdate.Scripts.Tool.ObjectPool;
-using HotUpdate.Scripts.UI.UIBase;
 using UnityEngine;
 using UnityEngine.UI;
 

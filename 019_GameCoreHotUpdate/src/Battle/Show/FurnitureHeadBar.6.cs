@@ -1,22 +1,15 @@
-using RO;
-using GameCore.Configs;
 using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.Rendering.Universal;
-using ImageBlur;
-using FMODUnity;
 using Random = System.Random;
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using Cysharp.Threading.Tasks;
-using DG.Tweening;
 using Newtonsoft.Json;
 using R3;
 using UnityEngine.AI;
-using GameCore.HotUpdate.Common;
-using GameCore.HotUpdate.Common.Solon;
 
 namespace GameCore.HotUpdate.Battle.Show
 {

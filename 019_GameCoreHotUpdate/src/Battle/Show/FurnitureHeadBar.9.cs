@@ -1,14 +1,5 @@
 using UnityEngine;
 using UnityEngine.UI;
-using FMODUnity;
-using HotUpdate.Scripts.Config.ArrayConfig.Dialog;
-using HotUpdate.Scripts.Config.JsonConfig;
-using HotUpdate.Scripts.Config.Logic.Food;
-using GameCore.HotUpdate.Battle.Home;
-using HotUpdate.Scripts.Tool.Binder;
-using HotUpdate.Scripts.Tool.CustomWidget;
-using HotUpdate.Scripts.Tool.GameEvent;
-using HotUpdate.Scripts.UI.Numerical;
 
 namespace GameCore.HotUpdate.Battle.Show
 {

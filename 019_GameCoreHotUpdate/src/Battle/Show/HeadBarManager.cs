@@ -1,10 +1,6 @@
 using System;
 using System.Collections.Generic;
-using GameScripts.Battle;
-using HotUpdate.Battle.Show;
-using TMPro;
 using UnityEngine;
-using UnityEngine.PlayerLoop;
 using Object = UnityEngine.Object;
 
 namespace GameCore.HotUpdate.Battle.Show

@@ -6,7 +6,6 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using GameCore.HotUpdate.Battle;
 using GameCore.HotUpdate;
-using GameCore.HotUpdate.Battle.EffectRuntime;
 
 namespace GameCore.HotUpdate.Battle.Show
 {

@@ -1,5 +1,3 @@
-using EGamePlay;
-using EGamePlay.Combat;
 using UnityEngine;
 
 namespace GameCore.HotUpdate.Battle.Show

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.Playables;
-using GameCore.Timeline;
 using System.Linq;
 
 namespace GameCore.HotUpdate.Battle.Show

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using UnityEngine;
 using Cysharp.Threading.Tasks;
 using GameCore.Scripts;
-using GameCore.HotUpdate.SO;
-using GameCore.HotUpdate.UI.Panel;
 using GameCore.HotUpdate.Battle.Show;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;

@@ -1,23 +1,16 @@
 using System;
 using System.Collections.Generic;
 using Cysharp.Threading.Tasks;
-using FMODUnity;
-using GameCore.HotUpdate.Battle.Components;
-using GameCore.HotUpdate.Battle.Data;
 #pragma warning disable CS4014
-using GameCore.NetWork;
 using R3;
 using Newtonsoft.Json;
 using ProjectDawn.Navigation;
-using ProjectDawn.Navigation.Hybrid;
 using Sentry;
-using UI.Components;
 using UnityEngine;
 using UnityEngine.Playables;
 using UnityEngine.Rendering;
 using Unity.Jobs;
 using UnityEngine.AI;
-using UI.HotUpdate;
 using Object = UnityEngine.Object;
 
 namespace GameCore.HotUpdate.Battle.Show {

@@ -1,12 +1,6 @@
 using System.Runtime.CompilerServices;
-using GameCore.Data;
-using GameCore.Data.Configs;
-using GameCore.DataTable;
-using GameCore.Global;
 using Cysharp.Threading.Tasks;
 using Cysharp.Threading.Tasks.CompilerServices;
-using GameCore.Sound;
-using GameCore.Widgets.Menu;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;

@@ -7,14 +7,10 @@ using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Runtime.CompilerServices;
 using Cysharp.Threading.Tasks;
 using Cysharp.Threading.Tasks.CompilerServices;
-using Cysharp.Threading.Tasks.Internal;
-using Cysharp.Threading.Tasks.Triggers;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.Events;
 using UnityEngine.UI;
-using BattleRecord;
-using Config;
 
 namespace GameCore.HotUpdate.Battle.Show
 {

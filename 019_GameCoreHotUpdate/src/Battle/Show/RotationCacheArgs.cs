@@ -1,9 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using GameCore.HotUpdate.Battle.Buff;
-using GameCore.HotUpdate.Battle.Show.Frame;
-using GameCore.HotUpdate.Battle.Unit;
-using HotUpdate.Scripts.Config.ArrayConfig;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
@@ -46,7 +42,7 @@ public class RotationCacheArgs : BaseEntity
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr val = default(IntPtr);
 			// The native getter returns a boxed struct; the value is unboxed and copied out below.
-			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TargetRotation_Public_get_Quaternion_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref val);
+			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TargetRotation_Public_get_Quaternion_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val);
 			// Must run before unboxing, since a thrown native exception leaves the result pointer
 			// unusable.
 			Il2CppException.RaiseExceptionIfNecessary(val);
@@ -61,7 +57,7 @@ public class RotationCacheArgs : BaseEntity
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr val = default(IntPtr);
-			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TargetPosition_Public_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref val);
+			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TargetPosition_Public_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			return *(Vector3*)(void*)IL2CPP.il2cpp_object_unbox(val2);
 		}
@@ -76,7 +72,7 @@ public class RotationCacheArgs : BaseEntity
 		// runs rather than only this class's.
 		IntPtr intPtr = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDestroy_Public_Virtual_Void_0);
 		IntPtr val = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref val);
+		IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 
@@ -86,7 +82,7 @@ public class RotationCacheArgs : BaseEntity
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RotationCacheArgs>.NativeClassPtr))
 	{
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

@@ -1,4 +1,3 @@
-using GameCore.Assets;
 
 namespace GameCore.HotUpdate.Battle.Show
 {

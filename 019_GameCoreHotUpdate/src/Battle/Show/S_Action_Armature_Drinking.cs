@@ -1,11 +1,6 @@
 using Cysharp.Threading.Tasks;
-using GameCore.Battle;
-using GameCore.Config;
 using UnityEngine;
 using R3;
-using GameCore.Models.SODataModel.Config.Battle;
-using GameCore.Models.SODataModel.Config.Battle.Show;
-using GameCore.Battle.Core;
 
 namespace GameCore.HotUpdate.Battle.Show
 {

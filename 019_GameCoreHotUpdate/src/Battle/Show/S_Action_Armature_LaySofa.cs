@@ -1,5 +1,4 @@
 using Cysharp.Threading.Tasks;
-using GameCore.HotUpdate.ECS;
 using UnityEngine;
 
 namespace GameCore.HotUpdate.Battle.Show;

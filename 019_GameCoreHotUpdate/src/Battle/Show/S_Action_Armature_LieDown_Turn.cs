@@ -1,14 +1,7 @@
-using GameModule.State;
-using GameModule.SubModule.Battle;
 using Il2CppSystem.Collections.Generic;
 using UnityEngine;
-using GameFramework;
-using ET;
-using HotUpdate.Scripts.Battle.NewBattle.BT.NewStateMachine;
 using MemoryPack;
-using Model;
 using ProjectDawn.Navigation;
-using UnityGameFramework.Runtime;
 using Action = GameFramework.Action;
 
 namespace GameCore.HotUpdate.Battle.Show

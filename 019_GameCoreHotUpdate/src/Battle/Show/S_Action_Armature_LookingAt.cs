@@ -1,5 +1,4 @@
 using System.Linq;
-using Cysharp.Text;
 using UnityEngine;
 using Vector2 = UnityEngine.Vector2;
 

@@ -1,10 +1,6 @@
 using UnityEngine;
-using GameCore.HotUpdate.Battle.Timeline;
 using System.Runtime.CompilerServices;
 using ShowUtility = GameCore.HotUpdate.Battle.Show.ShowUtility;
-using GameCore.UI;
-using GameCore.Module.Battle;
-using GameCore.Module.Battle.Show;
 
 namespace GameCore.HotUpdate.Battle.Show
 {

@@ -1,5 +1,3 @@
-using Armature;
-using GameScript.Common;
 
 namespace GameCore.HotUpdate.Battle.Show;
 

@@ -1,7 +1,4 @@
 using System;
-using GameCore.HotUpdate.Battle.Opt;
-using HotUpdate.Scripts.Battle.Bt.BtShow;
-using HotUpdate.Scripts.Battle.ShowHanderMade;
 
 namespace GameCore.HotUpdate.Battle.Show
 {

@@ -1,6 +1,4 @@
 using Cysharp.Threading.Tasks;
-using GameCore.Enum;
-using GameCore.TableData;
 using FP = GameCore.FP;
 using LPF = GameCore.LPFloat;
 using LPQ = GameCore.LPQuaternion;

@@ -1,5 +1,4 @@
 using Cysharp.Threading.Tasks;
-using FixMath.NET;
 using Unity.Mathematics;
 using UnityEngine;
 

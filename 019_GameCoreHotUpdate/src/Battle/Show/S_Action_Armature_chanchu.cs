@@ -1,5 +1,3 @@
-using Sirenix.OdinInspector;
-using TaoTie;
 using UnityEngine;
 
 namespace GameCore.HotUpdate.Battle.Show

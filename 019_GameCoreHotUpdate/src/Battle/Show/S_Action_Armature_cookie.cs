@@ -1,7 +1,5 @@
 #pragma warning disable CS0109
 using System;
-using GameCore.HotUpdate.Battle.Pb;
-using HotUpdate.Scripts.Tool.DesignPattern;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;

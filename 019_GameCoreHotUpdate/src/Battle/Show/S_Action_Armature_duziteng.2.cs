@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using GameCore.HotUpdate.Battle.Show;
-using GameCore.HotUpdate.Show;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;

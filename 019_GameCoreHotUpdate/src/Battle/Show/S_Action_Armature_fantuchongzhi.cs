@@ -1,5 +1,4 @@
 using System;
-using JALROTEC.Tables;
 using UnityEngine;
 using Cinemachine;
 using YooAsset;

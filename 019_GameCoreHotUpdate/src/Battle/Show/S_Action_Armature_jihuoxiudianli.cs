@@ -1,4 +1,3 @@
-using GameCore.HotUpdate.Battle.Configs;
 
 namespace GameCore.HotUpdate.Battle.Show
 {

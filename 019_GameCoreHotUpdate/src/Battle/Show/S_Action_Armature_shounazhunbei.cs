@@ -1,4 +1,3 @@
-using GameCore.HotUpdate.Battle.Show.Configs;
 
 namespace GameCore.HotUpdate.Battle.Show
 {

@@ -1,8 +1,4 @@
 using System.Collections.Generic;
-using GameCore.Battle.Actions;
-using GameCore.Common;
-using GameCore.HotUpdate.Battle.View;
-using GameCore.Tables;
 using Cysharp.Threading.Tasks;
 
 namespace GameCore.HotUpdate.Battle.Show

@@ -210,20 +210,20 @@ public class SleepFixArgs : BaseEntity
 		NativeFieldInfoPtr__Phase3StartRotation_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SleepFixArgs>.NativeClassPtr, "<Phase3StartRotation>k__BackingField");
 		// Methods are bound by metadata token, not by name. The tokens must match the loaded
 		// assembly exactly, or calls go to the wrong method or fail.
-		NativeMethodInfoPtr_get_OriginalPosition_Public_get_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SleepFixArgs>.NativeClassPtr, 100705431u);
-		NativeMethodInfoPtr_set_OriginalPosition_Public_set_Void_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SleepFixArgs>.NativeClassPtr, 100705432u);
-		NativeMethodInfoPtr_get_CurrentPhase_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SleepFixArgs>.NativeClassPtr, 100705433u);
-		NativeMethodInfoPtr_set_CurrentPhase_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SleepFixArgs>.NativeClassPtr, 100705434u);
-		NativeMethodInfoPtr_get_PhaseElapsedTime_Public_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SleepFixArgs>.NativeClassPtr, 100705435u);
-		NativeMethodInfoPtr_set_PhaseElapsedTime_Public_set_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SleepFixArgs>.NativeClassPtr, 100705436u);
-		NativeMethodInfoPtr_get_Phase2StartPosition_Public_get_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SleepFixArgs>.NativeClassPtr, 100705437u);
-		NativeMethodInfoPtr_set_Phase2StartPosition_Public_set_Void_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SleepFixArgs>.NativeClassPtr, 100705438u);
-		NativeMethodInfoPtr_get_Phase2StartRotation_Public_get_Quaternion_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SleepFixArgs>.NativeClassPtr, 100705439u);
-		NativeMethodInfoPtr_set_Phase2StartRotation_Public_set_Void_Quaternion_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SleepFixArgs>.NativeClassPtr, 100705440u);
-		NativeMethodInfoPtr_get_Phase3StartRotation_Public_get_Quaternion_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SleepFixArgs>.NativeClassPtr, 100705441u);
-		NativeMethodInfoPtr_set_Phase3StartRotation_Public_set_Void_Quaternion_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SleepFixArgs>.NativeClassPtr, 100705442u);
-		NativeMethodInfoPtr_OnDestroy_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SleepFixArgs>.NativeClassPtr, 100705443u);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SleepFixArgs>.NativeClassPtr, 100705444u);
+		NativeMethodInfoPtr_get_OriginalPosition_Public_get_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SleepFixArgs>.NativeClassPtr, 100705431);
+		NativeMethodInfoPtr_set_OriginalPosition_Public_set_Void_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SleepFixArgs>.NativeClassPtr, 100705432);
+		NativeMethodInfoPtr_get_CurrentPhase_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SleepFixArgs>.NativeClassPtr, 100705433);
+		NativeMethodInfoPtr_set_CurrentPhase_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SleepFixArgs>.NativeClassPtr, 100705434);
+		NativeMethodInfoPtr_get_PhaseElapsedTime_Public_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SleepFixArgs>.NativeClassPtr, 100705435);
+		NativeMethodInfoPtr_set_PhaseElapsedTime_Public_set_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SleepFixArgs>.NativeClassPtr, 100705436);
+		NativeMethodInfoPtr_get_Phase2StartPosition_Public_get_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SleepFixArgs>.NativeClassPtr, 100705437);
+		NativeMethodInfoPtr_set_Phase2StartPosition_Public_set_Void_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SleepFixArgs>.NativeClassPtr, 100705438);
+		NativeMethodInfoPtr_get_Phase2StartRotation_Public_get_Quaternion_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SleepFixArgs>.NativeClassPtr, 100705439);
+		NativeMethodInfoPtr_set_Phase2StartRotation_Public_set_Void_Quaternion_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SleepFixArgs>.NativeClassPtr, 100705440);
+		NativeMethodInfoPtr_get_Phase3StartRotation_Public_get_Quaternion_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SleepFixArgs>.NativeClassPtr, 100705441);
+		NativeMethodInfoPtr_set_Phase3StartRotation_Public_set_Void_Quaternion_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SleepFixArgs>.NativeClassPtr, 100705442);
+		NativeMethodInfoPtr_OnDestroy_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SleepFixArgs>.NativeClassPtr, 100705443);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SleepFixArgs>.NativeClassPtr, 100705444);
 	}
 
 	public unsafe Vector3 _OriginalPosition_k__BackingField

@@ -1,4 +1,3 @@
-using GameCore.HotUpdate.Core;
 
 namespace GameCore.HotUpdate.Battle.Show
 {

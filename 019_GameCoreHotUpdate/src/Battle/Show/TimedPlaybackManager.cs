@@ -1,18 +1,11 @@
 using System;
 using System.Collections.Generic;
 using Cysharp.Threading.Tasks;
-using FMOD.Studio;
-using GameConfig;
-using ProjectDawn.Navigation.Hybrid;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.Playables;
 using UnityEngine.Scripting;
 using UnityEngine.UI;
-using AEx;
-using HotUpdate.Framework.Manager;
-using HotUpdate.Framework.MVVM;
-using GameLogic.HotUpdate;
 
 
 namespace GameCore.HotUpdate.Battle.Show

@@ -1,16 +1,8 @@
 using System;
 using System.Collections.Generic;
-using Battle;
-using Battle.DirectorControl;
-using Battle.DirectorControl.Game;
-using Config;
 using Cysharp.Threading.Tasks;
-using GameConfigs;
-using I2.Loc;
-using R3.Triggers;
 using UnityEngine;
 using YooAsset;
-using Melsalio;
 
 namespace GameCore.HotUpdate.Battle.Show
 {

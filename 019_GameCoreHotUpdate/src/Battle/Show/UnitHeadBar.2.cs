@@ -1,18 +1,8 @@
 using System.Threading;
-using DG.Tweening;
-using Directors;
-using GameCore.Base.Configs;
-using GameCore.Base.Const;
-using GameCore.Base.Utils;
-using GameCore.Facade.Audio;
-using GameCore.HotUpdate.Core.Tools;
 using UnityEngine;
 using UnityEngine.UI;
 using Cysharp.Threading.Tasks;
-using Spine.Unity;
-using UI_Battle.Scripts.Model;
 using UnityEngine.Playables;
-using GameCore.HotUpdate.UI.UView;
 using Image = UnityEngine.UI.Image;
 
 namespace GameCore.HotUpdate.Battle.Show
@@ -24,23 +14,8 @@ namespace GameCore.HotUpdate.Battle.Show
     /// </summary>
     public partial class UnitHeadBar : BaseHeadBar
     {
-        /// <summary>
-        /// During and MaxDuring are kept as a pair for the current action's progress.
-        /// </summary>
-        public float During { get; set; }
-        public float MaxDuring { get; set; }
 
-        private Animator animator { get; set; }
 
-        protected Text Text_ActionName { get; set; }
-        protected Text Text_NameTag { get; set; }
-        protected GameObject Obj_LoadingBar { get; set; }
-        protected GameObject Obj_HeadProp { get; set; }
-        protected Image Img_LoadingBar { get; set; }
-        protected Image Img_HeadProp { get; set; }
-        protected Image Img_ScheduleGloss { get; set; }
-        protected Image Img_ScheduleEdge { get; set; }
-        protected GameObject Obj_Hp { get; set; }
         protected Image Img_HpValue { get; set; }
         protected GameObject Obj_Talk { get; set; }
         protected Text Text_Context { get; set; }

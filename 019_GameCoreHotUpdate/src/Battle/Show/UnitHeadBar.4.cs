@@ -35,24 +35,4 @@ public partial class UnitHeadBar : BaseHeadBar
     public static readonly float FILL_WIDTH_FALLBACK;
     public static readonly float FILL_LEFT_INSET;
 
-    /// <summary>
-    /// During is the elapsed progress and MaxDuring is its full length. A MaxDuring of zero leaves
-    /// no meaningful ratio for the loading bar fill.
-    /// </summary>
-    public float During { get; set; }
-    public float MaxDuring { get; set; }
-    public Animator animator { get; set; }
-    public Text Text_ActionName { get; set; }
-    public Text Text_NameTag { get; set; }
-    public GameObject Obj_LoadingBar { get; set; }
-    public GameObject Obj_HeadProp { get; set; }
-    public Image Img_LoadingBar { get; set; }
-    public Image Img_HeadProp { get; set; }
-    public Image Img_ScheduleGloss { get; set; }
-    public Image Img_ScheduleEdge { get; set; }
-    public GameObject Obj_Hp { get; set; }
-    public Image Img_HpValue { get; set; }
-    public GameObject Obj_Talk { get; set; }
-    public Text Text_Context { get; set; }
-    public PlayableDirector Director_OpenTalk { get; set; }
 }

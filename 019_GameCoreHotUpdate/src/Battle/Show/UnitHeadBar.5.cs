@@ -1,16 +1,4 @@
-using Cysharp.Text;
-using BritemexGameCommon.Service.FrameSync.FrameCell;
-using DaldedorBattleCore.Vo;
-using GameCore.HotUpdate.Battle.Show.Magic;
-using GameCore.HotUpdate.Battle.Show.SKill;
-using DaldedorCore.HotUpdate.Animation;
-using DaldedorCore.HotUpdate.Battle.Show;
-using DaldedorCore.HotUpdate.Res;
-using DaldedorCore.HotUpdate.Utils;
-using DaldedorGameCommon.VO;
 using Cysharp.Threading.Tasks;
-using BritemexGameCommon.Core;
-using BritemexGameCommon.Service.FrameSync;
 using UnityEngine;
 using UnityEngine.Playables;
 using UnityEngine.UI;

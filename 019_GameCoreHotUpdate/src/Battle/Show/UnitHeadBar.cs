@@ -1,10 +1,6 @@
 using System;
 using System.Numerics;
 using Cysharp.Threading.Tasks;
-using Core.BepinEx;
-using GameCore.HotUpdate.Battle.Manager;
-using GameCore.HotUpdate.Updater;
-using GameCore.HotUpdate.Utils;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;

@@ -2,15 +2,6 @@ using Cysharp.Threading.Tasks;
 using Il2CppSystem.Collections.Generic;
 using System;
 using UnityEngine;
-using Algorithm;
-using Config;
-using GameCore.Configs;
-using GameCore.HotUpdate.Battle.Logic.AIActor;
-using GameCore.Res;
-using Localization;
-using GameCore.HotUpdate.Battle.Logic.CharStates.State.AIActorState;
-using GameCore.HotUpdate.Battle.Logic.EventSystem;
-using GameCore.HotUpdate.Battle.Logic.EventSystem.EventLocator;
 using Newtonsoft.Json;
 
 namespace GameCore.HotUpdate.Battle.Logic.CharacterTalk.PreDisaster

@@ -1,11 +1,4 @@
 using System;
-using GameCore.HotUpdate.Battle.Managers;
-using GameCore.HotUpdate.Battle.Runtime;
-using GameCore.HotUpdate.Battle.Services;
-using GameCore.HotUpdate.Battle.View.UI;
-using GameCore.HotUpdate.Battle.View.UI.PreDisaster;
-using GameCore.HotUpdate.Battle.Resource;
-using GameCore.HotUpdate.Battle.LocalData;
 using UnityEngine;
 
 namespace GameCore.HotUpdate.Battle.Logic.CharacterTalk.PreDisaster

@@ -1,0 +1,73 @@
+using System.Linq;
+using GameCore.HotUpdate;
+using Il2CppInterop.Runtime;
+using Xunit;
+
+namespace Tests.HotUpdate
+{
+    /// <summary>Jobs 14, 15, 16, 19 and 23: HotUpdate's entry, entity pools, event dispatch, GM channel, codex.</summary>
+    public class BaseTests
+    {
+        public class PooledEntity : BaseEntity
+        {
+        }
+
+        [Fact]
+        public void Entities_from_the_pool_get_rising_ids_and_a_stored_one_comes_back()
+        {
+            EntityFactory.poolList[Il2CppType.Of<PooledEntity>()] = new EntityPool(typeof(PooledEntity));
+            var first = EntityFactory.CreateFromPool<PooledEntity>();
+            var second = EntityFactory.CreateFromPool<PooledEntity>();
+            Assert.Equal(first.baseData.objectId + 1, second.baseData.objectId);
+
+            var back = new Il2CppSystem.Collections.Generic.List<PooledEntity>();
+            back.Add(first);
+            EntityFactory.StoreBaseEntity(back);
+            Assert.Contains(first.baseData.objectId, BaseEntity.disActivatedIds);
+            var reused = EntityFactory.CreateFromPool<PooledEntity>();
+            Assert.Same(first, reused);
+            Assert.Equal(second.baseData.objectId + 1, reused.baseData.objectId);
+        }
+
+        [Fact]
+        public void A_dispatched_event_reaches_its_listeners_and_an_instance_event_only_its_owner()
+        {
+            int global = 0;
+            string mine = null, other = null;
+            EventDispatcher.Instance.RegisterNotify_Global<int>(5, EnumNotify.Power, v => global = v);
+            EventDispatcher.Instance.RegisterNotify_Instance<string>(7, EnumNotify.Plant, v => mine = v);
+            EventDispatcher.Instance.RegisterNotify_Instance<string>(8, EnumNotify.Plant, v => other = v);
+
+            EventDispatcherTools.NotifyGlobal(EnumNotify.Power, 42);
+            EventDispatcherTools.NotifyInstance(7, EnumNotify.Plant, "hi");
+
+            Assert.Equal(42, global);
+            Assert.Equal("hi", mine);
+            Assert.Null(other);
+        }
+
+        [Fact]
+        public void Gm_channel_hands_received_messages_to_its_handler()
+        {
+            string received = null;
+            var channel = WebSocketChannel.Instance;
+            channel.StartServer(() => { }, m => received = m);
+            Assert.True(channel.IsRunning);
+            channel.TriggerReceive("{\"cmd\":\"SetGameSpeed\"}");
+            Assert.Equal("{\"cmd\":\"SetGameSpeed\"}", received);
+            channel.StopServer();
+            Assert.False(channel.IsRunning);
+        }
+
+        [Fact]
+        public void Entrance_and_codex_proxies_reach_the_host()
+        {
+            var caller = new HotUpdateCaller();
+            caller.Start();
+            Assert.Equal(caller.Pointer, Il2CppHost.CallsTo("Start_Public_Virtual").Last().Instance);
+
+            GameCore.HotUpdate.Codex.DishCodexGrouping.EnsureBuilt();
+            Assert.NotEmpty(Il2CppHost.CallsTo("EnsureBuilt"));
+        }
+    }
+}
