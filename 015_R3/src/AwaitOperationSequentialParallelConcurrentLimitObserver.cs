@@ -10,7 +10,7 @@ namespace R3
     /// Runs an async step per value with at most maxConcurrent running; overflow waits in queue,
     /// guarded by gate.
     /// </summary>
-    public abstract class AwaitOperationSequentialParallelConcurrentLimitObserver<T, TTaskValue> : Observer<T>
+    public abstract partial class AwaitOperationSequentialParallelConcurrentLimitObserver<T, TTaskValue> : Observer<T>
     {
         // キャンセルが必要な時のために保持
         CancellationTokenSource? cancellationTokenSource;
@@ -28,7 +28,7 @@ namespace R3
         public int runningCount;
         public Queue<T> queue = new Queue<T>();
 
-        protected override bool AutoDisposeOnCompleted => true;
+        public override bool AutoDisposeOnCompleted => true;
 
         public AwaitOperationSequentialParallelConcurrentLimitObserver(bool configureAwait, bool cancelOnCompleted, int maxConcurrent)
         {
@@ -39,7 +39,7 @@ namespace R3
             RunQueueWorker();
         }
 
-        protected override void OnNextCore(T value)
+        public override void OnNextCore(T value)
         {
             lock (gate!)
             {
@@ -57,7 +57,7 @@ namespace R3
             }
         }
 
-        protected override void OnCompletedCore(Result result)
+        public override void OnCompletedCore(Result result)
         {
             // ここでは OnNextTaskAsyncCore の await 完了を待たず
             // 現時点のキュー + 実行中タスクを見て回収する
@@ -75,7 +75,7 @@ namespace R3
             }
         }
 
-        protected override void DisposeCore()
+        public override void DisposeCore()
         {
             cancellationTokenSource?.Cancel();
         }
@@ -84,7 +84,7 @@ namespace R3
 
         protected abstract void PublishOnNext(T item1, TTaskValue taskValue);
 
-        protected abstract void PublishOnCompleted(Result result);
+        public abstract void PublishOnCompleted(Result result);
 
         async ValueTask<TTaskValue> OnNextTaskAsync(T value)
         {

@@ -19,9 +19,9 @@ namespace R3
         Channel<(T Value, ValueTask<TTaskValue> Task)> channel;
         bool completed;
 
-        protected override bool AutoDisposeOnCompleted => true;
+        public override bool AutoDisposeOnCompleted => true;
 
-        protected override void OnCompletedCore(Result result)
+        public override void OnCompletedCore(Result result)
         {
             if (result.IsFailure)
             {
@@ -48,7 +48,7 @@ namespace R3
             RunQueueWorker();
         }
 
-        protected override void DisposeCore()
+        public override void DisposeCore()
         {
             try
             {
@@ -65,7 +65,7 @@ namespace R3
             }
         }
 
-        protected abstract void PublishOnCompleted(Result result);
+        public abstract void PublishOnCompleted(Result result);
 
         async void RunQueueWorker()
         {

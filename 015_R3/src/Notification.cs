@@ -48,7 +48,7 @@ public readonly struct Notification<T>
     {
         NotificationKind.OnNext => throw new InvalidOperationException("OnNext notification"),
         NotificationKind.OnErrorResume => throw new InvalidOperationException("OnErrorResume notification"),
-        NotificationKind.OnErrorResult => errorOrResultFailure == null ? Result.Success : Result.Failure(errorOrResultFailure),
+        NotificationKind.OnErrorResult => errorOrResultFailure == null ? Result.Success : Result.Failure(new Il2CppSystem.Exception(((Il2CppInterop.Runtime.Il2CppException)errorOrResultFailure).Il2CppExceptionPointer)),
         NotificationKind.OnCompleted => throw new InvalidOperationException("OnCompleted notification"),
         _ => throw new InvalidOperationException("Unreachable")
     };
@@ -67,7 +67,7 @@ public readonly struct Notification<T>
     {
         kind = NotificationKind.OnErrorResult;
         value = default;
-        errorOrResultFailure = result.Exception;
+        errorOrResultFailure = result.Exception == null ? null : new Il2CppInterop.Runtime.Il2CppException(result.Exception.Pointer);
     }
 
     public override string ToString()

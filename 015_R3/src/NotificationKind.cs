@@ -5,5 +5,5 @@ namespace R3;
 /// </summary>
 public enum NotificationKind : byte
 {
-    OnNext, OnErrorResume, OnCompleted
+    OnNext, OnErrorResume, OnCompleted, OnErrorResult
 }

@@ -81,7 +81,7 @@ public partial class ReactiveCommand<T> : Observable<T>, ICommand, IDisposable
 		GC.SuppressFinalize(this);
 	}
 
-	public sealed class Subscription : IDisposable
+	public sealed class Subscription : Il2CppSystem.IDisposable
 	{
 		public Observer<T>? observer;
 
@@ -95,7 +95,7 @@ public partial class ReactiveCommand<T> : Observable<T>, ICommand, IDisposable
 			this.observer = observer;
 		}
 
-		public void Dispose()
+		public override void Dispose()
 		{
 			// Clearing parent makes a second Dispose do nothing, so the key is never removed
 			// twice.

@@ -5,7 +5,7 @@ using R3.Internal;
 
 namespace R3;
 
-public sealed class ReplayFrameSubject<T> : Observable<T>
+public sealed partial class ReplayFrameSubject<T> : Observable<T>
 {
     int bufferSize;
     int window;
@@ -18,7 +18,7 @@ public sealed class ReplayFrameSubject<T> : Observable<T>
     FreeListCore<Subscription> list;
     CompleteState completeState;
 
-    public sealed class Subscription : IDisposable
+    public sealed class Subscription : Il2CppSystem.IDisposable
     {
         public Observer<T> observer;
         public int removeKey;
@@ -30,7 +30,7 @@ public sealed class ReplayFrameSubject<T> : Observable<T>
             this.observer = observer;
         }
 
-        public void Dispose()
+        public override void Dispose()
         {
             var p = parent;
             // Removes this listener from the parent's list by the key stored at subscribe time, so

@@ -246,7 +246,6 @@ public sealed partial class SelectAwait<T, TResult> : Observable<TResult>
 
     public sealed partial class SelectAwaitParallel : AwaitOperationParallelObserver<T>
     {
-        [ObfuscatedName("R3.SelectAwait`2+SelectAwaitParallel+<OnNextAsync>d__3")]
         public sealed partial class _OnNextAsync_d__3 : Il2CppSystem.ValueType
         {
             public unsafe SelectAwaitParallel __4__this

@@ -45,7 +45,7 @@ public sealed partial class SelectAwait<T, TResult> : Observable<TResult>
         }
     }
 
-    public sealed class SelectAwaitSequentialParallel : AwaitOperationSequentialParallelObserver<T, TResult>
+    public sealed partial class SelectAwaitSequentialParallel : AwaitOperationSequentialParallelObserver<T, TResult>
     {
         private static readonly nint NativeFieldInfoPtr__observer_P;
         private static readonly nint NativeFieldInfoPtr__selector_P;

@@ -85,8 +85,8 @@ namespace R3
                 {
                     // The field offset is read from the runtime on every access, not cached, so
                     // the address always follows the native layout.
-                    nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__observer_P);
-                    nint pointer = *(nint*)field;
+                    nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__observer_P);
+                    nint pointer = *(nint*)@field;
                     // A zero native pointer maps to null; otherwise the pool returns the managed
                     // wrapper for that pointer.
                     return pointer == 0 ? null : Il2CppObjectPool.Get<Observer<TResult>>(pointer);
@@ -104,8 +104,8 @@ namespace R3
             {
                 get
                 {
-                    nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__selector_P);
-                    nint pointer = *(nint*)field;
+                    nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__selector_P);
+                    nint pointer = *(nint*)@field;
                     return pointer == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<T, Il2CppSystem.Threading.CancellationToken, Il2CppSystem.Threading.Tasks.ValueTask<TResult>>>(pointer);
                 }
                 set
@@ -207,13 +207,13 @@ namespace R3
                 {
                     get
                     {
-                        nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
-                        return *(int*)field;
+                        nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+                        return *(int*)@field;
                     }
                     set
                     {
-                        nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
-                        *(int*)field = value;
+                        nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+                        *(int*)@field = value;
                     }
                 }
 
@@ -225,8 +225,8 @@ namespace R3
                 {
                     get
                     {
-                        nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder);
-                        return new Il2CppSystem.Runtime.CompilerServices.AsyncValueTaskMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncValueTaskMethodBuilder>.NativeClassPtr, field));
+                        nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder);
+                        return new Il2CppSystem.Runtime.CompilerServices.AsyncValueTaskMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncValueTaskMethodBuilder>.NativeClassPtr, @field));
                     }
                 }
 
@@ -237,8 +237,8 @@ namespace R3
                 {
                     get
                     {
-                        nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
-                        nint pointer = *(nint*)field;
+                        nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
+                        nint pointer = *(nint*)@field;
                         return pointer == 0 ? null : Il2CppObjectPool.Get<SelectAwaitThrottleFirstLast>(pointer);
                     }
                     set
@@ -252,10 +252,10 @@ namespace R3
                 {
                     get
                     {
-                        nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_value);
+                        nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_value);
                         // Reads T from the field using IL2CPP's generic pointer conversion, which
                         // handles both value types and references.
-                        return IL2CPP.PointerToValueGeneric<T>(field, true, false);
+                        return IL2CPP.PointerToValueGeneric<T>(@field, true, false);
                     }
                 }
 
@@ -263,9 +263,9 @@ namespace R3
                 {
                     get
                     {
-                        nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cancellationToken);
+                        nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cancellationToken);
                         // Boxes a copy of the token held in the field; there is no setter.
-                        return new Il2CppSystem.Threading.CancellationToken(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Threading.CancellationToken>.NativeClassPtr, field));
+                        return new Il2CppSystem.Threading.CancellationToken(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Threading.CancellationToken>.NativeClassPtr, @field));
                     }
                 }
 
@@ -273,15 +273,15 @@ namespace R3
                 {
                     get
                     {
-                        nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_configureAwait);
+                        nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_configureAwait);
                         // The flag is read as one byte at the field offset; the set path writes it
                         // the same way.
-                        return *(bool*)field;
+                        return *(bool*)@field;
                     }
                     set
                     {
-                        nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_configureAwait);
-                        *(bool*)field = value;
+                        nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_configureAwait);
+                        *(bool*)@field = value;
                     }
                 }
 
@@ -289,10 +289,10 @@ namespace R3
                 {
                     get
                     {
-                        nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1);
+                        nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1);
                         // Boxes a copy of the awaiter saved between awaits; changes to the copy do
                         // not reach this state machine.
-                        return new Il2CppSystem.Runtime.CompilerServices.ConfiguredValueTaskAwaitable<TResult>.ConfiguredValueTaskAwaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.ConfiguredValueTaskAwaitable<TResult>.ConfiguredValueTaskAwaiter>.NativeClassPtr, field));
+                        return new Il2CppSystem.Runtime.CompilerServices.ConfiguredValueTaskAwaitable<TResult>.ConfiguredValueTaskAwaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.ConfiguredValueTaskAwaitable<TResult>.ConfiguredValueTaskAwaiter>.NativeClassPtr, @field));
                     }
                 }
             }

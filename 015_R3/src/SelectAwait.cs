@@ -45,15 +45,15 @@ namespace R3
                 {
                     get
                     {
-                        nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+                        nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
                         // The field's address is the object pointer plus the native field offset.
                         // This assumes an int-sized field.
-                        return *(int*)field;
+                        return *(int*)@field;
                     }
                     set
                     {
-                        nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
-                        *(int*)field = value;
+                        nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+                        *(int*)@field = value;
                     }
                 }
 
@@ -61,11 +61,11 @@ namespace R3
                 {
                     get
                     {
-                        nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder);
+                        nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder);
                         // The builder is a struct field, so it is returned boxed into a new
                         // object. Changes made through that wrapper do not write back into this
                         // state machine.
-                        return new Il2CppSystem.Runtime.CompilerServices.AsyncValueTaskMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncValueTaskMethodBuilder>.NativeClassPtr, field));
+                        return new Il2CppSystem.Runtime.CompilerServices.AsyncValueTaskMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncValueTaskMethodBuilder>.NativeClassPtr, @field));
                     }
                 }
 
@@ -73,8 +73,8 @@ namespace R3
                 {
                     get
                     {
-                        nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
-                        nint target = *(nint*)field;
+                        nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
+                        nint target = *(nint*)@field;
                         // A zero pointer means the state machine has no owner set.
                         return target == 0 ? null : Il2CppObjectPool.Get<SelectAwaitSequential>(target);
                     }
@@ -91,10 +91,10 @@ namespace R3
                 {
                     get
                     {
-                        nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_value);
+                        nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_value);
                         // T may be a reference or a value type. The generic helper reads the field
                         // according to T's kind.
-                        return IL2CPP.PointerToValueGeneric<T>(field, true, false);
+                        return IL2CPP.PointerToValueGeneric<T>(@field, true, false);
                     }
                 }
 
@@ -102,10 +102,10 @@ namespace R3
                 {
                     get
                     {
-                        nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cancellationToken);
+                        nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cancellationToken);
                         // The token is boxed from the field's bytes, so the result is a separate
                         // copy of the stored token.
-                        return new CancellationToken(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<CancellationToken>.NativeClassPtr, field));
+                        return new CancellationToken(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<CancellationToken>.NativeClassPtr, @field));
                     }
                 }
 
@@ -113,15 +113,15 @@ namespace R3
                 {
                     get
                     {
-                        nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_configureAwait);
+                        nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_configureAwait);
                         // The flag is read as one byte at the field offset. The setter writes it
                         // back in place.
-                        return *(bool*)field;
+                        return *(bool*)@field;
                     }
                     set
                     {
-                        nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_configureAwait);
-                        *(bool*)field = value;
+                        nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_configureAwait);
+                        *(bool*)@field = value;
                     }
                 }
 
@@ -129,10 +129,10 @@ namespace R3
                 {
                     get
                     {
-                        nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1);
+                        nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1);
                         // The awaiter is a struct and is boxed the same way. This property is
                         // read-only because no setter writes the struct back.
-                        return new Il2CppSystem.Runtime.CompilerServices.ConfiguredValueTaskAwaitable<TResult>.ConfiguredValueTaskAwaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.ConfiguredValueTaskAwaitable<TResult>.ConfiguredValueTaskAwaiter>.NativeClassPtr, field));
+                        return new Il2CppSystem.Runtime.CompilerServices.ConfiguredValueTaskAwaitable<TResult>.ConfiguredValueTaskAwaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.ConfiguredValueTaskAwaitable<TResult>.ConfiguredValueTaskAwaiter>.NativeClassPtr, @field));
                     }
                 }
             }
@@ -212,8 +212,8 @@ namespace R3
             {
                 get
                 {
-                    nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__observer_P);
-                    nint target = *(nint*)field;
+                    nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__observer_P);
+                    nint target = *(nint*)@field;
                     // A zero pointer maps to null. Otherwise the pooled wrapper for that native
                     // object is returned, so repeated reads reuse one managed wrapper.
                     return target == 0 ? null : Il2CppObjectPool.Get<Observer<TResult>>(target);
@@ -231,8 +231,8 @@ namespace R3
             {
                 get
                 {
-                    nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__selector_P);
-                    nint target = *(nint*)field;
+                    nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__selector_P);
+                    nint target = *(nint*)@field;
                     // A null selector reads back as null rather than as a wrapper around a zero
                     // pointer.
                     return target == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<T, CancellationToken, Il2CppSystem.Threading.Tasks.ValueTask<TResult>>>(target);

@@ -20,19 +20,19 @@ namespace R3
                     {
                         // The offset is queried on every access instead of being cached. Each read
                         // therefore follows the layout the runtime reports for this closed type.
-                        nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+                        nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
 
                         // The state is an int stored inline, so it is read straight from memory
                         // with no boxing. Writing it changes where the state machine resumes on
                         // its next step, so only values that machine expects are meaningful.
-                        return *(int*)field;
+                        return *(int*)@field;
                     }
 
                     set
                     {
-                        nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+                        nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
 
-                        *(int*)field = value;
+                        *(int*)@field = value;
                     }
                 }
 
@@ -40,11 +40,11 @@ namespace R3
                 {
                     get
                     {
-                        nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder);
+                        nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder);
                         // This boxes a copy of the struct held in the state machine. The wrapper
                         // returned here does not alias the field, so changes made through it are
                         // never seen by the running operation. There is no setter for this reason.
-                        var objectPointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<global::Il2CppSystem.Runtime.CompilerServices.AsyncValueTaskMethodBuilder>.NativeClassPtr, field);
+                        var objectPointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<global::Il2CppSystem.Runtime.CompilerServices.AsyncValueTaskMethodBuilder>.NativeClassPtr, @field);
   
                         return new global::Il2CppSystem.Runtime.CompilerServices.AsyncValueTaskMethodBuilder(objectPointer);
                     }
@@ -54,8 +54,8 @@ namespace R3
                 {
                     get
                     {
-                        nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
-                        var objectPointer = *(IntPtr*)field;
+                        nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
+                        var objectPointer = *(IntPtr*)@field;
 
                         // A zero pointer maps to null. Any other pointer goes through the object
                         // pool, so the same native object keeps giving back the same managed
@@ -66,13 +66,13 @@ namespace R3
                     set
                     {
                         var inst = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                        var field = inst + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
+                        var @field = inst + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
 
                         // A reference stored into a native object must go through the write
                         // barrier. Writing the pointer directly would hide the new reference from
                         // the garbage collector, which could then move or free the target. A null
                         // value is allowed and stores a zero pointer.
-                        IL2CPP.il2cpp_gc_wbarrier_set_field(inst, field, IL2CPP.Il2CppObjectBaseToPtr(value));
+                        IL2CPP.il2cpp_gc_wbarrier_set_field(inst, @field, IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
 
@@ -80,11 +80,11 @@ namespace R3
                 {
                     get
                     {
-                        nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_value);
+                        nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_value);
                         // T may be a reference or a value type. The generic reader handles both:
                         // it dereferences a stored pointer for references and copies inline data
                         // for values.
-                        return IL2CPP.PointerToValueGeneric<T>(field,  true, false);
+                        return IL2CPP.PointerToValueGeneric<T>(@field,  true, false);
                     }
                 }
 
@@ -92,10 +92,10 @@ namespace R3
                 {
                     get
                     {
-                        nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cancellationToken);
+                        nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cancellationToken);
                         // The token is copied into a fresh box in the same way. Reading it twice
                         // gives two independent wrappers over the same snapshot.
-                        var objectPointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<global::Il2CppSystem.Threading.CancellationToken>.NativeClassPtr, field);
+                        var objectPointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<global::Il2CppSystem.Threading.CancellationToken>.NativeClassPtr, @field);
   
                         return new global::Il2CppSystem.Threading.CancellationToken(objectPointer);
                     }
@@ -105,18 +105,18 @@ namespace R3
                 {
                     get
                     {
-                        nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_configureAwait);
+                        nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_configureAwait);
 
                         // A bool stored inline is read and written directly, with no barrier,
                         // because it holds no reference.
-                        return *(bool*)field;
+                        return *(bool*)@field;
                     }
 
                     set
                     {
-                        nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_configureAwait);
+                        nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_configureAwait);
 
-                        *(bool*)field = value;
+                        *(bool*)@field = value;
                     }
                 }
 
@@ -124,10 +124,10 @@ namespace R3
                 {
                     get
                     {
-                        nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1);
+                        nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1);
                         // The awaiter is boxed as a copy too. Its state can change in place while
                         // the operation runs, so any value read here may already be stale.
-                        var objectPointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<global::Il2CppSystem.Runtime.CompilerServices.ConfiguredValueTaskAwaitable<bool>.ConfiguredValueTaskAwaiter>.NativeClassPtr, field);
+                        var objectPointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<global::Il2CppSystem.Runtime.CompilerServices.ConfiguredValueTaskAwaitable<bool>.ConfiguredValueTaskAwaiter>.NativeClassPtr, @field);
   
                         return new global::Il2CppSystem.Runtime.CompilerServices.ConfiguredValueTaskAwaitable<bool>.ConfiguredValueTaskAwaiter(objectPointer);
                     }
@@ -135,7 +135,7 @@ namespace R3
             }
         }
 
-        public sealed class WhereAwaitSequentialParallelConcurrentLimit : AwaitOperationSequentialParallelConcurrentLimitObserver<T, bool>
+        public sealed partial class WhereAwaitSequentialParallelConcurrentLimit : AwaitOperationSequentialParallelConcurrentLimitObserver<T, bool>
         {
             static readonly nint NativeFieldInfoPtr__observer_P;
             static readonly nint NativeFieldInfoPtr__predicate_P;
@@ -182,7 +182,7 @@ namespace R3
                     NativeMethodInfoPtr_OnErrorResumeCore_Protected_Virtual_Void_Exception_0,
                     global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
                     (void**)__args,
-                    ref __exception
+                    out __exception
                 );
                 // An exception thrown inside the native method only lands in __exception. Without
                 // this check it would be dropped silently, and the caller would carry on as if the
@@ -205,7 +205,7 @@ namespace R3
                     NativeMethodInfoPtr_PublishOnCompleted_Protected_Virtual_Void_Result_0,
                     global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
                     (void**)__args,
-                    ref __exception
+                    out __exception
                 );
                 // An exception thrown by the native completion path is rethrown here as a managed
                 // exception.
@@ -223,8 +223,8 @@ namespace R3
             {
                 get
                 {
-                    nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__observer_P);
-                    var objectPointer = *(IntPtr*)field;
+                    nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__observer_P);
+                    var objectPointer = *(IntPtr*)@field;
 
                     // The downstream observer is null only while the native field is unset.
                     // Otherwise the pooled wrapper is returned.
@@ -234,19 +234,19 @@ namespace R3
                 set
                 {
                     var inst = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    var field = inst + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__observer_P);
+                    var @field = inst + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__observer_P);
 
                     // Replacing the observer redirects every later item from this operator. The
                     // write barrier keeps the new observer reachable for the collector.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(inst, field, IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(inst, @field, IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             public unsafe global::Il2CppSystem.Func<T, global::Il2CppSystem.Threading.CancellationToken, global::Il2CppSystem.Threading.Tasks.ValueTask<bool>> _predicate_P
             {
                 get
                 {
-                    nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__predicate_P);
-                    var objectPointer = *(IntPtr*)field;
+                    nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__predicate_P);
+                    var objectPointer = *(IntPtr*)@field;
 
                     // The predicate is a native delegate over T and a cancellation token,
                     // returning an awaitable bool. A null field yields null here.
@@ -256,11 +256,11 @@ namespace R3
                 set
                 {
                     var inst = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    var field = inst + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__predicate_P);
+                    var @field = inst + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__predicate_P);
 
                     // Setting the predicate changes the check for items not yet started. Items
                     // already being awaited keep the delegate they began with.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(inst, field, IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(inst, @field, IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
         }
@@ -314,7 +314,7 @@ namespace R3
                     NativeMethodInfoPtr_OnErrorResumeCore_Protected_Virtual_Void_Exception_0,
                     global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
                     (void**)__args,
-                    ref __exception
+                    out __exception
                 );
                 // A native exception is surfaced here; otherwise it would be lost.
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -334,7 +334,7 @@ namespace R3
                     NativeMethodInfoPtr_PublishOnCompleted_Protected_Virtual_Void_Result_0,
                     global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
                     (void**)__args,
-                    ref __exception
+                    out __exception
                 );
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
             }
@@ -346,8 +346,8 @@ namespace R3
             {
                 get
                 {
-                    nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__observer_P);
-                    var objectPointer = *(IntPtr*)field;
+                    nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__observer_P);
+                    var objectPointer = *(IntPtr*)@field;
 
                     return objectPointer == default ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::R3.Observer<T>>(objectPointer);
                 }
@@ -355,19 +355,19 @@ namespace R3
                 set
                 {
                     var inst = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    var field = inst + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__observer_P);
+                    var @field = inst + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__observer_P);
 
                     // The write barrier is required here, just as it is for the other reference
                     // fields.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(inst, field, IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(inst, @field, IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             public unsafe global::Il2CppSystem.Func<T, global::Il2CppSystem.Threading.CancellationToken, global::Il2CppSystem.Threading.Tasks.ValueTask<bool>> _predicate_P
             {
                 get
                 {
-                    nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__predicate_P);
-                    var objectPointer = *(IntPtr*)field;
+                    nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__predicate_P);
+                    var objectPointer = *(IntPtr*)@field;
 
                     return objectPointer == default ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Func<T, global::Il2CppSystem.Threading.CancellationToken, global::Il2CppSystem.Threading.Tasks.ValueTask<bool>>>(objectPointer);
                 }
@@ -375,11 +375,11 @@ namespace R3
                 set
                 {
                     var inst = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    var field = inst + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__predicate_P);
+                    var @field = inst + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__predicate_P);
 
                     // The predicate store goes through the write barrier so the collector keeps
                     // the delegate alive.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(inst, field, IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(inst, @field, IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
         }

@@ -11,7 +11,7 @@ namespace Sentry;
 /// <summary>
 /// A structured log entry.
 /// </summary>
-public sealed class SentryLog
+public sealed class SentryLog : Il2CppSystem.Object
 {
     // Custom attributes.
     internal Dictionary<string, SentryAttribute>? _attributes;
@@ -161,18 +161,18 @@ public sealed class SentryLog
                         switch (attribute.Type)
                         {
                             case SentryAttributeType.String:
-                                writer.WriteString("value"u8, (string)attribute.Value);
+                                writer.WriteString("value"u8, attribute.Value.Cast<Il2CppSystem.String>());
                                 break;
                             case SentryAttributeType.Boolean:
-                                writer.WriteBoolean("value"u8, (bool)attribute.Value);
+                                writer.WriteBoolean("value"u8, attribute.Value.Unbox<bool>());
                                 break;
                             case SentryAttributeType.Integer:
                                 // The casts assume Value matches Type; an Integer attribute
                                 // holding a long would throw InvalidCastException here.
-                                writer.WriteNumber("value"u8, (int)attribute.Value);
+                                writer.WriteNumber("value"u8, attribute.Value.Unbox<int>());
                                 break;
                             case SentryAttributeType.Double:
-                                writer.WriteNumber("value"u8, (double)attribute.Value);
+                                writer.WriteNumber("value"u8, attribute.Value.Unbox<double>());
                                 break;
                             default:
                                 // Unknown attribute types throw rather than emit an untyped entry,

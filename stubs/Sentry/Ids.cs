@@ -41,6 +41,7 @@ namespace Sentry
         public static bool operator !=(SentryId left, SentryId right) => !left.Equals(right);
     }
 
+    [System.Text.Json.Serialization.JsonConverter(typeof(Sentry.Internal.SpanIdJsonConverter))]
     public readonly struct SpanId : IEquatable<SpanId>
     {
         readonly long value;

@@ -1,5 +1,5 @@
 // Stand-in for Sentry's Scope (Sentry.dll): the user, tags and extras that the SDK would attach
-// to the events it sends. It keeps what it is given; nothing is sent.
+// to the events it sends, and the span and trace that logs join. It keeps what it is given; nothing is sent.
 using System;
 using System.Collections.Generic;
 
@@ -28,5 +28,14 @@ namespace Sentry
 
         /// <summary>Sets an extra; a later value for the same key replaces the earlier one.</summary>
         public void SetExtra(string key, object value) => extra[key] = value;
+
+        /// <summary>The span that is running on this scope, as last set.</summary>
+        public SpanTracer Span { get; set; }
+
+        /// <summary>The span that is running on this scope, or null.</summary>
+        public SpanTracer GetSpan() => Span;
+
+        /// <summary>The trace that events and logs join when no span runs.</summary>
+        public SentryPropagationContext PropagationContext { get; set; } = new();
     }
 }

@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.Runtime;
 
 namespace R3.Collections;
 
-public sealed class FreeListCore<T> : Il2CppSystem.ValueType
+public sealed partial class FreeListCore<T> : Il2CppSystem.ValueType
 where T : class
 {
 	private static readonly nint NativeFieldInfoPtr_gate;

@@ -4,7 +4,7 @@ namespace Sentry.Protocol;
 /// Managed wrapper over a native Sentry.Protocol.SentryAttribute value type; every member forwards
 /// to the native object, so this holds only a pointer to a boxed native instance.
 /// </summary>
-public sealed class SentryAttribute : global::Il2CppSystem.ValueType
+public sealed partial class SentryAttribute : global::Il2CppSystem.ValueType
 {
     /// <summary>
     /// Field and method handles below stay zero until the static constructor resolves them, and

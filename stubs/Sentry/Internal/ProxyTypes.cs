@@ -9,7 +9,19 @@ namespace Sentry
     /// <summary>The SDK's hub, as the proxies pass it.</summary>
     public class IHub : Il2CppSystem.Object
     {
+        static readonly IntPtr NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry", "IHub");
+        static readonly IntPtr NativeMethodInfoPtr_ConfigureScope = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "ConfigureScope", "System.Void", "System.Action<Sentry.Scope>");
+
         public IHub(IntPtr pointer) : base(pointer) { }
+
+        /// <summary>Hands the callback to the native hub, which runs it on its current scope.</summary>
+        public unsafe void ConfigureScope(System.Action<Scope> configureScope)
+        {
+            IntPtr* arguments = stackalloc IntPtr[1];
+            arguments[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Action<Scope>)configureScope);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_ConfigureScope), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out IntPtr exception);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
     }
 
     /// <summary>A session state change handed to the native hub.</summary>
@@ -21,7 +33,27 @@ namespace Sentry
     /// <summary>The SDK's structured logger, as the proxies pass it.</summary>
     public class SentryStructuredLogger : Il2CppSystem.Object
     {
+        static readonly IntPtr NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry", "SentryStructuredLogger");
+        static readonly IntPtr NativeMethodInfoPtr_CaptureLog = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "CaptureLog", "System.Void", "Sentry.SentryLog");
+        static readonly IntPtr NativeMethodInfoPtr_Flush = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Flush", "System.Void");
+
         public SentryStructuredLogger(IntPtr pointer) : base(pointer) { }
+
+        /// <summary>Hands one log entry to the native logger (the concrete logger's slot).</summary>
+        public virtual unsafe void CaptureLog(SentryLog log)
+        {
+            IntPtr* arguments = stackalloc IntPtr[1];
+            arguments[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(log);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_CaptureLog), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out IntPtr exception);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+
+        /// <summary>Asks the native logger to send what it holds (the concrete logger's slot).</summary>
+        public virtual unsafe void Flush()
+        {
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_Flush), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exception);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
     }
 
     /// <summary>What a transaction is started from, as the proxies pass it.</summary>
@@ -46,9 +78,12 @@ namespace Sentry
 namespace Sentry.Protocol.Envelopes
 {
     /// <summary>A bundle of items on its way to a transport; nothing is sent.</summary>
-    public class Envelope : Il2CppSystem.Object
+    public class Envelope : Il2CppSystem.Object, IDisposable
     {
         public Envelope(IntPtr pointer) : base(pointer) { }
+
+        /// <summary>The native envelope is the host's; the stand-in holds nothing to release.</summary>
+        public void Dispose() { }
     }
 }
 
