@@ -4,7 +4,6 @@ namespace Unity.Entities;
 
 public partial struct EntityCommandBuffer
 {
-[StructLayout(LayoutKind.Explicit)]
 public partial struct PlaybackProcessor
 {
     /// <summary>
@@ -147,51 +146,5 @@ public partial struct PlaybackProcessor
     private static readonly nint NativeMethodInfoPtr_get_ProcessorType_Public_Virtual_Final_New_get_ECBProcessorType_0;
 
     private static readonly nint NativeMethodInfoPtr_SetSharedComponentData_Public_Virtual_Final_New_Void_ptr_BasicCommand_0;
-
-    /// <summary>
-    /// Offsets must match the native layout byte for byte, since managed reads and writes go
-    /// straight to these positions. Moving or resizing one field shifts every later read onto the
-    /// wrong bytes.
-    /// </summary>
-    [FieldOffset(0)] public nint mgr;
-
-    /// <summary>
-    /// Fills the 8 bytes between mgr and playbackState, so ArchetypeChanges must stay 8 bytes wide.
-    /// </summary>
-    [FieldOffset(8)] public EntityComponentStore.ArchetypeChanges archetypeChanges;
-
-    /// <summary>
-    /// Occupies offsets 16 to 47, so ECBSharedPlaybackState must stay 32 bytes or playbackPolicy at
-    /// 48 will overlap it.
-    /// </summary>
-    [FieldOffset(16)] public ECBSharedPlaybackState playbackState;
-
-    [FieldOffset(48)] public PlaybackPolicy playbackPolicy;
-
-    /// <summary>
-    /// A one-byte flag like trackStructuralChanges. It sits at 52 and is followed by padding up to
-    /// 56, which keeps entityCount on a four-byte boundary.
-    /// </summary>
-    [FieldOffset(52)] public byte isFirstPlayback;
-
-    /// <summary>
-    /// Together with bufferCount, these are two four-byte ints packed at 56 and 60 with no gap
-    /// between them.
-    /// </summary>
-    [FieldOffset(56)] public int entityCount;
-
-    [FieldOffset(60)] public int bufferCount;
-
-    /// <summary>
-    /// Spans offsets 64 to 79, so SystemHandle must stay 16 bytes for trackStructuralChanges to
-    /// land at 80.
-    /// </summary>
-    [FieldOffset(64)] public SystemHandle originSystem;
-
-    /// <summary>
-    /// Held as a byte, not a bool, so its size stays one byte to match the native slot at offset
-    /// 80. Nonzero means true.
-    /// </summary>
-    [FieldOffset(80)] public byte trackStructuralChanges;
 }
 }

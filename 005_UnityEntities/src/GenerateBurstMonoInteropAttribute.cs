@@ -141,13 +141,12 @@ namespace Unity.Entities
     /// Marker interface wrapper. Only the class pointer is resolved, with no class init, because an
     /// interface has no fields or static state to set up here.
     /// </summary>
-    public class IComponentData : Il2CppObjectBase
+    public interface IComponentData
     {
         static IComponentData()
         {
             Il2CppClassPointerStore<IComponentData>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Entities.dll", "Unity.Entities", "IComponentData");
         }
-        public IComponentData(IntPtr pointer) : base(pointer) { }
     }
 
     public class IBufferElementData : Il2CppObjectBase

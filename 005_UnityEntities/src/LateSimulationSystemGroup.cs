@@ -20,7 +20,7 @@ public class LateSimulationSystemGroup : ComponentSystemGroup
         // The chained constructor allocates and this invoke initialises, so the native object is
         // never used before its constructor runs.
         nint exception = default(nint);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

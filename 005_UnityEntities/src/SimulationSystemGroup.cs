@@ -20,7 +20,7 @@ public class SimulationSystemGroup : ComponentSystemGroup
         // Object allocation in the chained constructor comes first, then this native constructor
         // call.
         nint exception = default(nint);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

@@ -19,7 +19,7 @@ namespace Unity.Entities
             {
                 // Throws on a null wrapper, so a value with no native object behind it cannot be
                 // assigned.
-                IntPtr boxed = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)value);
+                IntPtr boxed = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)value);
                 // The value is boxed and then unboxed so the static field receives the raw struct
                 // bytes of the list, not a reference to a managed box.
                 IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_SystemAttributes, (void*)IL2CPP.il2cpp_object_unbox(boxed));

@@ -10,20 +10,6 @@ namespace Unity.Entities
     // Internal utility that tracks the existence of systems.
     public abstract unsafe partial class TypeManager
     {
-        internal static int s_SystemCount = 0;
-        internal static Type* s_SystemTypes;
-        static Dictionary<Type, int> s_ManagedSystemTypeToIndex;
-        internal static int* s_SystemTypeSizes;
-        internal static long* s_SystemTypeHashes;
-#if UNITY_DOTSRUNTIME
-        internal static SystemTypeInternal.FilterType* s_SystemFilterTypeMap;
-#else
-        internal static FixedString64Bytes* s_SystemFilterTypeMap;
-#endif
-        internal static int* s_SystemTypeFlagsList;
-        internal static WorldSystemFilterFlags* s_SystemFilterFlagsList;
-        internal static UnsafeText* s_SystemTypeNames;
-        internal static List<Attribute>[] s_SystemAttributes;
 
         internal static UnsafeText* GetSystemTypeNamesPointer()
         {

@@ -20,7 +20,7 @@ public class VariableRateSimulationSystemGroup : ComponentSystemGroup
         // Allocation happens in the chained constructor and the native constructor runs
         // afterwards, so the object exists before it is initialised.
         nint exception = default(nint);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out exception);
         // Turns a non-zero native exception pointer into a managed throw.
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }

@@ -4,7 +4,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using System;
 using System.Runtime.InteropServices;
 using Unity.Entities;
-using Unity.Entities.Hybrid.Baking;
 
 #nullable enable
 namespace Unity.Entities.Baking;

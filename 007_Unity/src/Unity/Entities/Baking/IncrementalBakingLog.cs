@@ -6,7 +6,6 @@ using Il2CppSystem;
 using System;
 using Unity.Burst;
 using Unity.Entities;
-using Unity.Entities.Hybrid.Baking;
 
 #nullable enable
 namespace Unity.Entities.Baking;

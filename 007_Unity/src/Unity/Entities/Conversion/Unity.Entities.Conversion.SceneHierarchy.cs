@@ -215,7 +215,7 @@ public sealed unsafe class SceneHierarchy : Il2CppSystem.ValueType
             // enumerator's unboxed data, because value-type arguments are passed by address.
             var il2cppException = default(IntPtr);
             IntPtr* __arg3 = stackalloc IntPtr[1];
-            *__arg3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(iter));
+            *__arg3 = (IntPtr)(&iter);
             // The receiver is unboxed because instance methods on a value type expect a pointer to
             // the raw struct data, not to the boxed object header.
             var __result2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SceneHierarchy.Children.NativeMethodInfoPtr__ctor_Internal_Void_Enumerator_Int32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) __arg3, out il2cppException);

@@ -9,7 +9,6 @@ using Unity.Collections.LowLevel.Unsafe;
 using Unity.Entities;
 using UnityEngine;
 using Unity.Jobs;
-using UnityEngine.Assertions;
 using Debug = UnityEngine.Debug;
 using Hash128 = Unity.Entities.Hash128;
 
