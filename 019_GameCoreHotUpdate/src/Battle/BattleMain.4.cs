@@ -6,7 +6,6 @@ using UnityEngine;
 using UnityEngine.Rendering;
 using UnityEngine.SceneManagement;
 using Debug = UnityEngine.Debug;
-using PlaneEvent = GameCore.HotUpdate.ConfigData.PlaneEvent;
 
 namespace GameCore.HotUpdate.Battle
 {

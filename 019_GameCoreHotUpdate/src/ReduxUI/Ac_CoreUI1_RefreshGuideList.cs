@@ -13,7 +13,7 @@ namespace GameCore.HotUpdate.ReduxUI;
 /// Managed proxy over a native action object; every property and constructor forwards to the native
 /// runtime rather than holding state in managed memory.
 /// </summary>
-public partial class Ac_CoreUI1_RefreshGuideList : BaseReduxAction
+public class Ac_CoreUI1_RefreshGuideList : BaseReduxAction
 {
 	private static readonly IntPtr NativeFieldInfoPtr__GuideIdList_k__BackingField;
 

@@ -12,12 +12,12 @@ namespace GameCore.HotUpdate.ReduxUI
     }
 
     /// <summary>种植面板关闭 Action</summary>
-    public partial class Ac_PlantPanel_Close : BaseReduxAction
+    public class Ac_PlantPanel_Close : BaseReduxAction
     {
     }
 
     /// <summary>选中种子/作物条目</summary>
-    public partial class Ac_PlantPanel_SelectSeed : BaseReduxAction
+    public class Ac_PlantPanel_SelectSeed : BaseReduxAction
     {
     }
 
@@ -29,7 +29,7 @@ namespace GameCore.HotUpdate.ReduxUI
     /// <summary>
     /// PlantPanel.Button 种植按钮 Action。
     /// </summary>
-    public partial class Ac_PlantPanel_StartPlant : BaseReduxAction
+    public class Ac_PlantPanel_StartPlant : BaseReduxAction
     {
     }
 

@@ -16,6 +16,9 @@ namespace GameCore.HotUpdate.ReduxUI
 {
 	public partial class Data_BagView : BaseStateData
 	{
+	    public long OwnerId {get{return GetNativeValue<long>(NativeMethodInfoPtr_get_OwnerId_Public_get_Int64_0);} } 
+		public int BagConfigId {get{return GetNativeValue<int>(NativeMethodInfoPtr_get_BagConfigId_Public_get_Int32_0);} } 
+		public UnityEngine.Vector2Int BagSize {get{return GetNativeValue<UnityEngine.Vector2Int>(NativeMethodInfoPtr_get_BagSize_Public_get_Vector2Int_0);} } 
 		public UnityEngine.Vector2 BagStartPos {get{return GetNativeValue<UnityEngine.Vector2>(NativeMethodInfoPtr_get_BagStartPos_Public_get_Vector2_0);} } 
 		/// <summary>
 		/// Typed only as a base interop object, so callers must cast to the concrete state type

@@ -5,7 +5,7 @@ using System.Collections.Generic;
 namespace GameCore.HotUpdate.ReduxUI
 {
     // 引导列表刷新
-    public partial class Ac_CoreUI1_RefreshGuideList
+    public class Ac_CoreUI1_RefreshGuideList
     {
         public List<GuideData> guideDatas;
     }

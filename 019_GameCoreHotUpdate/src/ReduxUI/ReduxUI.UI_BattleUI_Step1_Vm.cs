@@ -134,6 +134,8 @@ namespace GameCore.HotUpdate.ReduxUI
 
 		private static readonly IntPtr NativeMethodInfoPtr_set_Btn_ExploreBack_Public_set_Void_Button_0;
 
+		private static readonly IntPtr NativeMethodInfoPtr_get_ListView_Events_Public_get_ListViewControl_0;
+
 		/// <summary>
 		/// Event list control. Read it once and keep the result when touching it many times in a
 		/// frame, since each read is a native call.

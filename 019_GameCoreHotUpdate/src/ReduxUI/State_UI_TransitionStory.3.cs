@@ -380,6 +380,23 @@ namespace GameCore.HotUpdate.ReduxUI
         }
 
         /// <summary>
+        /// 记录在哪一天显示的转场故事 .
+        /// </summary>
+        public unsafe System.Int32 ShowDay
+        {
+            [CallerCount(0)]
+            get
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+                nint exceptionPtr;
+                nint* noArgs = null;
+                nint resultPtr = IL2CPP.il2cpp_runtime_invoke(State_UI_TransitionStory.NativeMethodInfoPtr_get_ShowDay_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) noArgs, out exceptionPtr);
+                Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
+                return *(int*) IL2CPP.il2cpp_object_unbox(resultPtr);
+            }
+        }
+
+        /// <summary>
         /// 是否已经播放完日期 .
         /// </summary>
         public unsafe System.Boolean IsDayShowFinished

@@ -9,6 +9,42 @@ namespace GameCore.HotUpdate.ReduxUI
 {
     public partial class State_UI_TransitionStory : BaseReduxState
     {
+
+        /// <summary>
+        /// 当前播放在中间位置还是下方位置
+        /// </summary>
+        public bool isCenter { get; set; } = false;
+
+        /// <summary>
+        /// 是否允许手动跳过
+        /// </summary>
+        public bool IsCanClose { get; set; } = false;
+
+        public bool HasNotifiedBlackScreenClosed { get; set; } = false;
+        public bool IsResourceHold { get; set; } = false;
+
+        public bool HasTriggeredMinorRebirth { get; set; } = false;
+
+        /// <summary>
+        /// 标记 SucessRe/FailRe 对应的 Story 是否已经打开过 BeliefSettle.
+        /// </summary>
+        public bool HasOpenedBeliefSettle { get; set; } = false;
+        public bool IsEndConfig { get; set; } = false;
+        public bool IsCurrentTypingFinished { get; set; } = false;
+        public bool IsAutoCloseOnFinished { get; set; } = false;
+        /// <summary>
+        /// Holds story config ids; CurrentIndex starts at -1, meaning nothing has played yet.
+        /// </summary>
+        public List<int> ConfigList { get; set; } = new();
+        public int BlackID { get; set; } = -1;
+
+        /// <summary>
+        /// -1 marks the belief total as not yet cached; CachedBeliefStageValues starts empty rather
+        /// than null.
+        /// </summary>
+        public int CachedBeliefTotalValue { get; set; } = -1;
+        public BattleResult CachedResult { get; set; } = null;
+        public string CachedFileName { get; set; } = null;
 public int ShowDay
         {
             get => field;
@@ -44,10 +80,25 @@ public int ShowDay
         }
 
 
+        public bool IsDayShowFinished { get; set; } = false;
+        /// <summary>
+        /// 图片上的贴图
+        /// </summary>
+        public string OverrideBackImg { get; set; }
+
+
         
         // ================= 🔥 统一背景状态 =================
         public ReactiveProperty<Color> Img_BgColor { get; set; } = new(new Color(0,0,0,0));
 // ================= 🔥 中间对话状态 =================
         public ReactiveProperty<float> TypingSpeedCenter { get; set; } = new();
+        public ReactiveProperty<bool> IsCenterActive { get; set; } = new();
+        public ReactiveProperty<string> Text_ContextButtom { get; set; } = new();
+        public ReactiveCommand<R3.Unit> Cmd_SkipButtom { get; set; }
+        public ReactiveProperty<bool> IsButtomActive { get; set; } = new();
+
+
+
+        public ReactiveProperty<bool> Obj_LoadingActive { get; set; } = new();
     }
 }

@@ -41,6 +41,28 @@ namespace GameCore.HotUpdate.ReduxUI
         public Action<string> _Btn_QuickTransferItem;
         public Action<string> _Btn_Close;
 
+        [System.Serializable]
+        public partial class BackpackDragData : Il2CppSystem.Object
+        {
+            /// <summary>
+            /// Like BackpackEventData, it must be registered with ClassInjector before the
+            /// parameterless constructor is used.
+            /// </summary>
+            [CallerCount(5422), CachedScanResults(RefRangeStart = 2240, RefRangeEnd = 7662, XrefRangeStart = 2240, XrefRangeEnd = 7662, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+            public BackpackDragData() : this(ClassInjector.DerivedConstructorPointer<BackpackDragData>()) => ClassInjector.DerivedConstructorBody(this);
+            public BackpackDragData(System.IntPtr pointer) : base(pointer) { }
+
+            public long itemId;
+            /// <summary>
+            /// The source and destination owners identify which inventories the drag moves the item
+            /// between.
+            /// </summary>
+            public long srcOwnerId;
+            public long dstOwnerId;
+            public int x;
+            public int y;
+        }
+
         public Action<string> _Btn_RatCatch;
         public Action<string> _Btn_DisinfectSpray;
         public Action<string> _Btn_RatEscape;

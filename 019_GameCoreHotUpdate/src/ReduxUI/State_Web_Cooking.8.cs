@@ -31,5 +31,17 @@ namespace GameCore.HotUpdate.ReduxUI
         public ReactiveProperty<bool> BagIsPowered { get; set; } = new ReactiveProperty<bool>(false);
         /// <summary>工作台：是否冷冻</summary>
         public ReactiveProperty<bool> WorkbenchIsFreezing { get; set; } = new ReactiveProperty<bool>(false);
+        /// <summary>工作台：是否通电</summary>
+        public ReactiveProperty<bool> WorkbenchIsPowered { get; set; } = new ReactiveProperty<bool>(false);
+        /// <summary>是否显示烹饪指引</summary>
+        public ReactiveProperty<bool> CookShowGuide { get; set; } = new ReactiveProperty<bool>(false);
+        /// <summary>是否显示冰箱指引</summary>
+        public ReactiveProperty<bool> CookShowFridgeGuide { get; set; } = new ReactiveProperty<bool>(false);
+        /// <summary>是否正在烹饪</summary>
+        public ReactiveProperty<bool> IsCooking { get; set; } = new ReactiveProperty<bool>(false);
+        /// <summary>烹饪时长</summary>
+        public ReactiveProperty<float> CookDuration { get; set; } = new ReactiveProperty<float>(0f);
+        /// <summary>烹饪进度</summary>
+        public ReactiveProperty<float> CookProgress { get; set; } = new ReactiveProperty<float>(0f);
     }
 }

@@ -340,5 +340,107 @@ namespace GameCore.HotUpdate.ReduxUI
 				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(State_Web_CoreUI0.NativeFieldInfoPtr__Btn_Phone), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
+
+		[System.Serializable]
+		[ObfuscatedName("GameCore.HotUpdate.ReduxUI.State_Web_CoreUI0+<>c")]
+		public sealed partial class __c : Il2CppSystem.Object
+		{
+			/// <summary>
+			/// Native field of the shared singleton instance that owns the cached lambdas below.
+			/// </summary>
+			private static readonly nint NativeFieldInfoPtr___9;
+
+			/// <summary>
+			/// Each of the following fields caches one button lambda, so the delegate is built once
+			/// and reused on later reads. The numeric suffix pairs each field with the method
+			/// pointer of the same suffix further down.
+			/// </summary>
+			private static readonly nint NativeFieldInfoPtr___9__201_0;
+
+			private static readonly nint NativeFieldInfoPtr___9__205_0;
+
+			private static readonly nint NativeFieldInfoPtr___9__209_0;
+
+			private static readonly nint NativeFieldInfoPtr___9__213_0;
+
+			private static readonly nint NativeFieldInfoPtr___9__217_0;
+
+			private static readonly nint NativeFieldInfoPtr___9__221_0;
+
+			private static readonly nint NativeFieldInfoPtr___9__225_0;
+
+			private static readonly nint NativeFieldInfoPtr___9__229_0;
+
+			private static readonly nint NativeFieldInfoPtr___9__233_0;
+
+			private static readonly nint NativeFieldInfoPtr___9__237_0;
+
+			/// <summary>
+			/// Method pointers for the nested class's constructor and for the bodies of the cached
+			/// button lambdas, one per button.
+			/// </summary>
+			private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
+			private static readonly nint NativeMethodInfoPtr__get_Btn_Map_b__201_0_Internal_Void_String_0;
+
+			private static readonly nint NativeMethodInfoPtr__get_Btn_Bag_b__205_0_Internal_Void_String_0;
+
+			private static readonly nint NativeMethodInfoPtr__get_Btn_FinishedPreparing_b__209_0_Internal_Void_String_0;
+
+			private static readonly nint NativeMethodInfoPtr__get_Btn_GoHome_b__213_0_Internal_Void_String_0;
+
+			private static readonly nint NativeMethodInfoPtr__get_Btn_SurvivalLog_b__217_0_Internal_Void_String_0;
+
+			private static readonly nint NativeMethodInfoPtr__get_Btn_CameraMode_b__221_0_Internal_Void_String_0;
+
+			private static readonly nint NativeMethodInfoPtr__get_Btn_GameCountTips_b__225_0_Internal_Void_String_0;
+
+			private static readonly nint NativeMethodInfoPtr__get_Btn_PlanMode_b__229_0_Internal_Void_String_0;
+
+			private static readonly nint NativeMethodInfoPtr__get_Btn_ChecklistEntry_b__233_0_Internal_Void_String_0;
+
+			private static readonly nint NativeMethodInfoPtr__get_Btn_Phone_b__237_0_Internal_Void_String_0;
+
+			/// <summary>
+			/// The nested native class must be located and initialised before any field or method
+			/// is looked up on it, so the order of these steps matters.
+			/// </summary>
+			static __c()
+			{
+				// Found by its nested name under the outer class; this requires the outer class
+				// pointer to be registered first.
+				Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<State_Web_CoreUI0>.NativeClassPtr, "<>c");
+				// Runs the native static constructor, so the singleton and the cache fields exist
+				// before anything reads them.
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c>.NativeClassPtr);
+				// Fields are looked up by exact native name, so renaming a field on the native
+				// side leaves its pointer unresolved here.
+				__c.NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9");
+				__c.NativeFieldInfoPtr___9__201_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__201_0");
+				__c.NativeFieldInfoPtr___9__205_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__205_0");
+				__c.NativeFieldInfoPtr___9__209_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__209_0");
+				__c.NativeFieldInfoPtr___9__213_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__213_0");
+				__c.NativeFieldInfoPtr___9__217_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__217_0");
+				__c.NativeFieldInfoPtr___9__221_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__221_0");
+				__c.NativeFieldInfoPtr___9__225_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__225_0");
+				__c.NativeFieldInfoPtr___9__229_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__229_0");
+				__c.NativeFieldInfoPtr___9__233_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__233_0");
+				__c.NativeFieldInfoPtr___9__237_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__237_0");
+				// Methods are resolved by metadata token rather than by name, so these numbers
+				// must match the loaded native metadata exactly; the tokens run consecutively in
+				// the same order as the fields above.
+				__c.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100682582);
+				__c.NativeMethodInfoPtr__get_Btn_Map_b__201_0_Internal_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100682583);
+				__c.NativeMethodInfoPtr__get_Btn_Bag_b__205_0_Internal_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100682584);
+				__c.NativeMethodInfoPtr__get_Btn_FinishedPreparing_b__209_0_Internal_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100682585);
+				__c.NativeMethodInfoPtr__get_Btn_GoHome_b__213_0_Internal_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100682586);
+				__c.NativeMethodInfoPtr__get_Btn_SurvivalLog_b__217_0_Internal_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100682587);
+				__c.NativeMethodInfoPtr__get_Btn_CameraMode_b__221_0_Internal_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100682588);
+				__c.NativeMethodInfoPtr__get_Btn_GameCountTips_b__225_0_Internal_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100682589);
+				__c.NativeMethodInfoPtr__get_Btn_PlanMode_b__229_0_Internal_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100682590);
+				__c.NativeMethodInfoPtr__get_Btn_ChecklistEntry_b__233_0_Internal_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100682591);
+				__c.NativeMethodInfoPtr__get_Btn_Phone_b__237_0_Internal_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100682592);
+			}
+		}
     }
 }

@@ -138,6 +138,37 @@ namespace GameCore.HotUpdate.ReduxUI
         #endregion
         #region 按钮命令 Action
 
+        /// <summary>背包按钮点击命令</summary>
+        public Action<string> Btn_Bag { get; set; }
+
+        /// <summary>完成准备按钮点击命令</summary>
+        public Action<string> Btn_FinishedPreparing { get; set; }
+
+        /// <summary>回家按钮点击命令</summary>
+        public Action<string> Btn_GoHome { get; set; }
+
+        /// <summary>生存日志按钮点击命令</summary>
+        public Action<string> Btn_SurvivalLog { get; set; }
+
+        /// <summary>相机模式按钮点击命令</summary>
+        public Action<string> Btn_CameraMode { get; set; }
+
+        /// <summary>关卡倒数伤员星星点击 → ScoreStatistics 打开伤员指引气泡（Native 1x2）</summary>
+        public Action<string> Btn_GameCountTips { get; set; }
+
+        /// <summary>计划模式按钮点击命令</summary>
+        public Action<string> Btn_PlanMode { get; set; }
+
+        /// <summary>计分板入口点击 → OnChecklistEntryButton（关卡触发与悬停提示由脚本 📟 / StatusBarChecklistEntry_SetTips）</summary>
+        public Action<string> Btn_ChecklistEntry { get; set; }
+
+        /// <summary>
+        /// Click callbacks start out null and are assigned from outside. Invoking one before it is
+        /// wired throws, so callers should use ?.Invoke. The string argument is passed through as
+        /// given.
+        /// </summary>
+        public Action<string> Btn_Phone { get; set; }
+
 
 
         #endregion

@@ -84,6 +84,17 @@ public partial class State_Web_CoreUI1 : BaseReduxState
     }
 
     /// <summary>
+    /// This is a plain Dictionary, keyed by int, and its mutations are not observed. Reading a
+    /// missing key with the indexer throws KeyNotFoundException, so use TryGetValue where a key may
+    /// be absent.
+    /// </summary>
+    public Dictionary<int, int> SearchFloorHits
+    {
+        get;
+        set;
+    }
+
+    /// <summary>
     /// Entries in this list notify only on structural changes. Updating an existing wish item's
     /// fields stays invisible unless the entry is replaced in the list.
     /// </summary>
@@ -119,6 +130,54 @@ public partial class State_Web_CoreUI1 : BaseReduxState
     /// can change independently of the text.
     /// </summary>
     public ReactiveProperty<int> ExploreMapTitleSeq
+    {
+        get;
+        set;
+    }
+
+    public bool TrapPanelUnlocked
+    {
+        get;
+        set;
+    }
+
+    /// <summary>
+    /// FloorHomeMapId and the floor unlock flags are plain fields. Changing them reaches the
+    /// interface only when something later reassigns the reactive floor properties below.
+    /// </summary>
+    public int FloorHomeMapId
+    {
+        get;
+        set;
+    }
+
+    public bool FloorB1Unlocked
+    {
+        get;
+        set;
+    }
+
+    public bool FloorF2Unlocked
+    {
+        get;
+        set;
+    }
+
+    /// <summary>
+    /// FloorShow, FloorHighlight and FloorRoleFloor are reactive, so subscribers see each distinct
+    /// new value as soon as it is assigned.
+    /// </summary>
+    public ReactiveProperty<bool> FloorShow
+    {
+        get;
+        set;
+    }
+
+    /// <summary>
+    /// The floor buttons are sent as a single serialised string rather than a collection, so any
+    /// edit to one button replaces the whole value.
+    /// </summary>
+    public ReactiveProperty<string> FloorButtonsJson
     {
         get;
         set;

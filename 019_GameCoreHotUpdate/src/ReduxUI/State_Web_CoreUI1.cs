@@ -20,6 +20,22 @@ public partial class State_Web_CoreUI1 : BaseReduxState
 
 	private Action<string> _Btn_CameraMode;
 
+	private Action<string> _Btn_SearchRequestOptions;
+
+	private Action<string> _Btn_EventClick;
+
+	private Action<string> _Btn_EventChildClick;
+
+	private Action<string> _Btn_EventStateClick;
+
+	private Action<string> _Btn_PlantMatureClick;
+
+	private Action<string> _Btn_TrapClick;
+
+	private Action<string> _Btn_FocusPowerFacility;
+
+	private Action<string> _Btn_RecommendChipClick;
+
 	/// <summary>
 	/// Plain property, separate from IsPauseWeb. Setting one never updates the other, and changing
 	/// this one notifies nobody.
@@ -31,6 +47,40 @@ public partial class State_Web_CoreUI1 : BaseReduxState
 	/// together.
 	/// </summary>
 	public bool IsPlanMode { get; set; }
+
+	public R3.ReactiveProperty<int> CrisisForecastStyle { get; set; }
+
+	/// <summary>
+	/// Same rule as ItemFlySeq: a banner that repeats the previous type, parameters and text
+	/// notifies nobody unless this counter moves.
+	/// </summary>
+	public R3.ReactiveProperty<int> EndlessBannerSeq { get; set; }
+
+	public R3.ReactiveProperty<int> EndlessBannerType { get; set; }
+
+	public R3.ReactiveProperty<int> EndlessBannerP1 { get; set; }
+
+	public R3.ReactiveProperty<int> EndlessBannerP2 { get; set; }
+
+	public R3.ReactiveProperty<string> EndlessBannerText { get; set; }
+
+	/// <summary>
+	/// R3's ReactiveProperty only notifies when the new value differs from the current one. Two
+	/// identical flights, with the same config id, icon and start rect, therefore reach subscribers
+	/// only if this counter changes between them. If subscribers read the other ItemFly values on
+	/// this signal, set those first and bump this counter last.
+	/// </summary>
+	public R3.ReactiveProperty<int> ItemFlySeq { get; set; }
+
+	public R3.ReactiveProperty<int> ItemFlyConfigId { get; set; }
+
+	public R3.ReactiveProperty<string> ItemFlyIconUrl { get; set; }
+
+	public R3.ReactiveProperty<float> ItemFlyStartX { get; set; }
+
+	public R3.ReactiveProperty<float> ItemFlyStartY { get; set; }
+
+	public R3.ReactiveProperty<float> ItemFlyStartW { get; set; }
 
 	public Action<string> Btn_GameCountTips { get => _Btn_GameCountTips; set => _Btn_GameCountTips = value; }
 
@@ -107,6 +157,53 @@ public partial class State_Web_CoreUI1 : BaseReduxState
 
 	public ObservableCollections.ObservableList<Data_CoreUI1.EventState> EventStatesList { get; set; }
 
+	public R3.ReactiveProperty<bool> MaturePlantsActive { get; set; }
+
+	public ObservableCollections.ObservableList<Data_CoreUI1.MaturePlant> MaturePlantsList { get; set; }
+
+	public R3.ReactiveProperty<string> MatureCardIconUrl { get; set; }
+
+	public R3.ReactiveProperty<bool> TrapsActive { get; set; }
+
+	public ObservableCollections.ObservableList<Data_CoreUI1.Trap> TrapsList { get; set; }
+
+	public R3.ReactiveProperty<bool> SearchActive { get; set; }
+
+	/// <summary>
+	/// Same string-equality rule as ActionQueueJson.
+	/// </summary>
+	public R3.ReactiveProperty<string> SearchOptionsJson { get; set; }
+
+	public R3.ReactiveProperty<string> SearchSelectedKey { get; set; }
+
+	public R3.ReactiveProperty<string> SearchSelectedName { get; set; }
+
+	public R3.ReactiveProperty<string> SearchSelectedIcon { get; set; }
+
+	public R3.ReactiveProperty<int> SearchHitTotal { get; set; }
+
+	public R3.ReactiveProperty<int> SearchHitContainers { get; set; }
+
+	public Action<string> Btn_SearchSelect { get => _Btn_SearchSelect; set => _Btn_SearchSelect = value; }
+
+	public Action<string> Btn_SearchRequestOptions { get => _Btn_SearchRequestOptions; set => _Btn_SearchRequestOptions = value; }
+
+	public Action<string> Btn_EventClick { get => _Btn_EventClick; set => _Btn_EventClick = value; }
+
+	public Action<string> Btn_EventChildClick { get => _Btn_EventChildClick; set => _Btn_EventChildClick = value; }
+
+	public Action<string> Btn_EventStateClick { get => _Btn_EventStateClick; set => _Btn_EventStateClick = value; }
+
+	public Action<string> Btn_PlantMatureClick { get => _Btn_PlantMatureClick; set => _Btn_PlantMatureClick = value; }
+
+	public Action<string> Btn_TrapClick { get => _Btn_TrapClick; set => _Btn_TrapClick = value; }
+
+	public Action<string> Btn_FocusPowerFacility { get => _Btn_FocusPowerFacility; set => _Btn_FocusPowerFacility = value; }
+
+	public R3.ReactiveProperty<bool> ReleasableBuffContainerActive { get; set; }
+
+	public ObservableCollections.ObservableList<Data_CoreUI1.ReleasableBuffItem> ReleasableBuffs { get; set; }
+
 	public R3.ReactiveProperty<bool> ControlGuideShow { get; set; }
 
 	public R3.ReactiveProperty<int> PlanGuideSeq { get; set; }
@@ -148,6 +245,25 @@ public partial class State_Web_CoreUI1 : BaseReduxState
 	public R3.ReactiveProperty<string> SystemUnlockName { get; set; }
 
 	public R3.ReactiveProperty<string> SystemUnlockSub { get; set; }
+
+	public Action<string> Btn_ZombieSiegeClick { get => _Btn_ZombieSiegeClick; set => _Btn_ZombieSiegeClick = value; }
+
+	public Action<string> Btn_PlanMode { get => _Btn_PlanMode; set => _Btn_PlanMode = value; }
+
+	public Action<string> Btn_ExploreBack { get => _Btn_ExploreBack; set => _Btn_ExploreBack = value; }
+
+	public Action<string> Btn_CloseExploreGuide { get => _Btn_CloseExploreGuide; set => _Btn_CloseExploreGuide = value; }
+
+	public Action<string> Btn_ToggleFlashlight { get => _Btn_ToggleFlashlight; set => _Btn_ToggleFlashlight = value; }
+
+	public Action<string> Btn_FlashlightFocus { get => _Btn_FlashlightFocus; set => _Btn_FlashlightFocus = value; }
+
+	/// <summary>
+	/// Plain flag with no notification on change. It starts false until assigned.
+	/// </summary>
+	public bool PlantOverviewUnlocked { get; set; }
+
+	public R3.ReactiveProperty<int> FloorHighlight { get; set; }
 
 	public R3.ReactiveProperty<int> FloorRoleFloor { get; set; }
 

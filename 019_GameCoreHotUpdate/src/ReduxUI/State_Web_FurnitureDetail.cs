@@ -33,6 +33,56 @@ namespace GameCore.HotUpdate.ReduxUI
         private Action<string> _Btn_Close;
 
         /// <summary>
+        /// 商店实例ID
+        /// </summary>
+        public long ShopInstanceId { get; set; }
+
+        /// <summary>
+        /// 家具配置ID
+        /// </summary>
+        public ReactiveProperty<int> FurnitureConfigId { get; set; }
+
+        /// <summary>
+        /// 名称
+        /// </summary>
+        public ReactiveProperty<string> Name { get; set; }
+
+        /// <summary>
+        /// 图标
+        /// </summary>
+        public ReactiveProperty<string> Icon { get; set; }
+
+        /// <summary>
+        /// 价格
+        /// </summary>
+        public ReactiveProperty<int> Price { get; set; }
+
+        /// <summary>
+        /// 安装槽位
+        /// </summary>
+        public ReactiveProperty<string> SlotName { get; set; }
+
+        /// <summary>
+        /// 安装时间
+        /// </summary>
+        public ReactiveProperty<string> InstallTime { get; set; }
+
+        /// <summary>
+        /// 描述
+        /// </summary>
+        public ReactiveProperty<string> Description { get; set; }
+
+        /// <summary>
+        /// 回复系数
+        /// </summary>
+        public ReactiveProperty<float> RestoreCoeff { get; set; }
+
+        /// <summary>
+        /// 储物格宽度
+        /// </summary>
+        public ReactiveProperty<int> CapacityW { get; set; }
+
+        /// <summary>
         /// 重量上限
         /// </summary>
         public ReactiveProperty<int> WeightMax { get; set; }

@@ -20,6 +20,79 @@ namespace GameCore.HotUpdate.ReduxUI {
         private Action<string> _Btn_PureEndless;
         private Action<string> _Btn_LoadGame;
         
+        /// <summary>
+        /// Rows for the save panel. Subscribers track this observable list's add and remove events,
+        /// so changing items in place keeps existing bindings. Assigning a new list through the
+        /// setter leaves the old subscriptions watching the old list.
+        /// </summary>
+        [Inject]
+        public ObservableList<Data_Web_Save> ListView_Save {
+            get;
+            set;
+        }
+        
+        [Inject]
+        public ReactiveProperty<bool> HasLegacySaveNotice {
+            get;
+            set;
+        }
+        
+        [Inject]
+        public ReactiveProperty<string> Version {
+            get;
+            set;
+        }
+        
+        /// <summary>
+        /// ShowContinue and ShowReadSave are separate flags, so the view can show either, both or
+        /// neither of the two entry buttons.
+        /// </summary>
+        [Inject]
+        public ReactiveProperty<bool> ShowContinue {
+            get;
+            set;
+        }
+        
+        [Inject]
+        public ReactiveProperty<bool> ShowReadSave {
+            get;
+            set;
+        }
+        
+        [Inject]
+        public ReactiveProperty<bool> IsDemoTwo {
+            get;
+            set;
+        }
+        
+        [Inject]
+        public ReactiveProperty<string> ContinueSummary {
+            get;
+            set;
+        }
+        
+        [Inject]
+        public ReactiveProperty<string> FlavorText {
+            get;
+            set;
+        }
+        
+        /// <summary>
+        /// EndlessUnlocked is the lasting state, while EndlessJustUnlocked is a separate flag for
+        /// the moment it first becomes true. Setting one does not change the other.
+        /// </summary>
+        [Inject]
+        public ReactiveProperty<bool> EndlessUnlocked {
+            get;
+            set;
+        }
+        
+        [Inject]
+        public ReactiveProperty<bool> EndlessJustUnlocked {
+            get;
+            set;
+        }
+        
         [Inject]
         public ReactiveProperty<bool> IsConfirmShow {
             get;
@@ -187,6 +260,116 @@ namespace GameCore.HotUpdate.ReduxUI {
         }
         
         [Inject]
+        public Action<string> Btn_Settings {
+            get {
+                return _Btn_Settings;
+            }
+            set {
+                _Btn_Settings = value;
+            }
+        }
+        
+        [Inject]
+        public Action<string> Btn_Exit {
+            get {
+                return _Btn_Exit;
+            }
+            set {
+                _Btn_Exit = value;
+            }
+        }
+        
+        [Inject]
+        public Action<string> Btn_Cart {
+            get {
+                return _Btn_Cart;
+            }
+            set {
+                _Btn_Cart = value;
+            }
+        }
+        
+        [Inject]
+        public Action<string> Btn_Edit {
+            get {
+                return _Btn_Edit;
+            }
+            set {
+                _Btn_Edit = value;
+            }
+        }
+        
+        [Inject]
+        public Action<string> Btn_QQ {
+            get {
+                return _Btn_QQ;
+            }
+            set {
+                _Btn_QQ = value;
+            }
+        }
+        
+        [Inject]
+        public Action<string> Btn_Discord {
+            get {
+                return _Btn_Discord;
+            }
+            set {
+                _Btn_Discord = value;
+            }
+        }
+        
+        [Inject]
+        public Action<string> Btn_LoadSave {
+            get {
+                return _Btn_LoadSave;
+            }
+            set {
+                _Btn_LoadSave = value;
+            }
+        }
+        
+        [Inject]
+        public Action<string> Btn_OpenEndless {
+            get {
+                return _Btn_OpenEndless;
+            }
+            set {
+                _Btn_OpenEndless = value;
+            }
+        }
+        
+        [Inject]
+        public Action<string> Btn_RebirthSave {
+            get {
+                return _Btn_RebirthSave;
+            }
+            set {
+                _Btn_RebirthSave = value;
+            }
+        }
+        
+        [Inject]
+        public Action<string> Btn_DeleteSave {
+            get {
+                return _Btn_DeleteSave;
+            }
+            set {
+                _Btn_DeleteSave = value;
+            }
+        }
+        
+        [Inject]
+        public Action<string> Btn_CloseSave {
+            get {
+                return _Btn_CloseSave;
+            }
+            set {
+                _Btn_CloseSave = value;
+            }
+        }
+        
+        [Inject]
         public Action<string> Btn_CloseConfirm {
             get {
                 return _Btn_CloseConfirm;
@@ -273,6 +456,46 @@ namespace GameCore.HotUpdate.ReduxUI {
             }
             set {
                 _Select_Resolution = value;
+            }
+        }
+        
+        [Inject]
+        public Action<string> Select_GraphicsQuality {
+            get {
+                return _Select_GraphicsQuality;
+            }
+            set {
+                _Select_GraphicsQuality = value;
+            }
+        }
+        
+        [Inject]
+        public Action<string> Select_FrameRate {
+            get {
+                return _Select_FrameRate;
+            }
+            set {
+                _Select_FrameRate = value;
+            }
+        }
+        
+        [Inject]
+        public Action<string> Select_FrameRateWarnOptOut {
+            get {
+                return _Select_FrameRateWarnOptOut;
+            }
+            set {
+                _Select_FrameRateWarnOptOut = value;
+            }
+        }
+        
+        [Inject]
+        public Action<string> Select_PauseRenderFreeze {
+            get {
+                return _Select_PauseRenderFreeze;
+            }
+            set {
+                _Select_PauseRenderFreeze = value;
             }
         }
     }

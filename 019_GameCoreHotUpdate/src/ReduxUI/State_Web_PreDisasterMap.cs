@@ -88,6 +88,11 @@ namespace GameCore.HotUpdate.ReduxUI
         /// them; the delegate does not check IsRushDisabled before it runs.
         /// </summary>
         public Action<string> Btn_Rush { get; set; }
+        /// <summary>
+        /// These handlers are not reactive, unlike the display fields above, so replacing one
+        /// raises no notification; anything that captured the old delegate keeps calling it.
+        /// </summary>
+        public Action<string> Btn_ClosedConfirm { get; set; }
 
         #endregion
     }

@@ -12,6 +12,13 @@ namespace GameCore.HotUpdate.ReduxUI
         /// item placement in TrunkItemsJson must fit within these bounds.
         /// </summary>
         public ReactiveProperty<int> TrunkGridCols { get; set; }
+        // 商城
+        public ReactiveProperty<string> ShopItemsJson { get; set; }
+        /// <summary>
+        /// Cart count and total are kept as separate properties, so any code that changes the cart
+        /// must update both.
+        /// </summary>
+        public ReactiveProperty<int> CartItemCount { get; set; }
         public Action<string> _Btn_ClickShopItem;
         public Action<string> _Btn_ClickBagItem;
         public Action<string> _Btn_BuyShopItem;

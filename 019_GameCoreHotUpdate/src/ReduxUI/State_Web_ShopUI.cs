@@ -13,6 +13,27 @@ namespace GameCore.HotUpdate.ReduxUI
     public partial class State_Web_ShopUI : BaseReduxState
     {
 
+        // --- State ---
+        public int CurTab { get; set; }
+        /// <summary>
+        /// Reactive counterpart of CurTab; the two are separate properties, so setting one leaves
+        /// the other unchanged.
+        /// </summary>
+        public ReactiveProperty<int> CurTabRP { get; set; }
+
+        // --- Data Caches ---
+        public List<Data_Item> ItemDataList { get; set; }
+
+        // --- Shop Info ---
+        public ReactiveProperty<string> ShopName { get; set; }
+        /// <summary>
+        /// Reactive copy of BuyerId for bindings; assigning BuyerId leaves this value as it was.
+        /// </summary>
+        public ReactiveProperty<long> BuyerIdRP { get; set; }
+
+        // --- Bag ---
+        public ReactiveProperty<int> GridCols { get; set; }
+
         // --- Player Gold ---
         public ReactiveProperty<int> PlayerGold { get; set; }
 

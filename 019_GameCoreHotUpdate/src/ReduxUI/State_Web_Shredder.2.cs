@@ -10,6 +10,43 @@ namespace GameCore.HotUpdate.ReduxUI
     /// </summary>
     public partial class State_Web_Shredder : BaseReduxState
     {
+        // 当前家具 ID
+        public long CurrentFurnitureId { get; set; }
+
+        // 玩家自己的 BagId
+        public long PlayerBagOwnerId { get; set; }
+
+        /// <summary>
+        /// 手上正在使用的物品 ID（0 = 没有）。
+        /// </summary>
+        public long UsingItemId { get; set; }
+
+        /// <summary>
+        /// 已投入的物品 ID 集合。
+        /// </summary>
+        public HashSet<long> QueuedUseItemIds { get; set; } = new HashSet<long>();
+
+        // --- 背包（左侧）---
+        public ReactiveProperty<long> CartOwnerId { get; set; } = new ReactiveProperty<long>();
+        /// <summary>
+        /// A ReactiveProperty pushes its current value to each new subscriber. A view bound before
+        /// the state is filled will first see 0 for these sizes, so bindings must cope with an
+        /// empty grid.
+        /// </summary>
+        public ReactiveProperty<int> CartCols { get; set; } = new ReactiveProperty<int>();
+        public ReactiveProperty<int> CartMaxCols { get; set; } = new ReactiveProperty<int>();
+        public ReactiveProperty<int> CartMaxRows { get; set; } = new ReactiveProperty<int>();
+        /// <summary>
+        /// Every add, remove or replace on an ObservableList raises its own change notification.
+        /// Bulk refills therefore produce one view update per element.
+        /// </summary>
+        public ObservableList<Data_Web_Shredder_Item> CartItems { get; set; } = new ObservableList<Data_Web_Shredder_Item>();
+        public ObservableList<Data_Web_Shredder_Tab> CartTabs { get; set; } = new ObservableList<Data_Web_Shredder_Tab>();
+        /// <summary>
+        /// Nothing here keeps ActiveTab in step with CartTabs. A value left over from an earlier
+        /// tab list stays until it is reset.
+        /// </summary>
+        public ReactiveProperty<int> ActiveTab { get; set; } = new ReactiveProperty<int>();
 
         // --- 处理仓（中间）---
         public ReactiveProperty<long> HopperOwnerId { get; set; } = new ReactiveProperty<long>();
@@ -63,6 +100,16 @@ namespace GameCore.HotUpdate.ReduxUI
         /// </summary>
         public ReactiveProperty<int> BatchCanDo { get; set; } = new ReactiveProperty<int>();
         public ReactiveProperty<int> QueueTotalCount { get; set; } = new ReactiveProperty<int>();
+
+        // --- 按钮回调 ---
+        private Action<string> _Btn_Close;
+        private Action<string> _Btn_Start;
+        private Action<string> _Btn_TakeAll;
+        private Action<string> _Btn_Sort;
+        private Action<string> _Btn_QuickLoad;
+        private Action<string> _Btn_TabSwitch;
+        private Action<string> _Btn_ItemMove;
+        private Action<string> _Btn_ItemClick;
 
         /// <summary>
         /// Each callback is a plain settable delegate rather than an event, so assigning one

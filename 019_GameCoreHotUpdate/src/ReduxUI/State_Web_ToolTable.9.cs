@@ -19,5 +19,24 @@ namespace GameCore.HotUpdate.ReduxUI
         /// unnotified, so fill or clear these in place.
         /// </summary>
         public ObservableList<Data_Web_ToolTable_Item> BagItems { get; set; }
+        public ObservableList<Data_Web_ToolTable_Item> WorkbenchItems { get; set; }
+
+        public ReactiveProperty<long> DrawerOwnerId { set; get; }
+        public ObservableList<Data_Web_ToolTable_CabinetTab> CabinetTabs { set; get; }
+        public ReactiveProperty<int> ActiveLeftTab { set; get; }
+        public ReactiveProperty<bool> ShowCabinetGuide { set; get; }
+
+        public ReactiveProperty<float> WeightCurrent { get; set; }
+        public ReactiveProperty<float> WeightMax { get; set; }
+        public ReactiveProperty<int> EnergyCost { get; set; }
+        public ReactiveProperty<bool> IsCrafting { get; set; }
+        public ReactiveProperty<float> CraftProgress { get; set; }
+        public ReactiveProperty<bool> CraftBtnLocked { get; set; }
+        public ReactiveProperty<string> CraftBtnLockText { get; set; }
+        /// <summary>
+        /// Assigning a new ReactiveProperty here instead of setting Value cuts off every existing
+        /// subscriber.
+        /// </summary>
+        public ReactiveProperty<float> CraftSpeed { get; set; }
     }
 }

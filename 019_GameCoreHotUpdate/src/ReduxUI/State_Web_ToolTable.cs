@@ -26,6 +26,30 @@ namespace GameCore.HotUpdate.ReduxUI
 		/// </summary>
 		public ReactiveProperty<int> BagCols { get; set; }
 
+		public ReactiveProperty<bool> ResultShow { get; set; }
+
+		public ReactiveProperty<string> ResultText { get; set; }
+
+		public ReactiveProperty<string> ResultColor { get; set; }
+
+		public ReactiveProperty<string> ResultItemInfo { get; set; }
+
+		public ReactiveProperty<string> ResultContext { get; set; }
+
+		public ReactiveProperty<bool> ResultIsSuccess { get; set; }
+
+		public ReactiveProperty<string> ResultProductIcon { get; set; }
+
+		public ReactiveProperty<string> ResultProductName { get; set; }
+
+		public ReactiveProperty<int> ResultProductCount { get; set; }
+
+		/// <summary>
+		/// This is a single string, not a collection. Any change to it reaches subscribers as one
+		/// whole-value update.
+		/// </summary>
+		public ReactiveProperty<string> ResultExtraProductsJson { get; set; }
+
 		/// <summary>
 		/// Every callback takes one string argument. Each one is null until wired, so invoke it
 		/// with ?.Invoke to avoid a NullReferenceException.

@@ -6,6 +6,46 @@ namespace GameCore.HotUpdate.ReduxUI
 {
     public partial class State_Web_TradeUI : BaseReduxState
     {
+        public partial class TradeClickData : Il2CppSystem.Object
+        {
+            public unsafe string fromGrid
+            {
+                get
+                {
+                    // The field holds a native string pointer, and it is converted into a new
+                    // managed string on each read. Assigning to the returned string does not
+                    // change the native field.
+                    return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(State_Web_TradeUI.TradeClickData.NativeFieldInfoPtr_fromGrid)));
+                }
+                set
+                {
+                    // Il2CppObjectBaseToPtrNotNull throws if this wrapper has no native object, so
+                    // every accessor fails early instead of writing through a null base.
+                    IntPtr objectPointer = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    // A null value gives a null native pointer, so the field can be cleared by
+                    // setting null.
+                    IntPtr il2CppStringPointerOrNull = global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value);
+                    // Reference fields are stored through the GC write barrier rather than a raw
+                    // pointer write, so the native collector sees the new reference. Value fields
+                    // such as rightClick are written directly.
+                    global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr)((byte*)objectPointer.ToPointer() + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(State_Web_TradeUI.TradeClickData.NativeFieldInfoPtr_fromGrid)), il2CppStringPointerOrNull);
+                }
+            }
+
+            public unsafe bool rightClick
+            {
+                get
+                {
+                    // The offset is looked up again on every access. The address is the object's
+                    // base plus the field offset, and the value is read as a one-byte bool.
+                    return *(bool*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(State_Web_TradeUI.TradeClickData.NativeFieldInfoPtr_rightClick));
+                }
+                set
+                {
+                    *(bool*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(State_Web_TradeUI.TradeClickData.NativeFieldInfoPtr_rightClick)) = value;
+                }
+            }
+        }
 
         public class GiveEntry : Il2CppSystem.Object
         {

@@ -11,6 +11,29 @@ namespace GameCore.HotUpdate.ReduxUI
     /// </summary>
     public partial class State_Web_TradeUI : BaseReduxState
     {
+        /// <summary>
+        /// Each handler takes one string argument and stays null until a callback is assigned.
+        /// Invoke it with ?. or a null check.
+        /// </summary>
+        private Action<string> _Btn_DragItem;
+
+        private Action<string> _Btn_PickQty;
+
+        private Action<string> _Btn_Deal;
+
+        private Action<string> _Btn_Reset;
+
+        private Action<string> _Btn_Close;
+
+        private Action<string> _Btn_SelectTarget;
+
+        private Action<string> _Btn_PickRoster;
+
+        private Action<string> _Btn_ClickItem;
+
+        private Action<string> _Btn_SwitchBag;
+
+        private Action<string> _Btn_SortBag;
 
         /// <summary>
         /// BagW and BagH are separate from the reactive BagCols and BagRows, and nothing in this
@@ -28,6 +51,18 @@ namespace GameCore.HotUpdate.ReduxUI
         /// Like SupplyTargetsRaw, this is not kept in step with RosterJson by this class.
         /// </summary>
         public string RosterRaw { get; set; }
+
+        public string GiveJson { get; set; }
+
+        public string PicksJson { get; set; }
+
+        public string ShelfSnapshotJson { get; set; }
+
+        /// <summary>
+        /// Replacing a ReactiveProperty instance through its setter leaves existing subscribers on
+        /// the old instance. To push a change, set Value instead of swapping the object.
+        /// </summary>
+        public ReactiveProperty<string> CpName { get; set; }
 
         /// <summary>
         /// These floats carry no clamp or range check here, so any value the owner sets is passed

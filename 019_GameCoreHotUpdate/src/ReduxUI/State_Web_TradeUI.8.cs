@@ -10,6 +10,17 @@ namespace GameCore.HotUpdate.ReduxUI
 {
     public partial class State_Web_TradeUI : BaseReduxState
     {
+        // ── Tab data structures ───────────────────────────────────────────────────
+
+        public class BagTabEntry
+        {
+            /// <summary>
+            /// Zero is a valid doll id, so only the value -1 marks the main character; treating 0
+            /// as "none" would hide the first doll's tab.
+            /// </summary>
+            public long OwnerId;    // -1 = main character, >= 0 = doll id
+            public string Label = ""; // "我" or doll's CharacterBaseName
+        }
 
         // ── Core local-side state ────────────────────────────────────────────────
         public bool _IsBtWait { get; set; } = false;

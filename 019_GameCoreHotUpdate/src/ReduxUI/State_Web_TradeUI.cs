@@ -42,6 +42,72 @@ namespace GameCore.HotUpdate.ReduxUI
         /// </summary>
         public System.Collections.Generic.List<Data.Item> ItemDataList { get; set; }
         
+        public Int64 BagOwnerId { get; set; }
+        
+        public System.Collections.Generic.List<GameCore.HotUpdate.ReduxUI.TradeContainerInfo> Containers { get; set; }
+        
+        public System.Collections.Generic.List<GameCore.HotUpdate.ReduxUI.ViewModel_Web_TradeUI.BagTabEntry> BagTabs { get; set; }
+        
+        /// <summary>
+        /// Reading a missing key through the indexer throws KeyNotFoundException, so use
+        /// TryGetValue when a tab may have no entry.
+        /// </summary>
+        public System.Collections.Generic.Dictionary<System.Int64, System.Collections.Generic.List<Data.Item>> TabItems { get; set; }
+        
+        public System.Collections.Generic.List<Data.Item> HoldItemList { get; set; }
+        
+        public R3.ReactiveProperty<System.String> CpTag { get; set; }
+        
+        public R3.ReactiveProperty<System.String> Avatar { get; set; }
+        
+        public R3.ReactiveProperty<System.String> MoodLabel { get; set; }
+        
+        public R3.ReactiveProperty<System.String> BubbleClass { get; set; }
+        
+        public R3.ReactiveProperty<System.String> Mode { get; set; }
+        
+        public R3.ReactiveProperty<System.String> DemandLine { get; set; }
+        
+        public R3.ReactiveProperty<System.Int32> BagCols { get; set; }
+        
+        public R3.ReactiveProperty<System.Int32> BagRows { get; set; }
+        
+        public R3.ReactiveProperty<System.Single> BagWeight { get; set; }
+        
+        public R3.ReactiveProperty<System.Single> BagMaxWeight { get; set; }
+        
+        public R3.ReactiveProperty<System.String> BagTabsJson { get; set; }
+        
+        public R3.ReactiveProperty<System.String> BagOwnerKey { get; set; }
+        
+        public R3.ReactiveProperty<System.Boolean> BagIsContainer { get; set; }
+        
+        public R3.ReactiveProperty<System.Boolean> BagIsFridge { get; set; }
+        
+        public R3.ReactiveProperty<System.Int32> BagUsedCells { get; set; }
+        
+        public R3.ReactiveProperty<System.Int32> BagCapCells { get; set; }
+        
+        public R3.ReactiveProperty<System.Int32> BagMaxCols { get; set; }
+        
+        public R3.ReactiveProperty<System.Int32> BagMaxRows { get; set; }
+        
+        public R3.ReactiveProperty<System.Int32> DroneCols { get; set; }
+        
+        public R3.ReactiveProperty<System.Int32> DroneRows { get; set; }
+        
+        public R3.ReactiveProperty<System.Int32> DroneUsedCells { get; set; }
+        
+        public R3.ReactiveProperty<System.String> DroneItemsJson { get; set; }
+        
+        public R3.ReactiveProperty<System.String> DroneHint { get; set; }
+        
+        public R3.ReactiveProperty<System.String> RTitle { get; set; }
+        
+        public R3.ReactiveProperty<System.String> ShelfItemsJson { get; set; }
+        
+        public R3.ReactiveProperty<System.String> SupplyTargetsJson { get; set; }
+        
         /// <summary>
         /// Each callback takes one string argument. It is null until assigned, so invoking one that
         /// was never set throws NullReferenceException.

@@ -6,11 +6,6 @@ namespace GameCore.HotUpdate.ReduxUI
 {
     public partial class UIViewLayer
     {
-        public Canvas TopCanvas { get; private set; }
-
-        public Canvas GuideCanvas { get; private set; }
-
-        public bool isUpdateFinished { get; private set; }
 
         /// <summary>
         /// Keyed by screen type, so each type holds at most one callback.

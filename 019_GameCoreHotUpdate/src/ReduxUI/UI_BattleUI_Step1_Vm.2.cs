@@ -9,6 +9,23 @@ namespace GameCore.HotUpdate.ReduxUI
 {
    public partial class UI_BattleUI_Step1_Vm:UIVm
    {
+        /// <summary>
+        /// Each property is a slot the view binder fills when the prefab is bound; until then every
+        /// slot is null, so callers must null-check before use. The property name doubles as the
+        /// binding key, because registration passes nameof(property).
+        /// </summary>
+        public UnityEngine.GameObject Obj_AttrRoot { get; set; }
+        public UnityEngine.GameObject Obj_AttrBar01 { get; set; }
+        public UnityEngine.GameObject Obj_AttrBar02 { get; set; }
+        public UnityEngine.GameObject Obj_AttrBar03 { get; set; }
+        public UnityEngine.GameObject Obj_AttrBar04 { get; set; }
+        public UnityEngine.GameObject Obj_AttrBar05 { get; set; }
+        public UnityEngine.GameObject Obj_FuncRoot { get; set; }
+        public UnityEngine.GameObject Obj_SpeedUp { get; set; }
+        public UnityEngine.GameObject Obj_3xSelect { get; set; }
+        public UnityEngine.GameObject Obj_2xSelect { get; set; }
+        public UnityEngine.GameObject Obj_1xSelect { get; set; }
+        public UnityEngine.GameObject Obj_GameCount { get; set; }
         public UnityEngine.GameObject Obj_ActionRoot { get; set; }
         public UnityEngine.GameObject Obj_ActionList { get; set; }
         public UnityEngine.GameObject Obj_CurAction { get; set; }
@@ -19,6 +36,42 @@ namespace GameCore.HotUpdate.ReduxUI
         public UnityEngine.GameObject Obj_Wish { get; set; }
         public UnityEngine.GameObject Obj_EventState { get; set; }
         public UnityEngine.GameObject Obj_DynamicEvent { get; set; }
+        public UnityEngine.GameObject Obj_Guide { get; set; }
+        public UnityEngine.GameObject Obj_Explore { get; set; }
+        public UnityEngine.RectTransform Rect_AttrTips { get; set; }
+        public UnityEngine.UI.Image Img_CameraTouch { get; set; }
+        public UnityEngine.UI.Image Img_CameraMode { get; set; }
+        public StoryImage StoryImg_ExploreValue { get; set; }
+        public UnityEngine.UI.Text Text_AttrTipName { get; set; }
+        public UnityEngine.UI.Text Text_AttrTipValue { get; set; }
+        public UnityEngine.UI.Text Text_AttrTipContext { get; set; }
+        public UnityEngine.UI.Text Text_TimeText { get; set; }
+        public UnityEngine.UI.Text Text_DayNumber { get; set; }
+        public UnityEngine.UI.Text Text_ZombieSiegeName { get; set; }
+        public UnityEngine.UI.Text Text_GameCount { get; set; }
+        public UnityEngine.UI.Text Text_Title { get; set; }
+        public UnityEngine.UI.Text Text_Context { get; set; }
+        public UnityEngine.UI.Text Text_Tips { get; set; }
+        public UnityEngine.UI.Button Btn_CameraMode { get; set; }
+        public UnityEngine.UI.Button Btn_3xSpeed { get; set; }
+        public UnityEngine.UI.Button Btn_2xSpeed { get; set; }
+        public UnityEngine.UI.Button Btn_1xSpeed { get; set; }
+        public UnityEngine.UI.Button Btn_PlanTalent { get; set; }
+        public UnityEngine.UI.Button Btn_ZombieSiege { get; set; }
+        public UnityEngine.UI.Button Btn_SurvivalLog { get; set; }
+        public UnityEngine.UI.Button Btn_OpenGameCountTips { get; set; }
+        public UnityEngine.UI.Button Btn_Bag { get; set; }
+        public UnityEngine.UI.Button Btn_OpenWishTips { get; set; }
+        public UnityEngine.UI.Button Btn_ExploreBack { get; set; }
+        public ListViewControl ListView_Events { get; set; }
+        public LayoutListControl LayoutList_ActionList { get; set; }
+        public LayoutListControl LayoutList_EventStates { get; set; }
+        public LayoutListControl LayoutList_ReleasableBuff { get; set; }
+        public LayoutListControl LayoutList_GuideList { get; set; }
+        public UnityEngine.Playables.PlayableDirector Director_Guide { get; set; }
+        public GameCore.BellTimeTick BellTimeTick_Pointer { get; set; }
+        public GameCore.BellTimeText BellTimeText_Wish { get; set; }
+        public GameCore.LocalText LocalText_Index0 { get; set; }
 
         /// <summary>
         /// The screen is placed on the Normal display layer, the same for every instance since the

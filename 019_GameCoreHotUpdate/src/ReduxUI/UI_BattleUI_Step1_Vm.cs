@@ -287,6 +287,58 @@ public partial class UI_BattleUI_Step1_Vm : UIVm
 
 	private static readonly nint NativeMethodInfoPtr_set_Obj_DynamicEvent_Public_set_Void_GameObject_0;
 
+	private static readonly nint NativeMethodInfoPtr_get_Obj_Guide_Public_get_GameObject_0;
+
+	private static readonly nint NativeMethodInfoPtr_set_Obj_Guide_Public_set_Void_GameObject_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_Obj_Explore_Public_get_GameObject_0;
+
+	private static readonly nint NativeMethodInfoPtr_set_Obj_Explore_Public_set_Void_GameObject_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_Rect_AttrTips_Public_get_RectTransform_0;
+
+	private static readonly nint NativeMethodInfoPtr_set_Rect_AttrTips_Public_set_Void_RectTransform_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_Img_CameraTouch_Public_get_Image_0;
+
+	private static readonly nint NativeMethodInfoPtr_set_Img_CameraTouch_Public_set_Void_Image_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_Img_CameraMode_Public_get_Image_0;
+
+	private static readonly nint NativeMethodInfoPtr_set_Img_CameraMode_Public_set_Void_Image_0;
+
+	/// <summary>
+	/// The explore value is a StoryImage, not a plain Image, so it needs its own accessor handles
+	/// typed to StoryImage.
+	/// </summary>
+	private static readonly nint NativeMethodInfoPtr_get_StoryImg_ExploreValue_Public_get_StoryImage_0;
+
+	private static readonly nint NativeMethodInfoPtr_set_StoryImg_ExploreValue_Public_set_Void_StoryImage_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_Text_AttrTipName_Public_get_Text_0;
+
+	private static readonly nint NativeMethodInfoPtr_set_Text_AttrTipName_Public_set_Void_Text_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_Text_AttrTipValue_Public_get_Text_0;
+
+	private static readonly nint NativeMethodInfoPtr_set_Text_AttrTipValue_Public_set_Void_Text_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_Text_AttrTipContext_Public_get_Text_0;
+
+	private static readonly nint NativeMethodInfoPtr_set_Text_AttrTipContext_Public_set_Void_Text_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_Text_TimeText_Public_get_Text_0;
+
+	private static readonly nint NativeMethodInfoPtr_set_Text_TimeText_Public_set_Void_Text_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_Text_DayNumber_Public_get_Text_0;
+
+	private static readonly nint NativeMethodInfoPtr_set_Text_DayNumber_Public_set_Void_Text_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_Text_ZombieSiegeName_Public_get_Text_0;
+
+	private static readonly nint NativeMethodInfoPtr_set_Text_ZombieSiegeName_Public_set_Void_Text_0;
+
 	private static readonly nint NativeMethodInfoPtr_get_Text_GameCount_Public_get_Text_0;
 
 	private static readonly nint NativeMethodInfoPtr_set_Text_GameCount_Public_set_Void_Text_0;
@@ -335,12 +387,58 @@ public partial class UI_BattleUI_Step1_Vm : UIVm
 
 	private static readonly nint NativeMethodInfoPtr_set_Btn_OpenGameCountTips_Public_set_Void_Button_0;
 
+	private static readonly nint NativeMethodInfoPtr_get_Btn_Bag_Public_get_Button_0;
+
+	private static readonly nint NativeMethodInfoPtr_set_Btn_Bag_Public_set_Void_Button_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_Btn_OpenWishTips_Public_get_Button_0;
+
+	private static readonly nint NativeMethodInfoPtr_set_Btn_OpenWishTips_Public_set_Void_Button_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_Btn_ExploreBack_Public_get_Button_0;
+
+	private static readonly nint NativeMethodInfoPtr_set_Btn_ExploreBack_Public_set_Void_Button_0;
+
 	/// <summary>
 	/// Events use a ListViewControl, while the action, event state, releasable buff and guide lists
 	/// use LayoutListControl. The two kinds of list are separate types and are not interchangeable
 	/// through these setters.
 	/// </summary>
 	private static readonly nint NativeMethodInfoPtr_get_ListView_Events_Public_get_ListViewControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_set_ListView_Events_Public_set_Void_ListViewControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_LayoutList_ActionList_Public_get_LayoutListControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_set_LayoutList_ActionList_Public_set_Void_LayoutListControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_LayoutList_EventStates_Public_get_LayoutListControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_set_LayoutList_EventStates_Public_set_Void_LayoutListControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_LayoutList_ReleasableBuff_Public_get_LayoutListControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_set_LayoutList_ReleasableBuff_Public_set_Void_LayoutListControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_LayoutList_GuideList_Public_get_LayoutListControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_set_LayoutList_GuideList_Public_set_Void_LayoutListControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_Director_Guide_Public_get_PlayableDirector_0;
+
+	private static readonly nint NativeMethodInfoPtr_set_Director_Guide_Public_set_Void_PlayableDirector_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_BellTimeTick_Pointer_Public_get_BellTimeTick_0;
+
+	private static readonly nint NativeMethodInfoPtr_set_BellTimeTick_Pointer_Public_set_Void_BellTimeTick_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_BellTimeText_Wish_Public_get_BellTimeText_0;
+
+	private static readonly nint NativeMethodInfoPtr_set_BellTimeText_Wish_Public_set_Void_BellTimeText_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_LocalText_Index0_Public_get_LocalText_0;
+
+	private static readonly nint NativeMethodInfoPtr_set_LocalText_Index0_Public_set_Void_LocalText_0;
 
 	private static readonly nint NativeMethodInfoPtr_get_LocalText_Index1_Public_get_LocalText_0;
 

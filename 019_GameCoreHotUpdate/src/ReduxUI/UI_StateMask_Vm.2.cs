@@ -224,6 +224,14 @@ public partial class UI_StateMask_Vm : UIVm
 	}
 
 	/// <summary>
+	/// The parameterless constructor has an empty body here. Whatever it does comes from the base
+	/// type's parameterless constructor.
+	/// </summary>
+	public UI_StateMask_Vm()
+	{
+	}
+
+	/// <summary>
 	/// Every handle below is static readonly and is assigned only in the static constructor above.
 	/// All instances share one set, and none can change after type initialization. The field
 	/// handles are declared in the same order as they are resolved.

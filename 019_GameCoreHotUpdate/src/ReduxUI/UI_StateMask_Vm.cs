@@ -7,8 +7,150 @@ namespace GameCore.HotUpdate.ReduxUI
 {
     public partial class UI_StateMask_Vm : UIVm
     {
-
         #region Auto-Generated Properties
+    
+        /// <summary>
+        /// Obj_Starving - 生成型
+        /// </summary>
+        public GameObject Obj_Starving { get; set; }
+        
+
+        /// <summary>
+        /// Obj_Exhausted - 生成型
+        /// </summary>
+        public GameObject Obj_Exhausted { get; set; }
+        
+
+        /// <summary>
+        /// Obj_NearDeath - 生成型
+        /// </summary>
+        public GameObject Obj_NearDeath { get; set; }
+        
+
+        /// <summary>
+        /// Obj_Illusion - 生成型
+        /// </summary>
+        public GameObject Obj_Illusion { get; set; }
+        
+
+        /// <summary>
+        /// Obj_Bleeding - 生成型
+        /// </summary>
+        public GameObject Obj_Bleeding { get; set; }
+        
+
+        /// <summary>
+        /// Obj_Fever - 生成型
+        /// </summary>
+        public GameObject Obj_Fever { get; set; }
+        
+
+        /// <summary>
+        /// Obj_Crisis - 生成型
+        /// </summary>
+        public GameObject Obj_Crisis { get; set; }
+        
+
+        /// <summary>
+        /// Obj_Injuried - 生成型
+        /// </summary>
+        public GameObject Obj_Injuried { get; set; }
+        
+
+        /// <summary>
+        /// Obj_Frozen - 生成型
+        /// </summary>
+        public GameObject Obj_Frozen { get; set; }
+        
+
+        /// <summary>
+        /// Img_Starving - 生成型
+        /// </summary>
+        public Image Img_Starving { get; set; }
+        
+
+        /// <summary>
+        /// Img_Starving01 - 生成型
+        /// </summary>
+        public Image Img_Starving01 { get; set; }
+        
+
+        /// <summary>
+        /// Img_Starving02 - 生成型
+        /// </summary>
+        public Image Img_Starving02 { get; set; }
+        
+
+        /// <summary>
+        /// Img_Starving03 - 生成型
+        /// </summary>
+        public Image Img_Starving03 { get; set; }
+        
+
+        /// <summary>
+        /// Img_Exhausted - 生成型
+        /// </summary>
+        public Image Img_Exhausted { get; set; }
+        
+
+        /// <summary>
+        /// Img_Exhausted01 - 生成型
+        /// </summary>
+        public Image Img_Exhausted01 { get; set; }
+        
+
+        /// <summary>
+        /// Img_Exhausted02 - 生成型
+        /// </summary>
+        public Image Img_Exhausted02 { get; set; }
+        
+
+        /// <summary>
+        /// Img_Exhausted03 - 生成型
+        /// </summary>
+        public Image Img_Exhausted03 { get; set; }
+        
+
+        /// <summary>
+        /// Img_NearDeath - 生成型
+        /// </summary>
+        public Image Img_NearDeath { get; set; }
+        
+
+        /// <summary>
+        /// Img_NearDeath01 - 生成型
+        /// </summary>
+        public Image Img_NearDeath01 { get; set; }
+        
+
+        /// <summary>
+        /// Img_NearDeath02 - 生成型
+        /// </summary>
+        public Image Img_NearDeath02 { get; set; }
+        
+
+        /// <summary>
+        /// Img_NearDeath03 - 生成型
+        /// </summary>
+        public Image Img_NearDeath03 { get; set; }
+        
+
+        /// <summary>
+        /// Img_Illusion - 生成型
+        /// </summary>
+        public Image Img_Illusion { get; set; }
+        
+
+        /// <summary>
+        /// Img_Illusion01 - 生成型
+        /// </summary>
+        public Image Img_Illusion01 { get; set; }
+        
+
+        /// <summary>
+        /// Img_Illusion02 - 生成型
+        /// </summary>
+        public Image Img_Illusion02 { get; set; }
         
 
         /// <summary>
@@ -141,8 +283,15 @@ namespace GameCore.HotUpdate.ReduxUI
         /// Rect - 生成型
         /// </summary>
         public RectTransform Rect { get; set; }
-
+        
         #endregion
+
+        /// <summary>
+        /// This is static, so every instance shares one key, and it is never assigned in this
+        /// class. Until outside code sets it, GetPrefabKey returns null and the overlay has no
+        /// prefab to load.
+        /// </summary>
+        public static string PrefabPath;
 
         /// <summary>
         /// The constructor is protected, so this type cannot be created directly from outside its

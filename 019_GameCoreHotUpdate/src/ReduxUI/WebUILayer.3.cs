@@ -87,52 +87,32 @@ namespace GameCore.HotUpdate.ReduxUI
         }
 
 #region Constants
-        public static string PAGE_ROOT = "P_WebKit";
-        public static string LOG_WEBUI = "WebUILayer";
         public static string URL_ROOT_TEMPLATE = "StreamingAssets/Navigator/Html/Page_Root.html";
         public static string URL_WEBUI_DIR = "file:///StreamingAssets/Navigator/Html";
-        public static string WEBUI_PREFAB_PATH = "WebGUI/WebViewUI";
         public static string ERR_WEBVIEW_NOT_INIT = "WebView not init";
 #if !TAP_BROWSER
         public static readonly int INIT_TIMEOUT_MS = 30000;
         public static readonly int RECOVER_INIT_TIMEOUT_MS = 30000;
         public static readonly int RECOVER_TERMINATE_TIMEOUT_MS = 5000;
         public static readonly int MAX_QUEUE_SIZE = 500;
-        public static readonly uint WEB_FRAME_RATE_LOW = 10;
-        public static readonly uint WEB_FRAME_RATE_MEDIUM = 30;
         public static readonly uint WEB_FRAME_RATE_HIGH = 60;
-        public uint appliedWebFrameRate = 0;
-        public static readonly float LOW_TIER_PIXEL_DENSITY_SCALE = 0.65f;
         public static readonly float LOW_TIER_PIXEL_DENSITY_MAX = 0.85f;
         public static readonly float MEDIUM_TIER_PIXEL_DENSITY_MAX = 1.25f;
         public static readonly float PIXEL_DENSITY_MIN = 0.75f;
         public static readonly float PIXEL_DENSITY_MAX = 2.5f;
+
 #endif
 #endregion
-
 #region Instances
-        public GameObject webUIRoot;
-        public CanvasGroup canvasGroup;
 #if !TAP_BROWSER
         public CanvasWebViewPrefab canvasWebViewPrefab;
 #endif
         public string htmlRootPath;
         public bool isBrowserCrashed = false;
-        public Dictionary<string, bool> pageReadyStates;
-#endregion
 
+#endregion
 #region Chromium kill detection
 #if !TAP_BROWSER
-        private void OnWebViewTerminated(object sender, TerminatedEventArgs e)
-        {
-            if (e.Type == TerminationType.Crashed || e.Type == TerminationType.Killed)
-            {
-                isBrowserCrashed = true;
-                UnityEngine.Debug.LogError(string.Format(
-                    "[{0}] web content process disconnected (reason={1}). close the browser to release this resource and reopen later.",
-                    LOG_WEBUI, e.Type));
-            }
-        }
 
         private SentryTransaction chromiumPipeTransaction;
 

@@ -21,34 +21,12 @@ namespace GameCore.HotUpdate.ReduxUI
         /// </summary>
         private Dictionary<string, System.Collections.Generic.Queue<string>> pageMessageQueues;
 
-        //缓存原始父对象，用于恢复WebView层级
-        private Transform cachedOriginalParent = null;
-
-        public Dictionary<string, WebUIVm> PageMap;
-        public List<WebUIVm> PageList;
-        //存储待发送的页面，延迟发送确保网页加载完成
-        //key: pageCode
-        private Dictionary<string, int> pendingSendFrames;
-
-        private List<string> cachedKeysToUpdate;
-
         /// <summary>
         /// Reused list that avoids allocating a new collection on every frame.
         /// </summary>
         private List<string> cachedKeysToSend = new List<string>();
 
-        //延迟发送固定帧数（约15帧，@60fps ≈ 250ms）
-        private const int SEND_DELAY_FRAMES = 15;
-
-        private Dictionary<string, long> pageLoadStartTimes = new Dictionary<string, long>();
-
-        private WebViewStaticMask cachedStaticMask;
-
         #endregion  
-
-        // ==================== 初始化恢复 ====================
-        private UniTaskCompletionSource initFailedTcs;
-        private bool needsInitFailedSignal = false;
         private bool needsInitFailureHandling = false;
         private string pendingInitFailureReason = null;
         /// <summary>
@@ -56,21 +34,10 @@ namespace GameCore.HotUpdate.ReduxUI
         /// retried.
         /// </summary>
         private bool initCrashRetryUsed = false;
-        private bool needsRecover = false;
-        private bool isRecovering = false;
-        private int recoverAttempts = 0;
         /// <summary>
         /// Recovery by reload stops after this many attempts; recoverAttempts counts up toward it.
         /// </summary>
         private const int MAX_RECOVER_ATTEMPTS = 3;
-        //功能（运行期恢复）：三次刷新失败的放弃通知只触发一次
-        private bool recoverAbandonNotified = false;
-
-        public bool IsInitialized { get; set; }
-
-        public bool IsInitFailed { get; set; }
-
-        public WebJsonTools JsonTools { get; set; }
 
         [NonSerialized] private List<Rect> syncRectsBuffer = new List<Rect>();
 

@@ -30,22 +30,13 @@ public partial class WebUILayer
     
     private const string LOG_WEBUI = GameModuleDefine.LOG_WEBUI;
 
-    private const string URL_ROOT_TEMPLATE = "http://127.0.0.1:{0}/Scenes/WebUIRoot.html";
-    private const string URL_WEBUI_DIR = "Scenes/";
-
     private const string WEBUI_PREFAB_PATH = "HotUpdate/ReduxUI/Web/WebUIRoot";
-    private const string ERR_WEBVIEW_NOT_INIT = "WebView未初始化";
-    private const int INIT_TIMEOUT_MS = 20000;
-    private const int RECOVER_INIT_TIMEOUT_MS = 15000;
-    private const int RECOVER_TERMINATE_TIMEOUT_MS = 20000;
-    private const int MAX_QUEUE_SIZE = 50;
 
     /// <summary>低帧率（FPS）。</summary>
     private const uint WEB_FRAME_RATE_LOW = 30;
 
     /// <summary>中帧率（medium tier，非 isLowEnd）。</summary>
     private const uint WEB_FRAME_RATE_MEDIUM = 45;
-    private const uint WEB_FRAME_RATE_HIGH = 60;
 
     /// <summary>
     /// 当前应用帧率的缓存值（避免每次 SetFrameRate 都重复调用）。
@@ -57,24 +48,14 @@ public partial class WebUILayer
     /// </summary>
     private const float LOW_TIER_PIXEL_DENSITY_SCALE = 1f / 1.2f;
 
-    private const int LOW_TIER_PIXEL_DENSITY_MAX = 3;
-
-    private const int MEDIUM_TIER_PIXEL_DENSITY_MAX = 4;
-    private const int PIXEL_DENSITY_MIN = 2;
-    private const int PIXEL_DENSITY_MAX = 6;
-
     // ====================================================================
     // WebView 相关字段
     // ====================================================================
 
     private GameObject webUIRoot;
     private CanvasGroup canvasGroup;
-    private CanvasWebViewPrefab canvasWebViewPrefab;
-    private string htmlRootPath;
-    private bool isBrowserCrashed;
 
     private readonly Dictionary<string, bool> pageReadyStates = new();
-    private readonly Dictionary<string, List<string>> pageMessageQueues = new();
     private readonly Dictionary<string, Transform> cachedOriginalParent = new();
     /// <summary>页面名 → HTML 文件名，用于路由查找和加载。</summary>
     private readonly Dictionary<string, string> PageMap = new();
@@ -86,8 +67,6 @@ public partial class WebUILayer
 
     /// <summary>缓存数组避免 Update 中 ToArray GC</summary>
     private string[] cachedKeysToUpdate = Array.Empty<string>();
-    /// <summary>缓存数组避免 SendPendingUpdatesToWebView 中 ToArray GC</summary>
-    private string[] cachedKeysToSend = Array.Empty<string>();
 
     /// <summary>队列非空后首次推送前等待的帧数。</summary>
     private const int SEND_DELAY_FRAMES = 10;
@@ -107,11 +86,6 @@ public partial class WebUILayer
 
     /// <summary>BrowserProcessFailed 事件与 TerminateProcess 分离：事件回调仅置位，主线程 Update 执行恢复。</summary>
     private bool needsInitFailedSignal;
-    private bool needsInitFailureHandling;
-    private string pendingInitFailureReason;
-
-    /// <summary>冷启动备用重试：同一生命周期只触发一次。</summary>
-    private bool initCrashRetryUsed;
 
     /// <summary>进程崩溃事件与子进程杀灭分离：事件回调只设置此标志，实际恢复由主线程 OnUpdate 执行。</summary>
     private bool needsRecover;
@@ -121,7 +95,6 @@ public partial class WebUILayer
 
     /// <summary>崩溃恢复次数，超过上限则放弃恢复。</summary>
     private int recoverAttempts;
-    private const int MAX_RECOVER_ATTEMPTS = 5;
 
     /// <summary>放弃恢复后只向 Sentry 上报一次，避免刷屏。</summary>
     private bool recoverAbandonNotified;

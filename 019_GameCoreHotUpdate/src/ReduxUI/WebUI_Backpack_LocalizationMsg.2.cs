@@ -5,6 +5,7 @@ namespace GameCore.HotUpdate.ReduxUI;
 
 public partial class WebUI_Backpack_LocalizationMsg : BaseWebUIMsg
 {
+	private static readonly IntPtr NativeFieldInfoPtr__toSelfText_k__BackingField;
 	private static readonly IntPtr NativeFieldInfoPtr__toOtherText_k__BackingField;
 	private static readonly IntPtr NativeFieldInfoPtr__transferCategoryToSelfText_k__BackingField;
 	private static readonly IntPtr NativeFieldInfoPtr__transferCategoryToOtherText_k__BackingField;
@@ -27,6 +28,7 @@ public partial class WebUI_Backpack_LocalizationMsg : BaseWebUIMsg
 	private static readonly IntPtr NativeFieldInfoPtr__tagPickerTitleText_k__BackingField;
 	private static readonly IntPtr NativeFieldInfoPtr__tagClearText_k__BackingField;
 	private static readonly IntPtr NativeFieldInfoPtr__tagEmptyText_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__ratSqueakTexts_k__BackingField;
 	private static readonly IntPtr NativeFieldInfoPtr__pollutionSprayBtnText_k__BackingField;
 	private static readonly IntPtr NativeFieldInfoPtr__pollutionBlockedHint_k__BackingField;
 	private static readonly IntPtr NativeFieldInfoPtr__pollutionNoSprayHint_k__BackingField;
@@ -56,6 +58,9 @@ public partial class WebUI_Backpack_LocalizationMsg : BaseWebUIMsg
 	private static readonly IntPtr NativeFieldInfoPtr__trunkGuideBody_k__BackingField;
 	private static readonly IntPtr NativeFieldInfoPtr__trunkGuideUpgradeBody_k__BackingField;
 	private static readonly IntPtr NativeFieldInfoPtr__trunkGuideBtn_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr_MsgKey;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_toSelfText_Public_get_String_0;
 	private static readonly IntPtr NativeMethodInfoPtr_set_toSelfText_Public_set_Void_String_0;
 	private static readonly IntPtr NativeMethodInfoPtr_get_toOtherText_Public_get_String_0;
 	private static readonly IntPtr NativeMethodInfoPtr_set_toOtherText_Public_set_Void_String_0;
@@ -101,6 +106,7 @@ public partial class WebUI_Backpack_LocalizationMsg : BaseWebUIMsg
 	private static readonly IntPtr NativeMethodInfoPtr_set_tagClearText_Public_set_Void_String_0;
 	private static readonly IntPtr NativeMethodInfoPtr_get_tagEmptyText_Public_get_String_0;
 	private static readonly IntPtr NativeMethodInfoPtr_set_tagEmptyText_Public_set_Void_String_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_ratSqueakTexts_Public_get_String_0;
 	private static readonly IntPtr NativeMethodInfoPtr_set_ratSqueakTexts_Public_set_Void_String_0;
 	private static readonly IntPtr NativeMethodInfoPtr_get_pollutionSprayBtnText_Public_get_String_0;
 	private static readonly IntPtr NativeMethodInfoPtr_set_pollutionSprayBtnText_Public_set_Void_String_0;
@@ -160,6 +166,9 @@ public partial class WebUI_Backpack_LocalizationMsg : BaseWebUIMsg
 	private static readonly IntPtr NativeMethodInfoPtr_set_trunkGuideUpgradeBody_Public_set_Void_String_0;
 	private static readonly IntPtr NativeMethodInfoPtr_get_trunkGuideBtn_Public_get_String_0;
 	private static readonly IntPtr NativeMethodInfoPtr_set_trunkGuideBtn_Public_set_Void_String_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetMsgKey_Public_Virtual_String_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
 	/// <summary>
 	/// Runs once before any member of this wrapper is used. Every pointer below is resolved here,
@@ -673,6 +682,360 @@ public partial class WebUI_Backpack_LocalizationMsg : BaseWebUIMsg
 		}
 	}
 
+	public unsafe string pollutionBlockedHint
+	{
+		get
+		{
+			return InvokeString(WebUI_Backpack_LocalizationMsg.NativeMethodInfoPtr_get_pollutionBlockedHint_Public_get_String_0);
+		}
+		set
+		{
+			InvokeSetString(WebUI_Backpack_LocalizationMsg.NativeMethodInfoPtr_set_pollutionBlockedHint_Public_set_Void_String_0, value);
+		}
+	}
+
+	public unsafe string pollutionNoSprayHint
+	{
+		get
+		{
+			return InvokeString(WebUI_Backpack_LocalizationMsg.NativeMethodInfoPtr_get_pollutionNoSprayHint_Public_get_String_0);
+		}
+		set
+		{
+			InvokeSetString(WebUI_Backpack_LocalizationMsg.NativeMethodInfoPtr_set_pollutionNoSprayHint_Public_set_Void_String_0, value);
+		}
+	}
+
+	public unsafe string pollutionSprayModeHint
+	{
+		get
+		{
+			return InvokeString(WebUI_Backpack_LocalizationMsg.NativeMethodInfoPtr_get_pollutionSprayModeHint_Public_get_String_0);
+		}
+		set
+		{
+			InvokeSetString(WebUI_Backpack_LocalizationMsg.NativeMethodInfoPtr_set_pollutionSprayModeHint_Public_set_Void_String_0, value);
+		}
+	}
+
+	public unsafe string pollutionTipTitle
+	{
+		get
+		{
+			return InvokeString(WebUI_Backpack_LocalizationMsg.NativeMethodInfoPtr_get_pollutionTipTitle_Public_get_String_0);
+		}
+		set
+		{
+			InvokeSetString(WebUI_Backpack_LocalizationMsg.NativeMethodInfoPtr_set_pollutionTipTitle_Public_set_Void_String_0, value);
+		}
+	}
+
+	public unsafe string pollutionTipSpread
+	{
+		get
+		{
+			return InvokeString(WebUI_Backpack_LocalizationMsg.NativeMethodInfoPtr_get_pollutionTipSpread_Public_get_String_0);
+		}
+		set
+		{
+			InvokeSetString(WebUI_Backpack_LocalizationMsg.NativeMethodInfoPtr_set_pollutionTipSpread_Public_set_Void_String_0, value);
+		}
+	}
+
+	public unsafe string pollutionTipFoodOnly
+	{
+		get
+		{
+			return InvokeString(WebUI_Backpack_LocalizationMsg.NativeMethodInfoPtr_get_pollutionTipFoodOnly_Public_get_String_0);
+		}
+		set
+		{
+			InvokeSetString(WebUI_Backpack_LocalizationMsg.NativeMethodInfoPtr_set_pollutionTipFoodOnly_Public_set_Void_String_0, value);
+		}
+	}
+
+	public unsafe string pollutionTipNoCross
+	{
+		get
+		{
+			return InvokeString(WebUI_Backpack_LocalizationMsg.NativeMethodInfoPtr_get_pollutionTipNoCross_Public_get_String_0);
+		}
+		set
+		{
+			InvokeSetString(WebUI_Backpack_LocalizationMsg.NativeMethodInfoPtr_set_pollutionTipNoCross_Public_set_Void_String_0, value);
+		}
+	}
+
+	public unsafe string pollutionTipShelfLife
+	{
+		get
+		{
+			return InvokeString(WebUI_Backpack_LocalizationMsg.NativeMethodInfoPtr_get_pollutionTipShelfLife_Public_get_String_0);
+		}
+		set
+		{
+			InvokeSetString(WebUI_Backpack_LocalizationMsg.NativeMethodInfoPtr_set_pollutionTipShelfLife_Public_set_Void_String_0, value);
+		}
+	}
+
+	public unsafe string pollutionTipReinfect
+	{
+		get
+		{
+			return InvokeString(WebUI_Backpack_LocalizationMsg.NativeMethodInfoPtr_get_pollutionTipReinfect_Public_get_String_0);
+		}
+		set
+		{
+			InvokeSetString(WebUI_Backpack_LocalizationMsg.NativeMethodInfoPtr_set_pollutionTipReinfect_Public_set_Void_String_0, value);
+		}
+	}
+
+	public unsafe string pollutionTipShrink
+	{
+		get
+		{
+			return InvokeString(WebUI_Backpack_LocalizationMsg.NativeMethodInfoPtr_get_pollutionTipShrink_Public_get_String_0);
+		}
+		set
+		{
+			InvokeSetString(WebUI_Backpack_LocalizationMsg.NativeMethodInfoPtr_set_pollutionTipShrink_Public_set_Void_String_0, value);
+		}
+	}
+
+	public unsafe string pollutionTipBlocked
+	{
+		get
+		{
+			return InvokeString(WebUI_Backpack_LocalizationMsg.NativeMethodInfoPtr_get_pollutionTipBlocked_Public_get_String_0);
+		}
+		set
+		{
+			InvokeSetString(WebUI_Backpack_LocalizationMsg.NativeMethodInfoPtr_set_pollutionTipBlocked_Public_set_Void_String_0, value);
+		}
+	}
+
+	public unsafe string pollutionTipCleanItem
+	{
+		get
+		{
+			return InvokeString(WebUI_Backpack_LocalizationMsg.NativeMethodInfoPtr_get_pollutionTipCleanItem_Public_get_String_0);
+		}
+		set
+		{
+			InvokeSetString(WebUI_Backpack_LocalizationMsg.NativeMethodInfoPtr_set_pollutionTipCleanItem_Public_set_Void_String_0, value);
+		}
+	}
+
+	public unsafe string pollutionShrinkHint
+	{
+		get
+		{
+			return InvokeString(WebUI_Backpack_LocalizationMsg.NativeMethodInfoPtr_get_pollutionShrinkHint_Public_get_String_0);
+		}
+		set
+		{
+			InvokeSetString(WebUI_Backpack_LocalizationMsg.NativeMethodInfoPtr_set_pollutionShrinkHint_Public_set_Void_String_0, value);
+		}
+	}
+
+	public unsafe string basketWishThinkingText
+	{
+		get
+		{
+			return InvokeString(WebUI_Backpack_LocalizationMsg.NativeMethodInfoPtr_get_basketWishThinkingText_Public_get_String_0);
+		}
+		set
+		{
+			InvokeSetString(WebUI_Backpack_LocalizationMsg.NativeMethodInfoPtr_set_basketWishThinkingText_Public_set_Void_String_0, value);
+		}
+	}
+
+	public unsafe string basketWishLabel
+	{
+		get
+		{
+			return InvokeString(WebUI_Backpack_LocalizationMsg.NativeMethodInfoPtr_get_basketWishLabel_Public_get_String_0);
+		}
+		set
+		{
+			InvokeSetString(WebUI_Backpack_LocalizationMsg.NativeMethodInfoPtr_set_basketWishLabel_Public_set_Void_String_0, value);
+		}
+	}
+
+	public unsafe string basketDyingWishLabel
+	{
+		get
+		{
+			return InvokeString(WebUI_Backpack_LocalizationMsg.NativeMethodInfoPtr_get_basketDyingWishLabel_Public_get_String_0);
+		}
+		set
+		{
+			InvokeSetString(WebUI_Backpack_LocalizationMsg.NativeMethodInfoPtr_set_basketDyingWishLabel_Public_set_Void_String_0, value);
+		}
+	}
+
+	public unsafe string basketDyingTierText
+	{
+		get
+		{
+			return InvokeString(WebUI_Backpack_LocalizationMsg.NativeMethodInfoPtr_get_basketDyingTierText_Public_get_String_0);
+		}
+		set
+		{
+			InvokeSetString(WebUI_Backpack_LocalizationMsg.NativeMethodInfoPtr_set_basketDyingTierText_Public_set_Void_String_0, value);
+		}
+	}
+
+	public unsafe string basketDyingAwayText
+	{
+		get
+		{
+			return InvokeString(WebUI_Backpack_LocalizationMsg.NativeMethodInfoPtr_get_basketDyingAwayText_Public_get_String_0);
+		}
+		set
+		{
+			InvokeSetString(WebUI_Backpack_LocalizationMsg.NativeMethodInfoPtr_set_basketDyingAwayText_Public_set_Void_String_0, value);
+		}
+	}
+
+	public unsafe string basketCrisisLabel
+	{
+		get
+		{
+			return InvokeString(WebUI_Backpack_LocalizationMsg.NativeMethodInfoPtr_get_basketCrisisLabel_Public_get_String_0);
+		}
+		set
+		{
+			InvokeSetString(WebUI_Backpack_LocalizationMsg.NativeMethodInfoPtr_set_basketCrisisLabel_Public_set_Void_String_0, value);
+		}
+	}
+
+	public unsafe string basketRescueLabel
+	{
+		get
+		{
+			return InvokeString(WebUI_Backpack_LocalizationMsg.NativeMethodInfoPtr_get_basketRescueLabel_Public_get_String_0);
+		}
+		set
+		{
+			InvokeSetString(WebUI_Backpack_LocalizationMsg.NativeMethodInfoPtr_set_basketRescueLabel_Public_set_Void_String_0, value);
+		}
+	}
+
+	public unsafe string basketSatietyLabel
+	{
+		get
+		{
+			return InvokeString(WebUI_Backpack_LocalizationMsg.NativeMethodInfoPtr_get_basketSatietyLabel_Public_get_String_0);
+		}
+		set
+		{
+			InvokeSetString(WebUI_Backpack_LocalizationMsg.NativeMethodInfoPtr_set_basketSatietyLabel_Public_set_Void_String_0, value);
+		}
+	}
+
+	public unsafe string basketSatietyHintLow
+	{
+		get
+		{
+			return InvokeString(WebUI_Backpack_LocalizationMsg.NativeMethodInfoPtr_get_basketSatietyHintLow_Public_get_String_0);
+		}
+		set
+		{
+			InvokeSetString(WebUI_Backpack_LocalizationMsg.NativeMethodInfoPtr_set_basketSatietyHintLow_Public_set_Void_String_0, value);
+		}
+	}
+
+	public unsafe string basketSatietyHintMid
+	{
+		get
+		{
+			return InvokeString(WebUI_Backpack_LocalizationMsg.NativeMethodInfoPtr_get_basketSatietyHintMid_Public_get_String_0);
+		}
+		set
+		{
+			InvokeSetString(WebUI_Backpack_LocalizationMsg.NativeMethodInfoPtr_set_basketSatietyHintMid_Public_set_Void_String_0, value);
+		}
+	}
+
+	public unsafe string basketSatietyHintHigh
+	{
+		get
+		{
+			return InvokeString(WebUI_Backpack_LocalizationMsg.NativeMethodInfoPtr_get_basketSatietyHintHigh_Public_get_String_0);
+		}
+		set
+		{
+			InvokeSetString(WebUI_Backpack_LocalizationMsg.NativeMethodInfoPtr_set_basketSatietyHintHigh_Public_set_Void_String_0, value);
+		}
+	}
+
+	public unsafe string trunkGuideTitle
+	{
+		get
+		{
+			return InvokeString(WebUI_Backpack_LocalizationMsg.NativeMethodInfoPtr_get_trunkGuideTitle_Public_get_String_0);
+		}
+		set
+		{
+			InvokeSetString(WebUI_Backpack_LocalizationMsg.NativeMethodInfoPtr_set_trunkGuideTitle_Public_set_Void_String_0, value);
+		}
+	}
+
+	public unsafe string trunkGuideBody
+	{
+		get
+		{
+			return InvokeString(WebUI_Backpack_LocalizationMsg.NativeMethodInfoPtr_get_trunkGuideBody_Public_get_String_0);
+		}
+		set
+		{
+			InvokeSetString(WebUI_Backpack_LocalizationMsg.NativeMethodInfoPtr_set_trunkGuideBody_Public_set_Void_String_0, value);
+		}
+	}
+
+	public unsafe string trunkGuideUpgradeBody
+	{
+		get
+		{
+			return InvokeString(WebUI_Backpack_LocalizationMsg.NativeMethodInfoPtr_get_trunkGuideUpgradeBody_Public_get_String_0);
+		}
+		set
+		{
+			InvokeSetString(WebUI_Backpack_LocalizationMsg.NativeMethodInfoPtr_set_trunkGuideUpgradeBody_Public_set_Void_String_0, value);
+		}
+	}
+
+	public unsafe string trunkGuideBtn
+	{
+		get
+		{
+			return InvokeString(WebUI_Backpack_LocalizationMsg.NativeMethodInfoPtr_get_trunkGuideBtn_Public_get_String_0);
+		}
+		set
+		{
+			InvokeSetString(WebUI_Backpack_LocalizationMsg.NativeMethodInfoPtr_set_trunkGuideBtn_Public_set_Void_String_0, value);
+		}
+	}
+
+	/// <summary>
+	/// Static, so it can be read without an instance. It reads the runtime's static field directly
+	/// on each access, not through the virtual GetMsgKey.
+	/// </summary>
+	public unsafe static string MsgKey
+	{
+		get
+		{
+			// Starts at zero so the pointer handed to the runtime has a defined value before the
+			// runtime writes the field's contents into it.
+			IntPtr value = IntPtr.Zero;
+			// The runtime copies the field's pointer-sized content into the local. This works
+			// because MsgKey holds a reference to a string, which fits in one pointer.
+			IL2CPP.il2cpp_field_static_get_value(WebUI_Backpack_LocalizationMsg.NativeFieldInfoPtr_MsgKey, (void*)(&value));
+			return IL2CPP.Il2CppStringToManaged(value);
+		}
+	}
+
 	/// <summary>
 	/// Wraps a native object that already exists, for example one returned by the runtime. It runs
 	/// no native constructor, so the object keeps whatever state it already has.
@@ -680,6 +1043,40 @@ public partial class WebUI_Backpack_LocalizationMsg : BaseWebUIMsg
 	public unsafe WebUI_Backpack_LocalizationMsg(IntPtr value)
 		: base(value)
 	{
+	}
+
+	/// <summary>
+	/// The method is resolved against the object's actual runtime class, so an override in a
+	/// derived runtime class is the one called, not this class's own implementation.
+	/// </summary>
+	public unsafe override string GetMsgKey()
+	{
+		// Looking up the virtual slot on every call keeps this correct when the wrapper holds an
+		// instance of a subclass.
+		IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WebUI_Backpack_LocalizationMsg.NativeMethodInfoPtr_GetMsgKey_Public_Virtual_String_0);
+		return InvokeString(method);
+	}
+
+	/// <summary>
+	/// Resolved through the virtual slot for the same reason as GetMsgKey, so a subclass's reset
+	/// logic runs. What the reset clears is decided by the runtime method, not here.
+	/// </summary>
+	public unsafe override void OnReset()
+	{
+		IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WebUI_Backpack_LocalizationMsg.NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0);
+		InvokeVoid(method);
+	}
+
+	/// <summary>
+	/// Creates a new object on the runtime side. Allocation alone only gives zeroed memory, so the
+	/// runtime constructor is then run to set the object's initial state.
+	/// </summary>
+	public unsafe WebUI_Backpack_LocalizationMsg()
+		: base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<WebUI_Backpack_LocalizationMsg>.NativeClassPtr))
+	{
+		// Must run after the base constructor has stored the new native pointer, because
+		// InvokeVoid needs that pointer for the call's target.
+		InvokeVoid(WebUI_Backpack_LocalizationMsg.NativeMethodInfoPtr__ctor_Public_Void_0);
 	}
 
 	/// <summary>

@@ -19,6 +19,62 @@ namespace GameCore.HotUpdate.ReduxUI
     /// </summary>
     public partial class WebUI_Cooking_LocalizationMsg : BaseWebUIMsg
     {
+        public string warningCookingFuel { get; set; }
+        public string recipeReady { get; set; }
+        public string recipeCraftable { get; set; }
+        public string recipeInsufficient { get; set; }
+        public string warningNoMaterial { get; set; }
+        public string predictionDanger { get; set; }
+        public string predictionPrefix { get; set; }
+        public string warningFuelOnly { get; set; }
+        public string warningFuelFull { get; set; }
+        public string warningFoodOnly { get; set; }
+        public string warningProductOnly { get; set; }
+        public string warningNeedCut { get; set; }
+        public string warningCollision { get; set; }
+        public string warningNoFuel { get; set; }
+        public string noFuelBtn { get; set; }
+        public string warningCancelled { get; set; }
+        public string warningFuelEmpty { get; set; }
+        public string cancelCookText { get; set; }
+        public string heatValueLabel { get; set; }
+        public string warningFuelOnlyShort { get; set; }
+        public string warningSeasoningFull { get; set; }
+        public string warningFoodFull { get; set; }
+        public string unknownDish { get; set; }
+        public string bagWeightLabel { get; set; }
+        public string bagCapacityLabel { get; set; }
+        public string bagSpaceLabel { get; set; }
+        public string pageTitle { get; set; }
+        public string predictionTitle { get; set; }
+        /// <summary>
+        /// There are four tier labels: high, mid, low and one for when no tier applies.
+        /// </summary>
+        public string tierHighLabel { get; set; }
+        public string tierMidLabel { get; set; }
+        public string tierLowLabel { get; set; }
+        public string cookGuideStorageHead { get; set; }
+        /// <summary>
+        /// The storage tabs are one bag tab and two fridge tabs. The three hints are numbered
+        /// separately and are not tied to the tabs by anything in this class.
+        /// </summary>
+        public string cookGuideStorageTabBag { get; set; }
+        public string cookGuideStorageTabFridge1 { get; set; }
+        public string cookGuideStorageTabFridge2 { get; set; }
+        public string cookGuideStorageHint1 { get; set; }
+        public string cookGuideStorageHint2 { get; set; }
+        public string cookGuideStorageHint3 { get; set; }
+        public string cookGuideRecipeHead { get; set; }
+        public string cookGuideRecipeSub { get; set; }
+        /// <summary>
+        /// The three sample recipes come in Mats/Name pairs numbered 1 to 3. Keep each pair
+        /// together when adding or removing a sample.
+        /// </summary>
+        public string cookGuideRecipeMats1 { get; set; }
+        public string cookGuideRecipeName1 { get; set; }
+        public string cookGuideRecipeMats2 { get; set; }
+        public string cookGuideRecipeName2 { get; set; }
+        public string cookGuideRecipeMats3 { get; set; }
         /// <summary>
         /// The hot-pot members cover the serving panel, which has three hint states: ready, cold
         /// and eating.

@@ -12,6 +12,33 @@ namespace GameCore.HotUpdate.ReduxUI;
 
 public partial class WebUI_CoreUI1 : WebUIVm
 {
+    public sealed partial class __c__DisplayClass167_1 : Il2CppSystem.Object
+    {
+        public unsafe WebUI_CoreUI1.__c__DisplayClass167_0 field_Public___c__DisplayClass167_0_0
+        {
+            get
+            {
+                // The field address is this object's native pointer plus the field offset looked
+                // up at run time, so a change in native layout is followed without edits here.
+                // Throws when this wrapper has no native object.
+                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public___c__DisplayClass167_0_0));
+                IntPtr pointer = *(IntPtr*)(void*)intPtr;
+                // A zero slot in the native object maps to null; any other pointer is wrapped
+                // through the object pool, so repeated reads of the same native object yield the
+                // pooled wrapper.
+                return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<WebUI_CoreUI1.__c__DisplayClass167_0>(pointer);
+            }
+            set
+            {
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                // The store goes through the GC write barrier instead of a raw pointer write, so
+                // the native collector sees the new reference; a plain write could let the
+                // referenced object be collected while still held here. A null value stores a zero
+                // pointer.
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public___c__DisplayClass167_0_0)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            }
+        }
+    }
 
     /// <summary>
     /// Holds the per-item state for callbacks built while updating the event states list: the

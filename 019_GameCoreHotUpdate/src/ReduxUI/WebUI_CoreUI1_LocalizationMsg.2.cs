@@ -9,6 +9,87 @@ namespace GameCore.HotUpdate.ReduxUI
     [MemoryPackable]
     public partial class WebUI_CoreUI1_LocalizationMsg : BaseWebUIMsg
     {
+        /// <summary>
+        /// The JsonProperty string is the key the web HUD sees, so renaming the C# property leaves
+        /// the JSON unchanged. Editing the attribute string renames the key in the serialized
+        /// output instead. MemoryPack writes members in declaration order, so add new texts after
+        /// the last property rather than between existing ones, or older binary payloads will map
+        /// to the wrong fields.
+        /// </summary>
+        [JsonProperty("survivalLogText"), Exposed]
+        public string survivalLogText { get; set; }
+
+        [JsonProperty("survivalRuleText"), Exposed]
+        public string survivalRuleText { get; set; }
+
+        [JsonProperty("cameraModeText"), Exposed]
+        public string cameraModeText { get; set; }
+
+        [JsonProperty("speedSlowText"), Exposed]
+        public string speedSlowText { get; set; }
+
+        [JsonProperty("idleTipText"), Exposed]
+        public string idleTipText { get; set; }
+
+        [JsonProperty("speedNormalText"), Exposed]
+        public string speedNormalText { get; set; }
+
+        [JsonProperty("speedFastText"), Exposed]
+        public string speedFastText { get; set; }
+
+        [JsonProperty("speedMaxText"), Exposed]
+        public string speedMaxText { get; set; }
+
+        [JsonProperty("bagText"), Exposed]
+        public string bagText { get; set; }
+
+        [JsonProperty("exposureLabelText"), Exposed]
+        public string exposureLabelText { get; set; }
+
+        [JsonProperty("retreatText"), Exposed]
+        public string retreatText { get; set; }
+
+        [JsonProperty("wishTagText"), Exposed]
+        public string wishTagText { get; set; }
+
+        [JsonProperty("hotkeyText"), Exposed]
+        public string hotkeyText { get; set; }
+
+        [JsonProperty("hotkeySurvivalLog"), Exposed]
+        public string hotkeySurvivalLog { get; set; }
+
+        [JsonProperty("hotkeyPlanMode"), Exposed]
+        public string hotkeyPlanMode { get; set; }
+
+        [JsonProperty("hotkeySurvivalRule"), Exposed]
+        public string hotkeySurvivalRule { get; set; }
+
+        [JsonProperty("hotkeyCameraMode"), Exposed]
+        public string hotkeyCameraMode { get; set; }
+
+        [JsonProperty("cameraWasdText"), Exposed]
+        public string cameraWasdText { get; set; }
+
+        [JsonProperty("cameraSpaceText"), Exposed]
+        public string cameraSpaceText { get; set; }
+
+        [JsonProperty("cameraAltText"), Exposed]
+        public string cameraAltText { get; set; }
+
+        [JsonProperty("planGuideText"), Exposed]
+        public string planGuideText { get; set; }
+
+        [JsonProperty("endlessCalmText"), Exposed]
+        public string endlessCalmText { get; set; }
+
+        [JsonProperty("endlessWarnText"), Exposed]
+        public string endlessWarnText { get; set; }
+
+        [JsonProperty("coldWarnText"), Exposed]
+        public string coldWarnText { get; set; }
+
+        [JsonProperty("endlessActiveText"), Exposed]
+        public string endlessActiveText { get; set; }
 
         [JsonProperty("endlessRetreatText"), Exposed]
         public string endlessRetreatText { get; set; }
@@ -42,6 +123,225 @@ namespace GameCore.HotUpdate.ReduxUI
 
         [JsonProperty("powerAlertUnreachText"), Exposed]
         public string powerAlertUnreachText { get; set; }
+
+        [JsonProperty("powerAlertStripUnreachText"), Exposed]
+        public string powerAlertStripUnreachText { get; set; }
+
+        [JsonProperty("ppRecoverLabel"), Exposed]
+        public string ppRecoverLabel { get; set; }
+
+        [JsonProperty("planModeText"), Exposed]
+        public string planModeText { get; set; }
+
+        [JsonProperty("wishPickOneText"), Exposed]
+        public string wishPickOneText { get; set; }
+
+        [JsonProperty("weatherLightText"), Exposed]
+        public string weatherLightText { get; set; }
+
+        [JsonProperty("weatherTempText"), Exposed]
+        public string weatherTempText { get; set; }
+
+        [JsonProperty("ppGenSectionText"), Exposed]
+        public string ppGenSectionText { get; set; }
+
+        [JsonProperty("ppBatSectionText"), Exposed]
+        public string ppBatSectionText { get; set; }
+
+        [JsonProperty("ppUseSectionText"), Exposed]
+        public string ppUseSectionText { get; set; }
+
+        [JsonProperty("ppFooterText"), Exposed]
+        public string ppFooterText { get; set; }
+
+        [JsonProperty("ppGenLabel"), Exposed]
+        public string ppGenLabel { get; set; }
+
+        [JsonProperty("ppUseLabel"), Exposed]
+        public string ppUseLabel { get; set; }
+
+        [JsonProperty("maturePlantHeader"), Exposed]
+        public string maturePlantHeader { get; set; }
+
+        [JsonProperty("weatherTomorrowLabel"), Exposed]
+        public string weatherTomorrowLabel { get; set; }
+
+        [JsonProperty("floorRoleTooltip"), Exposed]
+        public string floorRoleTooltip { get; set; }
+
+        [JsonProperty("plantGrowthPrefix"), Exposed]
+        public string plantGrowthPrefix { get; set; }
+
+        [JsonProperty("plantHarvestPrefix"), Exposed]
+        public string plantHarvestPrefix { get; set; }
+
+        [JsonProperty("plantProcessPrefix"), Exposed]
+        public string plantProcessPrefix { get; set; }
+
+        [JsonProperty("plantCleanupText"), Exposed]
+        public string plantCleanupText { get; set; }
+
+        [JsonProperty("plantStallText"), Exposed]
+        public string plantStallText { get; set; }
+
+        [JsonProperty("daysFormat"), Exposed]
+        public string daysFormat { get; set; }
+
+        [JsonProperty("searchHeader"), Exposed]
+        public string searchHeader { get; set; }
+
+        [JsonProperty("searchGroupState"), Exposed]
+        public string searchGroupState { get; set; }
+
+        [JsonProperty("searchGroupCategory"), Exposed]
+        public string searchGroupCategory { get; set; }
+
+        [JsonProperty("searchEmptyCold"), Exposed]
+        public string searchEmptyCold { get; set; }
+
+        [JsonProperty("searchEmptyExpired"), Exposed]
+        public string searchEmptyExpired { get; set; }
+
+        [JsonProperty("trapHeader"), Exposed]
+        public string trapHeader { get; set; }
+
+        [JsonProperty("trapStatusPrey"), Exposed]
+        public string trapStatusPrey { get; set; }
+
+        [JsonProperty("overallDischargeBadge"), Exposed]
+        public string overallDischargeBadge { get; set; }
+
+        [JsonProperty("overallDischargeBar"), Exposed]
+        public string overallDischargeBar { get; set; }
+
+        [JsonProperty("overallBalancedBadge"), Exposed]
+        public string overallBalancedBadge { get; set; }
+
+        [JsonProperty("overallBalancedBar"), Exposed]
+        public string overallBalancedBar { get; set; }
+
+        [JsonProperty("batLabelCharge"), Exposed]
+        public string batLabelCharge { get; set; }
+
+        [JsonProperty("batLabelDischarge"), Exposed]
+        public string batLabelDischarge { get; set; }
+
+        [JsonProperty("batLabelIdle"), Exposed]
+        public string batLabelIdle { get; set; }
+
+        [JsonProperty("batLabelFull"), Exposed]
+        public string batLabelFull { get; set; }
+
+        [JsonProperty("batLabelEmpty"), Exposed]
+        public string batLabelEmpty { get; set; }
+
+        [JsonProperty("useLabelOn"), Exposed]
+        public string useLabelOn { get; set; }
+
+        [JsonProperty("useLabelOff"), Exposed]
+        public string useLabelOff { get; set; }
+
+        [JsonProperty("useLabelCut"), Exposed]
+        public string useLabelCut { get; set; }
+
+        [JsonProperty("useLabelIdle"), Exposed]
+        public string useLabelIdle { get; set; }
+
+        [JsonProperty("speedPauseText"), Exposed]
+        public string speedPauseText { get; set; }
+
+        [JsonProperty("towerWaveFinalCharge"), Exposed]
+        public string towerWaveFinalCharge { get; set; }
+
+        [JsonProperty("towerWaveRetreat"), Exposed]
+        public string towerWaveRetreat { get; set; }
+
+        [JsonProperty("towerWaveStage"), Exposed]
+        public string towerWaveStage { get; set; }
+
+        [JsonProperty("waveCrisisName"), Exposed]
+        public string waveCrisisName { get; set; }
+
+        [JsonProperty("defenseMoreDamaged"), Exposed]
+        public string defenseMoreDamaged { get; set; }
+
+        [JsonProperty("defenseIntact"), Exposed]
+        public string defenseIntact { get; set; }
+
+        [JsonProperty("criticalTag"), Exposed]
+        public string criticalTag { get; set; }
+
+        [JsonProperty("endlessBadgeText"), Exposed]
+        public string endlessBadgeText { get; set; }
+
+        [JsonProperty("endlessBadgeTextStory"), Exposed]
+        public string endlessBadgeTextStory { get; set; }
+
+        [JsonProperty("ebFallTitle"), Exposed]
+        public string ebFallTitle { get; set; }
+
+        [JsonProperty("ebFallSubFmt"), Exposed]
+        public string ebFallSubFmt { get; set; }
+
+        [JsonProperty("ebForecastSubFmt"), Exposed]
+        public string ebForecastSubFmt { get; set; }
+
+        [JsonProperty("ebComboSub"), Exposed]
+        public string ebComboSub { get; set; }
+
+        [JsonProperty("btAreaBaseText"), Exposed]
+        public string btAreaBaseText { get; set; }
+
+        [JsonProperty("btDeviceHeatText"), Exposed]
+        public string btDeviceHeatText { get; set; }
+
+        [JsonProperty("btDeviceNoEffectText"), Exposed]
+        public string btDeviceNoEffectText { get; set; }
+
+        [JsonProperty("btOutdoorVentText"), Exposed]
+        public string btOutdoorVentText { get; set; }
+
+        [JsonProperty("btLockedTempText"), Exposed]
+        public string btLockedTempText { get; set; }
+
+        [JsonProperty("btColdResistText"), Exposed]
+        public string btColdResistText { get; set; }
+
+        [JsonProperty("btLightNowText"), Exposed]
+        public string btLightNowText { get; set; }
+
+        [JsonProperty("btFeelTempText"), Exposed]
+        public string btFeelTempText { get; set; }
+
+        [JsonProperty("btAreaLightMulText"), Exposed]
+        public string btAreaLightMulText { get; set; }
+
+        [JsonProperty("btWeatherLightFmt"), Exposed]
+        public string btWeatherLightFmt { get; set; }
+
+        [JsonProperty("btTierUpFmt"), Exposed]
+        public string btTierUpFmt { get; set; }
+
+        [JsonProperty("btNoteOutdoor"), Exposed]
+        public string btNoteOutdoor { get; set; }
+
+        [JsonProperty("btNoteColdStorage"), Exposed]
+        public string btNoteColdStorage { get; set; }
+
+        [JsonProperty("btNoteBasement"), Exposed]
+        public string btNoteBasement { get; set; }
+
+        /// <summary>
+        /// The key is built with nameof, so renaming the class changes the message key. Any lookup
+        /// that uses the old name will stop matching.
+        /// </summary>
+        public static readonly string MsgKey = nameof(WebUI_CoreUI1_LocalizationMsg);
+
+        /// <summary>
+        /// Returns the static key, so every instance of this message reports the same key.
+        /// </summary>
+        public override string GetMsgKey()
+            => MsgKey;
         
         /// <summary>
         /// Reset puts the message back to its default Chinese texts, so a pooled or reused instance

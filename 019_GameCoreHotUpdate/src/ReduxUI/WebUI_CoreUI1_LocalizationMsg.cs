@@ -381,6 +381,10 @@ namespace GameCore.HotUpdate.ReduxUI
 
         private static readonly IntPtr NativeMethodInfoPtr_get_wishTagText_Public_get_String_0;
 
+        private static readonly IntPtr NativeMethodInfoPtr_set_wishTagText_Public_set_Void_String_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_hotkeyText_Public_get_String_0;
+
         private static readonly IntPtr NativeMethodInfoPtr_set_hotkeyText_Public_set_Void_String_0;
 
         private static readonly IntPtr NativeMethodInfoPtr_get_hotkeySurvivalLog_Public_get_String_0;

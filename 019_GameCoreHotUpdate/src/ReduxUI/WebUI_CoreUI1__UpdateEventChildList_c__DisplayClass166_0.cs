@@ -8,6 +8,77 @@ namespace GameCore.HotUpdate.ReduxUI;
 
 public partial class WebUI_CoreUI1 : WebUIVm
 {
+	public sealed partial class __c__DisplayClass166_0 : Il2CppSystem.Object
+	{
+		public unsafe WebUI_CoreUI1_EventChildItem msg
+		{
+			get
+			{
+				// The field offset is looked up from the native field info on each access, then
+				// added to the object base; the stored value is a raw object pointer.
+				nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_msg);
+				nint pointer = *(nint*)fieldAddress;
+				// A zero pointer maps to null; otherwise the pool returns a wrapper for the native
+				// object.
+				return pointer == 0 ? null : Il2CppObjectPool.Get<WebUI_CoreUI1_EventChildItem>(pointer);
+			}
+			set
+			{
+				nint objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				// Writes go through the GC write barrier so the native collector sees the new
+				// reference; a plain pointer store could let the referenced object be collected
+				// while still held here.
+				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_msg), IL2CPP.Il2CppObjectBaseToPtr(value));
+			}
+		}
+
+		public unsafe WebUI_CoreUI1 __4__this
+		{
+			get
+			{
+				nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
+				nint pointer = *(nint*)fieldAddress;
+				return pointer == 0 ? null : Il2CppObjectPool.Get<WebUI_CoreUI1>(pointer);
+			}
+			set
+			{
+				nint objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this), IL2CPP.Il2CppObjectBaseToPtr(value));
+			}
+		}
+
+		[CallerCount(5422)]
+		[CachedScanResults(RefRangeStart = 2240, RefRangeEnd = 7662, XrefRangeStart = 2240, XrefRangeEnd = 7662, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		public unsafe __c__DisplayClass166_0()
+			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass166_0>.NativeClassPtr))
+		{
+			// The native object is allocated first by the chained constructor, then its native
+			// constructor body runs here; a native exception is rethrown as a managed one right
+			// after.
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+		}
+
+		[CallerCount(0)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 316031, XrefRangeEnd = 316034, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		public unsafe void _UpdateEventChildList_b__1(string v)
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr = IL2CPP.ManagedStringToIl2Cpp(v);
+			// The argument array holds one pointer, the native string; a null managed string
+			// becomes a zero pointer, which the callee receives as a null string.
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateEventChildList_b__1_Internal_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr), out nint exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+		}
+
+		/// <summary>
+		/// Wraps an existing native object without allocating or running the native constructor.
+		/// </summary>
+		public __c__DisplayClass166_0(nint pointer)
+			: base(pointer)
+		{
+		}
+	}
 
 	/// <summary>
 	/// Wraps a native nested closure object; every member reads or writes the native instance's

@@ -23,6 +23,30 @@ namespace GameCore.HotUpdate.ReduxUI
 
         }
 
+        public string installTimeLabel { get; set; }
+
+        public string restoreCoeffLabel { get; set; }
+
+        public string capacityLabel { get; set; }
+
+        public string weightMaxLabel { get; set; }
+
+        public string batteryCapacityLabel { get; set; }
+
+        public string cookTypeLabel { get; set; }
+
+        public string cookTypeAuto { get; set; }
+
+        public string maxIngredientLabel { get; set; }
+
+        public string maxSeasoningLabel { get; set; }
+
+        public string fuelSlotCountLabel { get; set; }
+
+        public string fuelConsumeLabel { get; set; }
+
+        public string powerConsumeLabel { get; set; }
+
         public string typeLabelSecurity { get; set; }
 
         public string genTypeFuel { get; set; }

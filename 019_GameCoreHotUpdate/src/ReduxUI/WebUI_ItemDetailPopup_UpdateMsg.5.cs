@@ -370,6 +370,23 @@ namespace GameCore.HotUpdate.ReduxUI
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(__result);
         }
+        /// <summary>
+        /// OnReset returns the message to its blank state so the same instance can be used again.
+        /// It overrides the base message's reset method.
+        /// </summary>
+        [global::Il2CppInterop.Common.Attributes.CallerCount(4)]
+        [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 305112, RefRangeEnd = 305116, XrefRangeStart = 305112, XrefRangeEnd = 305116, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+        public override unsafe void OnReset()
+        {
+            global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+            global::System.IntPtr exceptionPtr;
+            global::System.IntPtr* intPtr = default;
+            // Like GetMsgKey, OnReset is dispatched through the object's virtual table, so a
+            // subclass's reset logic runs instead of only this level's. Whatever clearing happens
+            // is done in the native body; this wrapper adds no reset steps of its own.
+            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, out exceptionPtr);
+            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
+        }
         [global::Il2CppInterop.Common.Attributes.CallerCount(687)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 1410, RefRangeEnd = 2097, XrefRangeStart = 1410, XrefRangeEnd = 2097, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe WebUI_ItemDetailPopup_UpdateMsg() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<WebUI_ItemDetailPopup_UpdateMsg>.NativeClassPtr))

@@ -5,6 +5,118 @@ namespace GameCore.HotUpdate.ReduxUI
     /// </summary>
     public partial class WebUI_ItemDetailPopup_UpdateMsg: BaseWebUIMsg
     {
+        /// <summary>
+        /// Returned by GetMsgKey, so both always agree. Changing this string changes the key the
+        /// message is sent under.
+        /// </summary>
+        public const string MsgKey = "ItemDetailPopup_Update";
+
+        public string itemType
+        {
+            get;
+            set;
+        } = "";
+
+        public string iconUrl
+        {
+            get;
+            set;
+        } = "";
+
+        public string name
+        {
+            get;
+            set;
+        } = "";
+
+        public string weight
+        {
+            get;
+            set;
+        } = "";
+
+        /// <summary>
+        /// Size is split into two integers that start at 0, not a string like the other display
+        /// fields.
+        /// </summary>
+        public int sizeLength
+        {
+            get;
+            set;
+        }
+
+        public int sizeWidth { get; set; }
+
+        public string price
+        {
+            get;
+            set;
+        } = "";
+
+        public string originalPrice
+        {
+            get;
+            set;
+        } = "";
+
+        /// <summary>
+        /// Only this flag says whether originalPrice is meant to be shown. It starts false, so the
+        /// original price stays hidden unless it is set.
+        /// </summary>
+        public bool showOriginalPrice
+        {
+            get;
+            set;
+        } = false;
+
+        public string category
+        {
+            get;
+            set;
+        } = "";
+
+        public string subCategory
+        {
+            get;
+            set;
+        } = "";
+
+        /// <summary>
+        /// Each show flag starts false independently of its text, so a filled category or
+        /// subCategory stays hidden until its flag is also set.
+        /// </summary>
+        public bool showCategory
+        {
+            get;
+            set;
+        } = false;
+
+        public bool showSubCategory
+        {
+            get;
+            set;
+        } = false;
+
+        public string foodTag1
+        {
+            get;
+            set;
+        } = "";
+
+        public string foodTag2
+        {
+            get;
+            set;
+        } = "";
+
+        /// <summary>
+        /// Same rule for the food tags: foodTag1 and foodTag2 each need their own flag set to true.
+        /// </summary>
+        public bool showFoodTag1
+        {
+            get;
+            set;
+        } = false;
 
         public string shelfLifeText
         {
@@ -74,6 +186,72 @@ namespace GameCore.HotUpdate.ReduxUI
         /// 是否有保质期
         /// </summary>
         public bool hasShelfLife { get; set; } = false;
+
+        /// <summary>
+        /// 新鲜度阶段 key，默认 unknown
+        /// </summary>
+        public string shelfLifePhase { get; set; } = "unknown";
+
+        /// <summary>
+        /// 新鲜度比例
+        /// </summary>
+        public float shelfLifePercent { get; set; } = 0f;
+
+        /// <summary>
+        /// 是否已污染
+        /// </summary>
+        public bool polluted { get; set; } = false;
+
+        /// <summary>
+        /// 保质期标题
+        /// </summary>
+        public string shelfLifeLabel { get; set; } = "";
+
+        /// <summary>
+        /// 保质期阶段标签文本
+        /// </summary>
+        public string shelfLifeValue { get; set; } = "";
+
+        /// <summary>
+        /// 保质期换算单位文本
+        /// </summary>
+        public string shelfLifeUnit { get; set; } = "";
+
+        /// <summary>
+        /// 保质期换算数值
+        /// </summary>
+        public float shelfLifeDays { get; set; } = 0f;
+
+        /// <summary>
+        /// 冷藏态标记
+        /// </summary>
+        public bool shelfLifeChilled { get; set; } = false;
+
+        public int trapDurability { get; set; } = 0;
+
+        public int trapCaptureCost { get; set; } = 0;
+
+        public string trapCaptureInterval { get; set; } = "";
+
+        public string trapPreyNames { get; set; } = "";
+
+        public float fertilizerSpeedRate { get; set; } = 0f;
+
+        public string seedGainNames { get; set; } = "";
+
+        /// <summary>
+        /// 燃烧值（燃料属性）
+        /// </summary>
+        public int burnValue
+        {
+            get;
+            set;
+        }
+
+        public override string GetMsgKey()
+        {
+            return MsgKey;
+        }
 
         /// <summary>
         /// Restores every property to the same value its initializer gives, so a reused message

@@ -16,4 +16,13 @@ public partial class WebUI_PhoneSMS_LocalizationMsg : BaseWebUIMsg
     /// or null if a text is not set.
     /// </summary>
     public string loanShark_purposeDailyGoods { get; set; }
+    /// <summary>
+    /// The three tier titles belong together; a fourth tier on the page would need a fourth
+    /// property here.
+    /// </summary>
+    public string loanShark_tier1Title { get; set; }
+    /// <summary>
+    /// Reviews are fixed at two entries, not a list.
+    /// </summary>
+    public string loanShark_review1 { get; set; }
 }

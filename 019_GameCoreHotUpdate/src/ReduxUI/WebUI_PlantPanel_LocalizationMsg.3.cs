@@ -6,7 +6,7 @@ namespace GameCore.HotUpdate.ReduxUI
     /// property reads or writes the string on the native object, so the values live and change on
     /// the native side.
     /// </summary>
-    public partial class WebUI_PlantPanel_LocalizationMsg : BaseWebUIMsg
+    public class WebUI_PlantPanel_LocalizationMsg : BaseWebUIMsg
     {
         /// <summary>
         /// Native method handles for each property's getter and setter. They are used as given in

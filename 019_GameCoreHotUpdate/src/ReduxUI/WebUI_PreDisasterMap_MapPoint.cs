@@ -14,9 +14,10 @@ namespace GameCore.HotUpdate.ReduxUI
     /// the point belongs to, and -1 marks a point excluded from counts.
     /// </summary>
     [Serializable]
-    public partial class WebUI_PreDisasterMap_MapPointItem
+    public class WebUI_PreDisasterMap_MapPointItem
     {
         public int Height { get; set; }
+        public int Index { get; set; }
         public float Lat { get; set; }
         public int Level { get; set; }
         public float Lon { get; set; }
@@ -37,7 +38,7 @@ namespace GameCore.HotUpdate.ReduxUI
     /// derived from their sizes.
     /// </summary>
     [Serializable]
-    public partial class WebUI_PreDisasterMap_MapListMsg
+    public class WebUI_PreDisasterMap_MapListMsg
     {
         public int MapList_Count { get; set; }
 

@@ -9,7 +9,7 @@ namespace GameCore.HotUpdate.ReduxUI;
 /// Managed wrapper around a native object of the same name. Every property and method here forwards
 /// to the native runtime, so values live in native memory, not in this wrapper.
 /// </summary>
-public partial class WebUI_PreDisasterMap_MapPointItem : BaseWebItemMsg
+public class WebUI_PreDisasterMap_MapPointItem : BaseWebItemMsg
 {
 	public unsafe override int Index
 	{

@@ -2,6 +2,35 @@ namespace GameCore.HotUpdate.ReduxUI;
 
 public partial class WebUI_RebirthChoice_LocalizationMsg : BaseWebUIMsg
 {
+    // ---- 入口页 landing ----
+    public string title { get; set; }
+    public string titleLast { get; set; }
+    public string subTitle { get; set; }
+    public string nameDay1 { get; set; }
+    public string sayDay1 { get; set; }
+    public string nameDay5 { get; set; }
+    public string sayDay5 { get; set; }
+    public string nameMajor { get; set; }
+    public string sayMajor { get; set; }
+    public string costLabelFaith { get; set; }
+    public string costLabelChance { get; set; }
+    public string unitChance { get; set; }
+    public string haveFaith { get; set; }
+    public string haveChance { get; set; }
+    public string ctaMinor { get; set; }
+    public string ctaMajor { get; set; }
+    public string lackFaith { get; set; }
+    public string lackNoSnap { get; set; }
+    public string lackLastChance { get; set; }
+    public string lackDisabled { get; set; }
+    public string lackNoChance { get; set; }
+    public string lackDayTooEarly { get; set; }
+    public string detailMinor { get; set; }
+    /// <summary>
+    /// Variant of detailMinor for the case where the minor rebirth has no cost.
+    /// </summary>
+    public string detailMinorNoCost { get; set; }
+    public string detailMajor { get; set; }
     /// <summary>
     /// Variant of confirmTitleMajor for the last remaining chance, shown alongside confirmLastWarn.
     /// </summary>
@@ -19,6 +48,11 @@ public partial class WebUI_RebirthChoice_LocalizationMsg : BaseWebUIMsg
     /// "WebUI_RebirthChoice" no matter which texts it holds.
     /// </summary>
     public override string GetMsgKey() => MsgKey;
+    /// <summary>
+    /// Declared after the method that uses it, but as a static readonly field it is initialized
+    /// before any instance call, so GetMsgKey never returns null.
+    /// </summary>
+    public static readonly string MsgKey = "WebUI_RebirthChoice";
 
     /// <summary>
     /// Every property assigned in the class must also be set to null here; a field left out would

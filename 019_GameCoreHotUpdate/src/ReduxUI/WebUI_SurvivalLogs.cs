@@ -233,5 +233,17 @@ namespace GameCore.HotUpdate.ReduxUI
             
             return msg;
         }
+
+        /// <summary>
+        /// 调用显示动作的方法。
+        /// </summary>
+        public override void CallShowAction() => GameCore.Services.FMod_.Singleton.Theme_survival_log_detail();
+
+        /// <summary>
+        /// 构造函数。
+        /// </summary>
+        public WebUI_SurvivalLogs()
+        {
+        }
     }
 }

@@ -5,6 +5,12 @@ namespace GameCore.HotUpdate.ReduxUI;
 
 public partial class WebUI_SurvivalLogs_LocalizationMsg : BaseWebUIMsg
 {
+    /// <summary>
+    /// One field handle per translated label. Each is found through its exact backing-field name in
+    /// the static constructor, and is used to read or write that label's string directly on a
+    /// native instance.
+    /// </summary>
+    private static readonly IntPtr NativeFieldInfoPtr__tabSurvivalLog_k__BackingField;
 
     private static readonly IntPtr NativeFieldInfoPtr__tabMapIndex_k__BackingField;
 
@@ -13,6 +19,8 @@ public partial class WebUI_SurvivalLogs_LocalizationMsg : BaseWebUIMsg
     private static readonly IntPtr NativeFieldInfoPtr__headerPreDisaster_k__BackingField;
 
     private static readonly IntPtr NativeFieldInfoPtr__headerSurvivalLog_k__BackingField;
+
+    private static readonly IntPtr NativeFieldInfoPtr__faithPointFormat_k__BackingField;
 
     private static readonly IntPtr NativeFieldInfoPtr__colPreparation_k__BackingField;
 
@@ -25,6 +33,8 @@ public partial class WebUI_SurvivalLogs_LocalizationMsg : BaseWebUIMsg
     private static readonly IntPtr NativeFieldInfoPtr__skillNodeReached_k__BackingField;
 
     private static readonly IntPtr NativeFieldInfoPtr__skillNodeLocked_k__BackingField;
+
+    private static readonly IntPtr NativeFieldInfoPtr__skillNodeExpReqTemplate_k__BackingField;
 
     private static readonly IntPtr NativeFieldInfoPtr__railTitle_k__BackingField;
 
@@ -47,6 +57,8 @@ public partial class WebUI_SurvivalLogs_LocalizationMsg : BaseWebUIMsg
     private static readonly IntPtr NativeFieldInfoPtr__profNoNewCap_k__BackingField;
 
     private static readonly IntPtr NativeFieldInfoPtr__tabMemo_k__BackingField;
+
+    private static readonly IntPtr NativeFieldInfoPtr__memoFrozenText_k__BackingField;
 
     private static readonly IntPtr NativeFieldInfoPtr__tierTextInsufficient_k__BackingField;
 
@@ -73,6 +85,8 @@ public partial class WebUI_SurvivalLogs_LocalizationMsg : BaseWebUIMsg
     private static readonly IntPtr NativeFieldInfoPtr__memoUnopenedPacks_k__BackingField;
 
     private static readonly IntPtr NativeFieldInfoPtr__memoGuideTitle_k__BackingField;
+
+    private static readonly IntPtr NativeFieldInfoPtr__memoGuideLine1_k__BackingField;
 
     private static readonly IntPtr NativeFieldInfoPtr__memoGuideLine2_k__BackingField;
 
@@ -112,6 +126,8 @@ public partial class WebUI_SurvivalLogs_LocalizationMsg : BaseWebUIMsg
 
     private static readonly IntPtr NativeFieldInfoPtr__demoLockedTag_k__BackingField;
 
+    private static readonly IntPtr NativeFieldInfoPtr__mapGroupPre_k__BackingField;
+
     private static readonly IntPtr NativeFieldInfoPtr__mapGroupPost_k__BackingField;
 
     private static readonly IntPtr NativeFieldInfoPtr__mapCountPre_k__BackingField;
@@ -136,6 +152,8 @@ public partial class WebUI_SurvivalLogs_LocalizationMsg : BaseWebUIMsg
 
     private static readonly IntPtr NativeFieldInfoPtr__mapSecNeed_k__BackingField;
 
+    private static readonly IntPtr NativeFieldInfoPtr__mapMarkCrowd_k__BackingField;
+
     private static readonly IntPtr NativeFieldInfoPtr__mapMarkRiot_k__BackingField;
 
     private static readonly IntPtr NativeFieldInfoPtr__mapMarkClose_k__BackingField;
@@ -148,6 +166,8 @@ public partial class WebUI_SurvivalLogs_LocalizationMsg : BaseWebUIMsg
 
     private static readonly IntPtr NativeFieldInfoPtr__mapLegendClosed_k__BackingField;
 
+    private static readonly IntPtr NativeFieldInfoPtr__mapAxisStart_k__BackingField;
+
     private static readonly IntPtr NativeFieldInfoPtr__mapAxisHour_k__BackingField;
 
     private static readonly IntPtr NativeFieldInfoPtr__mapAxisWake_k__BackingField;
@@ -156,9 +176,23 @@ public partial class WebUI_SurvivalLogs_LocalizationMsg : BaseWebUIMsg
 
     private static readonly IntPtr NativeFieldInfoPtr__mapLegendCalm_k__BackingField;
 
+    private static readonly IntPtr NativeFieldInfoPtr__mapKvCarry_k__BackingField;
+
     private static readonly IntPtr NativeFieldInfoPtr__mapKvTravel_k__BackingField;
 
     private static readonly IntPtr NativeFieldInfoPtr__mapKvUnlock_k__BackingField;
+
+    /// <summary>
+    /// Handle for the MsgKey field. It is resolved by its plain name rather than as a backing
+    /// field.
+    /// </summary>
+    private static readonly IntPtr NativeFieldInfoPtr_MsgKey;
+
+    /// <summary>
+    /// Getter and setter method handles, in pairs, for each label property. They are listed in the
+    /// same order as the field handles and their tokens.
+    /// </summary>
+    private static readonly IntPtr NativeMethodInfoPtr_get_tabSurvivalLog_Public_get_String_0;
 
     private static readonly IntPtr NativeMethodInfoPtr_set_tabSurvivalLog_Public_set_Void_String_0;
 
@@ -501,6 +535,16 @@ public partial class WebUI_SurvivalLogs_LocalizationMsg : BaseWebUIMsg
     private static readonly IntPtr NativeMethodInfoPtr_get_mapKvUnlock_Public_get_String_0;
 
     private static readonly IntPtr NativeMethodInfoPtr_set_mapKvUnlock_Public_set_Void_String_0;
+
+    /// <summary>
+    /// Handles for the two virtual members and the constructor. Their tokens come directly after
+    /// the last accessor pair.
+    /// </summary>
+    private static readonly IntPtr NativeMethodInfoPtr_GetMsgKey_Public_Virtual_String_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
     /// <summary>
     /// Runs once, on first use of the type, and fills every handle below. Each handle stays fixed

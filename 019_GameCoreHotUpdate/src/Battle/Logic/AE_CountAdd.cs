@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using UnityEngine;
-using Logger = Core.Lib.Log.Logger;
 
 
 namespace GameCore.HotUpdate.Battle.Logic;

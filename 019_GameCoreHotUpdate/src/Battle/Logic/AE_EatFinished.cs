@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using static GameCore.HotUpdate.Battle.Logic.SkillExcuters.BuffSkills.BuffSkillDefault;
 
 namespace GameCore.HotUpdate.Battle.Logic
 {

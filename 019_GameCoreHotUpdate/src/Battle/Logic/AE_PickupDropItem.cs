@@ -1,5 +1,4 @@
 using UnityEngine;
-using Logger = Core.Lib.Log.Logger;
 
 namespace GameCore.HotUpdate.Battle.Logic;
 

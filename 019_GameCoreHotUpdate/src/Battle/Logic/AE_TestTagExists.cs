@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using UnityEngine;
-using Logger = Core.Lib.Log.Logger;
 
 namespace GameCore.HotUpdate.Battle.Logic;
 

@@ -20,7 +20,7 @@ namespace GameCore.HotUpdate.Battle.Logic
     /// Registered with the IL2CPP runtime so native code can create and hold this state; the false
     /// argument is passed through to the attribute unchanged.
     /// </summary>
-    [RegisterTypeInIl2Cpp(false)]
+    [Il2CppInterop.Runtime.Attributes.RegisterTypeInIl2Cpp(false)]
     public class Agent_CastingSpell : BaseState
     {
         /// <summary>

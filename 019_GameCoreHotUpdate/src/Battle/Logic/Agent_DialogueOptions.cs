@@ -20,7 +20,7 @@ namespace GameCore.HotUpdate.Battle.Logic
     /// Registered with the IL2CPP runtime so the dialogue options state is a native type the state
     /// machine can create.
     /// </summary>
-    [RegisterTypeInIl2Cpp(false)]
+    [Il2CppInterop.Runtime.Attributes.RegisterTypeInIl2Cpp(false)]
     public class Agent_DialogueOptions : BaseState
     {
         /// <summary>

@@ -20,7 +20,7 @@ namespace GameCore.HotUpdate.Battle.Logic
     /// Registered with the IL2CPP runtime so the dismantling state can be created and stored
     /// natively.
     /// </summary>
-    [RegisterTypeInIl2Cpp(false)]
+    [Il2CppInterop.Runtime.Attributes.RegisterTypeInIl2Cpp(false)]
     public class Agent_DismantlingTarget : BaseState
     {
         /// <summary>

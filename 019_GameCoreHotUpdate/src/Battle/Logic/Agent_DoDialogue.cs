@@ -20,7 +20,7 @@ namespace GameCore.HotUpdate.Battle.Logic
     /// Registered with the IL2CPP runtime so the dialogue running state is a native type the state
     /// machine can hold.
     /// </summary>
-    [RegisterTypeInIl2Cpp(false)]
+    [Il2CppInterop.Runtime.Attributes.RegisterTypeInIl2Cpp(false)]
     public class Agent_DoDialogue : BaseState
     {
         /// <summary>

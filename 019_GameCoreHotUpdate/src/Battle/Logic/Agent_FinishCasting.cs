@@ -19,7 +19,7 @@ namespace GameCore.HotUpdate.Battle.Logic
     /// <summary>
     /// Registered with the IL2CPP runtime so the finish casting state can be instantiated natively.
     /// </summary>
-    [RegisterTypeInIl2Cpp(false)]
+    [Il2CppInterop.Runtime.Attributes.RegisterTypeInIl2Cpp(false)]
     public class Agent_FinishCasting : BaseState
     {
         /// <summary>

@@ -20,7 +20,7 @@ namespace GameCore.HotUpdate.Battle.Logic
     /// Registered with the IL2CPP runtime so this dialogue check becomes a native type under the
     /// class name exactly as spelled.
     /// </summary>
-    [RegisterTypeInIl2Cpp(false)]
+    [Il2CppInterop.Runtime.Attributes.RegisterTypeInIl2Cpp(false)]
     public class Agent_IsFinshDialogue : BaseState
     {
         /// <summary>

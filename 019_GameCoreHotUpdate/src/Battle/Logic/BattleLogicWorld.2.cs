@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 using Cysharp.Threading.Tasks;
-using static GameCore.Config.AgentDataTable;
 using System.Linq;
 using System.Collections;
 using UnityEngine.SceneManagement;

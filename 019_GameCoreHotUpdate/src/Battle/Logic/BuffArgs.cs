@@ -1,7 +1,6 @@
 using Cysharp.Threading.Tasks;
 using GameCore.HotUpdate;
 using UnityEngine;
-using ESListenerType = GameCore.HotUpdate.Battle.Logic.Ecs.Component.ESListenerType;
 
 
 namespace GameCore.HotUpdate.Battle.Logic

@@ -1,7 +1,6 @@
 using UnityEngine;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
-using Debug = GameCore.HotUpdate.Env.Debug;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem;
 using Object = Il2CppSystem.Object;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
-using GameCore.Battle; // 依赖战斗层（GameMode、GameSaveData等）
 using MemoryPack;
 
 namespace GameCore.HotUpdate.Battle.Logic

@@ -9,8 +9,6 @@ using GameCore.HotUpdate.Battle.Logic;
 using Newtonsoft.Json;
 using R3;
 using UnityEngine;
-using EventCustomResourceManager = GameCore.HotUpdate.Actions.EventCustomResourceManager;
-using UISkinManager = LvControlNameSpace.UISkinManager;
 using Il2CppSystem.Collections.Generic;
 
 

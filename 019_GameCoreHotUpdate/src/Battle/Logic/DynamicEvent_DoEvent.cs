@@ -3,8 +3,6 @@ using GameCore.HotUpdate.Battle.Logic;
 using Newtonsoft.Json.Linq;
 using UnityEngine;
 using UnityEngine.SceneManagement;
-using static HotUpdate.Scripts.Tool.FunnyMonoBehaviour.MonoTool;
-using RoundResult = HotUpdate.Scripts.Network.PROTO.RoundResult;
 using UObject = UnityEngine.Object;
 
 namespace GameCore.HotUpdate.Battle.Logic

@@ -3,7 +3,6 @@ using GameCore.HotUpdate.Battle.Logic;
 
 using UnityEngine;
 
-using static HotUpdate.Scripts.Tool.FunnyMonoBehaviour.MonoTool;
 using UObject = UnityEngine.Object;
 using Object = System.Object;
 namespace GameCore.HotUpdate.Battle.Logic

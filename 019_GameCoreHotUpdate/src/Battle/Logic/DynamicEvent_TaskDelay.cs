@@ -1,7 +1,6 @@
 using System;
 using GameCore.HotUpdate.Battle.Logic;
 
-using static HotUpdate.Scripts.Tool.FunnyMonoBehaviour.MonoTool;
 using UObject = UnityEngine.Object;
 using Object = System.Object;
 namespace GameCore.HotUpdate.Battle.Logic

@@ -9,8 +9,6 @@ using GameCore.HotUpdate;
 using MemoryPack;
 using R3;
 using UnityEngine;
-using EventType = Drawing.Battle.Runtime.EventType;
-using Debugger = Drawing.Battle.Runtime.Debugger;
 
 namespace GameCore.HotUpdate.Battle.Logic {
 	[MemoryPackable]

@@ -1,4 +1,3 @@
-using static GameCore.Mgr.ilruntime.ILRComponent;
 
 namespace GameCore.HotUpdate.Battle.Logic
 {

@@ -3,7 +3,6 @@ using System.Diagnostics.Tracing;
 using Cysharp.Threading.Tasks;
 using Action = System.Action;
 using Random = UnityEngine.Random;
-using static GameCore.HotUpdate.Battle.Logic.U_Btree_Attribute;
 
 namespace GameCore.HotUpdate.Battle.Logic
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
-using ConditionConfig = cfg.Battle.Condition;
 using UnityEngine;
 
 namespace GameCore.HotUpdate.Battle.Logic

@@ -5,7 +5,6 @@ using ObservableCollections;
 using R3;
 using System;
 using UnityEngine;
-using static GameCore.HotUpdate.Battle.Logic.Schedule.ScheduleActionFactory;
 using Color = UnityEngine.Color;
 
 namespace GameCore.HotUpdate.Battle.Logic

@@ -6,7 +6,6 @@ using Newtonsoft.Json;
 using Sentry;
 using UnityEngine;
 using GameCore.HotUpdate;
-using MyDebug = GameCore.HotUpdate.MyDebug;
 
 
 namespace GameCore.HotUpdate.Battle.Logic

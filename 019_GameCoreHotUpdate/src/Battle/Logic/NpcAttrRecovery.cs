@@ -1,4 +1,3 @@
-using static GameCore.HotUpdate.Battle.Logic.BattlefieldMessage;
 
 namespace GameCore.HotUpdate.Battle.Logic
 {

@@ -1,5 +1,4 @@
 using UnityEngine;
-using static CityHallLightingManager;
 using static UnityEngine.EventSystems.PointerEventData;
 
 namespace GameCore.HotUpdate.Battle.Logic

@@ -4,7 +4,6 @@ using ObservableCollections;
 using ProjectDawn.Navigation;
 using Unity.Mathematics;
 using UnityEngine;
-using ConfigHelper = Config.ConfigHelper;
 
 namespace GameCore.HotUpdate.Battle.Logic
 {

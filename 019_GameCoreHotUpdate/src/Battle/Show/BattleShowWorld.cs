@@ -3,10 +3,7 @@ using System.Linq;
 using Cysharp.Threading.Tasks;
 using UnityEngine;
 using Object = UnityEngine.Object;
-using BehaviorTreeNodeMessageBuffer = GameCore.HotUpdate.Messages.BehaviorTreeNodeMessageBuffer;
-using TriggerActionPlayAnimationEvent = ET.Client.TriggerActionPlayAnimationEvent;
 using Cinemachine;
-using Logger = GameCore.Log.Logger;
 
 namespace GameCore.HotUpdate.Battle.Show
 {

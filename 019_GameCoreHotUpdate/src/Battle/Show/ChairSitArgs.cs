@@ -1,7 +1,6 @@
 namespace GameCore.HotUpdate.Battle.Show
 {
     using global::Cinemachine;
-    using Game.Common;
     using ObservableCollections;
 
     /// <summary>

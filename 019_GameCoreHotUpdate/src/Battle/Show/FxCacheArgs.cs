@@ -2,10 +2,7 @@ namespace GameCore.HotUpdate.Battle.Show
 {
     using ObservableCollections;
     using System.Collections.Generic;
-    using Game.Common;
     using UnityEngine;
-    using FxSdk;
-    using Game.Extensions;
     using UnityEngine.AI;
 
     /// <summary>

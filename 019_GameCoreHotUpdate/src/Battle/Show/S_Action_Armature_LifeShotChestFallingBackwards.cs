@@ -2,7 +2,6 @@ using Il2CppSystem.Collections.Generic;
 using UnityEngine;
 using MemoryPack;
 using ProjectDawn.Navigation;
-using Action = GameFramework.Action;
 
 namespace GameCore.HotUpdate.Battle.Show
 {

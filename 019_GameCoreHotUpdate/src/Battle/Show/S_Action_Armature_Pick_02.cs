@@ -1,6 +1,5 @@
 using UnityEngine;
 using System.Runtime.CompilerServices;
-using ShowUtility = GameCore.HotUpdate.Battle.Show.ShowUtility;
 
 namespace GameCore.HotUpdate.Battle.Show
 {

@@ -1,13 +1,4 @@
 using Cysharp.Threading.Tasks;
-using FP = GameCore.FP;
-using LPF = GameCore.LPFloat;
-using LPQ = GameCore.LPQuaternion;
-using LPV2 = GameCore.LPVector2;
-using LPV3 = GameCore.LPVector3;
-using LPV4 = GameCore.LPVector4;
-using FPT = GameCore.FPTools;
-using FPM = GameCore.FPMath;
-using FPTr = GameCore.FPTrigonometric;
 
 namespace GameCore.HotUpdate.Battle.Show
 {

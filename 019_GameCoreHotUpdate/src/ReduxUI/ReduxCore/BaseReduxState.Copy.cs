@@ -15,7 +15,7 @@ namespace GameCore.HotUpdate.ReduxUI
         public T Copy<T>() where T : BaseReduxState
         {
             BaseReduxState copy = (BaseReduxState)MemberwiseClone();
-            for (Type type = GetType(); type != null && type != typeof(object); type = type.BaseType)
+            for (Type type = ((object)this).GetType(); type != null && typeof(BaseReduxState).IsAssignableFrom(type); type = type.BaseType)
             {
                 foreach (FieldInfo field in type.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
                 {

@@ -1,6 +1,7 @@
 // The game's Redux store, which no file of the first commit holds; written from its callers
-// (reducers are static methods marked [ReduxActionMethod] or [ReduxAction] that take an action and
-// the current state(s), and return the new state). Dispatch finds the reducers whose action parameter
+// (reducers are static methods marked [ReduxActionMethod] or [ReduxAction], or named RA_<Name> as the
+// Reducer_* classes name them (their Trigger_RA_<Name> wrappers run them by hand), that take an
+// action and the current state(s), and return the new state). Dispatch finds the reducers whose action parameter
 // accepts the action, runs each with the store's current states, and keeps what it returns as the
 // current state of that type. The old state object is left as it was (reducers copy it first).
 using System;
@@ -30,7 +31,7 @@ namespace GameCore.HotUpdate.ReduxUI
             AddReducers(assembly ?? typeof(ReduxStore).Assembly);
         }
 
-        /// <summary>Adds every static reducer method of the assembly's types.</summary>
+        /// <summary>Adds every static reducer method (marked, or named RA_…) of the assembly's types.</summary>
         public void AddReducers(Assembly assembly)
         {
             Type[] types;
@@ -51,7 +52,8 @@ namespace GameCore.HotUpdate.ReduxUI
         {
             foreach (MethodInfo method in reducerType.GetMethods(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
             {
-                bool marked = method.IsDefined(typeof(ReduxActionMethodAttribute), false) || method.IsDefined(typeof(ReduxActionAttribute), false);
+                bool marked = method.IsDefined(typeof(ReduxActionMethodAttribute), false) || method.IsDefined(typeof(ReduxActionAttribute), false)
+                    || method.Name.StartsWith("RA_", StringComparison.Ordinal);
                 if (!marked || !typeof(BaseReduxState).IsAssignableFrom(method.ReturnType))
                     continue;
                 ParameterInfo[] parameters = method.GetParameters();
@@ -80,7 +82,7 @@ namespace GameCore.HotUpdate.ReduxUI
         {
             if (state == null)
                 throw new ArgumentNullException(nameof(state));
-            _states[state.GetType()] = state;
+            _states[((object)state).GetType()] = state;
         }
 
         /// <summary>The current state of type T, or null when the store holds none.</summary>
