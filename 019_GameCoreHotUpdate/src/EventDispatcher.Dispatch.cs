@@ -19,34 +19,22 @@ namespace GameCore.HotUpdate
         /// round. Returns how many listeners were called.
         /// </summary>
         public int Dispatch(int eventType, params object[] args)
-        {
-            args ??= Array.Empty<object>();
-            var called = 0;
-            foreach (var ev in events.ToArray())
-            {
-                if (ev.notifyType != eventType || ev.action == null)
-                    continue;
-                if (!Accepts(ev.action, args))
-                    continue;
-                ev.action.DynamicInvoke(args);
-                called++;
-            }
-            return called;
-        }
+            => Send(ev => ev.notifyType == eventType, args);
 
         /// <summary>
         /// Sends an event of the given type to the listeners that the owner instanceId registered
         /// (RegisterNotify_Instance/NotifyInstance). Returns how many listeners were called.
         /// </summary>
         public int Dispatch(long instanceId, int eventType, params object[] args)
+            => Send(ev => ev.notifyId == instanceId && ev.notifyType == eventType, args);
+
+        private int Send(Func<Event, bool> match, object[] args)
         {
             args ??= Array.Empty<object>();
             var called = 0;
             foreach (var ev in events.ToArray())
             {
-                if (ev.notifyId != instanceId || ev.notifyType != eventType || ev.action == null)
-                    continue;
-                if (!Accepts(ev.action, args))
+                if (!match(ev) || ev.action == null || !Accepts(ev.action, args))
                     continue;
                 ev.action.DynamicInvoke(args);
                 called++;
