@@ -23,7 +23,6 @@ using Unity.Profiling;
 using UnityEngine;
 using UnityEngine.Scripting;
 using UnityEngine.SceneManagement;
-using UnityEngine.PlayerLoop;
 using UnityEngine.Rendering;
 
 namespace Unity.Entities;
