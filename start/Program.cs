@@ -90,6 +90,17 @@ namespace Start
         }
 
         /// <summary>Drives Main: Awake, Start, a few frames of Update and LateUpdate, then OnApplicationQuit.</summary>
+        /// <summary>
+        /// The player's loader: HotUpdateManager.LoadDLL and GetHotUpdateCaller are native AOT methods that
+        /// load HotUpdate and hand Main the module's caller. The start does that part: HotUpdate is loaded
+        /// with the other parts, and the caller is a new object of the module's HotUpdateCaller class.
+        /// </summary>
+        public static void JoinHotUpdate()
+        {
+            Il2CppHost.Implement("NativeMethodInfoPtr_GetHotUpdateCaller_Public_Static_IMainCall_0",
+                _ => IL2CPP.il2cpp_object_new(IL2CPP.GetIl2CppClass("HotUpdate.dll", "GameCore.HotUpdate", "HotUpdateCaller")));
+        }
+
         public static Main Run(TextWriter log, int frames = 3)
         {
             var main = BuildScene(log);
@@ -97,7 +108,7 @@ namespace Start
             log.WriteLine($"Awake found UICamera={(main.UICamera != null)} MainCamera={(main.MainCamera != null)}");
             Send(main, "Start", log);
             log.WriteLine($"Steam user: {Steamworks.SteamFriends.GetPersonaName()} ({Steamworks.SteamUser.GetSteamID().m_SteamID}), language: {Steamworks.SteamApps.GetCurrentGameLanguage()}");
-            log.WriteLine($"entrance: {main.Type}; hot-update caller from the host: {(main.Caller == null ? "none (IL2CPP stand-in)" : main.Caller.GetType().Name)}");
+            log.WriteLine($"entrance: {main.Type}; hot-update module reached: {(main.Caller == null ? "no" : Il2CppHost.ClassName(Il2CppHost.ClassOfObject(main.Caller.Pointer)) + " from HotUpdate")}");
             log.WriteLine($"exception config: {ExceptionHandleConfig.Instance.Path} Disable={ExceptionHandleConfig.Instance.Disable}");
             log.WriteLine($"exception notice (language key and user): {ExceptionHandleConfig.Instance.Notice}");
             log.WriteLine($"game config: {Config.Values.Count} entries");
@@ -118,6 +129,7 @@ namespace Start
             var log = Console.Out;
             var parts = LoadParts(log);
             RegisterTypes(parts, log);
+            JoinHotUpdate();
             Run(log);
             return 0;
         }

@@ -83,7 +83,7 @@ namespace Il2CppInterop.Runtime
         {
             exc = IntPtr.Zero;
             Il2CppHost.Record(method, obj, param);
-            return IntPtr.Zero;
+            return Il2CppHost.RunNative(method, obj);
         }
 
         public static IntPtr il2cpp_object_get_virtual_method(IntPtr obj, IntPtr method) => method;

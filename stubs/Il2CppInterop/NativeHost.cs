@@ -2,7 +2,8 @@
 // the game's native code runs here: classes, fields and methods resolve to handles (small blocks of
 // memory of their own); objects, strings, arrays and boxed values are real zeroed blocks of native
 // memory, so a field written through a proxy reads back; static fields keep their values; a runtime
-// invoke runs nothing, returns null/zero with no exception and is recorded in Calls.
+// invoke runs nothing, returns null/zero with no exception and is recorded in Calls (but where the host
+// program does a part of its own, see Implement).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -77,6 +78,21 @@ namespace Il2CppInterop.Runtime
         public static void ClearCalls() { lock (Gate) calls.Clear(); }
         /// <summary>The calls made to the method that a proxy keeps under a handle whose name contains <paramref name="part"/>.</summary>
         public static Il2CppCall[] CallsTo(string part) => Calls.Where(c => c.MethodName != null && c.MethodName.Contains(part)).ToArray();
+
+        static readonly Dictionary<string, Func<IntPtr, IntPtr>> natives = new();
+        /// <summary>
+        /// Lets the host program do the work of a native method body that the player itself owns (its
+        /// loader), found by the handle name its proxy keeps; the body gets the instance and returns the result.
+        /// </summary>
+        public static void Implement(string methodName, Func<IntPtr, IntPtr> body) { lock (Gate) natives[methodName] = body; }
+        internal static IntPtr RunNative(IntPtr method, IntPtr obj)
+        {
+            Func<IntPtr, IntPtr> body;
+            lock (Gate) if (natives.Count == 0) return IntPtr.Zero;
+            var name = MethodName(method);
+            lock (Gate) if (name == null || !natives.TryGetValue(name, out body)) return IntPtr.Zero;
+            return body(obj);
+        }
 
         static IntPtr NewHandle() => (IntPtr)NativeMemory.AllocZeroed(32);
 

@@ -32,9 +32,11 @@ namespace Tests.AOT
         public void Start_asks_the_host_for_the_hot_update_module_and_a_static_caller_runs_its_frames()
         {
             Il2CppHost.ClearCalls();
+            Start.Program.JoinHotUpdate();
             var main = Start.Program.Run(new StringWriter(), frames: 0);
             Assert.NotEmpty(Il2CppHost.CallsTo("LoadDLL"));
             Assert.NotEmpty(Il2CppHost.CallsTo("GetHotUpdateCaller"));
+            Assert.Equal("GameCore.HotUpdate.HotUpdateCaller", Il2CppHost.ClassName(Il2CppHost.ClassOfObject(main.Caller.Pointer)));
 
             var caller = new MainCall();
             main.Caller = caller;
