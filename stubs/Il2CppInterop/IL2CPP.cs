@@ -33,6 +33,12 @@ namespace Il2CppInterop.Runtime
 
         public static IntPtr Il2CppObjectBaseToPtr(Il2CppObjectBase obj) => obj?.Pointer ?? IntPtr.Zero;
 
+        /// <summary>
+        /// A HotUpdate class that is built here from its source, not as a proxy, has no native object
+        /// behind it: a proxy that hands one to the runtime passes a zero pointer.
+        /// </summary>
+        public static IntPtr Il2CppObjectBaseToPtr(object obj) => Il2CppObjectBaseToPtr(obj as Il2CppObjectBase);
+
         public static IntPtr Il2CppObjectBaseToPtrNotNull(Il2CppObjectBase obj)
             => obj?.Pointer ?? throw new NullReferenceException();
 

@@ -82,7 +82,7 @@ namespace GameCore.HotUpdate.Battle.Logic
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint* ptr = stackalloc nint[1];
-                *ptr = (nint)IL2CPP.Il2CppObjectBaseToPtr(((object)value as Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase));
+                *ptr = (nint)IL2CPP.Il2CppObjectBaseToPtr(value);
                 nint exc;
                 nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Config_Buff_Public_set_Void_Config_Buff_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -219,7 +219,7 @@ namespace GameCore.HotUpdate.Battle.Logic
                 // A reference stored into a native object must go through the GC write barrier so
                 // the collector sees the new reference. A raw pointer store here could let the
                 // referenced Config_Buff be collected or left unmarked.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(num2, (nint)((byte*)(void*)num + (int)num3 / 1), IL2CPP.Il2CppObjectBaseToPtr(((object)value as Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(num2, (nint)((byte*)(void*)num + (int)num3 / 1), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 

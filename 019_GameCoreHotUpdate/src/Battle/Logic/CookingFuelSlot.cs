@@ -94,7 +94,7 @@ namespace GameCore.HotUpdate.Battle.Logic
 			{
 				IntPtr exception;
 				IntPtr* args = stackalloc IntPtr[1];
-				*args = IL2CPP.Il2CppObjectBaseToPtr(((object)value as Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase));
+				*args = IL2CPP.Il2CppObjectBaseToPtr(value);
 				IL2CPP.il2cpp_runtime_invoke(CookingFuelSlot.NativeMethodInfoPtr_set_Item_Public_set_Void_ItemSave_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
@@ -220,7 +220,7 @@ namespace GameCore.HotUpdate.Battle.Logic
 				// Reference fields on native objects must be written through the GC write barrier
 				// rather than by a raw pointer store, so the native collector sees the new
 				// reference. A null value stores a zero pointer and clears the slot.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (IntPtr)(void*)IL2CPP.il2cpp_field_get_offset(CookingFuelSlot.NativeFieldInfoPtr__Item_k__BackingField), IL2CPP.Il2CppObjectBaseToPtr(((object)value as Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (IntPtr)(void*)IL2CPP.il2cpp_field_get_offset(CookingFuelSlot.NativeFieldInfoPtr__Item_k__BackingField), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

@@ -138,7 +138,7 @@ public class GeneratorFuelSlot : Il2CppSystem.Object
 			nint exc = default(nint);
 			// The argument array has one slot, holding the native pointer of the new item.
 			nint* ptr = stackalloc nint[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(((object)value as Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase));
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Item_Public_set_Void_ItemSave_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
@@ -258,7 +258,7 @@ public class GeneratorFuelSlot : Il2CppSystem.Object
 			// Setting a reference field goes through the GC write barrier. A raw pointer store
 			// here could leave the native collector unaware of the new reference. A null value is
 			// written as pointer 0.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Item_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(((object)value as Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Item_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 }

@@ -341,7 +341,7 @@ public class SearchMarkerManager : BaseEntity
 		nint exception;
 		nint* args = stackalloc nint[1];
 		// A null dispatcher is passed as a zero pointer, not rejected here.
-		args[0] = IL2CPP.Il2CppObjectBaseToPtr(((object)dispatcher as Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase));
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(dispatcher);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEventRegister_Public_Virtual_Final_New_Void_EventDispatcher_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
@@ -364,7 +364,7 @@ public class SearchMarkerManager : BaseEntity
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception;
 		nint* args = stackalloc nint[1];
-		args[0] = IL2CPP.Il2CppObjectBaseToPtr(((object)item as Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase));
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(item);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnItemAdded_Private_Void_ItemDataDto_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}

@@ -214,7 +214,7 @@ namespace GameCore.HotUpdate.Battle.Logic
             nint* args = stackalloc nint[1];
             // A null dispatcher is allowed here and goes through as a null native reference; the
             // non-null check applies only to the instance.
-            args[0] = IL2CPP.Il2CppObjectBaseToPtr(((object)dispatcher as Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase));
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(dispatcher);
             nint exception;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEventRegister_Public_Virtual_Final_New_Void_EventDispatcher_0, self, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);

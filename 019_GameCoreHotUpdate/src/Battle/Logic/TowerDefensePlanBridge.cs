@@ -20,7 +20,7 @@ namespace GameCore.HotUpdate.Battle.Logic
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* args = stackalloc IntPtr[1];
             // Unlike the receiver, a null dispatcher is passed through as a null native pointer.
-            args[0] = IL2CPP.Il2CppObjectBaseToPtr(((object)dispatcher as Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase));
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(dispatcher);
             // Calls the resolved method directly, not through the virtual table, so a managed
             // override of this method is not reached from here.
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEventRegister_Public_Virtual_Final_New_Void_EventDispatcher_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);

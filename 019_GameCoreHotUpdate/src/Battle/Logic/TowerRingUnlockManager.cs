@@ -48,7 +48,7 @@ namespace GameCore.HotUpdate.Battle.Logic
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
             nint value;
             nint* intPtr = stackalloc nint[(int)1];
-            *intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((object)dispatcher as Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase);
+            *intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(dispatcher);
             // The handle is invoked directly, not through virtual lookup, so a native override of
             // OnEventRegister is not dispatched from here.
             nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(TowerRingUnlockManager.NativeMethodInfoPtr_OnEventRegister_Public_Virtual_Final_New_Void_EventDispatcher_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, out value);

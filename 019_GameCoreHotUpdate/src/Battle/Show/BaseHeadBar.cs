@@ -359,7 +359,7 @@ public unsafe class BaseHeadBar : Il2CppSystem.Object
         // There is one parameter, so the argument array has one slot. A null dispatcher is passed
         // on as a zero pointer.
         var arguments = stackalloc nint[1];
-        arguments[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(((object)dispatcher as Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase));
+        arguments[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(dispatcher);
         // The method is marked final in the runtime, so the stored method pointer is already the
         // one that runs, and no virtual lookup is done.
         Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEventRegister_Public_Virtual_Final_New_Void_EventDispatcher_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out var exception);
