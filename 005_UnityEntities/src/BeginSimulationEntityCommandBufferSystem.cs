@@ -66,7 +66,7 @@ public class BeginSimulationEntityCommandBufferSystem : EntityCommandBufferSyste
         nint exception = default(nint);
         // Resolving through the object's virtual table means a derived native implementation runs
         // in place of this class's own.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_OnCreate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_OnCreate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out exception);
         // A native exception is surfaced as a managed one here; nothing is rethrown when the
         // pointer is zero.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -79,7 +79,7 @@ public class BeginSimulationEntityCommandBufferSystem : EntityCommandBufferSyste
     {
         // The native constructor is invoked on the object that the chained constructor allocated.
         nint exception = default(nint);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

@@ -136,15 +136,15 @@ namespace Unity.Entities
                 // The field offset is read from the native class metadata on every access, so no
                 // offset is cached here; the pointer field is read at object address plus that
                 // offset.
-                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(StatePtrField);
-                return (SystemState*)(*(nint*)field);
+                byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(StatePtrField);
+                return (SystemState*)(*(nint*)@field);
             }
             set
             {
                 // Writes the raw pointer into the native object; nothing here keeps the pointed-to
                 // SystemState alive.
-                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(StatePtrField);
-                *(SystemState**)field = value;
+                byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(StatePtrField);
+                *(SystemState**)@field = value;
             }
         }
 

@@ -65,7 +65,7 @@ public class EndSimulationEntityCommandBufferSystem : EntityCommandBufferSystem
         nint exception = default(nint);
         // Virtual lookup on the instance keeps native override behaviour for protected virtual
         // OnCreate.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_OnCreate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_OnCreate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out exception);
         // Rethrows a native exception as a managed exception when the pointer is non-zero.
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
@@ -77,7 +77,7 @@ public class EndSimulationEntityCommandBufferSystem : EntityCommandBufferSystem
     {
         // Runs the native constructor on the freshly allocated object from the chained call.
         nint exception = default(nint);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

@@ -71,7 +71,7 @@ public class EndVariableRateSimulationEntityCommandBufferSystem : EntityCommandB
         nint exception = default(nint);
         // The virtual slot is looked up on the live object instead of invoking the cached handle
         // directly, matching how the engine would dispatch a protected virtual.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_OnCreate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_OnCreate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out exception);
         // A native exception comes back through the out pointer and is rethrown here as a managed
         // exception; a zero pointer means success.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -85,7 +85,7 @@ public class EndVariableRateSimulationEntityCommandBufferSystem : EntityCommandB
         // The native object is allocated by the chained constructor first; this invoke then runs
         // the native parameterless constructor on it.
         nint exception = default(nint);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

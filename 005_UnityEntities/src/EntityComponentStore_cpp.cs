@@ -228,7 +228,7 @@ public sealed partial class EntityComponentStore : Il2CppSystem.ValueType
 		// Slot 0 holds the raw query pointer and slot 1 holds the address of the type set's data.
 		global::System.IntPtr* ptr = stackalloc global::System.IntPtr[2];
 		*ptr = (nint)queryImpl;
-		*(nint*)((nint)ptr + checked((nuint)1 * (nuint)sizeof(global::System.IntPtr))) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(componentTypeSet));
+		*(nint*)((nint)ptr + (nint)checked((nuint)1 * (nuint)sizeof(global::System.IntPtr))) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(componentTypeSet));
 		// The instance is unboxed because the native method of a value type expects its data, not
 		// the boxed object header. The unused return value comes back as intPtr5.
 		global::System.IntPtr intPtr5 = IL2CPP.il2cpp_runtime_invoke(EntityComponentStore.NativeMethodInfoPtr_AddComponents_Public_Void_ptr_EntityQueryImpl_byref_ComponentTypeSet_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr7);
@@ -245,7 +245,7 @@ public sealed partial class EntityComponentStore : Il2CppSystem.ValueType
 		global::System.IntPtr intPtr7;
 		global::System.IntPtr* ptr = stackalloc global::System.IntPtr[2];
 		*ptr = (nint)queryImpl;
-		*(nint*)((nint)ptr + checked((nuint)1 * (nuint)sizeof(global::System.IntPtr))) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(componentTypeSet));
+		*(nint*)((nint)ptr + (nint)checked((nuint)1 * (nuint)sizeof(global::System.IntPtr))) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(componentTypeSet));
 		global::System.IntPtr intPtr5 = IL2CPP.il2cpp_runtime_invoke(EntityComponentStore.NativeMethodInfoPtr_RemoveComponents_Public_Void_ptr_EntityQueryImpl_byref_ComponentTypeSet_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr7);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr7);
 	}
@@ -258,7 +258,7 @@ public sealed partial class EntityComponentStore : Il2CppSystem.ValueType
 		global::System.IntPtr intPtr7;
 		global::System.IntPtr* ptr = stackalloc global::System.IntPtr[2];
 		*ptr = (nint)sortedEntityBatchList;
-		*(nint*)((nint)ptr + checked((nuint)1 * (nuint)sizeof(global::System.IntPtr))) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(typeSet));
+		*(nint*)((nint)ptr + (nint)checked((nuint)1 * (nuint)sizeof(global::System.IntPtr))) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(typeSet));
 		// The batch list is passed as a raw pointer and is not copied. The native routine reads it
 		// through that pointer, so the list must stay alive and unmoved for the duration of the
 		// call.
@@ -274,7 +274,7 @@ public sealed partial class EntityComponentStore : Il2CppSystem.ValueType
 		global::System.IntPtr intPtr7;
 		global::System.IntPtr* ptr = stackalloc global::System.IntPtr[2];
 		*ptr = (nint)sortedEntityBatchList;
-		*(nint*)((nint)ptr + checked((nuint)1 * (nuint)sizeof(global::System.IntPtr))) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(typeSet));
+		*(nint*)((nint)ptr + (nint)checked((nuint)1 * (nuint)sizeof(global::System.IntPtr))) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(typeSet));
 		global::System.IntPtr intPtr5 = IL2CPP.il2cpp_runtime_invoke(EntityComponentStore.NativeMethodInfoPtr_RemoveComponents_Public_Void_ptr_UnsafeList_1_EntityBatchInChunk_byref_ComponentTypeSet_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr7);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr7);
 	}
@@ -287,7 +287,7 @@ public sealed partial class EntityComponentStore : Il2CppSystem.ValueType
 		global::System.IntPtr intPtr7;
 		global::System.IntPtr* ptr = stackalloc global::System.IntPtr[2];
 		*ptr = (nint)srcArchetype;
-		*(nint*)((nint)ptr + checked((nuint)1 * (nuint)sizeof(global::System.IntPtr))) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(componentTypeSet));
+		*(nint*)((nint)ptr + (nint)checked((nuint)1 * (nuint)sizeof(global::System.IntPtr))) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(componentTypeSet));
 		// For a pointer return, intPtr5 is the pointer value itself, not a boxed object, which is
 		// why it is cast directly below.
 		global::System.IntPtr intPtr5 = IL2CPP.il2cpp_runtime_invoke(EntityComponentStore.NativeMethodInfoPtr_GetArchetypeWithAddedComponents_Private_ptr_Archetype_ptr_Archetype_byref_ComponentTypeSet_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr7);
@@ -307,7 +307,7 @@ public sealed partial class EntityComponentStore : Il2CppSystem.ValueType
 		global::System.IntPtr intPtr7;
 		global::System.IntPtr* ptr = stackalloc global::System.IntPtr[2];
 		*ptr = (nint)archetype;
-		*(nint*)((nint)ptr + checked((nuint)1 * (nuint)sizeof(global::System.IntPtr))) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(typeSetToRemove));
+		*(nint*)((nint)ptr + (nint)checked((nuint)1 * (nuint)sizeof(global::System.IntPtr))) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(typeSetToRemove));
 		// The result is a raw pointer, as in GetArchetypeWithAddedComponents.
 		global::System.IntPtr intPtr5 = IL2CPP.il2cpp_runtime_invoke(EntityComponentStore.NativeMethodInfoPtr_GetArchetypeWithRemovedComponents_Private_ptr_Archetype_ptr_Archetype_byref_ComponentTypeSet_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr7);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr7);
@@ -322,7 +322,7 @@ public sealed partial class EntityComponentStore : Il2CppSystem.ValueType
 		global::System.IntPtr intPtr7;
 		global::System.IntPtr* ptr = stackalloc global::System.IntPtr[2];
 		*ptr = (nint)queryImpl;
-		*(nint*)((nint)ptr + checked((nuint)1 * (nuint)sizeof(global::System.IntPtr))) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(linkedEntityGroupTypeHandle));
+		*(nint*)((nint)ptr + (nint)checked((nuint)1 * (nuint)sizeof(global::System.IntPtr))) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(linkedEntityGroupTypeHandle));
 		// The buffer type handle goes through its unboxed data address, so the native side reads
 		// the wrapper's own storage.
 		global::System.IntPtr intPtr5 = IL2CPP.il2cpp_runtime_invoke(EntityComponentStore.NativeMethodInfoPtr_DestroyEntities_Public_Void_ptr_EntityQueryImpl_byref_BufferTypeHandle_1_LinkedEntityGroup_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr7);
@@ -337,7 +337,7 @@ public sealed partial class EntityComponentStore : Il2CppSystem.ValueType
 		global::System.IntPtr intPtr7;
 		global::System.IntPtr* ptr = stackalloc global::System.IntPtr[2];
 		*ptr = (nint)srcArchetype;
-		*(nint*)((nint)ptr + checked((nuint)1 * (nuint)sizeof(global::System.IntPtr))) = (nint)dstArchetype;
+		*(nint*)((nint)ptr + (nint)checked((nuint)1 * (nuint)sizeof(global::System.IntPtr))) = (nint)dstArchetype;
 		global::System.IntPtr intPtr5 = IL2CPP.il2cpp_runtime_invoke(EntityComponentStore.NativeMethodInfoPtr_RequiresBuildingResidueSharedComponentIndices_Private_Boolean_ptr_Archetype_ptr_Archetype_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr7);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr7);
 		// A bool comes back boxed. It is unboxed and read as one byte, which relies on the call

@@ -1,17 +1,18 @@
 using System.Runtime.CompilerServices;
 using Unity.Assertions;
+using Unity.Collections;
 
 namespace Unity.Entities
 {
     [GenerateTestsForBurstCompatibility(GenericTypeArguments = new [] { typeof(int) })]
     public static unsafe partial class EntityDataAccessManagedComponentExtensions
     {
-        internal static int* GetManagedComponentIndex(ref this EntityDataAccess dataAccess, Entity entity, TypeIndex typeIndex)
+        internal static int* GetManagedComponentIndex(this EntityDataAccess dataAccess, Entity entity, TypeIndex typeIndex)
         {
             return GetManagedComponentIndex_Internal(ref dataAccess, entity, typeIndex,false);
         }
 
-        public static T GetComponentData<T>(ref this EntityDataAccess dataAccess, Entity entity, ManagedComponentStore managedComponentStore) where T : new()
+        public static T GetComponentData<T>(this EntityDataAccess dataAccess, Entity entity, ManagedComponentStore managedComponentStore) where T : new()
         {
             var typeIndex = TypeManager.GetTypeIndex<T>();
 
@@ -23,7 +24,7 @@ namespace Unity.Entities
             return new T();
         }
 
-        public static T GetComponentObject<T>(ref this EntityDataAccess dataAccess, Entity entity, ComponentType componentType)
+        public static T GetComponentObject<T>(this EntityDataAccess dataAccess, Entity entity, ComponentType componentType)
         {
             Assert.IsFalse(TypeManager.IsManagedSharedComponent(componentType.TypeIndex));
             // The cast throws if the stored object is not a T; a null object with a reference-type
@@ -31,7 +32,7 @@ namespace Unity.Entities
             return (T) dataAccess.m_ManagedComponentStore.ReadGCHandle(*dataAccess.GetManagedComponentIndex(entity, componentType.TypeIndex));
         }
 
-        public static void SetComponentObject(ref this EntityDataAccess dataAccess, Entity entity, ComponentType componentType, object componentObject, ref SystemHandle originSystemHandleUncheckedThreadSafeDoNotUse)
+        public static void SetComponentObject(this EntityDataAccess dataAccess, Entity entity, ComponentType componentType, object componentObject, ref SystemHandle originSystemHandleUncheckedThreadSafeDoNotUse)
         {
             // Validation runs before the write so that a structural change in progress is checked
             // first.
@@ -41,7 +42,7 @@ namespace Unity.Entities
             dataAccess.m_ManagedComponentStore.WriteGCHandle(*dataAccess.GetManagedComponentIndex(entity, componentType.TypeIndex), componentObject);
         }
 
-        public static void MoveComponentObjectDuringStructuralChange(ref this EntityDataAccess dataAccess, Entity srcEntity, Entity dstEntity, ComponentType componentType, ref SystemHandle originSystemHandleUncheckedThreadSafeDoNotUse)
+        public static void MoveComponentObjectDuringStructuralChange(this EntityDataAccess dataAccess, Entity srcEntity, Entity dstEntity, ComponentType componentType, ref SystemHandle originSystemHandleUncheckedThreadSafeDoNotUse)
         {
             dataAccess.BeforeStructuralChangeWithValidation(srcEntity, componentType, originSystemHandleUncheckedThreadSafeDoNotUse);
 

@@ -10,7 +10,7 @@ namespace Unity.Entities;
 /// pointer to the unboxed native value can be read directly as TypeIndex.
 /// </summary>
 [StructLayout(LayoutKind.Explicit)]
-public struct TypeIndex
+public partial struct TypeIndex
 {
 	/// <summary>
 	/// Handles for every native member are cached here once by the static constructor; only the

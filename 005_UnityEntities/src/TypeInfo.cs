@@ -186,7 +186,7 @@ namespace Unity.Entities
         public Type Type => TypeManager.GetType(TypeIndex);
 
         /// <summary>A string containing the name of the component.</summary>
-        public NativeText.ReadOnly DebugTypeName => TypeManager.GetTypeName(TypeIndex);
+        public unsafe NativeText.ReadOnly DebugTypeName => new NativeText.ReadOnly(TypeManager.GetTypeName(TypeIndex));
         }
     }
 }

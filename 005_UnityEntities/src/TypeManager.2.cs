@@ -34,8 +34,8 @@ namespace Unity.Entities
         internal static int* s_TypeFullNameHashes;
         internal static FastEquality.TypeInfo* s_FastEqualityTypeInfoList;
         internal static int* s_DescendantCounts;
-        internal static SharedComponentFunctions* s_SharedComponentFns_gcDefeat;
-        internal static SharedComponent_FunctionPointers* s_SharedComponent_FunctionPointers;
+        internal static ManagedSharedComponentFnPtrs[] s_SharedComponentFns_gcDefeat;
+        internal static SharedComponentFnPtrs[] s_SharedComponent_FunctionPointers;
 #pragma warning restore 0169
 
         internal static bool s_AppDomainUnloadRegistered;
@@ -61,16 +61,6 @@ namespace Unity.Entities
         /// </summary>
         internal static List<Type>[] s_AspectTypes = new List<Type>[Aspect.kMaxAspects];
 
-        public static IEnumerable<TypeInfo> AllTypes { get; }
-
-        [StructLayout(LayoutKind.Sequential, Size = 1)]
-        public readonly struct EntityOffsetInfo
-        {
-            public int Offset { get; }
-        }
-
-        internal static EntityOffsetInfo* GetEntityOffsetsPointer() { return default; }
-
         internal static EntityOffsetInfo* GetEntityOffsets(in TypeInfo typeInfo)
         {
             // TypeIndex.Zero has no offset entries. These asserts fire only in builds with Unity
@@ -92,8 +82,6 @@ namespace Unity.Entities
             return s_EntityOffsetList + typeInfo.EntityOffsets;
         }
 
-        internal static EntityOffsetInfo* GetBlobAssetRefOffsetsPointer() { return default; }
-
         internal static EntityOffsetInfo* GetBlobAssetRefOffsets(in TypeInfo typeInfo)
         {
             // As with entity offsets, this check applies only when assertions are compiled in.
@@ -101,23 +89,11 @@ namespace Unity.Entities
             return s_BlobAssetRefOffsetList + typeInfo.BlobAssetRefOffsets;
         }
 
-        internal static EntityOffsetInfo* GetUnityObjectRefOffsetsPointer()
-        {
-            return default;
-        }
-
         internal static EntityOffsetInfo* GetUnityObjectRefOffsets(in TypeInfo typeInfo)
         {
             Assert.IsFalse(typeInfo.TypeIndex.IsZero, "TypeIndex.Zero passed to GetWeakAssetRefOffsets");
             return s_WeakAssetRefOffsetList + typeInfo.WeakAssetRefOffsets;
         }
-
-        internal static UnsafeParallelHashMapData* GetStableTypeHashMapPointer()
-        {
-            return default;
-        }
-
-        internal static TypeIndex* GetWriteGroupsPointer() { return default; }
 
         /// <summary>
         /// No TypeIndex.Zero check is made here. WriteGroups is an element index into
@@ -128,8 +104,6 @@ namespace Unity.Entities
         {
             return s_WriteGroupList + typeInfo.WriteGroups;
         }
-
-        internal static UnsafeText* GetTypeNamesPointer() { return default; }
 
         internal static UnsafeText* GetTypeName(TypeIndex typeIndex) { return default; }
 
@@ -148,17 +122,6 @@ namespace Unity.Entities
             return ref s_TypeInfos[typeIndex.Index];
         }
 
-        internal static TypeInfo* GetTypeInfoPointer() { return default; }
-
-        internal static FastEquality.TypeInfo* GetFastEqualityTypeInfoPointer() { return default; }
-
-        internal static int* GetDescendantCountPointer()
-        {
-            {
-                return default;
-            }
-        }
-
         /// <summary>
         /// Get the index of the last descendant of <paramref name="type"/>.
         /// </summary>
@@ -168,12 +131,6 @@ namespace Unity.Entities
         }
 
         public static Type GetType(TypeIndex typeIndex) { return default; }
-
-        /// <summary>
-        /// Gets a count of the number of types in the system
-        /// </summary>
-        /// <returns>The number of types in the <see cref="TypeManager"/> system.</returns>
-        public static int GetTypeCount() { return default; }
 
         /// <summary>
         /// Check if a component type's value can be compared using a simple <c>memcmp</c> comparison.
@@ -253,8 +210,6 @@ namespace Unity.Entities
             }
         }
 
-        static void RegisterSpecialComponents() { }
-
         public static void Shutdown()
         {
             // Calling Shutdown without a prior Initialize, or calling it twice, does nothing.
@@ -277,10 +232,6 @@ namespace Unity.Entities
         static void ShutdownSharedStatics()
         {
             DisposeNative();
-        }
-
-        static void DisposeNative()
-        {
         }
 
         /// <summary>
@@ -426,12 +377,12 @@ namespace Unity.Entities
             return SharedComponentDataFastEqualityUtility.FastEqualityGetHashCodeToIntHashCode<int>.GetHashWithType(typeIndex, lhs);
         }
 
-        public static FunctionPointer<CompareEqualDelegate> GetIEquatable_EqualsFn(TypeIndex typeIndex)
+        public static FunctionPointer<FastEquality.TypeInfo.CompareEqualDelegate> GetIEquatable_EqualsFn(TypeIndex typeIndex)
         {
             return default;
         }
 
-        public static FunctionPointer<GetHashCodeDelegate> GetIEquatable_GetHashCodeFn(TypeIndex typeIndex)
+        public static FunctionPointer<FastEquality.TypeInfo.GetHashCodeDelegate> GetIEquatable_GetHashCodeFn(TypeIndex typeIndex)
         {
             return default;
         }

@@ -92,30 +92,8 @@ namespace Unity.Entities
         public static unsafe int* GetDescendantCountPointer()
             => (int*)InvokeStatic(NativeMethodInfoPtr_GetDescendantCountPointer_Internal_Static_ptr_Int32_0, null);
 
-        /// <summary>
-        /// Initialized shared state for vital static member fields. (Managed and Native)
-        /// </summary>
-        public static unsafe void Initialize()
-            => InvokeStatic(NativeMethodInfoPtr_Initialize_Public_Static_Void_0, null);
-
-        /// <summary>
-        /// Unlike Initialize, this only sets up shared statics; calling it twice or out of order is
-        /// handled, if at all, by the runtime, not by this wrapper.
-        /// </summary>
-        public static unsafe void InitializeSharedStatics()
-            => InvokeStatic(NativeMethodInfoPtr_InitializeSharedStatics_Private_Static_Void_0, null);
-
-        public static unsafe void ShutdownSharedStatics()
-            => InvokeStatic(NativeMethodInfoPtr_ShutdownSharedStatics_Private_Static_Void_0, null);
-
         public static unsafe void RegisterSpecialComponents()
             => InvokeStatic(NativeMethodInfoPtr_RegisterSpecialComponents_Private_Static_Void_0, null);
-
-        /// <summary>
-        /// Disposes all shared state. (Managed and Native)
-        /// </summary>
-        public static unsafe void Shutdown()
-            => InvokeStatic(NativeMethodInfoPtr_Shutdown_Public_Static_Void_0, null);
 
         /// <summary>
         /// Frees the native tables that the Get*Pointer methods return, so any pointer taken
@@ -178,16 +156,6 @@ namespace Unity.Entities
             arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(type);
             IntPtr result = InvokeStatic(NativeMethodInfoPtr_GetTypeIndex_Public_Static_TypeIndex_Type_0, arguments);
             return *(TypeIndex*)IL2CPP.il2cpp_object_unbox(result);
-        }
-
-        /// <summary>
-        /// Check to see if the managed API is even allowed to be used in the calling context.
-        /// </summary>
-        /// <returns>True, if managed API access is restricted.</returns>
-        public static unsafe bool IsBursted()
-        {
-            IntPtr result = InvokeStatic(NativeMethodInfoPtr_IsBursted_Private_Static_Boolean_0, null);
-            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
 
         /// <summary>

@@ -92,6 +92,11 @@ namespace Unity.Entities
             /// Corresponds to UnityEngine.Object.
             /// </summary>
             UnityEngineObject,
+
+            /// <summary>
+            /// Flag bit set beside the category when the type takes no space in a chunk.
+            /// </summary>
+            ZeroSizeInChunk = 1 << 7,
         }
     }
 

@@ -11,11 +11,6 @@ namespace Unity.Entities
     public abstract unsafe partial class TypeManager
     {
 
-        internal static UnsafeText* GetSystemTypeNamesPointer()
-        {
-            return default;
-        }
-
         internal static UnsafeText* GetSystemNameInternal(SystemTypeIndex typeIndex)
         {
             return default;
@@ -37,16 +32,6 @@ namespace Unity.Entities
         /// <param name="typeIndex"> SystemTypeIndex whose name is required.</param>
         /// <returns>System type name.</returns>
         public static NativeText.ReadOnly GetSystemName(SystemTypeIndex typeIndex)
-        {
-            return default;
-        }
-
-        /// <summary>
-        /// Return system type index
-        /// </summary>
-        /// <typeparam name="T">System type</typeparam>
-        /// <returns>System type index</returns>
-        public static SystemTypeIndex GetSystemTypeIndex<T>()
         {
             return default;
         }

@@ -13,8 +13,10 @@ namespace Unity.Entities
         /// <summary>
         /// A tree structure representing dependencies between discovered types (declared and related).
         /// </summary>
-        public class TypeTreeNode
+        public class TypeTreeNode : Il2CppSystem.Object
         {
+            public TypeTreeNode(IntPtr pointer) : base(pointer) { }
+
             /// <summary>
             /// Type of the tree node.
             /// </summary>

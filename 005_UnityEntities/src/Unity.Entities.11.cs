@@ -468,13 +468,5 @@ namespace Unity.Entities
             }
         }
 
-        /// <summary>
-        /// Generic form keyed by component type; its field handle is declared but nothing here
-        /// assigns it, so it remains zero.
-        /// </summary>
-        public sealed class SharedTypeIndex<TComponent> : Il2CppSystem.ValueType
-        {
-            private static readonly IntPtr NativeFieldInfoPtr_Ref;
-        }
     }
 }

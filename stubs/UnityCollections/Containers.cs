@@ -92,6 +92,9 @@ namespace Unity.Collections
         public unsafe struct ReadOnly
         {
             public UnsafeText* m_Data;
+
+            /// <summary>A read-only view of the given text.</summary>
+            public ReadOnly(UnsafeText* text) { m_Data = text; }
         }
     }
 
