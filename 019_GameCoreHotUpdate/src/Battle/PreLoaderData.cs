@@ -47,7 +47,7 @@ namespace GameCore.HotUpdate.Battle
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception;
                 // A getter takes no arguments, so a null argument array is passed.
-                var __state = (Il2CppMethodInfo*) null;
+                var __state = (void**) null;
                 var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Path_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __state, out exception);
                 // An exception thrown on the native side is rethrown here as a managed one.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -77,7 +77,7 @@ namespace GameCore.HotUpdate.Battle
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception;
-                var __state = (Il2CppMethodInfo*) null;
+                var __state = (void**) null;
                 var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LoadingType_Public_get_ReLoading_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __state, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The native getter returns a boxed enum, so it is unboxed and its value copied
@@ -93,7 +93,7 @@ namespace GameCore.HotUpdate.Battle
         public unsafe PreLoaderData() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::GameCore.HotUpdate.Battle.PreLoaderData>.NativeClassPtr))
         {
             IntPtr exception;
-            var __state = (Il2CppMethodInfo*) null;
+            var __state = (void**) null;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __state, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }

@@ -78,6 +78,13 @@ namespace GameCore.HotUpdate.Battle.Show
             return HitTextType.Number;
         }
 
+        public override void SetValue(int type, AttrName attrName) => SetText(attrName.ToString());
+
+        public override void SetValue(int type, string value) => SetText(value);
+
+        // during is the time the text still shows; it ends once the frames have used it up.
+        public override bool IsEnd(float deltaTime) => (during -= deltaTime) <= 0f;
+
         public  void SetText(string text)
         {
             var n = offestObj.GetComponentInChildren<Text>();

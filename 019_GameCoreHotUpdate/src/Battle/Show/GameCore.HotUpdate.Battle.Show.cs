@@ -265,7 +265,7 @@ public class SceneRatShowManager : BaseEntity
     
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 381466, XrefRangeEnd = 381529, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public override unsafe void OnBeforeRecycle()
+    protected override unsafe void OnBeforeRecycle()
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr ptr;

@@ -11,8 +11,6 @@ using ObservableCollections;
 using GameCore.Scripts;
 using UnityEngine.Playables;
 using UnityEngine.Rendering.Universal;
-using static UnityEngine.UI.CanvasScaler;
-using static UnityEngine.CullingGroup;
 using GameCore.HotUpdate.Battle;
 using Il2CppInterop.Common.Attributes;
 

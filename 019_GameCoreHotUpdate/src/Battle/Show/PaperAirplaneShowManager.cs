@@ -133,7 +133,7 @@ namespace GameCore.HotUpdate.Battle.Show
 
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 380615, XrefRangeEnd = 380640, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public override unsafe void OnBeforeRecycle()
+        protected override unsafe void OnBeforeRecycle()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception;

@@ -58,7 +58,7 @@ namespace GameCore.HotUpdate.Battle.Show
             Text_Status = binder.GetComponent<Text>("Text_Status");
         }
 
-        protected override Vector3 GetTargetWorldPosition()
+        public override Vector3 GetTargetWorldPosition()
         {
             // Takes the world position of Selected.TopAnchor and maps its Y onto Z through YToZ,
             // then pushes it further along Z by HeadBarYOffset, so the bar sits that far beyond
