@@ -1,5 +1,8 @@
+using System.Linq;
 using GameCore.HotUpdate;
 using GameCore.HotUpdate.Battle.Logic;
+using GameCore.HotUpdate.Battle.Show;
+using Il2CppInterop.Runtime;
 using Xunit;
 
 namespace Tests.HotUpdate
@@ -26,6 +29,22 @@ namespace Tests.HotUpdate
             Assert.Equal(LightType.Night, timer.LightTypeDict[22]);
             timer.StartGameTime();
             Assert.Equal((timer.LastHour - 1) * 60f, timer.CurrentTime);
+        }
+    }
+
+    /// <summary>Job 21: the battle show's proxies reach the host with their arguments.</summary>
+    public class BattleShowTests
+    {
+        [Fact]
+        public void Light_manager_hands_the_host_its_root_name_and_its_own_object()
+        {
+            Il2CppHost.ClearCalls();
+            LightManager.GetSuffix("HomeLight");
+            Assert.Equal("HomeLight", Il2CppHost.CallsTo("GetSuffix").Single().StringArg(0));
+
+            var light = new LightManager(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LightManager>.NativeClassPtr));
+            light.OnGridPowerRestored();
+            Assert.Equal(light.Pointer, Il2CppHost.CallsTo("OnGridPowerRestored").Single().Instance);
         }
     }
 }
