@@ -43,19 +43,19 @@ namespace GameCore.HotUpdate.Battle.Logic
 
         internal LoanSharkManager _LoanSharkManager { get; private set; }
 
-        internal Delivery.NeighborBasketReturnManager _NeighborBasketReturnManager { get; private set; }
+        internal NeighborBasketReturnManager _NeighborBasketReturnManager { get; private set; }
 
         internal StrangerTradeActiveManager _StrangerTradeActiveManager { get; private set; }
 
         internal StrangerStockManager _StrangerStockManager { get; private set; }
 
-        internal Delivery.StrangerSupportManager _StrangerSupportManager { get; private set; }
+        internal StrangerSupportManager _StrangerSupportManager { get; private set; }
 
-        internal Delivery.NeighborRescueManager _NeighborRescueManager { get; private set; }
+        internal NeighborRescueManager _NeighborRescueManager { get; private set; }
 
         internal GirlCompanionManager _GirlCompanionManager { get; private set; }
 
-        internal Delivery.WarehouseRescueManager _WarehouseRescueManager { get; private set; }
+        internal WarehouseRescueManager _WarehouseRescueManager { get; private set; }
 
         internal FoodPollutionManager _FoodPollutionManager { get; private set; }
 

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
-using Config_EndlessConfig = GameCore.HotUpdate.Config.Config_EndlessConfig;
-using Config_EndlessTier = GameCore.HotUpdate.Config.Config_EndlessTier;
+using Config_EndlessConfig = GameCore.HotUpdate.Config_EndlessConfig;
+using Config_EndlessTier = GameCore.HotUpdate.Config_EndlessTier;
 using UnityEngine;
 
 namespace GameCore.HotUpdate.Battle.Logic

@@ -29,7 +29,7 @@ public class FurnitureTagComponent : GameCore.HotUpdate.Battle.Logic.BaseCompone
     }
 
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
-    public virtual unsafe void SaveGame(SaveSets.AgentSave agentSave)
+    public virtual unsafe void SaveGame(AgentSave agentSave)
     {
         System.IntPtr il2cppMethodInfo;
         System.IntPtr num;
@@ -43,7 +43,7 @@ public class FurnitureTagComponent : GameCore.HotUpdate.Battle.Logic.BaseCompone
     }
 
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
-    public virtual unsafe void LoadGame(SaveSets.AgentSave agentSave, Il2CppSystem.Collections.Generic.Dictionary<System.Int64, System.Int64> mapSearcher)
+    public virtual unsafe void LoadGame(AgentSave agentSave, Il2CppSystem.Collections.Generic.Dictionary<System.Int64, System.Int64> mapSearcher)
     {
         System.IntPtr il2cppMethodInfo;
         System.IntPtr num;

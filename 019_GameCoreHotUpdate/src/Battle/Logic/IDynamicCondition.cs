@@ -28,7 +28,7 @@ public class IDynamicCondition : global::Il2CppInterop.Runtime.InteropTypes.Il2C
     private static readonly System.IntPtr NativeMethodInfoPtr_IsValid_Public_Abstract_Virtual_New_Boolean_Config_Event_0;
 
     [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
-    public unsafe virtual bool IsValid(global::GameCore.HotUpdate.Scripts.Config.Config_Event config)
+    public unsafe virtual bool IsValid(global::GameCore.HotUpdate.Config_Event config)
     {
         // This check runs first so that a wrapper whose native object is gone throws before any
         // argument is marshalled.
@@ -51,7 +51,7 @@ public class IDynamicCondition : global::Il2CppInterop.Runtime.InteropTypes.Il2C
     private static readonly System.IntPtr NativeMethodInfoPtr_OnInitConfig_Public_Abstract_Virtual_New_Void_Config_Event_0;
 
     [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
-    public unsafe virtual void OnInitConfig(global::GameCore.HotUpdate.Scripts.Config.Config_Event config)
+    public unsafe virtual void OnInitConfig(global::GameCore.HotUpdate.Config_Event config)
     {
         // Same sequence as IsValid, except that nothing is returned and the boxed result is never
         // read.

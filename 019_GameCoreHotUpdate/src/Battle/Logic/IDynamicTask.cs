@@ -28,7 +28,7 @@ public class IDynamicTask : global::Il2CppInterop.Runtime.InteropTypes.Il2CppObj
     private static readonly System.IntPtr NativeMethodInfoPtr_IsValid_Public_Abstract_Virtual_New_Boolean_Config_Event_0;
 
     [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
-    public unsafe virtual bool IsValid(global::GameCore.HotUpdate.Scripts.Config.Config_Event config)
+    public unsafe virtual bool IsValid(global::GameCore.HotUpdate.Config_Event config)
     {
         // Fails early if the wrapped native object is null or already collected.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -47,7 +47,7 @@ public class IDynamicTask : global::Il2CppInterop.Runtime.InteropTypes.Il2CppObj
     private static readonly System.IntPtr NativeMethodInfoPtr_OnInitConfig_Public_Abstract_Virtual_New_Void_Config_Event_0;
 
     [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
-    public unsafe virtual void OnInitConfig(global::GameCore.HotUpdate.Scripts.Config.Config_Event config)
+    public unsafe virtual void OnInitConfig(global::GameCore.HotUpdate.Config_Event config)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr ptr;

@@ -10,7 +10,7 @@ using GameCore.HotUpdate;
 
 namespace GameCore.HotUpdate.Battle.Logic
 {
-    public class NeighborRescueManager : BaseEntity
+    public partial class NeighborRescueManager : BaseEntity
     {
         private bool IsLocked { get; set; }
 
@@ -86,35 +86,9 @@ namespace GameCore.HotUpdate.Battle.Logic
 
         private void BeginStruggle(int overflowHours) { }
 
-        private bool UpdateStruggle() => default;
-
-        private void OnStruggleChoiceRescue() { }
-
-        private void OnStruggleChoiceRefuse() { }
-
-        private void EnterStruggleDying() { }
-
-        private void ClearStruggle() { }
-
         private float CalcBasketSatiety(List<ItemData> basketList) => default;
 
         private bool ApplyStruggleRescue(float teamSatiety) => default;
-
-        private void TriggerDeath() { }
-
-        private void ForceCloseActiveRescueEvent() { }
-
-        private void EnsureGirlDeadOnReload() { }
-
-        private void ApplyHeartKnotBuff() { }
-
-        public void SettleHeartKnotBelief() { }
-
-        private bool IsRescueCompleted() => default;
-
-        public float GetAffinityValue() => default;
-
-        public int GetAffinityDisplayTier() => default;
 
         private void TryProactiveGift(int hour) { }
 
@@ -122,21 +96,11 @@ namespace GameCore.HotUpdate.Battle.Logic
 
         private void TryCompanionDailySms(int hour) { }
 
-        private void ApplyWish() { }
-
-        private List<Config_NeighborRescueWish> GetActiveWishList() => default;
-
         public void OnBasketSendSettle(long foodId) { }
-
-        public void OnBasketReturned() { }
-
-        private void SendWishRevealSms() { }
 
         private bool CheckDislikeFood(List<ItemData> basket) => default;
 
         private void TryGiftThanksSms(List<ItemData> gifts) { }
-
-        private void TryTriggerCrisisByNeglect() { }
 
         private List<int> CollectEligibleCrisisIdx(List<Config_NeighborRescueCrisis> allCrisis) => default;
 
@@ -144,63 +108,13 @@ namespace GameCore.HotUpdate.Battle.Logic
 
         private void OnCrisisEventClosed(int triggeredIdx) { }
 
-        private void ClearCrisis() { }
-
-        public bool GmIsUnlocked() => default;
-
         public void AddProgress(int delta) { }
 
-        private void OnRescueComplete() { }
-
-        private void TryAdvanceToNextRescueIfDue() { }
-
-        private void SwitchToNextRescue(Config_NeighborRescue next) { }
-
         public void AddAffinity(int delta, long foodId = 0) { }
-
-        private void SyncAffinityMilestoneTags() { }
 
         private static string AffinityMilestoneTag(int level) => default;
 
         public void OnGiftReceived(long foodId) { }
-
-        public void OnPreDisasterMeet() { }
-
-        public int GmGetProgress() => default;
-
-        public int GmGetAffinity() => default;
-
-        public int GmGetProgressMax() => default;
-
-        public bool GmIsRescueCompleted() => default;
-
-        public int GmGetActiveCrisisIndex() => default;
-
-        public int GmGetCrisisRequiredCategory() => default;
-
-        public int GmGetActiveRescueId() => default;
-
-        public DynamicNpc GmGetGirl() => default;
-
-        public int GmGetSurvivalTier() => default;
-
-        public int GmGetTierAnchorSeconds() => default;
-
-        public bool GmGetWishPendingReveal() => default;
-
-        public int GmGetWishIndex() => default;
-
-        public int GmGetStruggleState() => default;
-
-        public int GmGetStruggleCount() => default;
-
-        public int GmGetStruggleDeadlineSeconds() => default;
-
-        public int GmGetConsecutiveSendDays() => default;
-
-        public int GmGetLastSendDay() => default;
-
-        public int GmGetNeglectAnchorSeconds() => default;
 
         public void GmShiftNeglectAnchorHours(int hours) { }
 
@@ -208,8 +122,5 @@ namespace GameCore.HotUpdate.Battle.Logic
 
         public void GmSetSurvivalTier(int tier) { }
 
-        public override void OnDestroy() { }
-
-        public NeighborRescueManager() { }
     }
 }

@@ -24,7 +24,7 @@ public class RatVisitComponent : GameCore.HotUpdate.Battle.Logic.BaseComponent
     }
 
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
-    public virtual unsafe void SaveGame(SaveSets.AgentSave agentSave)
+    public virtual unsafe void SaveGame(AgentSave agentSave)
     {
         System.IntPtr il2cppMethodInfo;
         System.IntPtr num;
@@ -37,7 +37,7 @@ public class RatVisitComponent : GameCore.HotUpdate.Battle.Logic.BaseComponent
     }
 
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
-    public virtual unsafe void LoadGame(SaveSets.AgentSave agentSave, Il2CppSystem.Collections.Generic.Dictionary<System.Int64, System.Int64> mapSearcher)
+    public virtual unsafe void LoadGame(AgentSave agentSave, Il2CppSystem.Collections.Generic.Dictionary<System.Int64, System.Int64> mapSearcher)
     {
         System.IntPtr il2cppMethodInfo;
         System.IntPtr num;

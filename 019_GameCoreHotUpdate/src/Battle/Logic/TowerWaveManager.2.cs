@@ -187,23 +187,6 @@ namespace GameCore.HotUpdate.Battle.Logic
 		}
 
 		/// <summary>
-		/// Static debug text for one zombie. Both arguments are marshalled by position, zombie
-		/// first.
-		/// </summary>
-		[CallerCount( 1 )]
-		[CachedScanResults( RefRangeStart = 511414, RefRangeEnd = 511415, XrefRangeStart = 511408, XrefRangeEnd = 511414, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L )]
-		public unsafe static string BuildZombieDebugText( Zombie zombie, AgentManager agentManager )
-		{
-			IntPtr intPtr;
-			IntPtr* ptr = stackalloc IntPtr[ 2 ];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr( zombie );
-			ptr[ 1 ] = IL2CPP.Il2CppObjectBaseToPtr( agentManager );
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke( TowerWaveManager.NativeMethodInfoPtr_BuildZombieDebugText_Private_Static_String_Zombie_AgentManager_0, IntPtr.Zero, (void**)ptr, out intPtr );
-			Il2CppException.RaiseExceptionIfNecessary( intPtr );
-			return IL2CPP.Il2CppStringToManaged( intPtr2 );
-		}
-
-		/// <summary>
 		/// Starts an endless-mode wave. The bool result is unboxed from the native return value.
 		/// </summary>
 		[CallerCount( 2 )]
@@ -230,33 +213,6 @@ namespace GameCore.HotUpdate.Battle.Logic
 			IntPtr exception;
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke( TowerWaveManager.NativeMethodInfoPtr_EndlessEndWave_Public_Void_0, intPtr, null, out exception );
 			Il2CppException.RaiseExceptionIfNecessary( exception );
-		}
-
-		/// <summary>
-		/// Resolves the override through the object's own vtable, so a subclass's native OnDestroy
-		/// is the one that runs.
-		/// </summary>
-		[CallerCount( 0 )]
-		[CachedScanResults( RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 511616, XrefRangeEnd = 511618, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L )]
-		public override unsafe void OnDestroy()
-		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull( this );
-			IntPtr exception;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke( IL2CPP.il2cpp_object_get_virtual_method( IL2CPP.Il2CppObjectBaseToPtr( this ), TowerWaveManager.NativeMethodInfoPtr_OnDestroy_Public_Virtual_Void_0 ), intPtr, null, out exception );
-			Il2CppException.RaiseExceptionIfNecessary( exception );
-		}
-
-		/// <summary>
-		/// Allocates a fresh native object, then runs the native parameterless constructor on it.
-		/// Allocation must come first, because the constructor needs the pointer.
-		/// </summary>
-		[CallerCount( 1 )]
-		[CachedScanResults( RefRangeStart = 511652, RefRangeEnd = 511653, XrefRangeStart = 511618, XrefRangeEnd = 511652, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L )]
-		public unsafe TowerWaveManager() : this( (IntPtr)IL2CPP.il2cpp_object_new( Il2CppClassPointerStore<TowerWaveManager>.NativeClassPtr ) )
-		{
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke( TowerWaveManager.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull( this ), null, out intPtr );
-			Il2CppException.RaiseExceptionIfNecessary( intPtr );
 		}
 
 		/// <summary>

@@ -12,7 +12,7 @@ namespace GameCore.HotUpdate.Battle.Logic
         /// Settings for one enemy wave. Derives from Il2CppSystem.Object and uses Il2Cpp lists so
         /// instances can cross into IL2CPP code.
         /// </summary>
-        public sealed class WaveRuntimeConfig : Il2CppSystem.Object
+        public sealed partial class WaveRuntimeConfig : Il2CppSystem.Object
         {
             public int WaveEventId { get; set; }
             public int TotalBudget { get; set; }
@@ -41,7 +41,7 @@ namespace GameCore.HotUpdate.Battle.Logic
         /// <summary>
         /// One spawn group, at the anchor named by SpawnAnchor.
         /// </summary>
-        public sealed class WaveSpawnGroup : Il2CppSystem.Object
+        public sealed partial class WaveSpawnGroup : Il2CppSystem.Object
         {
             public string SpawnAnchor { get; set; }
             /// <summary>

@@ -4,12 +4,6 @@ namespace GameCore.HotUpdate.Battle.Logic;
 
 public partial class TowerWaveManager : BaseEntity
 {
-    public sealed partial class WaveSpawnGroup
-    {
-        public List<int> SpawnCounts;
-        public List<int> TargetSlotTypes;
-    }
-
     /// <summary>
     /// Per-group spawn state; the Remaining count depends on RemainCounts being set.
     /// </summary>

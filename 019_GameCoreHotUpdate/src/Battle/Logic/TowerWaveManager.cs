@@ -169,7 +169,7 @@ namespace GameCore.HotUpdate.Battle.Logic
             base.OnDestroy();
         }
 
-        public TowerWaveManager()
+        public TowerWaveManager() : this((IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<TowerWaveManager>.NativeClassPtr))
         {
             ActiveConfig = default(WaveRuntimeConfig);
             // -1 marks that no wave has set a budget yet, which is distinct from a spent budget of
