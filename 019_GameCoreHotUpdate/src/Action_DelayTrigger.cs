@@ -12,7 +12,7 @@ namespace GameCore.HotUpdate
     [System.Serializable]
     public class Action_DelayTrigger : GameCore.HotUpdate.BtNode
     {
-        public sealed class Action_DelayTriggerFormatter : global::MemoryPack.MemoryPackFormatter<Action_DelayTrigger>
+        public sealed class Action_DelayTriggerFormatter : Il2CppSystem.Object
         {
             /// <summary>
             /// Wraps an existing native formatter object without constructing it.

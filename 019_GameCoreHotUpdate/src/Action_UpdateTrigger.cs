@@ -23,7 +23,7 @@ public class Action_UpdateTrigger : BtNode
 	/// Proxy for the nested MemoryPack formatter; its class pointer is looked up under
 	/// Action_UpdateTrigger, so the outer class must resolve first.
 	/// </summary>
-	public sealed class Action_UpdateTriggerFormatter : MemoryPackFormatter<Action_UpdateTrigger>
+	public sealed class Action_UpdateTriggerFormatter : Il2CppSystem.Object
 	{
 		private sealed class MethodInfoStoreGeneric_Serialize_Public_Virtual_Void_byref_MemoryPackWriter_1_TBufferWriter_byref_Action_UpdateTrigger_0<T>
 		{

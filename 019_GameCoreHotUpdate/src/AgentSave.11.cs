@@ -410,7 +410,7 @@ namespace GameCore.HotUpdate
             }
         }
 
-        public sealed class AgentSaveFormatter : MemoryPack.MemoryPackFormatter<AgentSave>
+        public sealed class AgentSaveFormatter : Il2CppSystem.Object
         {
             private static readonly System.IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Void_byref_MemoryPackWriter_1_TBufferWriter_byref_AgentSave_0;
             private static readonly System.IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_Void_byref_MemoryPackReader_byref_AgentSave_0;

@@ -7,7 +7,6 @@ using MemoryPack;
 
 namespace GameCore.HotUpdate
 {
-    [MemoryPackable(GenerateType.Object)]
     public partial class AgentSave : Il2CppSystem.Object
     {
         /// <summary>
@@ -28,33 +27,11 @@ namespace GameCore.HotUpdate
         [MemoryPackOrder(4)]
         public int AgentConfigId { get; set; }
 
-        /// <summary>
-        /// No member uses key 5. Keys need not be contiguous in Object mode, and a freed key should
-        /// not be reused for a value of a different type or meaning.
-        /// </summary>
-        [MemoryPackOrder(6)]
-        public Dictionary<int, int> AttrDict { get; set; }
-
-        [MemoryPackOrder(7)]
-        public List<BuffSave> BuffArgsList { get; set; }
-
         [MemoryPackOrder(8)]
         public int FurnitureDurability { get; set; }
 
         [MemoryPackOrder(9)]
         public int ShopConfigId { get; set; }
-
-        [MemoryPackOrder(10)]
-        public Dictionary<int, int> ShopCache { get; set; }
-
-        [MemoryPackOrder(11)]
-        public List<ShopItemSave> ShopItemCache { get; set; }
-
-        [MemoryPackOrder(12)]
-        public Dictionary<int, int> FurnitureFuncCDDict { get; set; }
-
-        [MemoryPackOrder(13)]
-        public Dictionary<int, int> FurnitureFuncDailyUsageDict { get; set; }
 
         [MemoryPackOrder(14)]
         public int HandMadeState { get; set; }
@@ -64,19 +41,6 @@ namespace GameCore.HotUpdate
 
         [MemoryPackOrder(16)]
         public float HandMadeMakingDuration { get; set; }
-
-        [MemoryPackOrder(17)]
-        public List<long> HandMadeCachedItemIds { get; set; }
-
-        /// <summary>
-        /// This list may be null when loading a save written before key 18 existed. The same holds
-        /// for every other reference-typed member here.
-        /// </summary>
-        [MemoryPackOrder(18)]
-        public List<CookingFuelSlotSave> CookingFuelSlots { get; set; }
-
-        [MemoryPackOrder(19)]
-        public List<GeneratorFuelSlotSave> GeneratorFuelSlots { get; set; }
 
         [MemoryPackOrder(20)]
         public bool CookingIsCooking { get; set; }
@@ -92,9 +56,6 @@ namespace GameCore.HotUpdate
 
         [MemoryPackOrder(24)]
         public int CookingMatchedRecipeId { get; set; }
-
-        [MemoryPackOrder(25)]
-        public List<int> CookingMatchedRecipeIds { get; set; }
 
         [MemoryPackOrder(26)]
         public int CookingState { get; set; }
@@ -128,15 +89,6 @@ namespace GameCore.HotUpdate
 
         [MemoryPackOrder(32)]
         public int CookingExp { get; set; }
-
-        [MemoryPackOrder(33)]
-        public List<int> UnlockedCookingRecipeIds { get; set; }
-
-        [MemoryPackOrder(34)]
-        public List<string> HandMadeRecordList { get; set; }
-
-        [MemoryPackOrder(35)]
-        public List<ItemSave> ItemList { get; set; }
 
         /// <summary>
         /// No member uses key 36. Reusing it would make saves that contain data under that key load
@@ -175,15 +127,6 @@ namespace GameCore.HotUpdate
         [MemoryPackOrder(47)]
         public bool FuncOpen { get; set; }
 
-        [MemoryPackOrder(48)]
-        public List<PoorAppetiteHistorySave> PoorAppetiteHistory { get; set; }
-
-        [MemoryPackOrder(49)]
-        public List<PoorAppetiteCacheSave> PoorAppetiteList { get; set; }
-
-        [MemoryPackOrder(50)]
-        public List<int> SurvivalPlanningActiveIds { get; set; }
-
         [MemoryPackOrder(51)]
         public int ProductionExp { get; set; }
 
@@ -196,12 +139,6 @@ namespace GameCore.HotUpdate
 
         [MemoryPackOrder(52)]
         public int BuildShopConfigId { get; set; }
-
-        [MemoryPackOrder(53)]
-        public Dictionary<int, int> BuildShopStockDict { get; set; }
-
-        [MemoryPackOrder(54)]
-        public Dictionary<long, long> BuildPurchaseSourceMap { get; set; }
 
         [MemoryPackOrder(56)]
         public int SlotPosType { get; set; }
@@ -217,9 +154,6 @@ namespace GameCore.HotUpdate
 
         [MemoryPackOrder(60)]
         public bool IsDoorBox { get; set; }
-
-        [MemoryPackOrder(61)]
-        public Dictionary<long, string> BuildPackagePointMap { get; set; }
 
         [MemoryPackOrder(62)]
         public int PlantFurnitureConfigId { get; set; }
@@ -257,9 +191,6 @@ namespace GameCore.HotUpdate
         [MemoryPackOrder(73)]
         public bool IsGuidanceFurniture { get; set; }
 
-        [MemoryPackOrder(74)]
-        public List<int> DemolishedGuidanceFurnitureIds { get; set; }
-
         [MemoryPackOrder(75)]
         public int PlantNextAnomalyCheckTotalSeconds { get; set; }
 
@@ -269,17 +200,8 @@ namespace GameCore.HotUpdate
         [MemoryPackOrder(77)]
         public bool IsBagLocked { get; set; }
 
-        [MemoryPackOrder(78)]
-        public List<int> CraftUnlockedCookingRecipeIds { get; set; }
-
         [MemoryPackOrder(79)]
         public float PlantGrowthTotalSeconds { get; set; }
-
-        /// <summary>
-        /// This is a nested save object and is null whenever no value was stored under key 80.
-        /// </summary>
-        [MemoryPackOrder(80)]
-        public DroneTripSave DroneTrip { get; set; }
 
         [MemoryPackOrder(81)]
         public int VaseState { get; set; }
@@ -292,9 +214,6 @@ namespace GameCore.HotUpdate
 
         [MemoryPackOrder(84)]
         public float TowerAttackTimerSeconds { get; set; }
-
-        [MemoryPackOrder(85)]
-        public List<RatCageMouseSave> RatCageMice { get; set; }
 
         [MemoryPackOrder(86)]
         public float RatCageFoodCp { get; set; }
@@ -332,9 +251,6 @@ namespace GameCore.HotUpdate
         [MemoryPackOrder(97)]
         public float HotPotTasteScore { get; set; }
 
-        [MemoryPackOrder(98)]
-        public Dictionary<long, int> BuildPurchasePaidMap { get; set; }
-
         [MemoryPackOrder(99)]
         public int CookingLockedPortions { get; set; }
 
@@ -355,9 +271,6 @@ namespace GameCore.HotUpdate
 
         [MemoryPackOrder(105)]
         public int FurnitureTagId { get; set; }
-
-        [MemoryPackOrder(106)]
-        public List<ItemSave> ShredderTrayItems { get; set; }
 
         [MemoryPackOrder(107)]
         public int ShredderState { get; set; }

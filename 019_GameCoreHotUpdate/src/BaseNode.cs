@@ -13,7 +13,7 @@ public class BaseNode : global::Il2CppSystem.Object
     /// Managed wrapper over the native MemoryPack formatter for BaseNode; all work is forwarded to
     /// native methods looked up by token.
     /// </summary>
-    public sealed class BaseNodeFormatter : global::MemoryPack.MemoryPackFormatter<global::GameCore.HotUpdate.BaseNode>
+    public sealed class BaseNodeFormatter : Il2CppSystem.Object
     {
         /// <summary>
         /// Wraps an existing native formatter object without running its constructor.

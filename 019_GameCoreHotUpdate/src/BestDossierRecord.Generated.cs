@@ -370,7 +370,7 @@ public class BestDossierRecord : Il2CppSystem.Object
     /// <summary>
     /// This is a managed view of the formatter type nested inside the record's runtime class.
     /// </summary>
-    public sealed class BestDossierRecordFormatter : MemoryPackFormatter<BestDossierRecord>
+    public sealed class BestDossierRecordFormatter : Il2CppSystem.Object
     {
         private static readonly nint NativeMethodInfoPtr_Serialize_Public_Virtual_Void_byref_MemoryPackWriter_1_TBufferWriter_byref_BestDossierRecord_0;
 

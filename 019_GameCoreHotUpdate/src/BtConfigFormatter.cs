@@ -7,7 +7,7 @@ public partial class BtConfig
 	/// <summary>
 	/// Nested native MemoryPack formatter for BtConfig.
 	/// </summary>
-	public sealed class BtConfigFormatter : MemoryPack.MemoryPackFormatter<GameCore.HotUpdate.BtConfig>
+	public sealed class BtConfigFormatter : Il2CppSystem.Object
 	{
 		private static readonly nint NativeMethodInfoPtr_Serialize_Public_Virtual_Void_byref_MemoryPackWriter_1_TBufferWriter_byref_BtConfig_0;
 

@@ -156,7 +156,7 @@ namespace GameCore.HotUpdate {
         /// Managed view of the native MemoryPack formatter for this record; its Serialize and
         /// Deserialize live natively and are reached through the pointers below.
         /// </summary>
-        public sealed class BuffChangeRecordFormatter : MemoryPackFormatter<GameCore.HotUpdate.BuffChangeRecord> {
+        public sealed class BuffChangeRecordFormatter : Il2CppSystem.Object {
             private static readonly nint NativeMethodInfoPtr_Serialize_Public_Virtual_Void_byref_MemoryPackWriter_1_TBufferWriter_byref_BuffChangeRecord_0;
             private static readonly nint NativeMethodInfoPtr_Deserialize_Public_Virtual_Void_byref_MemoryPackReader_byref_BuffChangeRecord_0;
             private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;

@@ -241,7 +241,7 @@ public unsafe class BuffSave : Il2CppSystem.Object
     /// This is the MemoryPack formatter for BuffSave, and it is a nested native type.
     /// RegisterFormatter is where formatters get registered for use.
     /// </summary>
-    public sealed class BuffSaveFormatter : MemoryPackFormatter<BuffSave>
+    public sealed class BuffSaveFormatter : Il2CppSystem.Object
     {
         private static readonly IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Void_byref_MemoryPackWriter_1_TBufferWriter_byref_BuffSave_0;
 

@@ -17,15 +17,6 @@ namespace GameCore.HotUpdate
         public Dictionary<int, Config_Vehicle> _Config_Vehicle_Dict;
         public Dictionary<int, Config_Weather> _Config_Weather_Dict;
         public Dictionary<int, Config_WebUIFmod> _Config_WebUIFmod_Dict;
-        /// <summary>
-        /// The key pairs two ints; going by the summary these are day and hour, so each
-        /// day-and-hour pair maps to at most one entry.
-        /// </summary>
-        public Dictionary<ValueTuple<int, int>, Config_DailyWeather> _Config_DailyWeather_DayHour_Dict;
-
-	    public Dictionary<string, Config_MapSlot> _mapSlotByName;
-	
-	    public HashSet<int> _taggableFurnitureIds;
 	
 	    public static int NormalStateThinkBuffId = 7010025;
 	
@@ -51,15 +42,6 @@ namespace GameCore.HotUpdate
         /// The bound is exclusive, so an ID of 11007 itself lies outside the foraging pool.
         /// </summary>
         public static int FORAGING_POOL_MAX_EXCLUSIVE = 11007;
-
-        // 塔防波次 / 奖励档数据
-        public Dictionary<int, List<Config_TowerWave>> _towerWaveByEventDict;
-        /// <summary>
-        /// Waves are also grouped by template, so they can be looked up either by event or by
-        /// template.
-        /// </summary>
-        public Dictionary<int, List<Config_TowerWave>> _towerWaveByTemplateDict;
-        public Dictionary<int, int> _towerWaveEventCountByCrisis;
         public List<Config_TowerWaveReward> _towerWaveRewardTiers;
 
         public static int DefenseRecipeLockedForRole = 99901;

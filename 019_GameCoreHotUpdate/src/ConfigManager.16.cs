@@ -8,7 +8,7 @@ namespace GameCore.HotUpdate
     /// <summary>
     /// 静态配置管理
     /// </summary>
-    public class ConfigManager : BaseSingleton<ConfigManager>
+    public partial class ConfigManager : BaseSingleton<ConfigManager>
     {
         /// <summary>
         /// 配置表初始化

@@ -57,19 +57,6 @@ public partial class ConfigManager : BaseSingleton<ConfigManager>
 	}
 
 	[CallerCount(1)]
-	[CachedScanResults(RefRangeStart = 78522, RefRangeEnd = 78523, XrefRangeStart = 78515, XrefRangeEnd = 78522, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe UniTask OnInitLocalTxt()
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exception;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnInitLocalTxt_Private_UniTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
-		Il2CppException.RaiseExceptionIfNecessary(exception);
-		// The returned handle is wrapped without a null check. Awaiting it relies on the native
-		// method always producing a task.
-		return new UniTask(result);
-	}
-
-	[CallerCount(1)]
 	[CachedScanResults(RefRangeStart = 78539, RefRangeEnd = 78540, XrefRangeStart = 78532, XrefRangeEnd = 78539, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe UniTask EnsureDualLanguageLoaded()
 	{

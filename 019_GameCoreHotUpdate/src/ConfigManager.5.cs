@@ -228,22 +228,6 @@ namespace GameCore.HotUpdate
             return __retval;
         }
 
-        [CallerCount(1), CachedScanResultsAttribute(RefRangeStart = 80179, RefRangeEnd = 80180, XrefRangeStart = 80173, XrefRangeEnd = 80179, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public Il2CppSystem.Collections.Generic.IEnumerable<GameCore.Config_MusicTrack> GetMusicTrackList()
-        {
-            var __this = this;
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(__this);
-            System.IntPtr __exception;
-            var __params = (void**) null;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMusicTrackList_Public_IEnumerable_1_Config_MusicTrack_0, __this.Pointer, __params, out __exception);
-            Il2CppException.RaiseExceptionIfNecessary(__exception);
-            var __returnValue = __result;
-            // Track entries are enumerated lazily through the runtime. A missing sequence is
-            // returned as null.
-            var __retval = __returnValue == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<GameCore.Config_MusicTrack>>(__returnValue);
-            return __retval;
-        }
-
         [CallerCount(4), CachedScanResultsAttribute(RefRangeStart = 80216, RefRangeEnd = 80220, XrefRangeStart = 80191, XrefRangeEnd = 80216, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public Il2CppSystem.ValueTuple<GameCore.Config_ProductionList, System.String> GetProductionByMaterials(Il2CppSystem.Collections.Generic.List<System.Int32> materialIds)
         {

@@ -12,16 +12,6 @@ namespace GameCore.HotUpdate
 {
     public partial class ConfigManager : BaseSingleton<ConfigManager>
     {
-        /// <summary>
-        /// Held as a settable property rather than fixed at construction, so the config tool can be
-        /// swapped at run time; every table lookup that goes through it follows the swap.
-        /// </summary>
-        public BaseConfigTool ConfigTool { get; set; }
-        /// <summary>
-        /// Kept beside the ConfigTool; replacing it through the public setter affects every caller
-        /// sharing this singleton instance.
-        /// </summary>
-        public CustomCache customCache { get; set; }
 
         #region 缓存区域
 

@@ -1129,7 +1129,7 @@ namespace GameCore.HotUpdate
 
         // NestedTypes
         #region NESTED_Config_AchievementFormatter
-        public unsafe sealed class Config_AchievementFormatter : MemoryPack.MemoryPackFormatter<GameCore.HotUpdate.Config_Achievement>
+        public unsafe sealed class Config_AchievementFormatter : Il2CppSystem.Object
         {
             private static readonly nint NativeMethodInfoPtr_Serialize_Public_Virtual_Void_byref_MemoryPackWriter_1_TBufferWriter_byref_Config_Achievement_0;
 

@@ -853,7 +853,7 @@ namespace GameCore.HotUpdate
         /// <summary>
         /// Wrapper for the native nested formatter type that serializes Config_Action records.
         /// </summary>
-        public sealed class Config_ActionFormatter : MemoryPack.MemoryPackFormatter<Config_Action>
+        public sealed class Config_ActionFormatter : Il2CppSystem.Object
         {
             private static readonly IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Void_byref_MemoryPackWriter_1_TBufferWriter_byref_Config_Action_0;
             private static readonly IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_Void_byref_MemoryPackReader_byref_Config_Action_0;

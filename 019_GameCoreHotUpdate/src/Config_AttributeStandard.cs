@@ -30,7 +30,7 @@ namespace GameCore.HotUpdate
         /// constructor is exposed here, and its Serialize and Deserialize pointers are cached for
         /// generic use.
         /// </summary>
-        public sealed class Config_AttributeStandardFormatter : MemoryPack.MemoryPackFormatter<global::GameCore.HotUpdate.Config_AttributeStandard>
+        public sealed class Config_AttributeStandardFormatter : Il2CppSystem.Object
         {
             internal static readonly System.IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Void_byref_MemoryPackWriter_1_TBufferWriter_byref_Config_AttributeStandard_0;
             internal static readonly System.IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_Void_byref_MemoryPackReader_byref_Config_AttributeStandard_0;

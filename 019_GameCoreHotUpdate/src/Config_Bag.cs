@@ -14,7 +14,7 @@ public class Config_Bag : Il2CppSystem.Object
 	/// Wrapper over the native MemoryPack formatter for this entry; its methods are resolved here
 	/// but invoked only natively.
 	/// </summary>
-	public sealed class Config_BagFormatter : MemoryPack.MemoryPackFormatter<Config_Bag>
+	public sealed class Config_BagFormatter : Il2CppSystem.Object
 	{
 		private sealed class MethodInfoStoreGeneric_Serialize_Public_Virtual_Void_byref_MemoryPackWriter_1_TBufferWriter_byref_Config_Bag_0<TBufferWriter>
 		{

@@ -8,7 +8,7 @@ public unsafe partial class Config_BlackScreen
     /// A MemoryPack formatter for the record, nested inside it. Its Serialize and Deserialize are
     /// native virtual methods bound by token.
     /// </summary>
-    public sealed class Config_BlackScreenFormatter : MemoryPack.MemoryPackFormatter<Config_BlackScreen>
+    public sealed class Config_BlackScreenFormatter : Il2CppSystem.Object
     {
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 55620, XrefRangeEnd = 55623, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         [Il2CppInterop.Common.Attributes.CallerCount(0)]

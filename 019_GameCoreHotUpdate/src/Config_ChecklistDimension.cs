@@ -574,7 +574,7 @@ namespace GameCore.HotUpdate
         /// outer class's handles. A member here named like an outer one refers to this class's own
         /// handle.
         /// </summary>
-        public sealed class Config_ChecklistDimensionFormatter : MemoryPack.MemoryPackFormatter<global::GameCore.HotUpdate.Config_ChecklistDimension>
+        public sealed class Config_ChecklistDimensionFormatter : Il2CppSystem.Object
         {
             /// <summary>
             /// Caches the Serialize method instantiated for one TBufferWriter. The static field

@@ -386,7 +386,7 @@ namespace GameCore.HotUpdate {
         /// constructors, while the serialize and deserialize pointers are only resolved, with
         /// Serialize closed per buffer-writer type through the nested generic store.
         /// </summary>
-        public sealed class Config_CodexMilestoneFormatter : MemoryPack.MemoryPackFormatter<GameCore.HotUpdate.Config_CodexMilestone> {
+        public sealed class Config_CodexMilestoneFormatter : Il2CppSystem.Object {
             
             // Fields
             private static readonly nint NativeMethodInfoPtr_Serialize_Public_Virtual_Void_byref_MemoryPackWriter_1_TBufferWriter_byref_Config_CodexMilestone_0;

@@ -20,7 +20,7 @@ public class Config_Color : Il2CppSystem.Object
 	/// <summary>
 	/// Proxy for the native MemoryPack formatter nested in Config_Color.
 	/// </summary>
-	public sealed class Config_ColorFormatter : MemoryPackFormatter<Config_Color>
+	public sealed class Config_ColorFormatter : Il2CppSystem.Object
 	{
 		private sealed class MethodInfoStoreGeneric_Serialize_Public_Virtual_Void_byref_MemoryPackWriter_1_TBufferWriter_byref_Config_Color_0<TBufferWriter>
 		{

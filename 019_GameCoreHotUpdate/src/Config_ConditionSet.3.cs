@@ -28,11 +28,6 @@ namespace GameCore.HotUpdate
 		public int ID {get;private set;}
 
 		///<summary>
-		///来源的格式化字符串
-		///</summary>
-		public string Source {get;set;}
-
-		///<summary>
 		///事件tag
 		///</summary>
 		public Il2CppSystem.Collections.Generic.List<string> EventTag {get;set;}

@@ -15,28 +15,6 @@ namespace GameCore.HotUpdate;
 public partial class Config_ConditionSet : global::Il2CppSystem.Object
 {
 
-	// MemoryPack Formatter for Config_ConditionSet
-	public sealed partial class Config_ConditionSetFormatter : MemoryPackFormatter<Config_ConditionSet>
-	{
-		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 56979, XrefRangeEnd = 56982, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe Config_ConditionSetFormatter() : base(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Config_ConditionSetFormatter>.NativeClassPtr))
-		{
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
-			Il2CppException.RaiseExceptionIfNecessary(exception);
-		}
-
-		public Config_ConditionSetFormatter(IntPtr pointer) : base(pointer) { }
-
-		private sealed class MethodInfoStoreGeneric_Serialize_Public_Virtual_Void_byref_MemoryPackWriter_1_TBufferWriter_byref_Config_ConditionSet_0<TBufferWriter>
-		{
-			internal static IntPtr Pointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(
-				global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(
-					new global::Il2CppSystem.Reflection.MethodInfo(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Serialize_Public_Virtual_Void_byref_MemoryPackWriter_1_TBufferWriter_byref_Config_ConditionSet_0, Il2CppClassPointerStore<Config_ConditionSetFormatter>.NativeClassPtr))
-						.MakeGenericMethod(new Il2CppReferenceArray<global::Il2CppSystem.Type>(new global::Il2CppSystem.Type[] { global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TBufferWriter>.NativeClassPtr)) }))));
-		}
-	}
-
 	private sealed class MethodInfoStoreGeneric_Serialize_Public_Static_Void_byref_MemoryPackWriter_1_TBufferWriter_byref_Config_ConditionSet_0<TBufferWriter>
 	{
 		internal static IntPtr Pointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(

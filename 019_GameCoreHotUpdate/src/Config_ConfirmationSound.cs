@@ -188,7 +188,7 @@ public unsafe class Config_ConfirmationSound : global::Il2CppSystem.Object
 	}
 
 	// MemoryPack Formatter for Config_ConfirmationSound
-	public sealed class Config_ConfirmationSoundFormatter : MemoryPackFormatter<Config_ConfirmationSound>
+	public sealed class Config_ConfirmationSoundFormatter : Il2CppSystem.Object
 	{
 		private static readonly IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Void_byref_MemoryPackWriter_1_TBufferWriter_byref_Config_ConfirmationSound_0;
 		private static readonly IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_Void_byref_MemoryPackReader_byref_Config_ConfirmationSound_0;

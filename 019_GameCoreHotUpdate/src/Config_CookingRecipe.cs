@@ -829,7 +829,7 @@ public class Config_CookingRecipe : Il2CppSystem.Object
 	/// construction; serialization goes through the native methods resolved in its static
 	/// constructor.
 	/// </summary>
-	public sealed class Config_CookingRecipeFormatter : MemoryPackFormatter<Config_CookingRecipe>
+	public sealed class Config_CookingRecipeFormatter : Il2CppSystem.Object
 	{
 		private sealed class MethodInfoStoreGeneric_Serialize_Public_Virtual_Void_byref_MemoryPackWriter_1_TBufferWriter_byref_Config_CookingRecipe_0<TBufferWriter>
 		{

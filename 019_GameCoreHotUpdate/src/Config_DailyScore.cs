@@ -374,7 +374,7 @@ namespace GameCore.HotUpdate
     /// Nested serializer type for this row. Its static constructor depends on the outer class
     /// pointer, so the outer type's static setup runs first.
     /// </summary>
-    public sealed class Config_DailyScoreFormatter : MemoryPackFormatter<Config_DailyScore>
+    public sealed class Config_DailyScoreFormatter : Il2CppSystem.Object
     {
         private static readonly IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Void_byref_MemoryPackWriter_1_TBufferWriter_byref_Config_DailyScore_0;
         

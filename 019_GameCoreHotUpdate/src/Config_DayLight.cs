@@ -308,7 +308,7 @@ public class Config_DayLight : Il2CppSystem.Object
 	/// MemoryPack formatter bridged to the native one; instances forward to the native constructor
 	/// just like the record type.
 	/// </summary>
-	public sealed class Config_DayLightFormatter : MemoryPack.MemoryPackFormatter<Config_DayLight>
+	public sealed class Config_DayLightFormatter : Il2CppSystem.Object
 	{
 		private static readonly nint NativeMethodInfoPtr_Serialize_Public_Virtual_Void_byref_MemoryPackWriter_1_TBufferWriter_byref_Config_DayLight_0;
 

@@ -827,7 +827,7 @@ public class Config_DefenseLv : Il2CppSystem.Object
     /// Managed view of the native serializer for this record. Serialize and Deserialize run
     /// natively through the bound method pointers.
     /// </summary>
-    public sealed class Config_DefenseLvFormatter : MemoryPackFormatter<Config_DefenseLv>
+    public sealed class Config_DefenseLvFormatter : Il2CppSystem.Object
     {
         private static class MethodInfoStoreGeneric_Serialize_Public_Virtual_Void_byref_MemoryPackWriter_1_TBufferWriter_byref_Config_DefenseLv_0<TBufferWriter>
         {

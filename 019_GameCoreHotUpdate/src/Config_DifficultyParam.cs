@@ -331,7 +331,7 @@ public class Config_DifficultyParam : Il2CppSystem.Object
 	/// <summary>
 	///     Formatter for <see cref="T:GameCore.HotUpdate.Config_DifficultyParam" />
 	/// </summary>
-	public sealed class Config_DifficultyParamFormatter : MemoryPackFormatter<Config_DifficultyParam>
+	public sealed class Config_DifficultyParamFormatter : Il2CppSystem.Object
 	{
 		private static readonly IntPtr NativeMethodInfoPtr_ctor;
 

@@ -114,7 +114,7 @@ namespace GameCore.HotUpdate
             }
         }
 
-        public sealed class Config_EffectFormatter : MemoryPackFormatter<Config_Effect>
+        public sealed class Config_EffectFormatter : Il2CppSystem.Object
         {
             /// <summary>
             /// This holds one native method pointer for each closed TBufferWriter. It is built

@@ -352,7 +352,7 @@ namespace GameCore.HotUpdate
         /// binary format. Calls run the native implementation, so the field order written is
         /// whatever that implementation defines.
         /// </summary>
-        public sealed class Config_EnvAreaFormatter : MemoryPackFormatter<global::GameCore.HotUpdate.Config_EnvArea>
+        public sealed class Config_EnvAreaFormatter : Il2CppSystem.Object
         {
             /// <summary>
             /// Serialize is generic over the buffer writer. This handle is the open method, and it

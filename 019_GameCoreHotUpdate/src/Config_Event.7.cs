@@ -368,7 +368,7 @@ public partial class Config_Event : Il2CppSystem.Object
 	/// Serializer for this record; calls are forwarded to native methods resolved when the class is
 	/// first used.
 	/// </summary>
-	public sealed class Config_EventFormatter : MemoryPackFormatter<Config_Event>
+	public sealed class Config_EventFormatter : Il2CppSystem.Object
 	{
 		private static readonly IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Void_byref_MemoryPackWriter_1_TBufferWriter_byref_Config_Event_0;
 

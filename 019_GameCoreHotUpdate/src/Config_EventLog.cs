@@ -262,7 +262,7 @@ public unsafe class Config_EventLog : global::Il2CppSystem.Object
     /// Managed view of the native MemoryPack formatter for this record. Its Serialize and
     /// Deserialize methods exist natively and are reached through the stored method handles.
     /// </summary>
-    public sealed class Config_EventLogFormatter : global::MemoryPack.MemoryPackFormatter<global::GameCore.HotUpdate.Config_EventLog>
+    public sealed class Config_EventLogFormatter : Il2CppSystem.Object
     {
         public Config_EventLogFormatter(global::System.IntPtr pointer) : base(pointer) { }
 

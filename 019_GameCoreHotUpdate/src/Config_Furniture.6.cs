@@ -372,7 +372,7 @@ namespace GameCore.HotUpdate
         
         
         // Formatter
-        public sealed partial class Config_FurnitureFormatter : MemoryPack.MemoryPackFormatter<Config_Furniture>
+        public sealed partial class Config_FurnitureFormatter : Il2CppSystem.Object
         {
             /// <summary>
             /// Set once by the static constructor and read-only afterwards; all three handles are

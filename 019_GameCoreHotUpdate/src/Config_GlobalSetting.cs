@@ -5,7 +5,7 @@ namespace GameCore.HotUpdate
 {
 	public class Config_GlobalSetting : Il2CppSystem.Object
 	{
-		public sealed class Config_GlobalSettingFormatter : MemoryPackFormatter<Config_GlobalSetting>
+		public sealed class Config_GlobalSettingFormatter : Il2CppSystem.Object
 		{
 			private static readonly IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Void_byref_MemoryPackWriter_1_TBufferWriter_byref_Config_GlobalSetting_0;
 

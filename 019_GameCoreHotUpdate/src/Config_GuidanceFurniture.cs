@@ -1186,7 +1186,7 @@ public unsafe class Config_GuidanceFurniture : Il2CppSystem.Object
     /// Nested MemoryPack formatter for the row. The class is sealed, and its native method pointers
     /// are resolved once, in its static constructor.
     /// </summary>
-    public sealed class Config_GuidanceFurnitureFormatter : MemoryPack.MemoryPackFormatter<Config_GuidanceFurniture>
+    public sealed class Config_GuidanceFurnitureFormatter : Il2CppSystem.Object
     {
         private static readonly System.IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Void_byref_MemoryPackWriter_1_TBufferWriter_byref_Config_GuidanceFurniture_0;
 

@@ -545,7 +545,7 @@ namespace GameCore.HotUpdate
 		/// Managed proxy for the nested native MemoryPack formatter. Only construction is exposed
 		/// here; Serialize and Deserialize are reached through the stored method handles.
 		/// </summary>
-		public sealed class Config_GuidanceNpcFormatter : MemoryPack.MemoryPackFormatter<Config_GuidanceNpc>
+		public sealed class Config_GuidanceNpcFormatter : Il2CppSystem.Object
 		{
 			private sealed class MethodInfoStoreGeneric_Serialize_Public_Virtual_Void_byref_MemoryPackWriter_1_TBufferWriter_byref_Config_GuidanceNpc_0<TBufferWriter>
 			{

@@ -809,7 +809,7 @@ public class Config_Guide : Il2CppSystem.Object
     /// Nested managed wrapper over the native MemoryPack formatter for Config_Guide. Instances call
     /// into the native formatter; they do not implement formatting in managed code.
     /// </summary>
-    public sealed class Config_GuideFormatter : MemoryPack.MemoryPackFormatter<Config_Guide>
+    public sealed class Config_GuideFormatter : Il2CppSystem.Object
     {
         private static readonly nint NativeMethodInfoPtr_Serialize_Public_Virtual_Void_byref_MemoryPackWriter_1_TBufferWriter_byref_Config_Guide_0;
 

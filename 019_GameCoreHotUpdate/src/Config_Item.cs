@@ -69,19 +69,4 @@ public partial class Config_Item
     public int CaptureExp { get; set; }
     public string ItemFmodPath { get; set; }
     public string Icon { get; set; }
-    public string WebIcon { get; set; }
-    public string Model { get; set; }
-    public int ConditionSetId { get; set; }
-    public bool IsHighDemand { get; set; }
-    public int TradeValue { get; set; }
-    public int RecommendType { get; set; }
-    public int RecommendWeight { get; set; }
-    public bool InCodex { get; set; }
-    public int DemoTwoMode { get; set; }
-    public int VaseLife { get; set; }
-    public float VaseMoraleRate { get; set; }
-    public string VaseModel { get; set; }
-    public bool CanBrew { get; set; }
-    public int CutProductId { get; set; }
-    public int UseAction { get; set; }
 }

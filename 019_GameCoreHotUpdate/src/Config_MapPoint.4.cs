@@ -9,17 +9,7 @@ namespace GameCore.HotUpdate
     /// </summary>
     public partial class Config_MapPoint
     {
-		public int TradeCategory {get;set;}
 		public System.Collections.Generic.List<int> GroundLootAnchors {get;set;}
-		/// <summary>
-		/// Together with GroundLootSelectMax, bounds how many of the GroundLootAnchors spots are
-		/// picked.
-		/// </summary>
-		public int GroundLootSelectMin {get;set;}
-		public int GroundLootSelectMax {get;set;}
-		public int GroundLootRefreshInterval {get;set;}
-		public int FurnitureLootRefreshInterval {get;set;}
-		public string UnlockHint {get;set;}
         /// <summary>
         /// 请在ConfigLib/Setting/LanguageMapping.xml中记录新增映射
         /// </summary>
@@ -30,7 +20,6 @@ namespace GameCore.HotUpdate
 			get => field.Localize();
 			set;
 		}
-		public float LoadingDim {get;set;}
 		public System.Collections.Generic.List<int> TimeByPlayer {get;set;}
 		
     }

@@ -90,7 +90,7 @@ namespace GameCore.HotUpdate
             }
         }
             
-        public sealed class Config_MapPointFormatter : MemoryPackFormatter<Config_MapPoint>
+        public sealed class Config_MapPointFormatter : Il2CppSystem.Object
         {
             private static readonly IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Void_byref_MemoryPackWriter_1_TBufferWriter_byref_Config_MapPoint_0;
             private static readonly IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_Void_byref_MemoryPackReader_byref_Config_MapPoint_0;

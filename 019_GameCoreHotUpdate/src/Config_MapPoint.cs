@@ -9,50 +9,6 @@ namespace GameCore.HotUpdate
     [MemoryPackable]
     public partial class Config_MapPoint
     {
-        /// <summary>
-        /// MainKey is read-only and always mirrors ID, so table lookups keyed on MainKey change
-        /// whenever ID is reassigned; it has no setter of its own to keep in sync.
-        /// </summary>
-        public int MainKey => ID;
-        /// <summary>
-        /// ID is the record's key, so two rows sharing an ID collide on MainKey as well.
-        /// </summary>
-        public int ID { get; set; }
-        /// <summary> 名称 </summary>
-        public string Name { get; set; }
-        /// <summary>
-        /// Each _Local property sits beside its base field and is kept as a separate string, so
-        /// filling one never fills the other.
-        /// </summary>
-        public string Name_Local { get; set; }
-        /// <summary> 点位类型 </summary>
-        public int PointCategory { get; set; }
-        /// <summary> 地图ID </summary>
-        public int ChapterID { get; set; }
-        /// <summary> 数据类型 </summary>
-        public int Type { get; set; }
-        /// <summary> 是否解锁 </summary>
-        public bool IsUnlock { get; set; }
-        /// <summary> 地图描述 </summary>
-        public string Dec { get; set; }
-        /// <summary>
-        /// Dec_Local pairs with Dec in the same way as Name_Local pairs with Name.
-        /// </summary>
-        public string Dec_Local { get; set; }
-        /// <summary> 图片 </summary>
-        public string Icon { get; set; }
-        /// <summary>WEB用的图片链接</summary>
-        public string WebIcon { get; set; }
-        /// <summary> 停留时间 </summary>
-        public int Time { get; set; }
-        /// <summary> 定位名称 </summary>
-        public string PositionName { get; set; }
-        /// <summary> 视角方位 </summary>
-        public string CameraRange { get; set; }
-        /// <summary> 出口方向 </summary>
-        public string ExitPos { get; set; }
-        /// <summary> 刷新时间 </summary>
-        public int RefreshTime { get; set; }
         /// <summary> 需消耗 </summary>
         public List<int> CostItems { get; set; }
         /// <summary> 前置条件 </summary>
@@ -107,8 +63,6 @@ namespace GameCore.HotUpdate
         public int ShelfShopId { get; set; }
         /// <summary> 交易类别（交换/贩卖） </summary>
         public int TradeCategory { get; set; }
-        /// <summary> 地表战利品刷新区域列表（Anchor 点 ID） </summary>
-        public List<int> GroundLootAnchors { get; set; }
         /// <summary> 每轮刷新最少数量 </summary>
         public int GroundLootSelectMin { get; set; }
         /// <summary> 每轮刷新最多数量 </summary>
@@ -122,13 +76,7 @@ namespace GameCore.HotUpdate
         /// next line.
         /// </summary>
         public string UnlockHint { get; set; }
-        /// <summary>
-        /// UnlockHint_Local pairs with UnlockHint in the same way as Name_Local pairs with Name.
-        /// </summary>
-        public string UnlockHint_Local { get; set; }
         /// <summary> 加载页背景变暗值 </summary>
         public float LoadingDim { get; set; }
-        /// <summary> 不同玩家数量对应的基础逃生时间 </summary>
-        public List<int> TimeByPlayer { get; set; }
     }
 }

@@ -486,7 +486,7 @@ namespace GameCore.HotUpdate
         /// This is the native MemoryPack formatter for Config_MapSlot. It is nested inside the
         /// record, so its class is found through the outer class pointer.
         /// </summary>
-        public sealed class Config_MapSlotFormatter : MemoryPack.MemoryPackFormatter<Config_MapSlot>
+        public sealed class Config_MapSlotFormatter : Il2CppSystem.Object
         {
             private static readonly nint NativeMethodInfoPtr_Serialize_Public_Virtual_Void_byref_MemoryPackWriter_1_TBufferWriter_byref_Config_MapSlot_0;
             private static readonly nint NativeMethodInfoPtr_Deserialize_Public_Virtual_Void_byref_MemoryPackReader_byref_Config_MapSlot_0;

@@ -5,7 +5,7 @@ namespace GameCore.HotUpdate
 {
 	public partial class Config_MusicTrack : global::Il2CppSystem.Object, IConfig
 	{
-		public sealed class Config_MusicTrackFormatter : MemoryPackFormatter<Config_MusicTrack>
+		public sealed class Config_MusicTrackFormatter : Il2CppSystem.Object
 		{
 			public override void Serialize<TBufferWriter>(ref MemoryPackWriter<TBufferWriter> writer, ref Config_MusicTrack value)
 			{

@@ -12,7 +12,7 @@ namespace GameCore.HotUpdate
 		/// This is a nested MemoryPack formatter that works through the native formatter's
 		/// Serialize, Deserialize and constructor methods.
 		/// </summary>
-		public sealed class Config_NeighborRescueCrisisFormatter : MemoryPackFormatter<Config_NeighborRescueCrisis>
+		public sealed class Config_NeighborRescueCrisisFormatter : Il2CppSystem.Object
 		{
 			private static readonly nint NativeMethodInfoPtr_Serialize_Public_Virtual_Void_byref_MemoryPackWriter_1_TBufferWriter_byref_Config_NeighborRescueCrisis_0;
 			private static readonly nint NativeMethodInfoPtr_Deserialize_Public_Virtual_Void_byref_MemoryPackReader_byref_Config_NeighborRescueCrisis_0;

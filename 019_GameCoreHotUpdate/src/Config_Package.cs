@@ -498,7 +498,7 @@ namespace GameCore.HotUpdate {
 			/// Nested formatter whose native class is looked up inside Config_Package, so the outer
 			/// static constructor must have set its class pointer first.
 			/// </summary>
-			public sealed class Config_PackageFormatter : MemoryPack.MemoryPackFormatter<Config_Package> {
+			public sealed class Config_PackageFormatter : Il2CppSystem.Object {
 				static readonly private nint NativeMethodInfoPtr_Serialize_Public_Virtual_Void_byref_MemoryPackWriter_1_TBufferWriter_byref_Config_Package_0;
 				static readonly private nint NativeMethodInfoPtr_Deserialize_Public_Virtual_Void_byref_MemoryPackReader_byref_Config_Package_0;
 				static readonly private nint NativeMethodInfoPtr__ctor_Public_Void_0;

@@ -18,7 +18,7 @@ public class Config_Plant : Il2CppSystem.Object
 	/// Wraps the native MemoryPack formatter for Config_Plant; only its constructor is exposed
 	/// here, while serialize and deserialize are held as raw method handles.
 	/// </summary>
-	public sealed class Config_PlantFormatter : MemoryPackFormatter<Config_Plant>
+	public sealed class Config_PlantFormatter : Il2CppSystem.Object
 	{
 		
 		private static readonly IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Void_byref_MemoryPackWriter_1_TBufferWriter_byref_Config_Plant_0;

@@ -9,18 +9,6 @@ namespace GameCore.HotUpdate;
 
 public partial class Config_PlayAttribute : Il2CppSystem.Object
 {
-	public unsafe int ExtraPoints
-	{
-		[CallerCount(0)]
-		get
-		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-			IntPtr val = default(IntPtr);
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ExtraPoints_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref val);
-			Il2CppException.RaiseExceptionIfNecessary(val);
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(num);
-		}
-	}
 
 	public unsafe float PoorAppetiteRatio
 	{

@@ -50,7 +50,7 @@ public partial class Config_PlayAttribute : Il2CppSystem.Object
         }
     }
 
-    public sealed class Config_PlayAttributeFormatter : MemoryPackFormatter<Config_PlayAttribute>
+    public sealed class Config_PlayAttributeFormatter : Il2CppSystem.Object
     {
         private static readonly nint NativeMethodInfoPtr_Serialize_Public_Virtual_Void_byref_MemoryPackWriter_1_TBufferWriter_byref_Config_PlayAttribute_0;
 

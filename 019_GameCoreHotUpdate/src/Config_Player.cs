@@ -1091,7 +1091,7 @@ namespace GameCore.HotUpdate
         }
 
         // GameCore.HotUpdate.Config_Player.Config_PlayerFormatter
-        public sealed class Config_PlayerFormatter : MemoryPack.MemoryPackFormatter<Config_Player>
+        public sealed class Config_PlayerFormatter : Il2CppSystem.Object
         {
             private static readonly IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Void_byref_MemoryPackWriter_1_TBufferWriter_byref_Config_Player_0;
 

@@ -421,7 +421,7 @@ public class Config_ProductionLv : Il2CppSystem.Object
 	/// Managed view of the nested native MemoryPack formatter for this record. Its own method
 	/// pointers are resolved in its static constructor, separate from the outer class.
 	/// </summary>
-	public sealed class Config_ProductionLvFormatter : MemoryPackFormatter<Config_ProductionLv>
+	public sealed class Config_ProductionLvFormatter : Il2CppSystem.Object
 	{
 		private sealed class MethodInfoStoreGeneric_Serialize_Public_Virtual_Void_byref_MemoryPackWriter_1_TBufferWriter_byref_Config_ProductionLv_0<TBufferWriter>
 		{

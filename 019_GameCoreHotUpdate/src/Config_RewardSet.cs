@@ -71,7 +71,5 @@ namespace GameCore.HotUpdate
         public int EventExp { get; set; }
         public string ExpType { get; set; }
         public int ClearFurnitureBagSatiety { get; set; }
-        public List<int> MetNpcIds { get; set; }
-        public List<int> RemoveEvent { get; set; }
     }
 }

@@ -534,7 +534,7 @@ public class Config_ShopFurniture : Il2CppSystem.Object
 	/// This is the serializer wrapper for the record. Its Serialize and Deserialize are native
 	/// virtual methods whose pointers are cached in the static constructor below.
 	/// </summary>
-	public sealed class Config_ShopFurnitureFormatter : MemoryPack.MemoryPackFormatter<Config_ShopFurniture>
+	public sealed class Config_ShopFurnitureFormatter : Il2CppSystem.Object
 	{
 		private static readonly IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Void_byref_MemoryPackWriter_1_TBufferWriter_byref_Config_ShopFurniture_0;
 

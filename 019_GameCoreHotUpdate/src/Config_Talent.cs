@@ -23,7 +23,7 @@ namespace GameCore.HotUpdate
         /// MemoryPack formatter for Config_Talent. Its Serialize and Deserialize live natively, and
         /// only the constructor is exposed as a callable wrapper here.
         /// </summary>
-        public sealed class Config_TalentFormatter : MemoryPackFormatter<Config_Talent>
+        public sealed class Config_TalentFormatter : Il2CppSystem.Object
         {
             /// <summary>
             /// Set once in the formatter's static constructor from method tokens, and read by the

@@ -410,7 +410,7 @@ public class Config_ThinkActionType : Il2CppSystem.Object
 
 	private static readonly IntPtr NativeFieldInfoPtr__ID_k__BackingField;
 
-	public sealed class Config_ThinkActionTypeFormatter : MemoryPackFormatter<Config_ThinkActionType>
+	public sealed class Config_ThinkActionTypeFormatter : Il2CppSystem.Object
 	{
 		private static readonly IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Void_byref_MemoryPackWriter_1_TBufferWriter_byref_Config_ThinkActionType_0;
 

@@ -273,7 +273,7 @@ namespace GameCore.HotUpdate {
         /// Native MemoryPack formatter for this record; the static RegisterFormatter is what makes
         /// MemoryPack use it.
         /// </summary>
-        public sealed class Config_ThinkBlackScreenFormatter : MemoryPackFormatter<Config_ThinkBlackScreen> {
+        public sealed class Config_ThinkBlackScreenFormatter : Il2CppSystem.Object {
 
             private static readonly nint NativeMethodInfoPtr_Serialize_Public_Virtual_Void_byref_MemoryPackWriter_1_TBufferWriter_byref_Config_ThinkBlackScreen_0;
             private static readonly nint NativeMethodInfoPtr_Deserialize_Public_Virtual_Void_byref_MemoryPackReader_byref_Config_ThinkBlackScreen_0;

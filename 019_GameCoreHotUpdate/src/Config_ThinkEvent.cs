@@ -161,7 +161,7 @@ namespace GameCore.HotUpdate
 		/// Nested binary formatter for the row; its constructor and generic Serialize bind to
 		/// native methods of the nested type, not of the outer class.
 		/// </summary>
-		public sealed class Config_ThinkEventFormatter : MemoryPackFormatter<Config_ThinkEvent>
+		public sealed class Config_ThinkEventFormatter : Il2CppSystem.Object
 		{
 			static Config_ThinkEventFormatter()
 			{

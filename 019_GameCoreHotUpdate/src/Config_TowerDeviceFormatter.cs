@@ -13,7 +13,7 @@ namespace GameCore.HotUpdate;
 
 public partial class Config_TowerDevice
 {
-    public sealed class Config_TowerDeviceFormatter : MemoryPack.MemoryPackFormatter<Config_TowerDevice>
+    public sealed class Config_TowerDeviceFormatter : Il2CppSystem.Object
     {
         private static readonly IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Void_byref_MemoryPackWriter_1_TBufferWriter_byref_Config_TowerDevice_0;
 

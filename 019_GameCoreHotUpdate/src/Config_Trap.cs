@@ -567,7 +567,7 @@ namespace GameCore.HotUpdate
         /// Config_Trap. Its class pointer is found by nested-type name, not loaded from the
         /// assembly directly.
         /// </summary>
-        public sealed class Config_TrapFormatter : MemoryPack.MemoryPackFormatter<Config_Trap>
+        public sealed class Config_TrapFormatter : Il2CppSystem.Object
         {
             private static readonly System.IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Void_byref_MemoryPackWriter_1_TBufferWriter_byref_Config_Trap_0;
             private static readonly System.IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_Void_byref_MemoryPackReader_byref_Config_Trap_0;

@@ -249,7 +249,7 @@ namespace GameCore.HotUpdate
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
-        public sealed class Config_TrapBaitFormatter : MemoryPackFormatter<Config_TrapBait>
+        public sealed class Config_TrapBaitFormatter : Il2CppSystem.Object
         {
             static Config_TrapBaitFormatter()
             {

@@ -533,7 +533,7 @@ namespace GameCore.HotUpdate
         /// Nested MemoryPack formatter for this row. Its Serialize and Deserialize exist on the
         /// native side only, and it is reached through the generic method stores below.
         /// </summary>
-        public sealed class Config_TrapLvFormatter : MemoryPack.MemoryPackFormatter<Config_TrapLv>
+        public sealed class Config_TrapLvFormatter : Il2CppSystem.Object
         {
             
             private static readonly IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Void_byref_MemoryPackWriter_1_TBufferWriter_byref_Config_TrapLv_0;

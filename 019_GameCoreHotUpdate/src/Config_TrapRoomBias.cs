@@ -407,7 +407,7 @@ public class Config_TrapRoomBias : Il2CppSystem.Object {
 	/// Nested native formatter that reads and writes Config_TrapRoomBias through MemoryPack. Only
 	/// its constructor is exposed here.
 	/// </summary>
-	public sealed class Config_TrapRoomBiasFormatter : MemoryPackFormatter<Config_TrapRoomBias> {
+	public sealed class Config_TrapRoomBiasFormatter : Il2CppSystem.Object {
 		private static readonly nint NativeMethodInfoPtr_Serialize_Public_Virtual_Void_byref_MemoryPackWriter_1_TBufferWriter_byref_Config_TrapRoomBias_0;
 		private static readonly nint NativeMethodInfoPtr_Deserialize_Public_Virtual_Void_byref_MemoryPackReader_byref_Config_TrapRoomBias_0;
 		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;

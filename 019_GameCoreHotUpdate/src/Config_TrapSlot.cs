@@ -263,7 +263,7 @@ namespace GameCore.HotUpdate
         /// Native MemoryPack formatter for the record, reached through the nested type of the
         /// native class.
         /// </summary>
-        public sealed class Config_TrapSlotFormatter : MemoryPackFormatter<Config_TrapSlot>
+        public sealed class Config_TrapSlotFormatter : Il2CppSystem.Object
         {
             static Config_TrapSlotFormatter()
             {

@@ -407,7 +407,7 @@ public unsafe class Config_Vehicle : Il2CppSystem.Object
 	/// Proxy for the nested MemoryPack formatter that reads and writes Config_Vehicle rows in the
 	/// native runtime.
 	/// </summary>
-	public sealed class Config_VehicleFormatter : MemoryPackFormatter<Config_Vehicle>
+	public sealed class Config_VehicleFormatter : Il2CppSystem.Object
 	{
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 71171, XrefRangeEnd = 71174, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

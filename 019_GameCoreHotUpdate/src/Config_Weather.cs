@@ -587,7 +587,7 @@ namespace GameCore.HotUpdate
 		/// Managed proxy for the nested native MemoryPack formatter of Config_Weather. Serialize
 		/// and Deserialize are reached through the native method pointers cached below.
 		/// </summary>
-		public sealed class Config_WeatherFormatter : MemoryPackFormatter<Config_Weather>
+		public sealed class Config_WeatherFormatter : Il2CppSystem.Object
 		{
 			/// <summary>
 			/// Wraps an existing native formatter without running its constructor.

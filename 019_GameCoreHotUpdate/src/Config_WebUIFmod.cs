@@ -390,7 +390,7 @@ public class Config_WebUIFmod : Il2CppSystem.Object
   /// <summary>
   /// Native MemoryPack formatter that reads and writes Config_WebUIFmod records.
   /// </summary>
-  public sealed class Config_WebUIFmodFormatter : MemoryPack.MemoryPackFormatter<Config_WebUIFmod>
+  public sealed class Config_WebUIFmodFormatter : Il2CppSystem.Object
   {
     private static readonly nint NativeMethodInfoPtr_Serialize_Public_Virtual_Void_byref_MemoryPackWriter_1_TBufferWriter_byref_Config_WebUIFmod_0;
     private static readonly nint NativeMethodInfoPtr_Deserialize_Public_Virtual_Void_byref_MemoryPackReader_byref_Config_WebUIFmod_0;

@@ -167,7 +167,7 @@ public class Control_Sequence : BtNode
 	/// <summary>
 	/// Proxy over the nested native MemoryPack formatter for Control_Sequence.
 	/// </summary>
-	public sealed class Control_SequenceFormatter : MemoryPackFormatter<Control_Sequence>
+	public sealed class Control_SequenceFormatter : Il2CppSystem.Object
 	{
 		private static readonly nint NativeMethodInfoPtr_Serialize_Public_Virtual_Void_byref_MemoryPackWriter_1_TBufferWriter_byref_Control_Sequence_0;
 

@@ -173,7 +173,7 @@ namespace GameCore.HotUpdate
         /// The nested formatter's Serialize and Deserialize pointers are resolved but have no
         /// wrappers here. Only construction is available from managed code.
         /// </summary>
-        public sealed class CookingFuelSlotSaveFormatter : MemoryPack.MemoryPackFormatter<CookingFuelSlotSave>
+        public sealed class CookingFuelSlotSaveFormatter : Il2CppSystem.Object
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)] public CookingFuelSlotSaveFormatter() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CookingFuelSlotSaveFormatter>.NativeClassPtr))
             {

@@ -231,7 +231,7 @@ namespace GameCore.HotUpdate {
         /// outer static constructor must have run first, which referencing the outer class pointer
         /// guarantees.
         /// </summary>
-        public sealed class CrisisPointSaveFormatter : global::MemoryPack.MemoryPackFormatter<global::GameCore.HotUpdate.CrisisPointSave>
+        public sealed class CrisisPointSaveFormatter : Il2CppSystem.Object
         {
             private static readonly System.IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Void_byref_MemoryPackWriter_1_TBufferWriter_byref_CrisisPointSave_0;
             private static readonly System.IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_Void_byref_MemoryPackReader_byref_CrisisPointSave_0;

@@ -20,7 +20,7 @@ namespace GameCore.HotUpdate
         /// MemoryPack formatter for the save record. Serialize and Deserialize are only looked up
         /// natively and are not exposed on this wrapper.
         /// </summary>
-        public sealed class DynamicEventArgsSaveFormatter : global::MemoryPack.MemoryPackFormatter<global::GameCore.HotUpdate.DynamicEventArgsSave>
+        public sealed class DynamicEventArgsSaveFormatter : Il2CppSystem.Object
         {
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 101497, XrefRangeEnd = 101500, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -170,7 +170,7 @@ namespace GameCore.HotUpdate
         /// Its Serialize and Deserialize method pointers are resolved here but are only reached
         /// through the generic store below.
         /// </summary>
-        public sealed class EndingSnapshotEntryFormatter : global::MemoryPack.MemoryPackFormatter<EndingSnapshotEntry>
+        public sealed class EndingSnapshotEntryFormatter : Il2CppSystem.Object
         {
             private static readonly nint NativeMethodInfoPtr_Serialize_Public_Virtual_Void_byref_MemoryPackWriter_1_TBufferWriter_byref_EndingSnapshotEntry_0;
             private static readonly nint NativeMethodInfoPtr_Deserialize_Public_Virtual_Void_byref_MemoryPackReader_byref_EndingSnapshotEntry_0;

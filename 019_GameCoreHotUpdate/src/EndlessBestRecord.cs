@@ -280,7 +280,7 @@ namespace GameCore.HotUpdate
 		/// Managed mirror of the nested native formatter class. Its Serialize and Deserialize
 		/// pointers are resolved here, but no managed wrapper methods call them.
 		/// </summary>
-		public sealed class EndlessBestRecordFormatter : MemoryPackFormatter<EndlessBestRecord>
+		public sealed class EndlessBestRecordFormatter : Il2CppSystem.Object
 		{
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 103702, XrefRangeEnd = 103705, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			[CallerCount(0)]

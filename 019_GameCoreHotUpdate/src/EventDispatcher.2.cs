@@ -9,42 +9,6 @@ namespace GameCore.HotUpdate;
 
 public partial class EventDispatcher : BaseSingleton<EventDispatcher>
 {
-	public unsafe Il2CppSystem.Collections.Generic.Dictionary<long, EventData> events
-	{
-		get
-		{
-			// The field offset is asked from the runtime on every access, so a change in the
-			// native layout does not shift the read. The object pointer must be non-null, or the
-			// helper throws before any memory is read.
-			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_events);
-			// This reads the raw reference that is stored in the native field.
-			nint intPtr2 = *(nint*)(void*)intPtr;
-			global::Il2CppSystem.Collections.Generic.Dictionary<long, EventData> il2CppObjectBase;
-			// An unset native field comes back as null rather than as an empty dictionary. Callers
-			// must check the result before they use it.
-			if (intPtr2 == IntPtr.Zero)
-			{
-				il2CppObjectBase = null;
-			}
-			else
-			{
-				// The pool returns a managed wrapper for this native pointer. Repeated gets may or
-				// may not hand back the same wrapper instance, so compare the native objects
-				// rather than the wrapper references.
-				global::Il2CppSystem.Collections.Generic.Dictionary<long, EventData> @object = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<long, EventData>>(intPtr2);
-				il2CppObjectBase = @object;
-			}
-			return il2CppObjectBase;
-		}
-		set
-		{
-			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			// The store goes through the GC write barrier so the native collector sees the new
-			// reference. A plain pointer write could let the referenced object be collected while
-			// it is still in use. Assigning null stores a zero pointer.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((nint)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_events)), IL2CPP.Il2CppObjectBaseToPtr(value));
-		}
-	}
 
 	/// <summary>
 	/// The keys are ints and each maps to a list of long ids. The getter and setter follow the same
@@ -105,92 +69,6 @@ public partial class EventDispatcher : BaseSingleton<EventDispatcher>
 	}
 
 	/// <summary>
-	/// This property reads the field directly. GetNotifyRemoveList goes through the native method
-	/// instead, which may do more than return this field.
-	/// </summary>
-	public unsafe Il2CppSystem.Collections.Generic.List<long> notifyRemoveList
-	{
-		get
-		{
-			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_notifyRemoveList);
-			nint intPtr2 = *(nint*)(void*)intPtr;
-			global::Il2CppSystem.Collections.Generic.List<long> il2CppObjectBase;
-			if (intPtr2 == IntPtr.Zero)
-			{
-				il2CppObjectBase = null;
-			}
-			else
-			{
-				global::Il2CppSystem.Collections.Generic.List<long> @object = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<long>>(intPtr2);
-				il2CppObjectBase = @object;
-			}
-			return il2CppObjectBase;
-		}
-		set
-		{
-			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((nint)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_notifyRemoveList)), IL2CPP.Il2CppObjectBaseToPtr(value));
-		}
-	}
-
-	/// <summary>
-	/// Each value is a native long array. Il2CppStructArray wraps the array, so element writes land
-	/// in native memory.
-	/// </summary>
-	public unsafe Il2CppSystem.Collections.Generic.Dictionary<int, Il2CppStructArray<long>> snapshots
-	{
-		get
-		{
-			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_snapshots);
-			nint intPtr2 = *(nint*)(void*)intPtr;
-			global::Il2CppSystem.Collections.Generic.Dictionary<int, Il2CppStructArray<long>> il2CppObjectBase;
-			if (intPtr2 == IntPtr.Zero)
-			{
-				il2CppObjectBase = null;
-			}
-			else
-			{
-				global::Il2CppSystem.Collections.Generic.Dictionary<int, Il2CppStructArray<long>> @object = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<int, Il2CppStructArray<long>>>(intPtr2);
-				il2CppObjectBase = @object;
-			}
-			return il2CppObjectBase;
-		}
-		set
-		{
-			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((nint)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_snapshots)), IL2CPP.Il2CppObjectBaseToPtr(value));
-		}
-	}
-
-	/// <summary>
-	/// Each long key maps to a list of long ids. An absent key and a null list are different cases.
-	/// </summary>
-	public unsafe Il2CppSystem.Collections.Generic.Dictionary<long, Il2CppSystem.Collections.Generic.List<long>> ownerIndex
-	{
-		get
-		{
-			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ownerIndex);
-			nint intPtr2 = *(nint*)(void*)intPtr;
-			global::Il2CppSystem.Collections.Generic.Dictionary<long, Il2CppSystem.Collections.Generic.List<long>> il2CppObjectBase;
-			if (intPtr2 == IntPtr.Zero)
-			{
-				il2CppObjectBase = null;
-			}
-			else
-			{
-				global::Il2CppSystem.Collections.Generic.Dictionary<long, Il2CppSystem.Collections.Generic.List<long>> @object = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<long, Il2CppSystem.Collections.Generic.List<long>>>(intPtr2);
-				il2CppObjectBase = @object;
-			}
-			return il2CppObjectBase;
-		}
-		set
-		{
-			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((nint)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ownerIndex)), IL2CPP.Il2CppObjectBaseToPtr(value));
-		}
-	}
-
-	/// <summary>
 	/// This allocates the native object first and then runs the native constructor on it. Skipping
 	/// the invoke would leave the fields unset, so every property above would return null.
 	/// </summary>
@@ -202,42 +80,6 @@ public partial class EventDispatcher : BaseSingleton<EventDispatcher>
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ret);
 		// This turns a native exception pointer into a managed throw, so a constructor failure
 		// does not pass silently.
-		Il2CppException.RaiseExceptionIfNecessary(ret);
-	}
-
-	[CallerCount(304)]
-	[CachedScanResults(RefRangeStart = 53138, RefRangeEnd = 53442, XrefRangeStart = 53137, XrefRangeEnd = 53138, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-	public unsafe Il2CppSystem.Collections.Generic.List<long> GetNotifyRemoveList()
-	{
-		// The result of this call is thrown away. It only checks that this wrapper still points at
-		// a live native object, and it throws before the invoke if it does not.
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetNotifyRemoveList_Public_List_1_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ret);
-		Il2CppException.RaiseExceptionIfNecessary(ret);
-		IntPtr intPtr2 = intPtr;
-		global::Il2CppSystem.Collections.Generic.List<long> result;
-		// A zero return means the native method gave back null. It is passed on as null and is
-		// never replaced with an empty list.
-		if (intPtr == IntPtr.Zero)
-		{
-			result = null;
-		}
-		else
-		{
-			global::Il2CppSystem.Collections.Generic.List<long> @object = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<long>>(intPtr2);
-			result = @object;
-		}
-		return result;
-	}
-
-	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 53471, XrefRangeEnd = 53509, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-	public override unsafe void OnDestroy()
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		// The virtual slot is resolved on the runtime object, so a native subclass override of
-		// OnDestroy is the one that runs.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDestroy_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ret);
 		Il2CppException.RaiseExceptionIfNecessary(ret);
 	}
 

@@ -89,35 +89,5 @@ namespace GameCore.HotUpdate
         {
             PlantSignalBus.Emit(instanceId, power, t1, param2, param3);
         }
-        
-        public static void NotifyInstance<T1, T2, T3, T4>(long instanceId, EnumNotify power, T1 t1, T2 param2, T3 param3, T4 param4)
-            where T1 : class, new()
-        {
-            PlantSignalBus.Emit(instanceId, power, t1, param2, param3, param4);
-        }
-        
-        public static void NotifyInstance<T1, T2, T3, T4, T5>(long instanceId, EnumNotify.Plant power, T1 t1, T2 param2, T3 param3, T4 param4, T5 param5)
-            where T1 : class, new()
-        {
-            PlantSignalBus.Emit(instanceId, power, t1, param2, param3, param4, param5);
-        }
-        
-        public static void NotifyInstance<T1, T2, T3, T4, T5, T6>(long instanceId, EnumNotify.Plant power, T1 t1, T2 param2, T3 param3, T4 param4, T5 param5, T6 param6)
-            where T1 : class, new()
-        {
-            PlantSignalBus.Emit(instanceId, power, t1, param2, param3, param4, param5, param6);
-        }
-        
-        public static void NotifyInstance<T1, T2, T3, T4, T5, T6, T7>(long instanceId, EnumNotify.Plant power, T1 t1, T2 param2, T3 param3, T4 param4, T5 param5, T6 param6, T7 param7)
-            where T1 : class, new()
-        {
-            PlantSignalBus.Emit(instanceId, power, t1, param2, param3, param4, param5, param6, param7);
-        }
-        
-        public static void NotifyInstance<T1, T2, T3, T4, T5, T6, T7, T8>(long instanceId, EnumNotify.Plant power, T1 t1, T2 param2, T3 param3, T4 param4, T5 param5, T6 param6, T7 param7, T8 param8)
-            where T1 : class, new()
-        {
-            PlantSignalBus.Emit(instanceId, power, t1, param2, param3, param4, param5, param6, param7, param8);
-        }
     }
 }

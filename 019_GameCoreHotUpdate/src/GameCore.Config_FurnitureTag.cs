@@ -289,7 +289,7 @@ public class Config_FurnitureTag : Il2CppSystem.Object
     /// Managed wrapper for the nested native formatter that reads and writes Config_FurnitureTag
     /// with MemoryPack.
     /// </summary>
-    public sealed class Config_FurnitureTagFormatter : MemoryPack.MemoryPackFormatter<Config_FurnitureTag>
+    public sealed class Config_FurnitureTagFormatter : Il2CppSystem.Object
     {
         private static readonly nint NativeMethodInfoPtr_Serialize_Public_Virtual_Void_byref_MemoryPackWriter_1_TBufferWriter_byref_Config_FurnitureTag_0;
         private static readonly nint NativeMethodInfoPtr_Deserialize_Public_Virtual_Void_byref_MemoryPackReader_byref_Config_FurnitureTag_0;

@@ -123,7 +123,7 @@ namespace GameCore.HotUpdate
         /// Wrapper for the nested native formatter type that serializes this node through
         /// MemoryPack.
         /// </summary>
-        public sealed class Control_SelectorFormatter : MemoryPack.MemoryPackFormatter<GameCore.HotUpdate.Control_Selector>
+        public sealed class Control_SelectorFormatter : Il2CppSystem.Object
         {
             private static readonly IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Void_byref_MemoryPackWriter_1_TBufferWriter_byref_Control_Selector_0;
             private static readonly IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_Void_byref_MemoryPackReader_byref_Control_Selector_0;

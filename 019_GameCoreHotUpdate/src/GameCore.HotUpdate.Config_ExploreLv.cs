@@ -319,7 +319,7 @@ public class Config_ExploreLv : global::Il2CppSystem.Object
     /// Formatter that packs and unpacks this record for MemoryPack; its Serialize and Deserialize
     /// are looked up on the native side.
     /// </summary>
-    public sealed class Config_ExploreLvFormatter : global::MemoryPack.MemoryPackFormatter<Config_ExploreLv>
+    public sealed class Config_ExploreLvFormatter : Il2CppSystem.Object
     {
         private static readonly nint NativeMethodInfoPtr_Serialize_Public_Virtual_Void_byref_MemoryPackWriter_1_TBufferWriter_byref_Config_ExploreLv_0;
 

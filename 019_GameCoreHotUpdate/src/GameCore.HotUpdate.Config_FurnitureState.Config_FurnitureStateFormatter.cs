@@ -15,7 +15,7 @@ public partial class Config_FurnitureState : Il2CppSystem.Object
 	/// <summary>
 	/// Managed proxy of the nested native formatter that serializes and deserializes this record.
 	/// </summary>
-	public sealed class Config_FurnitureStateFormatter : MemoryPackFormatter<Config_FurnitureState>
+	public sealed class Config_FurnitureStateFormatter : Il2CppSystem.Object
 	{
 		/// <summary>
 		/// Native generic methods need a closed instantiation per buffer-writer type; this nested

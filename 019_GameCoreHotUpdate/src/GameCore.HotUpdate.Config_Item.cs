@@ -234,7 +234,7 @@ namespace GameCore.HotUpdate
         /// MemoryPack formatter for Config_Item whose work is done by the native Serialize and
         /// Deserialize methods, found by metadata token.
         /// </summary>
-        public sealed class Config_ItemFormatter : MemoryPack.MemoryPackFormatter<Config_Item>
+        public sealed class Config_ItemFormatter : Il2CppSystem.Object
         {
             /// <summary>
             /// Native method pointers are resolved once in the static constructor and stay fixed

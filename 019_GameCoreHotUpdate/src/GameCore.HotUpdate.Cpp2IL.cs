@@ -1139,7 +1139,7 @@ public class Config_Story : Il2CppSystem.Object
 	/// Serialize method is generic over the buffer writer, so a concrete method pointer has to be
 	/// built for each writer type.
 	/// </summary>
-	public sealed class Config_StoryFormatter : MemoryPack.MemoryPackFormatter<Config_Story>
+	public sealed class Config_StoryFormatter : Il2CppSystem.Object
 	{
 		private static readonly IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Void_byref_MemoryPackWriter_1_TBufferWriter_byref_Config_Story_0;
 

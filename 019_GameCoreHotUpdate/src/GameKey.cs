@@ -4,7 +4,7 @@ namespace GameCore.HotUpdate;
 /// Members are static and get-only, so only this class's own static initialization can assign them.
 /// Callers read them but never change them. The string members are lookup keys, not display text.
 /// </summary>
-public class GameKey {
+public partial class GameKey {
     public static string Text_FF_DroneCargoEmpty { get; }
     public static string Text_FF_DisinfectNeedEmpty { get; }
     public static string Text_FF_DisinfectedToday { get; }

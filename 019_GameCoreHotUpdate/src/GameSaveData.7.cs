@@ -291,7 +291,7 @@ nint __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 /// Wraps the native MemoryPack formatter for this save type; method handles are resolved once in
 /// the static constructor.
 /// </summary>
-public sealed class GameSaveDataFormatter : MemoryPackFormatter<GameSaveData>
+public sealed class GameSaveDataFormatter : Il2CppSystem.Object
 {private static readonly nint NativeMethodInfoPtr_Serialize_Public_Virtual_Void_byref_MemoryPackWriter_1_TBufferWriter_byref_GameSaveData_0;
 private static readonly nint NativeMethodInfoPtr_Deserialize_Public_Virtual_Void_byref_MemoryPackReader_byref_GameSaveData_0;
 private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;

@@ -108,13 +108,6 @@ public partial class GameSaveData
 	[field: HideInInspector]
 	public BattleResult FinishResult { get; set; }
 
-	/// <summary>
-	/// No initializer here, so this list is null until assigned; callers must handle null when a
-	/// save never set it.
-	/// </summary>
-	[field: HideInInspector]
-	public List<SaveChildData> History { get; set; }
-
 	[field: HideInInspector]
 	public SaveChildData CurSave { get; set; }
 
@@ -122,31 +115,10 @@ public partial class GameSaveData
 	public ProficiencySave ProficiencyData { get; set; }
 
 	[field: HideInInspector]
-	public List<int> VisitedMapPointIds { get; set; }
-
-	/// <summary>
-	/// Keyed by int id with float values; a key added twice through Add throws.
-	/// </summary>
-	[field: HideInInspector]
-	public Dictionary<int, float> NpcAffinityCarryDict { get; set; }
-
-	[field: HideInInspector]
-	public List<int> RushDoneNodeIds { get; set; }
-
-	[field: HideInInspector]
-	public List<int> MetNpcConfigIds { get; set; }
-
-	[field: HideInInspector]
 	public int PlayerSelectId { get; set; }
 
 	[field: HideInInspector]
 	public int OwnedVehicleGrade { get; set; }
-
-	/// <summary>
-	/// Null by default like the other uninitialized collections here.
-	/// </summary>
-	[field: HideInInspector]
-	public Dictionary<int, int> PendingRebirthNotebooks { get; set; }
 
 	// 当前存档的属性
 	[field: HideInInspector]
@@ -165,12 +137,6 @@ public partial class GameSaveData
 
 	[field: HideInInspector]
 	public int DifficultyPresetId { get; set; }
-
-	/// <summary>
-	/// Null until assigned; readers must not assume one entry per difficulty.
-	/// </summary>
-	[field: HideInInspector]
-	public List<int> DifficultyLevels { get; set; }
 
 	// 当前存档的属性
 	[field: HideInInspector]

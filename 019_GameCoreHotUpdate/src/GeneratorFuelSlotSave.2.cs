@@ -13,7 +13,7 @@ public partial class GeneratorFuelSlotSave
 	/// Nested formatter type that MemoryPack uses to write and read this save; RegisterFormatter is
 	/// the entry point that installs it.
 	/// </summary>
-	public sealed class GeneratorFuelSlotSaveFormatter : MemoryPackFormatter<GeneratorFuelSlotSave>
+	public sealed class GeneratorFuelSlotSaveFormatter : Il2CppSystem.Object
 	{
 		private static readonly IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Void_byref_MemoryPackWriter_1_TBufferWriter_byref_GeneratorFuelSlotSave_0;
 

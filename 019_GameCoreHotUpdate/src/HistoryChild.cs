@@ -1108,7 +1108,7 @@ public class HistoryChild : Il2CppSystem.Object
 	/// format. Like HistoryChild itself, it wraps a native object rather than holding state of its
 	/// own.
 	/// </summary>
-	public sealed class HistoryChildFormatter : MemoryPackFormatter<HistoryChild>
+	public sealed class HistoryChildFormatter : Il2CppSystem.Object
 	{
 		private static readonly nint NativeMethodInfoPtr_Serialize_Public_Virtual_Void_byref_MemoryPackWriter_1_TBufferWriter_byref_HistoryChild_0;
 

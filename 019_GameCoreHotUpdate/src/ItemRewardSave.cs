@@ -20,7 +20,7 @@ public class ItemRewardSave : Il2CppSystem.Object
 	/// <summary>
 	/// MemoryPack formatter for the record, backed by the game's native formatter class.
 	/// </summary>
-	public sealed class ItemRewardSaveFormatter : MemoryPackFormatter<ItemRewardSave>
+	public sealed class ItemRewardSaveFormatter : Il2CppSystem.Object
 	{
 		private static readonly IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Void_byref_MemoryPackWriter_1_TBufferWriter_byref_ItemRewardSave_0;
 

@@ -379,7 +379,7 @@ public unsafe class MapPoint : Il2CppSystem.Object
 	/// This is a managed handle to the nested native formatter that reads and writes MapPoint
 	/// through MemoryPack.
 	/// </summary>
-	public sealed class MapPointFormatter : MemoryPack.MemoryPackFormatter<MapPoint>
+	public sealed class MapPointFormatter : Il2CppSystem.Object
 	{
 		/// <summary>
 		/// This wraps an existing native formatter without running its constructor.

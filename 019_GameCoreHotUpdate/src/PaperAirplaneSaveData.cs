@@ -19,7 +19,7 @@ public class PaperAirplaneSaveData : Il2CppSystem.Object
 	/// Native formatter the binary serializer uses for this record; its methods are reached through
 	/// cached native method pointers.
 	/// </summary>
-	public sealed class PaperAirplaneSaveDataFormatter : MemoryPackFormatter<PaperAirplaneSaveData>
+	public sealed class PaperAirplaneSaveDataFormatter : Il2CppSystem.Object
 	{
 		private static readonly IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Void_byref_MemoryPackWriter_1_TBufferWriter_byref_PaperAirplaneSaveData_0;
 

@@ -21,7 +21,7 @@ public class PhoneSMSMsgSave : Il2CppSystem.Object
 	/// MemoryPack formatter for this record. Its constructor and methods forward to the native
 	/// formatter type.
 	/// </summary>
-	public sealed class PhoneSMSMsgSaveFormatter : MemoryPackFormatter<PhoneSMSMsgSave>
+	public sealed class PhoneSMSMsgSaveFormatter : Il2CppSystem.Object
 	{
 		/// <summary>
 		/// Each distinct TBufferWriter gets its own closed copy of this class, so the generic

@@ -76,7 +76,7 @@ public class PowerSave : Il2CppSystem.Object
     /// Serializer for this record used by MemoryPack; each instance wraps a native formatter
     /// object.
     /// </summary>
-    public sealed class PowerSaveFormatter : global::MemoryPack.MemoryPackFormatter<global::GameCore.HotUpdate.PowerSave>
+    public sealed class PowerSaveFormatter : Il2CppSystem.Object
     {
         private static readonly IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Void_byref_MemoryPackWriter_1_TBufferWriter_byref_PowerSave_0;
         private static readonly IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_Void_byref_MemoryPackReader_byref_PowerSave_0;

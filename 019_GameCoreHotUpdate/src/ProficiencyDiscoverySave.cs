@@ -14,7 +14,7 @@ namespace GameCore.HotUpdate;
 
 public class ProficiencyDiscoverySave : Il2CppSystem.Object
 {
-	public sealed class ProficiencyDiscoverySaveFormatter : MemoryPackFormatter<ProficiencyDiscoverySave>
+	public sealed class ProficiencyDiscoverySaveFormatter : Il2CppSystem.Object
 	{
 		private sealed class MethodInfoStoreGeneric_Serialize_Public_Virtual_Void_byref_MemoryPackWriter_1_TBufferWriter_byref_ProficiencyDiscoverySave_0<TBufferWriter>
 		{

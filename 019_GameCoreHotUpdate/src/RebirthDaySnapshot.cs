@@ -286,7 +286,7 @@ public class RebirthDaySnapshot : Il2CppSystem.Object
 	/// Managed view of the native MemoryPack formatter for snapshots. Its serialize and deserialize
 	/// entry points are resolved here but carry no managed bodies.
 	/// </summary>
-	public sealed class RebirthDaySnapshotFormatter : MemoryPack.MemoryPackFormatter<RebirthDaySnapshot>
+	public sealed class RebirthDaySnapshotFormatter : Il2CppSystem.Object
 	{
 		private static class MethodInfoStoreGeneric_Serialize_Public_Virtual_Void_byref_MemoryPackWriter_1_TBufferWriter_byref_RebirthDaySnapshot_0<TBufferWriter>
 		{

@@ -12,7 +12,7 @@ public partial class SaveChildData : Il2CppSystem.Object
 	/// MemoryPack formatter whose Serialize, Deserialize and constructor are the native
 	/// implementations, reached through the method pointers resolved in the static constructor.
 	/// </summary>
-	public sealed class SaveChildDataFormatter : MemoryPack.MemoryPackFormatter<SaveChildData>
+	public sealed class SaveChildDataFormatter : Il2CppSystem.Object
 	{
 		/// <summary>
 		/// The attribute data records where this member is referenced in native code and is not

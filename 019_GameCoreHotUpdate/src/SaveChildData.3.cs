@@ -8,13 +8,6 @@ namespace GameCore.HotUpdate
     public partial class SaveChildData : Il2CppSystem.Object
     {
 
-        public TagSave TagSave { get; set; }
-
-        public PermissionsSave Permissions { get; set; }
-        public PowerSave Power { get; set; }
-        public PromptTriggerSave PromptTriggerSave { get; set; }
-        public PreDisasterStatistics Statistics { get; set; }
-
         /// <summary>
         /// The private setter means only code inside this partial class can change this value.
         /// </summary>

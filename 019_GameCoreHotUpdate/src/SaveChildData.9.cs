@@ -26,57 +26,6 @@ public partial class SaveChildData : Il2CppSystem.Object
     /// </summary>
     public SaveChildData(IntPtr pointer) : base(pointer) { }
 
-    public unsafe int LoanSharkGnawEventId
-    {
-        get
-        {
-            IntPtr result = InvokeMethod(NativeMethodInfoPtr_get_LoanSharkGnawEventId_Public_get_Int32_0, null);
-            // il2cpp_runtime_invoke returns value types boxed, so the int is read from the unboxed
-            // payload. A null result would be dereferenced here, so the getter relies on the
-            // native method always returning a box.
-            return *(int*)IL2CPP.il2cpp_object_unbox(result);
-        }
-    }
-
-    public unsafe Il2CppSystem.Collections.Generic.Dictionary<int, int>? PreDisasterFurniturePurchaseRecords
-    {
-        get
-        {
-            IntPtr result = InvokeMethod(NativeMethodInfoPtr_get_PreDisasterFurniturePurchaseRecords_Public_get_Dictionary_2_Int32_Int32_0, null);
-            // A zero pointer means the dictionary is unset and comes back as null rather than as
-            // an empty dictionary.
-            return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<int, int>>(result);
-        }
-        set
-        {
-            // One-slot argument array on the stack; it is only valid for the duration of this
-            // call.
-            IntPtr* arguments = stackalloc IntPtr[1];
-            // A null value is passed as a zero pointer, so the native setter receives null.
-            arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-            InvokeMethod(NativeMethodInfoPtr_set_PreDisasterFurniturePurchaseRecords_Public_set_Void_Dictionary_2_Int32_Int32_0, (void**)arguments);
-        }
-    }
-
-    public unsafe bool PhoneMuted
-    {
-        get
-        {
-            IntPtr result = InvokeMethod(NativeMethodInfoPtr_get_PhoneMuted_Public_get_Boolean_0, null);
-            // The bool is boxed the same way and is read from the unboxed payload.
-            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
-        }
-    }
-
-    public unsafe bool RainedToday
-    {
-        get
-        {
-            IntPtr result = InvokeMethod(NativeMethodInfoPtr_get_RainedToday_Public_get_Boolean_0, null);
-            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
-        }
-    }
-
     public static unsafe void RegisterFormatter()
     {
         IntPtr exception;

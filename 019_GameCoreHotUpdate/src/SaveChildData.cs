@@ -63,46 +63,6 @@ namespace GameCore.HotUpdate
         /// <summary>末日前统计数据存档</summary>
         public PreDisasterStatistics Statistics { get; set; } = new PreDisasterStatistics();
 
-        /// <summary>当天是否已经完成一次完美准备</summary>
-        public bool IsPerfectPreparation { get; set; }
-
-        /// <summary>
-        /// 存档时生成的中文关键事件日志。
-        /// </summary>
-        public List<string> DayDescriptionLog_CN { get; set; } = new List<string>();
-
-        /// <summary>
-        /// 存档时生成的英文关键事件日志。
-        /// </summary>
-        public List<string> DayDescriptionLog_EN { get; set; } = new List<string>();
-
-        /// <summary>生存点（当天实时积分）</summary>
-        public int SurvivalPoint { get; set; } = 0;
-
-        /// <summary>生存点（累计总积分）</summary>
-        public int SurvivalTotalPoints { get; set; } = 0;
-
-        /// <summary>信仰点（结算时快照，仅用于UI显示）</summary>
-        public int CachedFaithPoints { get; set; }
-
-        /// <summary>今日已缓存的生存点数</summary>
-        public int DayCachePoint { get; set; } = 0;
-
-        /// <summary>
-        /// 今日物品使用记录（物品ID -> 今日使用计数）
-        /// </summary>
-        public Dictionary<int, int> ItemDailyUsageDict { get; set; } = new Dictionary<int, int>();
-
-        /// <summary>
-        /// 完成的愿望记录列表
-        /// </summary>
-        public List<CompletedWishRecord> CompletedWishes { get; set; } = new List<CompletedWishRecord>();
-
-        /// <summary>
-        /// 工具表数据列表
-        /// </summary>
-        public List<ToolTableData> ToolTableDataList { get; set; } = new List<ToolTableData>();
-
         /// <summary>
         /// 制作台产物历史记录
         /// </summary>
@@ -226,59 +186,6 @@ namespace GameCore.HotUpdate
         public int StrangerTradeDroneTripType { get; set; }
         /// <summary>无人机本次遭遇是否已处理</summary>
         public bool StrangerTradeDroneEncounterDone { get; set; }
-
-        /// <summary>车辆后备箱物品</summary>
-        public List<ItemSave> VehicleTrunkItems { get; set; } = new List<ItemSave>();
-        /// <summary>门口箱物品</summary>
-        public List<ItemSave> DoorBoxItems { get; set; } = new List<ItemSave>();
-
-        // ===================================================================
-        // 八卦传播系统
-        // ===================================================================
-        /// <summary>本日推送日锚点</summary>
-        public int GossipTodayPushDay { get; set; }
-        /// <summary>本逻辑日早间主题 id</summary>
-        public int GossipMorningTopic { get; set; } = 0;
-        /// <summary>本逻辑日晚间主题 id</summary>
-        public int GossipEveningTopic { get; set; } = 0;
-        /// <summary>已抽过的主题 id 库</summary>
-        public List<int> GossipDrawnTopicIds { get; set; } = new List<int>();
-        /// <summary>已说过的主题 id 库</summary>
-        public List<int> GossipSpokeTopicIds { get; set; } = new List<int>();
-
-        /// <summary>群体怒气</summary>
-        public int GroupAnger { get; set; } = 0;
-        /// <summary>上次集体怒气事件的日锚点</summary>
-        public int GossipLastRaidDay { get; set; } = 0;
-
-        /// <summary>当前活跃危机链下标（-1 = 无进行中链）</summary>
-        public int NeighborCrisisActiveIndex { get; set; } = -1;
-        /// <summary>当前危机链要求的类别（-1=不绑）</summary>
-        public int NeighborCrisisRequiredCategory { get; set; } = -1;
-        /// <summary>当前危机链 deadline 游戏日</summary>
-        public int NeighborCrisisDeadlineDay { get; set; } = 0;
-        /// <summary>上次危机发生的游戏日</summary>
-        public int NeighborLastCrisisDay { get; set; } = 0;
-
-        /// <summary>邻居返回短信时间戳</summary>
-        public int NeighborLastReturnSmsStamp { get; set; } = 0;
-
-        /// <summary>NPC 库存状态 JSON</summary>
-        public string StrangerTradeNpcStockJson { get; set; }
-        /// <summary>无人机本次是否为慈善行程</summary>
-        public bool StrangerTradeDroneIsCharity { get; set; }
-
-        /// <summary>短信队列计划日</summary>
-        public int PhoneSMSQueuePlanDay { get; set; }
-        /// <summary>短信队列计划</summary>
-        public List<PhoneSMSQueuePlanEntry> PhoneSMSQueuePlan { get; set; } = new List<PhoneSMSQueuePlanEntry>();
-
-        /// <summary>
-        /// MemoryPack keeps no object references, so an ItemSave held in two of the item lists
-        /// (trunk, both door boxes, workbench drawer) loads back as two separate copies. Moving an
-        /// item must take it out of one list and put it in the other in the same step.
-        /// </summary>
-        public List<ItemSave> DoorBoxItems2 { get; set; } = new List<ItemSave>();
 
         /// <summary>建造商店库存快照</summary>
         public Dictionary<int, Dictionary<int, int>> BuildShopStockSnapshot { get; set; } = new Dictionary<int, Dictionary<int, int>>();

@@ -121,7 +121,7 @@ public class SymbolSave : Il2CppSystem.Object
   /// Binary formatter for SymbolSave that is implemented on the native side and reached through the
   /// pointers below.
   /// </summary>
-  public sealed class SymbolSaveFormatter : MemoryPackFormatter<SymbolSave>
+  public sealed class SymbolSaveFormatter : Il2CppSystem.Object
   {
     private static readonly IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Void_byref_MemoryPackWriter_1_TBufferWriter_byref_SymbolSave_0;
     private static readonly IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_Void_byref_MemoryPackReader_byref_SymbolSave_0;

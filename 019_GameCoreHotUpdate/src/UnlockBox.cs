@@ -398,7 +398,7 @@ namespace GameCore.HotUpdate
         /// Deserialize handles are resolved here but only used through the generic method store
         /// below.
         /// </summary>
-        public sealed class UnlockBoxFormatter : global::MemoryPack.MemoryPackFormatter<global::GameCore.HotUpdate.UnlockBox>
+        public sealed class UnlockBoxFormatter : Il2CppSystem.Object
         {
             private unsafe static global::System.IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Void_byref_MemoryPackWriter_1_TBufferWriter_byref_UnlockBox_0;
 

@@ -315,7 +315,7 @@ namespace GameCore.HotUpdate
         /// Managed view of the native MemoryPack formatter for this record; its serialize and
         /// deserialize run in native code, reached through the tokens below.
         /// </summary>
-        public sealed unsafe class VitalityChangeRecordFormatter : MemoryPack.MemoryPackFormatter<VitalityChangeRecord>
+        public sealed unsafe class VitalityChangeRecordFormatter : Il2CppSystem.Object
         {
             private static readonly nint NativeMethodInfoPtr_Serialize_Public_Virtual_Void_byref_MemoryPackWriter_1_TBufferWriter_byref_VitalityChangeRecord_0;
 

@@ -26,38 +26,6 @@ namespace GameCore.HotUpdate
 {
     public partial class WebGm
     {
-        /// <summary>
-        /// These switches are static and shared by the whole process. Changing one affects every
-        /// reader at once, whatever WebGm instance is current.
-        /// </summary>
-        public static bool SkipTimeline { get; set; }
-        public static bool SkipOpeningTimeline { get; set; }
-        public static bool SkipDailySettlement { get; set; }
-        public static bool LockCharacterAttr { get; set; }
-        public static bool LockFurnitureDurability { get; set; }
-        public static bool LockExploreExposure { get; set; }
-        public static bool RightClickCopyFurnitureId { get; set; }
-        public static bool RaiseExploreCamera { get; set; }
-        public static bool PauseRenderFreezeOff { get; set; }
-        public static bool ShowZombieDebugText { get; set; }
-        public static bool ShowEnvDebug { get; set; }
-        public static bool ShowAudioSourceViz { get; set; }
-        public static bool ShowShadowDebug { get; set; }
-        public static bool ReviveOnDoorBreak { get; set; }
-        public static bool ForceDanceRecommend { get; set; }
-        public static bool EventVerifyLog { get; set; }
-
-        /// <summary>
-        /// This resolves through Game.Instance on every access rather than caching a reference, so
-        /// it follows whichever WebGm the game currently holds.
-        /// </summary>
-        public static WebGm Instance => Game.Instance.WebGm;
-
-        float MaxTime { get; set; } = 10;
-
-        float CurTime { get; set; } = 0;
-
-        bool IsConnected { get; set; }
 
         public void OnStart()
         {

@@ -91,12 +91,6 @@ namespace GameCore.HotUpdate
         public void Post(System.Threading.SendOrPostCallback callback, object state) => _gmViewModel.Post(callback, state);
 
         /// <summary>
-        /// Read through on every access, so the value can differ between two reads rather than
-        /// being cached here.
-        /// </summary>
-        public long CurSendId => _gmViewModel.CurSendId;
-
-        /// <summary>
         /// 当角色信息有变动时 统计信息 并发送角色信息
         /// </summary>
         public void OnUpdateCharacters()=> _gmViewModel.OnUpdateCharacters();

@@ -33,28 +33,17 @@ namespace GameCore.HotUpdate
         public static bool _ReviveOnDoorBreak { get; set; } = false;
         public static bool _ForceDanceRecommend { get; set; } = false;
         public static bool _EventVerifyLog { get; set; } = false;
-        public static string[] debugLogForwardPrefixes { get; set; } = {
-        "[FabCoder Web]", "[GM SKIP]", "[ServerChannel]", "[Button Interact]", "[Script RankingTrigger] 场景已切换到"
-        };
 
 
         private static bool isForwardingDebugLog = false;
-        private static WebGm _Instance;
         private ConcurrentQueue<Action> queue = new ConcurrentQueue<Action>();
         private float _MaxTime { get; set; } = 1f;
         private float _CurTime { get; set; } = 0;
         /// <summary>是否与服务器链接</summary>
         private bool _IsConnected { get; set; } = false;
         private WebSocketChannel _channel;
-        private Dictionary<string, string> _lastSentJsonByKey;
-        private List<string> _senseUiBuffer;
-        private List<string> _uiStackBuffer;
         private long _CurSendId { get; set; } = 0;
         private static bool _isFirstCharactersUpdate = false;
-        /// <summary>notice 显示用</summary>
-        private List<string> logList = new List<string>();
-        /// <summary>notice 显示黑色/白色</summary>
-        private List<GmLogType> logTypeList = new List<GmLogType>();
 
         /// <summary>
         /// Removes the shadow debug texture from Light2D components on every TimingActor under the

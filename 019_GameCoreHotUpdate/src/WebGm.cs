@@ -85,14 +85,7 @@ public partial class WebGm : Il2CppSystem.Object
 		"[BedRoomEntry]"
 	};
 
-	private static bool isForwardingDebugLog;
-
 	private static WebGm _Instance;
-
-	/// <summary>
-	/// This queue is static, so all WebGm instances share it.
-	/// </summary>
-	private static Queue<SWMsg> queue = new Queue<SWMsg>();
 	public static WebGm Instance
 	{
 		[HideFromIl2Cpp]
@@ -111,9 +104,6 @@ public partial class WebGm : Il2CppSystem.Object
 	[HideFromIl2Cpp]
 	private bool IsConnected { get; set; } = false;
 
-
-	private WebSocket _channel;
-
 	private readonly Dictionary<string, string> _lastSentJsonByKey = new Dictionary<string, string>();
 
 	/// <summary>
@@ -128,9 +118,6 @@ public partial class WebGm : Il2CppSystem.Object
 	/// </summary>
 	[HideFromIl2Cpp]
 	private long CurSendId { get; set; } = 200001L;
-
-
-	private bool _isFirstCharactersUpdate = true;
 
 	private static Dictionary<string, List<string>> logList = new Dictionary<string, List<string>>();
 
