@@ -39,6 +39,9 @@ namespace Il2CppInterop.Runtime
         /// </summary>
         public static IntPtr Il2CppObjectBaseToPtr(object obj) => Il2CppObjectBaseToPtr(obj as Il2CppObjectBase);
 
+        public static IntPtr Il2CppObjectBaseToPtrNotNull(object obj)
+            => obj is null ? throw new NullReferenceException() : Il2CppObjectBaseToPtr(obj as Il2CppObjectBase);
+
         public static IntPtr Il2CppObjectBaseToPtrNotNull(Il2CppObjectBase obj)
             => obj?.Pointer ?? throw new NullReferenceException();
 
