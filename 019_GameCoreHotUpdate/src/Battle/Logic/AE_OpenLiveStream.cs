@@ -29,8 +29,8 @@ public class AE_OpenLiveStream : BtNode
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AE_OpenLiveStream>.NativeClassPtr);
         // Methods are found by metadata token, so these numbers must match the loaded
         // HotUpdate.dll exactly or the lookup finds the wrong method or none.
-        NativeMethodInfoPtr_Run_Public_Virtual_Final_New_Boolean_EffectBtArgs_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AE_OpenLiveStream>.NativeClassPtr, 100709481u);
-        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AE_OpenLiveStream>.NativeClassPtr, 100709482u);
+        NativeMethodInfoPtr_Run_Public_Virtual_Final_New_Boolean_EffectBtArgs_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AE_OpenLiveStream>.NativeClassPtr, 100709481);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AE_OpenLiveStream>.NativeClassPtr, 100709482);
     }
 
     [CallerCount(0)]

@@ -33,8 +33,8 @@ public class AE_OpenMap : BtNode
         NativeFieldInfoPtr_WorldState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AE_OpenMap>.NativeClassPtr, "WorldState");
         // Tokens must match the loaded HotUpdate.dll; they follow on directly from the live-stream
         // step's pair.
-        NativeMethodInfoPtr_Run_Public_Virtual_Final_New_Boolean_EffectBtArgs_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AE_OpenMap>.NativeClassPtr, 100709483u);
-        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AE_OpenMap>.NativeClassPtr, 100709484u);
+        NativeMethodInfoPtr_Run_Public_Virtual_Final_New_Boolean_EffectBtArgs_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AE_OpenMap>.NativeClassPtr, 100709483);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AE_OpenMap>.NativeClassPtr, 100709484);
     }
 
     [CallerCount(0)]

@@ -24,8 +24,8 @@ public class AE_OpenMusicPanel : BtNode
         Il2CppClassPointerStore<AE_OpenMusicPanel>.NativeClassPtr = IL2CPP.GetIl2CppClass("HotUpdate.dll", "GameCore.HotUpdate.Battle.Logic", "AE_OpenMusicPanel");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AE_OpenMusicPanel>.NativeClassPtr);
         // Tokens must match the loaded HotUpdate.dll exactly.
-        NativeMethodInfoPtr_Run_Public_Virtual_Final_New_Boolean_EffectBtArgs_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AE_OpenMusicPanel>.NativeClassPtr, 100709485u);
-        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AE_OpenMusicPanel>.NativeClassPtr, 100709486u);
+        NativeMethodInfoPtr_Run_Public_Virtual_Final_New_Boolean_EffectBtArgs_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AE_OpenMusicPanel>.NativeClassPtr, 100709485);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AE_OpenMusicPanel>.NativeClassPtr, 100709486);
     }
 
     [CallerCount(0)]

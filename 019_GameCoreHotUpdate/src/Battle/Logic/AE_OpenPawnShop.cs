@@ -43,14 +43,14 @@ public class AE_OpenPawnShop : BtNode
         NativeFieldInfoPtr_RecycleFuncIds = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AE_OpenPawnShop>.NativeClassPtr, "RecycleFuncIds");
         NativeFieldInfoPtr_PlaceholderFuncIds = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AE_OpenPawnShop>.NativeClassPtr, "PlaceholderFuncIds");
         // Eight consecutive tokens; each must match its method in the loaded HotUpdate.dll.
-        NativeMethodInfoPtr_Run_Public_Virtual_Final_New_Boolean_EffectBtArgs_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AE_OpenPawnShop>.NativeClassPtr, 100709487u);
-        NativeMethodInfoPtr_CollectPawnableFurnitures_Public_Static_List_1_PawnFurnitureData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AE_OpenPawnShop>.NativeClassPtr, 100709488u);
-        NativeMethodInfoPtr_IsEssentialFurniture_Public_Static_Boolean_Config_Furniture_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AE_OpenPawnShop>.NativeClassPtr, 100709489u);
-        NativeMethodInfoPtr_HasSurvivalUseFunc_Private_Static_Boolean_Config_Furniture_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AE_OpenPawnShop>.NativeClassPtr, 100709490u);
-        NativeMethodInfoPtr_GetFirstSurvivalUseFuncId_Private_Static_Int32_Config_Furniture_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AE_OpenPawnShop>.NativeClassPtr, 100709491u);
-        NativeMethodInfoPtr_IsInIdList_Private_Static_Boolean_Il2CppStructArray_1_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AE_OpenPawnShop>.NativeClassPtr, 100709492u);
-        NativeMethodInfoPtr_FillUseTag_Private_Static_Void_Config_Furniture_PawnFurnitureData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AE_OpenPawnShop>.NativeClassPtr, 100709493u);
-        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AE_OpenPawnShop>.NativeClassPtr, 100709494u);
+        NativeMethodInfoPtr_Run_Public_Virtual_Final_New_Boolean_EffectBtArgs_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AE_OpenPawnShop>.NativeClassPtr, 100709487);
+        NativeMethodInfoPtr_CollectPawnableFurnitures_Public_Static_List_1_PawnFurnitureData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AE_OpenPawnShop>.NativeClassPtr, 100709488);
+        NativeMethodInfoPtr_IsEssentialFurniture_Public_Static_Boolean_Config_Furniture_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AE_OpenPawnShop>.NativeClassPtr, 100709489);
+        NativeMethodInfoPtr_HasSurvivalUseFunc_Private_Static_Boolean_Config_Furniture_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AE_OpenPawnShop>.NativeClassPtr, 100709490);
+        NativeMethodInfoPtr_GetFirstSurvivalUseFuncId_Private_Static_Int32_Config_Furniture_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AE_OpenPawnShop>.NativeClassPtr, 100709491);
+        NativeMethodInfoPtr_IsInIdList_Private_Static_Boolean_Il2CppStructArray_1_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AE_OpenPawnShop>.NativeClassPtr, 100709492);
+        NativeMethodInfoPtr_FillUseTag_Private_Static_Void_Config_Furniture_PawnFurnitureData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AE_OpenPawnShop>.NativeClassPtr, 100709493);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AE_OpenPawnShop>.NativeClassPtr, 100709494);
     }
 
     /// <summary>

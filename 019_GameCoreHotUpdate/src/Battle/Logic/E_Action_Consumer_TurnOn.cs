@@ -9,7 +9,7 @@ namespace GameCore.HotUpdate.Battle.Logic;
 /// </summary>
 public class E_Action_Consumer_TurnOn: BaseBtEffectHandMadeConfig
 {
-    protected override void Build()
+    public override void Build()
     {
         {
             // Each lambda ignores its argument.

@@ -9,7 +9,7 @@ namespace GameCore.HotUpdate.Battle.Logic
         /// <summary>
         /// Adds no nodes of its own, so this effect keeps only what the base setup builds.
         /// </summary>
-        protected override void Build()
+        public override void Build()
         {
             base.Build();
         }

@@ -7,7 +7,7 @@ namespace GameCore.HotUpdate.Battle.Logic
     [MemoryPackable]
     public partial class E_Action_Default_CleanupPlant : BaseBtEffectHandMadeConfig
     {
-        protected override void Build()
+        public override void Build()
         {
             // Base setup runs first so the tree assigned below replaces anything the base put in
             // Root or Trigger.

@@ -19,7 +19,7 @@ namespace GameCore.HotUpdate.Battle.Logic {
 		/// differ only in what they place there. The delegate is stored here, not run, so nothing
 		/// in it executes until the effect receives an info object.
 		/// </summary>
-		protected override void Build() {
+		public override void Build() {
 			// The info passed in carries effectTarget, btEvent and context; every step below reads
 			// the event from the node it is handed rather than capturing info, so each log shows
 			// the event as that step sees it.

@@ -19,6 +19,6 @@ namespace GameCore.HotUpdate.Battle.Logic {
 		/// effects, so it can still be serialized and referenced as a configured effect even though
 		/// it adds no behaviour of its own.
 		/// </summary>
-		protected override void Build() { }
+		public override void Build() { }
 	}
 }

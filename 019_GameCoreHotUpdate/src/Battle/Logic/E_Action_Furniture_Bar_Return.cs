@@ -7,7 +7,7 @@ namespace GameCore.HotUpdate.Battle.Logic
     /// </summary>
     public class E_Action_Furniture_Bar_Return : BaseBtEffectHandMadeConfig
     {
-        protected override void Build()
+        public override void Build()
         {
             // Base setup runs first, before the handler steps are added.
             base.Build();

@@ -6,7 +6,7 @@ namespace GameCore.HotUpdate.Battle.Logic
     [Action("备战期/音乐/播放音乐", "播放音乐-Action", 51U, "#FFFFFF", "#0F2240", "#4D83BA", EBtxActionCat.HandMadeConfig, "播放指定音乐,音乐事件配置请双击表里的MusicName列查看", "", "", "", "", "", "")]
     public class E_Action_Music_Play : BaseBtEffectHandMadeConfig
     {
-        protected override void Build()
+        public override void Build()
         {
             node.type = "Action_Music_Play";
             {

@@ -8,7 +8,7 @@ namespace GameCore.HotUpdate.Battle.Logic
     /// </summary>
     public class E_Action_Play_Games : BaseBtEffectHandMadeConfig
     {
-        protected override void Build(){
+        public override void Build(){
             // The chain runs in the order written: the agent is set Canthandle before
             // UpdateTrigger(1, 4) and released right after, so the trigger refresh happens while
             // the agent cannot act.

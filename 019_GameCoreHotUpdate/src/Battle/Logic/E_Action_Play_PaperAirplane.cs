@@ -3,7 +3,7 @@ namespace GameCore.HotUpdate.Battle.Logic;
 
 public class E_Action_Play_PaperAirplane : BaseBtEffectHandMadeConfig
 {
-    protected override void Build()
+    public override void Build()
     {
         // The effect prefab is loaded while the buffer is built.
         c_pb.AddBuffer(

@@ -15,7 +15,7 @@ namespace GameCore.HotUpdate.Battle.Logic
         /// Registers four tag reactions; each handler acts on the node that receives the tag, so
         /// the same node gets both the shutdown and the timer triggers.
         /// </summary>
-        protected override void Build()
+        public override void Build()
         {
             // 添加断电自杀Tag
             AddTag(

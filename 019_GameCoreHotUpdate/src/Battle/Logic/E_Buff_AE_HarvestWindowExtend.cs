@@ -7,7 +7,7 @@ namespace GameCore.HotUpdate.Battle.Logic
     /// </summary>
     public class E_Buff_AE_HarvestWindowExtend : BaseBtEffectHandMadeConfig
     {
-        protected override void Build()
+        public override void Build()
         {
             base.Build();
         }

@@ -6,7 +6,7 @@ namespace GameCore.HotUpdate.Battle.Logic
     /// </summary>
     public class E_Buff_AE_HomePackageMax : BaseBtEffectHandMadeConfig
     {
-        protected override void Build()
+        public override void Build()
         {
             base.Build();
         }

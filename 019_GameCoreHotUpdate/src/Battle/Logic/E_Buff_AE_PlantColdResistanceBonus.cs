@@ -11,7 +11,7 @@ namespace GameCore.HotUpdate.Battle.Logic
 		/// <summary>
 		/// Build adds no setup here, so this effect keeps only the base configuration.
 		/// </summary>
-		protected override void Build()
+		public override void Build()
 		{
 		}
 

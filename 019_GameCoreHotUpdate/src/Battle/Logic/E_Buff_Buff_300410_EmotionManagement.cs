@@ -10,7 +10,7 @@ namespace GameCore.HotUpdate.Battle.Logic
         /// 如果有预先需要加载的数据，可以在这里加载数据。
         /// 然后这个时候创建系统对象，可以加载配置
         /// </summary>
-        protected override void Build( )
+        public override void Build( )
         {
             // 这里能力系统已经创建了，
             AE_Add(new AE_AddStrengtheningAttr_Float()

@@ -10,7 +10,7 @@ namespace GameCore.HotUpdate.Battle.Logic
         /// Each step registers an outward aura effect, so the add and remove calls below all act on
         /// the aura's targets rather than on the holder.
         /// </summary>
-        protected override void Build()
+        public override void Build()
         {
             AddOutAuraBuff(n => n.AddImmuneBuffType(D_BuffTitleType.Debuff_305902));
             

@@ -3,7 +3,7 @@ namespace GameCore.HotUpdate.Battle.Logic
 {
     public class E_Buff_Excited : BaseBtEffectHandMadeConfig
     {
-        protected override void Build()
+        public override void Build()
         {
             // Attributes added when the buff is applied must be removed by the DelBuff handler
             // below, or the boost outlives the effect.

@@ -3,7 +3,7 @@ namespace GameCore.HotUpdate.Battle.Logic
 {
     public class E_Buff_ExpiredFood:BaseBtEffectHandMadeConfig
     {
-        protected override void Build()
+        public override void Build()
         {
             // Only AddBuff is handled, so the added symptom buff is not removed when this effect
             // ends.

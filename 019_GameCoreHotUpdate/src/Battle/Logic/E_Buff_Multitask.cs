@@ -14,7 +14,7 @@ public class E_Buff_Multitask : BaseBtEffectHandMadeConfig
     /// receives the event context x, and its World, Trigger or Card supplies the current time or
     /// entity IDs.
     /// </summary>
-    protected override void Build()
+    public override void Build()
     {
         // The loop registers every action below five times, so each handler runs five times per
         // event.

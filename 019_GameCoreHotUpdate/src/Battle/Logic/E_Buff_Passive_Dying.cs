@@ -49,7 +49,7 @@ public partial class E_Buff_Passive_Dying : BaseBtEffectHandMadeConfig
         global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<E_Buff_Passive_Dying>.NativeClassPtr);
         // Both method pointers are looked up once by metadata token. If the native class or a
         // token no longer matches, every later call through them fails.
-        NativeMethodInfoPtr_Build_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<E_Buff_Passive_Dying>.NativeClassPtr, 100711706u);
-        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<E_Buff_Passive_Dying>.NativeClassPtr, 100711707u);
+        NativeMethodInfoPtr_Build_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<E_Buff_Passive_Dying>.NativeClassPtr, 100711706);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<E_Buff_Passive_Dying>.NativeClassPtr, 100711707);
     }
 }

@@ -8,7 +8,7 @@ namespace GameCore.HotUpdate.Battle.Logic
     /// </summary>
     public class E_Buff_Passive_Subhealth : BaseBtEffectHandMadeConfig
     {
-        protected override void Build()
+        public override void Build()
         {
             Ability_Simple ab_StepDamage_2 = Ability_Simple.NewInstance();
             // Conditions are evaluated in bound order; the timer is cleared before and after the

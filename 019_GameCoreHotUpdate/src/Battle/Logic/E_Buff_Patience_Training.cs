@@ -12,7 +12,7 @@ namespace GameCore.HotUpdate.Battle.Logic
     /// </summary>
     public class E_Buff_Patience_Training : BaseBtEffectHandMadeConfig
     {
-        protected override void Build()
+        public override void Build()
         {
             // 耐心训练：每个耐心之弓最多耐心训练5层
             AE_BuffAdd5Attr buff;

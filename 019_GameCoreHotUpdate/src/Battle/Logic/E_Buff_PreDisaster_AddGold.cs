@@ -5,6 +5,6 @@ namespace GameCore.HotUpdate.Battle.Logic;
 /// </summary>
 public class E_Buff_PreDisaster_AddGold : BaseBtEffectHandMadeConfig
 {
-    protected override void Build()
+    public override void Build()
         => new AE_AddGold().Init(n => n.Amount = num, this);
 }

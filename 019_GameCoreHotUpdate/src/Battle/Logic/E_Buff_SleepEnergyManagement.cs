@@ -3,7 +3,7 @@ namespace GameCore.HotUpdate.Battle.Logic
 {
     public class E_Buff_SleepEnergyManagement : BaseBtEffectHandMadeConfig
     {
-        protected override void Build()
+        public override void Build()
         {
             base.Build();
 

@@ -17,7 +17,7 @@ namespace GameCore.HotUpdate.Battle.Logic
         /// Registers the timeline under this handler's id and keeps it alive for timeout_s. On
         /// start it adds 10 to the "尿意值" buff at level 5. Two update branches then follow.
         /// </summary>
-        protected override void Build()
+        public override void Build()
         {
             // First branch: once the target's urge buff reaches 5 or more, it adds 100 to "强制上厕所"
             // and clears the target's current action. The starting delta of 10 already meets this
