@@ -32,12 +32,4 @@ namespace GameCore.HotUpdate.ReduxUI
     public class Ac_PlantPanel_StartPlant : BaseReduxAction
     {
     }
-
-    /// <summary>
-    /// Carries no data; each reducer that accepts it, including the plant panel one, decides what
-    /// clearing means for its own state.
-    /// </summary>
-    public class Ac_ClearUI : BaseReduxAction
-    {
-    }
 }

@@ -4,6 +4,9 @@
 // action and the current state(s), and return the new state). Dispatch finds the reducers whose action parameter
 // accepts the action, runs each with the store's current states, and keeps what it returns as the
 // current state of that type. The old state object is left as it was (reducers copy it first).
+// The actions send themselves with the static ReduxStore.Dispatch(action) (Ac_ToolTable_*,
+// Ac_GeneratorFloatPopup_*, BaseReduxAction.Dispatch/SendAction), which goes to the game's store,
+// ReduxStore.Current; a store in hand is sent to with store.Dispatch(action).
 using System;
 using System.Collections.Generic;
 using System.Reflection;
@@ -21,6 +24,21 @@ namespace GameCore.HotUpdate.ReduxUI
 
         private readonly Dictionary<Type, BaseReduxState> _states = new Dictionary<Type, BaseReduxState>();
         private readonly List<ReducerEntry> _reducers = new List<ReducerEntry>();
+
+        private static ReduxStore _current;
+
+        /// <summary>The game's store, which the actions' static sends go to (made on first use).</summary>
+        public static ReduxStore Current
+        {
+            get => _current ??= new ReduxStore();
+            set => _current = value;
+        }
+
+        /// <summary>Sends the action to the game's store (ReduxStore.Current); returns how many reducers ran.</summary>
+        public static int Dispatch(BaseReduxAction action)
+        {
+            return Current.Run(action);
+        }
 
         /// <summary>Called after each reducer ran: the action, the old state and the new state.</summary>
         public event Action<BaseReduxAction, BaseReduxState, BaseReduxState> StateChanged;
@@ -96,7 +114,12 @@ namespace GameCore.HotUpdate.ReduxUI
         /// return. A state that the store does not hold yet is created empty first. Returns how many
         /// reducers ran.
         /// </summary>
-        public int Dispatch(BaseReduxAction action)
+        public int Dispatch<TAction>(TAction action) where TAction : BaseReduxAction
+        {
+            return Run(action);
+        }
+
+        private int Run(BaseReduxAction action)
         {
             if (action == null)
                 throw new ArgumentNullException(nameof(action));
