@@ -31,6 +31,8 @@ namespace Il2CppInterop.Runtime
         public static IntPtr GetIl2CppMethod(IntPtr clazz, bool isGeneric, string methodName, string returnTypeName, params string[] argTypes)
             => Il2CppHost.Method(clazz, -((long)(methodName + "(" + string.Join(",", argTypes ?? Array.Empty<string>()) + ")").GetHashCode() & 0xFFFFFFFFL) - 1, methodName);
 
+        public static readonly IntPtr IL2CPP_NULL = IntPtr.Zero;
+
         public static IntPtr Il2CppObjectBaseToPtr(Il2CppObjectBase obj) => obj?.Pointer ?? IntPtr.Zero;
 
         /// <summary>
