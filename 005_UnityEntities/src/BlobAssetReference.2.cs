@@ -39,7 +39,7 @@ namespace Unity.Entities
 
     /// <summary>   A block allocator. </summary>
     /// <value>   Does not support C# property BlockAllocator. </value>
-    public unsafe struct BlockAllocator
+    public unsafe partial struct BlockAllocator
     {
         /// <summary>   Allocator for buffer. </summary>
         /// <value>   Does not support C# property BufferAllocator. </value>
@@ -87,7 +87,7 @@ namespace Unity.Entities
     /// <typeparam name="T">    Generic type parameter. </typeparam>
     [MayOnlyLiveInBlobStorage]
     [StructLayout(LayoutKind.Sequential)]
-    unsafe public struct BlobArray<T> where T : unmanaged
+    unsafe public partial struct BlobArray<T> where T : unmanaged
     {
         /// <summary>    Offset, in bytes, from the base of this struct to the first byte of the array.
         ///             This supports up to 1 GiB of data. We enforce that at allocation / initialization time.</summary>

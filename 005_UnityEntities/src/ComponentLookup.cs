@@ -7,7 +7,7 @@ namespace Unity.Entities
     /// Provides access to the components of type T by entity.
     /// </summary>
     /// <typeparam name="T">The data for a single unit of a component type.</typeparam>
-    public unsafe struct ComponentLookup<T> where T : new()
+    public unsafe partial struct ComponentLookup<T> where T : new()
     {
         /// <summary>
         /// Raw pointer to the entity data access that the lookup reads components through.

@@ -9,7 +9,7 @@ namespace Unity.Entities
     /// passed to and from native code as a raw value.
     /// </summary>
     [StructLayout(LayoutKind.Explicit)]
-    public struct LookupCache
+    public partial struct LookupCache
     {
         private static readonly IntPtr NativeFieldInfoPtr_Archetype;
         private static readonly IntPtr NativeFieldInfoPtr_ComponentOffset;

@@ -12,7 +12,7 @@ namespace Unity.Entities
 /// Managed proxy for the native SystemBase class; every member forwards to the native method
 /// resolved in the static constructor, so the wrapper holds no system state of its own.
 /// </summary>
-public class SystemBase : ComponentSystemBase
+public partial class SystemBase : ComponentSystemBase
 {
     public unsafe JobHandle Dependency
     {

@@ -68,7 +68,7 @@ namespace Unity.Entities
             Assert.IsFalse(typeInfo.TypeIndex.IsZero, "TypeIndex.Zero passed to GetEntityOffsets.");
             // EntityOffsets is an element index into the shared list, not a byte offset. A value
             // of 5 points at the sixth EntityOffsetInfo.
-            return s_EntityOffsetList + typeInfo.EntityOffsets;
+            return s_EntityOffsetList + typeInfo.EntityOffsetStartIndex;
         }
 
         public static EntityOffsetInfo* GetEntityOffsets(TypeIndex typeIndex, out int count)
@@ -79,20 +79,20 @@ namespace Unity.Entities
             // The returned pointer is valid for exactly count entries. Reading past that reaches
             // the next type's offsets in the same shared list.
             count = typeInfo.EntityOffsetCount;
-            return s_EntityOffsetList + typeInfo.EntityOffsets;
+            return s_EntityOffsetList + typeInfo.EntityOffsetStartIndex;
         }
 
         internal static EntityOffsetInfo* GetBlobAssetRefOffsets(in TypeInfo typeInfo)
         {
             // As with entity offsets, this check applies only when assertions are compiled in.
             Assert.IsFalse(typeInfo.TypeIndex.IsZero, "TypeIndex.Zero passed to GetBlobAssetRefOffsets");
-            return s_BlobAssetRefOffsetList + typeInfo.BlobAssetRefOffsets;
+            return s_BlobAssetRefOffsetList + typeInfo.BlobAssetRefOffsetStartIndex;
         }
 
         internal static EntityOffsetInfo* GetUnityObjectRefOffsets(in TypeInfo typeInfo)
         {
             Assert.IsFalse(typeInfo.TypeIndex.IsZero, "TypeIndex.Zero passed to GetWeakAssetRefOffsets");
-            return s_WeakAssetRefOffsetList + typeInfo.WeakAssetRefOffsets;
+            return s_WeakAssetRefOffsetList + typeInfo.WeakAssetRefOffsetStartIndex;
         }
 
         /// <summary>
@@ -102,7 +102,7 @@ namespace Unity.Entities
         /// </summary>
         public static TypeIndex* GetWriteGroups(in TypeInfo typeInfo)
         {
-            return s_WriteGroupList + typeInfo.WriteGroups;
+            return s_WriteGroupList + typeInfo.WriteGroupStartIndex;
         }
 
         internal static UnsafeText* GetTypeName(TypeIndex typeIndex) { return default; }

@@ -9,7 +9,7 @@ namespace Unity.Entities
     {
 
         // Unity.Entities.StructuralChange+AddComponentsEntitiesBatch_00000FB0$BurstDirectCall
-        public abstract partial class ObjectNInternalAbstractSealedInPoGeVoObenGeInVo1 : Il2CppSystem.Object
+        public abstract partial class AddComponentsEntitiesBatchBurstDirectCall : Il2CppSystem.Object
         {
 
             /// <summary>
@@ -25,7 +25,7 @@ namespace Unity.Entities
                     // Copies the static field's value straight into the local through its address;
                     // the field handle must already be resolved by the static constructor, or the
                     // read goes through a zero handle.
-                    global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(StructuralChange.ObjectNInternalAbstractSealedInPoGeVoObenGeInVo1.NativeFieldInfoPtr_Pointer, (void*)(&result));
+                    global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(StructuralChange.AddComponentsEntitiesBatchBurstDirectCall.NativeFieldInfoPtr_Pointer, (void*)(&result));
                     return result;
                 }
             }
@@ -41,7 +41,7 @@ namespace Unity.Entities
                 IntPtr intPtr;
                 // Takes no arguments and no instance, so both the argument array and the instance
                 // are null or zero.
-                IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(StructuralChange.ObjectNInternalAbstractSealedInPoGeVoObenGeInVo1.NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0, IntPtr.Zero, null, out intPtr);
+                IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(StructuralChange.AddComponentsEntitiesBatchBurstDirectCall.NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0, IntPtr.Zero, null, out intPtr);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // The native call returns the pointer boxed; unboxing and dereferencing yields the
                 // raw function address. If the call threw, the line above has already raised it,
@@ -69,13 +69,13 @@ namespace Unity.Entities
                 ptr[2] = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(typeSet));
                 IntPtr intPtr;
                 // A zero instance pointer is passed because the native method is static.
-                IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(StructuralChange.ObjectNInternalAbstractSealedInPoGeVoObenGeInVo1.NativeMethodInfoPtr_Invoke_Public_Static_Void_ptr_EntityComponentStore_ptr_UnsafeList_1_EntityBatchInChunk_byref_ComponentTypeSet_0, IntPtr.Zero, (void**)ptr, out intPtr);
+                IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(StructuralChange.AddComponentsEntitiesBatchBurstDirectCall.NativeMethodInfoPtr_Invoke_Public_Static_Void_ptr_EntityComponentStore_ptr_UnsafeList_1_EntityBatchInChunk_byref_ComponentTypeSet_0, IntPtr.Zero, (void**)ptr, out intPtr);
                 // A native exception comes back through the out parameter rather than unwinding;
                 // this rethrows it on the managed side, so a failed call never returns silently.
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
-            public ObjectNInternalAbstractSealedInPoGeVoObenGeInVo1(IntPtr pointer) : base(pointer)
+            public AddComponentsEntitiesBatchBurstDirectCall(IntPtr pointer) : base(pointer)
             {
             }
 

@@ -25,7 +25,7 @@ using System.Runtime.CompilerServices;
 
 namespace Unity.Entities
 {
-    unsafe struct WorldUnmanagedImpl
+    unsafe partial struct WorldUnmanagedImpl
     {
         /// <summary>
         /// The version of this world. This version can change each time a system is updated.
