@@ -13,7 +13,6 @@ using Unity.Burst;
 using Unity.Jobs;
 using Unity.Collections;
 using Unity.Core;
-using static Unity.Entities.SystemAPI;
 using ProjectDawn.LocalAvoidance;
 using Condition = System.Diagnostics.ConditionalAttribute;
 using static Unity.Burst.FloatPrecision;
