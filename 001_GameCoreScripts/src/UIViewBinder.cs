@@ -615,4 +615,72 @@ public class UIViewBinder : MonoBehaviour
     /// use it.
     /// </summary>
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    /// <summary>
+    /// One serialized field of the binder: a named object that the view handed to it, in the order
+    /// it was handed (index i of AllSerializeFields is the i-th field).
+    /// </summary>
+    public sealed class SerializeFieldEntry
+    {
+        public string Field_Name { get; set; }
+        public Object Field_Component { get; set; }
+    }
+
+    /// <summary>
+    /// The objects each binder was given, kept by the binder's native object, so every wrapper of
+    /// the same binder sees the same fields.
+    /// </summary>
+    private static readonly System.Collections.Concurrent.ConcurrentDictionary<IntPtr, List<SerializeFieldEntry>> serializeFields = new();
+
+    /// <summary>The binder's serialized fields, in the order they were added.</summary>
+    public List<SerializeFieldEntry> AllSerializeFields => serializeFields.GetOrAdd(Pointer, _ => new List<SerializeFieldEntry>());
+
+    /// <summary>Keeps an object under a name; a second object under the same name replaces the first.</summary>
+    public void Add(string name, Object value)
+    {
+        var fields = AllSerializeFields;
+        var index = fields.FindIndex(f => f.Field_Name == name);
+        if (index >= 0)
+            fields[index].Field_Component = value;
+        else
+            fields.Add(new SerializeFieldEntry { Field_Name = name, Field_Component = value });
+    }
+
+    /// <summary>
+    /// The object kept under the name, or else the child found by that path under the binder's
+    /// transform; null when there is neither.
+    /// </summary>
+    private Object Lookup(string name)
+    {
+        foreach (var field in AllSerializeFields)
+            if (field.Field_Name == name)
+                return field.Field_Component;
+        return transform.Find(name)?.gameObject;
+    }
+
+    /// <summary>The object found by name as a T: itself, its game object, or a component on it.</summary>
+    private static T As<T>(Object found) where T : Object
+    {
+        if (found == null)
+            return null;
+        if (found is T same)
+            return same;
+        var gameObject = found as GameObject ?? (found as Component)?.gameObject;
+        if (gameObject == null)
+            return null;
+        if (typeof(T) == typeof(GameObject))
+            return gameObject as T;
+        return gameObject.GetComponent<T>();
+    }
+
+    public T GetComponent<T>(string name) where T : Object => As<T>(Lookup(name));
+
+    public T GetObject<T>(string name) where T : Object => As<T>(Lookup(name));
+
+    public GameObject GetObject(string name) => As<GameObject>(Lookup(name));
+
+    public T GetAs<T>(string name) where T : Object => As<T>(Lookup(name));
+
+    public GameObject GetGameObject(string name) => As<GameObject>(Lookup(name));
+
+    public T Find<T>(string path) where T : Object => As<T>(Lookup(path));
 }

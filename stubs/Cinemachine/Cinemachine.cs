@@ -127,6 +127,24 @@ namespace Cinemachine
         public CinemachineBrain(IntPtr pointer) : base(pointer) { }
 
         public CinemachineBrain() : base() { }
+
+        /// <summary>Who is told when the live camera changes: the brain and the camera now live.</summary>
+        public event Action<CinemachineBrain, ICinemachineCamera> CameraSwitched;
+
+        public void AddCameraSwitchedListener(Action<CinemachineBrain, ICinemachineCamera> listener) => CameraSwitched += listener;
+    }
+
+    /// <summary>A virtual camera as the callers hold it: found on a game object and handed on.</summary>
+    public class CinemachineCamera : CinemachineVirtualCameraBase
+    {
+        static CinemachineCamera()
+        {
+            Il2CppClassPointerStore<CinemachineCamera>.NativeClassPtr = IL2CPP.GetIl2CppClass("Cinemachine.dll", "Cinemachine", "CinemachineCamera");
+        }
+
+        public CinemachineCamera(IntPtr pointer) : base(pointer) { }
+
+        public CinemachineCamera() : base() { }
     }
 
     /// <summary>A noise profile: per-octave position and orientation noise around a pivot.</summary>

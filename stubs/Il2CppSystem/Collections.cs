@@ -224,6 +224,18 @@ namespace Il2CppSystem.Collections.Generic
         {
             public Enumerator(IntPtr pointer) : base(pointer) { }
         }
+
+        /// <summary>The native Dictionary&lt;TKey, TValue&gt;.ValueCollection.</summary>
+        public sealed class ValueCollection : Object
+        {
+            public ValueCollection(IntPtr pointer) : base(pointer) { }
+
+            /// <summary>The native ValueCollection.Enumerator struct, as a boxed value.</summary>
+            public class Enumerator : ValueType
+            {
+                public Enumerator(IntPtr pointer) : base(pointer) { }
+            }
+        }
     }
 
     /// <summary>

@@ -195,3 +195,17 @@ namespace Cysharp.Threading.Tasks
         public static readonly Action<object> InvokeAction = state => ((Action)state)();
     }
 }
+
+namespace Cysharp.Threading.Tasks
+{
+    /// <summary>
+    /// What UniTask.Yield gives to await: a plain value that compiler-made state machines keep, by
+    /// value, in their awaiter fields.
+    /// </summary>
+    public readonly struct YieldAwaitable
+    {
+        public readonly struct Awaiter
+        {
+        }
+    }
+}
