@@ -6,18 +6,8 @@ using Unity.Jobs;
 
 namespace Unity.Entities.Baking
 {
-    public unsafe partial struct BakeDependencies
+    public unsafe partial class BakeDependencies
     {
-        [BurstCompile(CompileSynchronously = true, FloatPrecision = FloatPrecision.Standard, FloatMode = FloatMode.Default)]
-        [GenerateTestsForBurstCompatibility(GenericTypeArguments = new [] { typeof(bool),  typeof(int), typeof(BakeDataKey) })]
-        public unsafe partial struct PrepareObjectExistJob : IJob
-        {
-            // hashmap that maps the instance id to the new instance id
-            public NativeParallelHashMap<int, int> deduplicatedObjIds;
-            // Instance ids whose existence is checked; the map above uses them as its keys.
-            public NativeList<int> objectIds;
-        }
-
         [BurstCompile(CompileSynchronously = true, FloatPrecision = FloatPrecision.Standard, FloatMode = FloatMode.Default)]
         [GenerateTestsForBurstCompatibility(GenericTypeArguments = new [] { typeof(bool),  typeof(int), typeof(BakeDataKey)})]
         public unsafe partial struct CalculateObjectExistDiffsJob : IJobParallelForBurstSchedulable

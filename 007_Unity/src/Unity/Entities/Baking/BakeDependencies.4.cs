@@ -51,81 +51,12 @@ namespace Unity.Entities.Baking
             {
             }
 
-            public UnsafeParallelMultiHashMap<int, ObjectStaticDependency> HashMap
-            {
-                get
-                {
-                    // Field getters box a copy of the struct value stored at this offset, so the
-                    // returned wrapper is not live and setters on it do not change this job's
-                    // field.
-                    nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HashMap);
-                    return new UnsafeParallelMultiHashMap<int, ObjectStaticDependency>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<UnsafeParallelMultiHashMap<int, ObjectStaticDependency>>.NativeClassPtr, fieldPtr));
-                }
-            }
-
-            public SceneHierarchy hierarchy
-            {
-                get
-                {
-                    nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hierarchy);
-                    return new SceneHierarchy(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<SceneHierarchy>.NativeClassPtr, fieldPtr));
-                }
-            }
-
             public GameObjectComponents components
             {
                 get
                 {
                     nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_components);
                     return new GameObjectComponents(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<GameObjectComponents>.NativeClassPtr, fieldPtr));
-                }
-            }
-
-            public TypeIndex staticOptimizeEntityTypeIndex
-            {
-                get
-                {
-                    nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_staticOptimizeEntityTypeIndex);
-                    // Reads the field in place through a raw pointer. This is valid only while the
-                    // boxed job object stays alive and is not moved, which holds for IL2CPP
-                    // objects.
-                    return *(TypeIndex*)fieldPtr;
-                }
-                set
-                {
-                    // Writes go straight into the boxed job's memory, so a later Execute on this
-                    // same wrapper sees the new value.
-                    nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_staticOptimizeEntityTypeIndex);
-                    *(TypeIndex*)fieldPtr = value;
-                }
-            }
-
-            public UnsafeDependencyStream<int> changedComponentsPerThread
-            {
-                get
-                {
-                    nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_changedComponentsPerThread);
-                    return new UnsafeDependencyStream<int>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<UnsafeDependencyStream<int>>.NativeClassPtr, fieldPtr));
-                }
-            }
-
-            /// <summary>
-            /// Native job-system slot that is filled per worker thread. It is exposed as read/write
-            /// for the job scheduler's use.
-            /// </summary>
-            public int m_ThreadIndex
-            {
-                get
-                {
-                    // Offsets are looked up on every access rather than cached. This costs an
-                    // extra native call per read but stays correct for the resolved field handle.
-                    nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ThreadIndex);
-                    return *(int*)fieldPtr;
-                }
-                set
-                {
-                    nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ThreadIndex);
-                    *(int*)fieldPtr = value;
                 }
             }
         }

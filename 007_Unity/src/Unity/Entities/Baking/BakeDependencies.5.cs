@@ -8,7 +8,7 @@ using UnityEngine.Scripting;
 
 namespace Unity.Entities.Baking
 {
-    public partial struct BakeDependencies
+    public partial class BakeDependencies
     {
         /// <summary>
         /// GameObject property types that we track.
@@ -80,20 +80,6 @@ namespace Unity.Entities.Baking
                 }
                 changedComponentsPerThread.Finish(m_ThreadIndex);
             }
-        }
-
-        public partial struct NonStructuralChangedGameObjectPropertiesJob : IJobParallelFor
-        {
-            public NativeList<IncrementalBakingData.GameObjectProperties>   changedGameObjects;
-
-            public UnsafeParallelMultiHashMap<int, int>                     reversePropertyChangeDependency;
-
-            public UnsafeParallelMultiHashMap<int, ObjectPropertyDependency> reverseGameObjectPropertyChangeDependency;
-
-            public UnsafeDependencyStream<int> changedComponentsPerThread;
-
-            [NativeSetThreadIndex]
-            public int m_ThreadIndex;
         }
     }
 }

@@ -432,22 +432,6 @@ namespace Unity.Entities.Baking
             }
 
             /// <summary>
-            /// The NativeReference header is boxed by copy, but it points at the same native
-            /// ObjectStatic value, so writes through it are seen by the job.
-            /// </summary>
-            public unsafe global::Unity.Collections.NativeReference<global::Unity.Entities.Conversion.ObjectStatic> components
-            {
-                [MethodImpl(MethodImplOptions.AggressiveInlining)]
-                get
-                {
-                    IntPtr thisPtr;
-                    thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IntPtr fieldPtr = (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_components));
-                    return new global::Unity.Collections.NativeReference<global::Unity.Entities.Conversion.ObjectStatic>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<global::Unity.Collections.NativeReference<global::Unity.Entities.Conversion.ObjectStatic>>.NativeClassPtr, fieldPtr));
-                }
-            }
-
-            /// <summary>
             /// Raw TypeIndex field; the same layout rule applies as for unityTypeIndex.
             /// </summary>
             public unsafe TypeIndex staticOptimizeEntityTypeIndex

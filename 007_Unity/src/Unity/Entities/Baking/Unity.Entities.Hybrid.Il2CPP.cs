@@ -12,7 +12,7 @@ using Unity.Collections.LowLevel.Unsafe;
 
 namespace Unity.Entities.Baking;
 
-public sealed class UnsafeDependencyStream<T> : Il2CppSystem.ValueType where T : new()
+public sealed partial class UnsafeDependencyStream<T> : Il2CppSystem.ValueType where T : new()
 {
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1458370, XrefRangeEnd = 1458376, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[CallerCount(0)]

@@ -34,7 +34,7 @@ namespace Unity.Entities.Hybrid.Baking
         EntityQueryMask _HasAdditionalEntityMask;
         EntityQueryMask _NoBakeOnlyMask;
 
-        protected override void OnCreate()
+        public override void OnCreate()
         {
             _AdditionalEntityQuery = GetEntityQuery(
                 ComponentType.ReadOnly<AdditionalEntitiesBakingData>()
@@ -61,7 +61,7 @@ namespace Unity.Entities.Hybrid.Baking
         /// Runs on the main thread without Burst because it reads managed GameObject components,
         /// and it allows structural changes because components are added while iterating.
         /// </summary>
-        protected override void OnUpdate()
+        public override void OnUpdate()
         {
             // Point every additional prefab entity back at the main entity that declared it
             Entities.With(_LinkedEntityGroupBakingDataQuery).WithNone<NoBakeOnlyTag>().ForEach((Entity e, in MainEntityPrefabBuffer entityPrefab, GameObject mainGameObject) =>

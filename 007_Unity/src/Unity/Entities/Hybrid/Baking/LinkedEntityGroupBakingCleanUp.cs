@@ -66,15 +66,15 @@ namespace Unity.Entities.Hybrid.Baking
             {
                 // The field offset is read from the runtime on each access instead of being
                 // hard-coded, so layout changes in the native class are followed.
-                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(QueryFieldPtr);
+                byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(QueryFieldPtr);
                 // Returns a copy of the struct; changing the result does not write back unless
                 // assigned through the setter.
-                return *(EntityQuery*)field;
+                return *(EntityQuery*)@field;
             }
             set
             {
-                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(QueryFieldPtr);
-                *(EntityQuery*)field = value;
+                byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(QueryFieldPtr);
+                *(EntityQuery*)@field = value;
             }
         }
     }
