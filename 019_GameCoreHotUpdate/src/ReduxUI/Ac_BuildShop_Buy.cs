@@ -3,6 +3,7 @@ using Il2CppInterop.Runtime.Injection;
 using MemoryPack;
 using Newtonsoft.Json;
 using UnityEngine;
+using UnityEngine.Scripting;
 namespace GameCore.HotUpdate.ReduxUI
 {
     /// <summary>

@@ -37,10 +37,10 @@ namespace GameCore.HotUpdate.ReduxUI
 
         static State_UI_ViewQueue RA_OpenUI(Ac_OpenUI ac, State_UI_ViewQueue stateReducer)
         {
-            Debug.LogError("RA_OpenUI " + ac.UIType);
+            Debug.LogError("RA_OpenUI " + ac.UIName);
             // A null screen type leaves the state unchanged, so the list never holds null from
             // this path.
-            if (ac.UIType == null)
+            if (ac.UIName == null)
             {
                 return stateReducer;
             }
@@ -51,7 +51,7 @@ namespace GameCore.HotUpdate.ReduxUI
                 stateReducer.AddQueue = new System.Collections.Generic.List<System.Type>();
             }
 
-            stateReducer.AddQueue.Add(ac.UIType);
+            stateReducer.AddQueue.Add(ac.UIName);
             return stateReducer;
         }
 
@@ -65,16 +65,16 @@ namespace GameCore.HotUpdate.ReduxUI
 
         static State_UI_ViewQueue RA_CloseUI(Ac_CloseUI ac, State_UI_ViewQueue stateReducer)
         {
-            Debug.LogError("RA_CloseUI " + ac.UIType);
+            Debug.LogError("RA_CloseUI " + ac.UIName);
             // Duplicates are kept; closing the same type twice queues it twice.
-            if (ac.UIType != null)
+            if (ac.UIName != null)
             {
                 if (stateReducer.DelQueue == null)
                 {
                     stateReducer.DelQueue = new System.Collections.Generic.List<System.Type>();
                 }
 
-                stateReducer.DelQueue.Add(ac.UIType);
+                stateReducer.DelQueue.Add(ac.UIName);
             }
             return stateReducer;
         }

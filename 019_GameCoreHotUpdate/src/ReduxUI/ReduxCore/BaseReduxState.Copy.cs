@@ -14,6 +14,12 @@ namespace GameCore.HotUpdate.ReduxUI
         /// <summary>A copy of this state as T; the old state is not changed by edits to the copy.</summary>
         public T Copy<T>() where T : BaseReduxState
         {
+            return (T)CopyState();
+        }
+
+        /// <summary>A copy of this state with its own type (ReduxStore hands it to a reducer, so the old state stays as it was).</summary>
+        public BaseReduxState CopyState()
+        {
             BaseReduxState copy = (BaseReduxState)MemberwiseClone();
             for (Type type = ((object)this).GetType(); type != null && typeof(BaseReduxState).IsAssignableFrom(type); type = type.BaseType)
             {
@@ -34,7 +40,7 @@ namespace GameCore.HotUpdate.ReduxUI
                     field.SetValue(copy, Activator.CreateInstance(valueType, value));
                 }
             }
-            return (T)copy;
+            return copy;
         }
     }
 }

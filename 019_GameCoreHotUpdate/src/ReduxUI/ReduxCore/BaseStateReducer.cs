@@ -19,5 +19,11 @@ namespace GameCore.HotUpdate.ReduxUI
             : base(pointer)
         {
         }
+
+        /// <summary>Runs the action through the game's store, whichever reducers take it (Reducer_UI_View's triggers).</summary>
+        protected static void Trigger_ReducerAny(BaseReduxAction action)
+        {
+            ReduxStore.Dispatch(action);
+        }
     }
 }

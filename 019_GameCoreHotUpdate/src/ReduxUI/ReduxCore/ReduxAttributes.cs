@@ -1,6 +1,6 @@
 // The game's Redux and web-UI attributes, which no file of the first commit holds; written from their
-// callers. They only mark members: ReduxStore reads [ReduxActionMethod] / [ReduxAction] / [StateReducer]
-// to find which reducer method runs for a dispatched action; the web-UI ones carry the path and mode
+// callers. They only mark members: ReduxStore reads [ReduxActionMethod] / [ReduxAction] / [Reducer] /
+// [ReduxReducer] to find which reducer method runs for a dispatched action; the web-UI ones carry the path and mode
 // that the view-model members are published under.
 using System;
 
@@ -125,5 +125,159 @@ namespace GameCore.HotUpdate.ReduxUI
     [AttributeUsage(AttributeTargets.Class, AllowMultiple = false, Inherited = false)]
     public sealed class StateActionAttribute : Attribute
     {
+    }
+    /// <summary>Marks a reducer method with the action type it reduces ([Reducer(typeof(Ac_X))], Reducer_Web_Achievement).</summary>
+    [AttributeUsage(AttributeTargets.Method, AllowMultiple = true, Inherited = false)]
+    public sealed class ReducerAttribute : Attribute
+    {
+        public Type ActionType { get; }
+
+        public ReducerAttribute(Type actionType)
+        {
+            ActionType = actionType;
+        }
+    }
+
+    /// <summary>Marks a reducer method with the action type it reduces ([ReduxReducer(typeof(Ac_X))], Reducer_Web_BuildTips).</summary>
+    [AttributeUsage(AttributeTargets.Method, AllowMultiple = true, Inherited = false)]
+    public sealed class ReduxReducerAttribute : Attribute
+    {
+        public Type ActionType { get; }
+
+        public ReduxReducerAttribute(Type actionType)
+        {
+            ActionType = actionType;
+        }
+    }
+
+    /// <summary>Marks a reducer method by the web path of its action, how it runs and the page it belongs to.</summary>
+    [AttributeUsage(AttributeTargets.Method, AllowMultiple = false, Inherited = false)]
+    public sealed class ReduxAttribute : Attribute
+    {
+        public string Path { get; }
+        public int Mode { get; }
+        public string UIName { get; }
+
+        public ReduxAttribute(string path, int mode, string uiName = null)
+        {
+            Path = path;
+            Mode = mode;
+            UIName = uiName;
+        }
+    }
+
+    /// <summary>How a [Redux] reducer runs (its mode, passed as an int).</summary>
+    public enum ReduxEnum
+    {
+        Sync,
+        Async,
+    }
+
+    /// <summary>The kind of processing a reducer does ([ReducerProcess(StateProcessTypeDefine.Visual)]).</summary>
+    public enum StateProcessTypeDefine
+    {
+        Data,
+        Visual,
+    }
+
+    /// <summary>Marks a reducer method with the kind of processing it does.</summary>
+    [AttributeUsage(AttributeTargets.Method, AllowMultiple = false, Inherited = false)]
+    public sealed class ReducerProcessAttribute : Attribute
+    {
+        public StateProcessTypeDefine ProcessType { get; }
+
+        public ReducerProcessAttribute(StateProcessTypeDefine processType)
+        {
+            ProcessType = processType;
+        }
+    }
+
+    /// <summary>Marks a Trigger_RA_* method that sends an action from outside the reducer.</summary>
+    [AttributeUsage(AttributeTargets.Method, AllowMultiple = false, Inherited = false)]
+    public sealed class ActionTriggerAttribute : Attribute
+    {
+    }
+
+    /// <summary>Marks a method that the web page may call, under the given name.</summary>
+    [AttributeUsage(AttributeTargets.Method, AllowMultiple = false, Inherited = false)]
+    public sealed class JsAPIAttribute : Attribute
+    {
+        public string Name { get; }
+
+        public JsAPIAttribute(string name)
+        {
+            Name = name;
+        }
+    }
+
+    /// <summary>Marks a state field whose changes are announced to the views.</summary>
+    [AttributeUsage(AttributeTargets.Field | AttributeTargets.Property, AllowMultiple = false, Inherited = true)]
+    public sealed class AutoPropertyChangedAttribute : Attribute
+    {
+    }
+
+    /// <summary>Marks a state class whose properties are saved with it.</summary>
+    [AttributeUsage(AttributeTargets.Class, AllowMultiple = false, Inherited = false)]
+    public sealed class SerializeStatePropertiesAttribute : Attribute
+    {
+    }
+
+    /// <summary>The position of a state member when the state is written out ([Key(0)], [Key(1)] …).</summary>
+    [AttributeUsage(AttributeTargets.Field | AttributeTargets.Property, AllowMultiple = false, Inherited = true)]
+    public sealed class KeyAttribute : Attribute
+    {
+        public int Index { get; }
+
+        public KeyAttribute(int index)
+        {
+            Index = index;
+        }
+    }
+
+    /// <summary>Marks a state member that is not written out (the button callbacks).</summary>
+    [AttributeUsage(AttributeTargets.Field | AttributeTargets.Property, AllowMultiple = false, Inherited = true)]
+    public sealed class IgnoreMemberAttribute : Attribute
+    {
+    }
+
+    /// <summary>The name under which a state shows in the editor's state picker.</summary>
+    [AttributeUsage(AttributeTargets.Class, AllowMultiple = false, Inherited = false)]
+    public sealed class EditorSelectAttribute : Attribute
+    {
+        public string Name { get; }
+
+        public EditorSelectAttribute(string name)
+        {
+            Name = name;
+        }
+    }
+
+    /// <summary>Marks the reducer of the open-UI action (Reducer_UI_MapJumpStory).</summary>
+    [AttributeUsage(AttributeTargets.Method, AllowMultiple = false, Inherited = false)]
+    public sealed class RA_OpenUIAttribute : Attribute
+    {
+    }
+
+    /// <summary>Marks the reducer of the close-UI action.</summary>
+    [AttributeUsage(AttributeTargets.Method, AllowMultiple = false, Inherited = false)]
+    public sealed class RA_CloseUIAttribute : Attribute
+    {
+    }
+
+    /// <summary>Marks the reducer of the clear-UI action.</summary>
+    [AttributeUsage(AttributeTargets.Method, AllowMultiple = false, Inherited = false)]
+    public sealed class RA_ClearUIAttribute : Attribute
+    {
+    }
+
+    /// <summary>The generator's marks on a reducer method: the trigger it generates and the RA type it stands for.</summary>
+    public static class ReduxStyle
+    {
+        [AttributeUsage(AttributeTargets.Method, AllowMultiple = false, Inherited = false)]
+        public sealed class GeneratorGen : Attribute
+        {
+            public string callBackName { get; set; }
+            public Type RAType { get; set; }
+        }
     }
 }

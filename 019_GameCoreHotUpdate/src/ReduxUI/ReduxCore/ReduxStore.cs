@@ -1,9 +1,9 @@
 // The game's Redux store, which no file of the first commit holds; written from its callers
-// (reducers are static methods marked [ReduxActionMethod] or [ReduxAction], or named RA_<Name> as the
+// (reducers are static methods marked [ReduxActionMethod], [ReduxAction], [Reducer(typeof(Ac_X))] or [ReduxReducer(typeof(Ac_X))], or named RA_<Name> as the
 // Reducer_* classes name them (their Trigger_RA_<Name> wrappers run them by hand), that take an
 // action and the current state(s), and return the new state). Dispatch finds the reducers whose action parameter
 // accepts the action, runs each with the store's current states, and keeps what it returns as the
-// current state of that type. The old state object is left as it was (reducers copy it first).
+// current state of that type. The old state object is left as it was: the reducer gets a copy of it.
 // The actions send themselves with the static ReduxStore.Dispatch(action) (Ac_ToolTable_*,
 // Ac_GeneratorFloatPopup_*, BaseReduxAction.Dispatch/SendAction), which goes to the game's store,
 // ReduxStore.Current; a store in hand is sent to with store.Dispatch(action).
@@ -71,6 +71,7 @@ namespace GameCore.HotUpdate.ReduxUI
             foreach (MethodInfo method in reducerType.GetMethods(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
             {
                 bool marked = method.IsDefined(typeof(ReduxActionMethodAttribute), false) || method.IsDefined(typeof(ReduxActionAttribute), false)
+                    || method.IsDefined(typeof(ReducerAttribute), false) || method.IsDefined(typeof(ReduxReducerAttribute), false)
                     || method.Name.StartsWith("RA_", StringComparison.Ordinal);
                 if (!marked || !typeof(BaseReduxState).IsAssignableFrom(method.ReturnType))
                     continue;
@@ -91,6 +92,12 @@ namespace GameCore.HotUpdate.ReduxUI
                 ReduxActionAttribute named = method.GetCustomAttribute<ReduxActionAttribute>(false);
                 if (named != null && named.ActionType != null)
                     actionType = named.ActionType;
+                ReducerAttribute reducerMark = method.GetCustomAttribute<ReducerAttribute>(false);
+                if (reducerMark != null && reducerMark.ActionType != null)
+                    actionType = reducerMark.ActionType;
+                ReduxReducerAttribute reduxReducerMark = method.GetCustomAttribute<ReduxReducerAttribute>(false);
+                if (reduxReducerMark != null && reduxReducerMark.ActionType != null)
+                    actionType = reduxReducerMark.ActionType;
                 _reducers.Add(new ReducerEntry { Method = method, ActionType = actionType, Parameters = parameters });
             }
         }
@@ -137,6 +144,13 @@ namespace GameCore.HotUpdate.ReduxUI
                     arguments[i] = typeof(BaseReduxAction).IsAssignableFrom(parameterType) ? action : GetOrCreate(parameterType);
                 }
                 BaseReduxState oldState = GetOrCreate(stateType);
+                // The reduced state goes in as a copy: a reducer that edits the state it is given
+                // (and returns it) leaves the old state as it was.
+                for (int i = 0; i < arguments.Length; i++)
+                {
+                    if (ReferenceEquals(arguments[i], oldState))
+                        arguments[i] = oldState.CopyState();
+                }
                 BaseReduxState newState;
                 try
                 {
