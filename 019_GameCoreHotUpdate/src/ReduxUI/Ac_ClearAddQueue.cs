@@ -9,6 +9,9 @@ namespace GameCore.HotUpdate.ReduxUI
         /// </summary>
         public class Ac_ClearAddQueue: BaseReduxAction
         {
+                /// <summary>The view named in the reducer's log line.</summary>
+                public Type UIType { get; set; }
+
                 private static readonly IntPtr NativeMethodInfoPtr_SendAction_Public_Static_Void_0;
                 private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 

@@ -12,6 +12,8 @@ namespace GameCore.HotUpdate.ReduxUI
     /// </summary>
     public partial class Action_Initialize
     {
+        /// <summary>The view that the initial state opens with (read by Reducer_UI_View).</summary>
+        public System.Type UIType { get; set; }
     }
 
 
