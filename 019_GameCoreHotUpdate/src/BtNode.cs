@@ -35,5 +35,21 @@ namespace GameCore.HotUpdate
         protected BtNode()
         {
         }
+
+        /// <summary>
+        /// Wraps an existing native node (the AS_*, Action_* and Control_* proxies build through it).
+        /// </summary>
+        public BtNode(System.IntPtr pointer) : base(pointer)
+        {
+        }
+
+        /// <summary>
+        /// Runs the node's effect step; the AE_* nodes override it. A node without an effect of its
+        /// own does nothing and reports false.
+        /// </summary>
+        public virtual bool Run(Battle.Logic.EffectBtArgs args)
+        {
+            return false;
+        }
     }
 }

@@ -274,21 +274,21 @@ public class Config_DayLight : Il2CppSystem.Object
 		// Methods are bound by metadata token rather than name, so these numbers must match the
 		// loaded HotUpdate.dll exactly; a rebuilt assembly with shifted tokens binds the wrong
 		// methods.
-		NativeMethodInfoPtr_get_MainKey_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DayLight>.NativeClassPtr, 100665903u);
-		NativeMethodInfoPtr_get_ID_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DayLight>.NativeClassPtr, 100665904u);
-		NativeMethodInfoPtr_set_ID_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DayLight>.NativeClassPtr, 100665905u);
-		NativeMethodInfoPtr_get_Name_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DayLight>.NativeClassPtr, 100665906u);
-		NativeMethodInfoPtr_set_Name_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DayLight>.NativeClassPtr, 100665907u);
-		NativeMethodInfoPtr_get_Name_Local_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DayLight>.NativeClassPtr, 100665908u);
-		NativeMethodInfoPtr_set_Name_Local_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DayLight>.NativeClassPtr, 100665909u);
-		NativeMethodInfoPtr_get_Start_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DayLight>.NativeClassPtr, 100665910u);
-		NativeMethodInfoPtr_set_Start_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DayLight>.NativeClassPtr, 100665911u);
-		NativeMethodInfoPtr_get_End_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DayLight>.NativeClassPtr, 100665912u);
-		NativeMethodInfoPtr_set_End_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DayLight>.NativeClassPtr, 100665913u);
-		NativeMethodInfoPtr_RegisterFormatter_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DayLight>.NativeClassPtr, 100665915u);
-		NativeMethodInfoPtr_Serialize_Public_Static_Void_byref_MemoryPackWriter_1_TBufferWriter_byref_Config_DayLight_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DayLight>.NativeClassPtr, 100665916u);
-		NativeMethodInfoPtr_Deserialize_Public_Static_Void_byref_MemoryPackReader_byref_Config_DayLight_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DayLight>.NativeClassPtr, 100665917u);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DayLight>.NativeClassPtr, 100665918u);
+		NativeMethodInfoPtr_get_MainKey_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DayLight>.NativeClassPtr, 100665903);
+		NativeMethodInfoPtr_get_ID_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DayLight>.NativeClassPtr, 100665904);
+		NativeMethodInfoPtr_set_ID_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DayLight>.NativeClassPtr, 100665905);
+		NativeMethodInfoPtr_get_Name_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DayLight>.NativeClassPtr, 100665906);
+		NativeMethodInfoPtr_set_Name_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DayLight>.NativeClassPtr, 100665907);
+		NativeMethodInfoPtr_get_Name_Local_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DayLight>.NativeClassPtr, 100665908);
+		NativeMethodInfoPtr_set_Name_Local_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DayLight>.NativeClassPtr, 100665909);
+		NativeMethodInfoPtr_get_Start_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DayLight>.NativeClassPtr, 100665910);
+		NativeMethodInfoPtr_set_Start_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DayLight>.NativeClassPtr, 100665911);
+		NativeMethodInfoPtr_get_End_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DayLight>.NativeClassPtr, 100665912);
+		NativeMethodInfoPtr_set_End_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DayLight>.NativeClassPtr, 100665913);
+		NativeMethodInfoPtr_RegisterFormatter_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DayLight>.NativeClassPtr, 100665915);
+		NativeMethodInfoPtr_Serialize_Public_Static_Void_byref_MemoryPackWriter_1_TBufferWriter_byref_Config_DayLight_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DayLight>.NativeClassPtr, 100665916);
+		NativeMethodInfoPtr_Deserialize_Public_Static_Void_byref_MemoryPackReader_byref_Config_DayLight_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DayLight>.NativeClassPtr, 100665917);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DayLight>.NativeClassPtr, 100665918);
 	}
 
 	private sealed class MethodInfoStoreGeneric_Serialize_Public_Static_Void_byref_MemoryPackWriter_1_TBufferWriter_byref_Config_DayLight_0<TBufferWriter>
@@ -338,9 +338,9 @@ public class Config_DayLight : Il2CppSystem.Object
 			// The nested class is initialized explicitly so its native static state exists before
 			// any of its methods are invoked.
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Config_DayLightFormatter>.NativeClassPtr);
-			NativeMethodInfoPtr_Serialize_Public_Virtual_Void_byref_MemoryPackWriter_1_TBufferWriter_byref_Config_DayLight_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DayLightFormatter>.NativeClassPtr, 100665919u);
-			NativeMethodInfoPtr_Deserialize_Public_Virtual_Void_byref_MemoryPackReader_byref_Config_DayLight_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DayLightFormatter>.NativeClassPtr, 100665920u);
-			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DayLightFormatter>.NativeClassPtr, 100665921u);
+			NativeMethodInfoPtr_Serialize_Public_Virtual_Void_byref_MemoryPackWriter_1_TBufferWriter_byref_Config_DayLight_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DayLightFormatter>.NativeClassPtr, 100665919);
+			NativeMethodInfoPtr_Deserialize_Public_Virtual_Void_byref_MemoryPackReader_byref_Config_DayLight_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DayLightFormatter>.NativeClassPtr, 100665920);
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DayLightFormatter>.NativeClassPtr, 100665921);
 		}
 
 		private sealed class MethodInfoStoreGeneric_Serialize_Public_Virtual_Void_byref_MemoryPackWriter_1_TBufferWriter_byref_Config_DayLight_0<TBufferWriter>

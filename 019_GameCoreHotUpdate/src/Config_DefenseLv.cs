@@ -549,49 +549,49 @@ public class Config_DefenseLv : Il2CppSystem.Object
         NativeFieldInfoPtr__unlock_recipes_P4_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Config_DefenseLv>.NativeClassPtr, "<unlock_recipes_P4>k__BackingField");
         // Method pointers are bound by metadata token, not by name. They must stay in step with
         // the native assembly, because a shifted token silently binds the wrong accessor.
-        NativeMethodInfoPtr_get_MainKey_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DefenseLv>.NativeClassPtr, 100665939u);
-        NativeMethodInfoPtr_get_Lv_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DefenseLv>.NativeClassPtr, 100665940u);
-        NativeMethodInfoPtr_set_Lv_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DefenseLv>.NativeClassPtr, 100665941u);
-        NativeMethodInfoPtr_get_EXP_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DefenseLv>.NativeClassPtr, 100665942u);
-        NativeMethodInfoPtr_set_EXP_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DefenseLv>.NativeClassPtr, 100665943u);
-        NativeMethodInfoPtr_get_Info_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DefenseLv>.NativeClassPtr, 100665944u);
-        NativeMethodInfoPtr_set_Info_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DefenseLv>.NativeClassPtr, 100665945u);
-        NativeMethodInfoPtr_get_Info_Local_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DefenseLv>.NativeClassPtr, 100665946u);
-        NativeMethodInfoPtr_set_Info_Local_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DefenseLv>.NativeClassPtr, 100665947u);
-        NativeMethodInfoPtr_get_Info_P1_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DefenseLv>.NativeClassPtr, 100665948u);
-        NativeMethodInfoPtr_set_Info_P1_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DefenseLv>.NativeClassPtr, 100665949u);
-        NativeMethodInfoPtr_get_Info_P1_Local_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DefenseLv>.NativeClassPtr, 100665950u);
-        NativeMethodInfoPtr_set_Info_P1_Local_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DefenseLv>.NativeClassPtr, 100665951u);
-        NativeMethodInfoPtr_get_Info_P2_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DefenseLv>.NativeClassPtr, 100665952u);
-        NativeMethodInfoPtr_set_Info_P2_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DefenseLv>.NativeClassPtr, 100665953u);
-        NativeMethodInfoPtr_get_Info_P2_Local_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DefenseLv>.NativeClassPtr, 100665954u);
-        NativeMethodInfoPtr_set_Info_P2_Local_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DefenseLv>.NativeClassPtr, 100665955u);
-        NativeMethodInfoPtr_get_Info_P3_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DefenseLv>.NativeClassPtr, 100665956u);
-        NativeMethodInfoPtr_set_Info_P3_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DefenseLv>.NativeClassPtr, 100665957u);
-        NativeMethodInfoPtr_get_Info_P3_Local_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DefenseLv>.NativeClassPtr, 100665958u);
-        NativeMethodInfoPtr_set_Info_P3_Local_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DefenseLv>.NativeClassPtr, 100665959u);
-        NativeMethodInfoPtr_get_Info_P4_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DefenseLv>.NativeClassPtr, 100665960u);
-        NativeMethodInfoPtr_set_Info_P4_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DefenseLv>.NativeClassPtr, 100665961u);
-        NativeMethodInfoPtr_get_Info_P4_Local_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DefenseLv>.NativeClassPtr, 100665962u);
-        NativeMethodInfoPtr_set_Info_P4_Local_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DefenseLv>.NativeClassPtr, 100665963u);
-        NativeMethodInfoPtr_get_required_condition_Public_get_List_1_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DefenseLv>.NativeClassPtr, 100665964u);
-        NativeMethodInfoPtr_set_required_condition_Public_set_Void_List_1_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DefenseLv>.NativeClassPtr, 100665965u);
-        NativeMethodInfoPtr_get_install_time_reduction_Public_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DefenseLv>.NativeClassPtr, 100665966u);
-        NativeMethodInfoPtr_set_install_time_reduction_Public_set_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DefenseLv>.NativeClassPtr, 100665967u);
-        NativeMethodInfoPtr_get_unlock_recipes_Public_get_List_1_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DefenseLv>.NativeClassPtr, 100665968u);
-        NativeMethodInfoPtr_set_unlock_recipes_Public_set_Void_List_1_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DefenseLv>.NativeClassPtr, 100665969u);
-        NativeMethodInfoPtr_get_unlock_recipes_P1_Public_get_List_1_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DefenseLv>.NativeClassPtr, 100665970u);
-        NativeMethodInfoPtr_set_unlock_recipes_P1_Public_set_Void_List_1_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DefenseLv>.NativeClassPtr, 100665971u);
-        NativeMethodInfoPtr_get_unlock_recipes_P2_Public_get_List_1_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DefenseLv>.NativeClassPtr, 100665972u);
-        NativeMethodInfoPtr_set_unlock_recipes_P2_Public_set_Void_List_1_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DefenseLv>.NativeClassPtr, 100665973u);
-        NativeMethodInfoPtr_get_unlock_recipes_P3_Public_get_List_1_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DefenseLv>.NativeClassPtr, 100665974u);
-        NativeMethodInfoPtr_set_unlock_recipes_P3_Public_set_Void_List_1_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DefenseLv>.NativeClassPtr, 100665975u);
-        NativeMethodInfoPtr_get_unlock_recipes_P4_Public_get_List_1_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DefenseLv>.NativeClassPtr, 100665976u);
-        NativeMethodInfoPtr_set_unlock_recipes_P4_Public_set_Void_List_1_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DefenseLv>.NativeClassPtr, 100665977u);
-        NativeMethodInfoPtr_RegisterFormatter_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DefenseLv>.NativeClassPtr, 100665979u);
-        NativeMethodInfoPtr_Serialize_Public_Static_Void_byref_MemoryPackWriter_1_TBufferWriter_byref_Config_DefenseLv_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DefenseLv>.NativeClassPtr, 100665980u);
-        NativeMethodInfoPtr_Deserialize_Public_Static_Void_byref_MemoryPackReader_byref_Config_DefenseLv_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DefenseLv>.NativeClassPtr, 100665981u);
-        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DefenseLv>.NativeClassPtr, 100665982u);
+        NativeMethodInfoPtr_get_MainKey_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DefenseLv>.NativeClassPtr, 100665939);
+        NativeMethodInfoPtr_get_Lv_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DefenseLv>.NativeClassPtr, 100665940);
+        NativeMethodInfoPtr_set_Lv_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DefenseLv>.NativeClassPtr, 100665941);
+        NativeMethodInfoPtr_get_EXP_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DefenseLv>.NativeClassPtr, 100665942);
+        NativeMethodInfoPtr_set_EXP_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DefenseLv>.NativeClassPtr, 100665943);
+        NativeMethodInfoPtr_get_Info_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DefenseLv>.NativeClassPtr, 100665944);
+        NativeMethodInfoPtr_set_Info_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DefenseLv>.NativeClassPtr, 100665945);
+        NativeMethodInfoPtr_get_Info_Local_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DefenseLv>.NativeClassPtr, 100665946);
+        NativeMethodInfoPtr_set_Info_Local_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DefenseLv>.NativeClassPtr, 100665947);
+        NativeMethodInfoPtr_get_Info_P1_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DefenseLv>.NativeClassPtr, 100665948);
+        NativeMethodInfoPtr_set_Info_P1_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DefenseLv>.NativeClassPtr, 100665949);
+        NativeMethodInfoPtr_get_Info_P1_Local_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DefenseLv>.NativeClassPtr, 100665950);
+        NativeMethodInfoPtr_set_Info_P1_Local_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DefenseLv>.NativeClassPtr, 100665951);
+        NativeMethodInfoPtr_get_Info_P2_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DefenseLv>.NativeClassPtr, 100665952);
+        NativeMethodInfoPtr_set_Info_P2_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DefenseLv>.NativeClassPtr, 100665953);
+        NativeMethodInfoPtr_get_Info_P2_Local_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DefenseLv>.NativeClassPtr, 100665954);
+        NativeMethodInfoPtr_set_Info_P2_Local_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DefenseLv>.NativeClassPtr, 100665955);
+        NativeMethodInfoPtr_get_Info_P3_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DefenseLv>.NativeClassPtr, 100665956);
+        NativeMethodInfoPtr_set_Info_P3_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DefenseLv>.NativeClassPtr, 100665957);
+        NativeMethodInfoPtr_get_Info_P3_Local_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DefenseLv>.NativeClassPtr, 100665958);
+        NativeMethodInfoPtr_set_Info_P3_Local_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DefenseLv>.NativeClassPtr, 100665959);
+        NativeMethodInfoPtr_get_Info_P4_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DefenseLv>.NativeClassPtr, 100665960);
+        NativeMethodInfoPtr_set_Info_P4_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DefenseLv>.NativeClassPtr, 100665961);
+        NativeMethodInfoPtr_get_Info_P4_Local_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DefenseLv>.NativeClassPtr, 100665962);
+        NativeMethodInfoPtr_set_Info_P4_Local_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DefenseLv>.NativeClassPtr, 100665963);
+        NativeMethodInfoPtr_get_required_condition_Public_get_List_1_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DefenseLv>.NativeClassPtr, 100665964);
+        NativeMethodInfoPtr_set_required_condition_Public_set_Void_List_1_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DefenseLv>.NativeClassPtr, 100665965);
+        NativeMethodInfoPtr_get_install_time_reduction_Public_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DefenseLv>.NativeClassPtr, 100665966);
+        NativeMethodInfoPtr_set_install_time_reduction_Public_set_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DefenseLv>.NativeClassPtr, 100665967);
+        NativeMethodInfoPtr_get_unlock_recipes_Public_get_List_1_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DefenseLv>.NativeClassPtr, 100665968);
+        NativeMethodInfoPtr_set_unlock_recipes_Public_set_Void_List_1_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DefenseLv>.NativeClassPtr, 100665969);
+        NativeMethodInfoPtr_get_unlock_recipes_P1_Public_get_List_1_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DefenseLv>.NativeClassPtr, 100665970);
+        NativeMethodInfoPtr_set_unlock_recipes_P1_Public_set_Void_List_1_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DefenseLv>.NativeClassPtr, 100665971);
+        NativeMethodInfoPtr_get_unlock_recipes_P2_Public_get_List_1_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DefenseLv>.NativeClassPtr, 100665972);
+        NativeMethodInfoPtr_set_unlock_recipes_P2_Public_set_Void_List_1_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DefenseLv>.NativeClassPtr, 100665973);
+        NativeMethodInfoPtr_get_unlock_recipes_P3_Public_get_List_1_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DefenseLv>.NativeClassPtr, 100665974);
+        NativeMethodInfoPtr_set_unlock_recipes_P3_Public_set_Void_List_1_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DefenseLv>.NativeClassPtr, 100665975);
+        NativeMethodInfoPtr_get_unlock_recipes_P4_Public_get_List_1_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DefenseLv>.NativeClassPtr, 100665976);
+        NativeMethodInfoPtr_set_unlock_recipes_P4_Public_set_Void_List_1_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DefenseLv>.NativeClassPtr, 100665977);
+        NativeMethodInfoPtr_RegisterFormatter_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DefenseLv>.NativeClassPtr, 100665979);
+        NativeMethodInfoPtr_Serialize_Public_Static_Void_byref_MemoryPackWriter_1_TBufferWriter_byref_Config_DefenseLv_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DefenseLv>.NativeClassPtr, 100665980);
+        NativeMethodInfoPtr_Deserialize_Public_Static_Void_byref_MemoryPackReader_byref_Config_DefenseLv_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DefenseLv>.NativeClassPtr, 100665981);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DefenseLv>.NativeClassPtr, 100665982);
     }
 
     /// <summary>
@@ -867,9 +867,9 @@ public class Config_DefenseLv : Il2CppSystem.Object
             // The nested formatter class is initialised before its tokens are resolved, so its
             // native static state exists before any Serialize or Deserialize call.
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Config_DefenseLvFormatter>.NativeClassPtr);
-            NativeMethodInfoPtr_Serialize_Public_Virtual_Void_byref_MemoryPackWriter_1_TBufferWriter_byref_Config_DefenseLv_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DefenseLvFormatter>.NativeClassPtr, 100665983u);
-            NativeMethodInfoPtr_Deserialize_Public_Virtual_Void_byref_MemoryPackReader_byref_Config_DefenseLv_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DefenseLvFormatter>.NativeClassPtr, 100665984u);
-            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DefenseLvFormatter>.NativeClassPtr, 100665985u);
+            NativeMethodInfoPtr_Serialize_Public_Virtual_Void_byref_MemoryPackWriter_1_TBufferWriter_byref_Config_DefenseLv_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DefenseLvFormatter>.NativeClassPtr, 100665983);
+            NativeMethodInfoPtr_Deserialize_Public_Virtual_Void_byref_MemoryPackReader_byref_Config_DefenseLv_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DefenseLvFormatter>.NativeClassPtr, 100665984);
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_DefenseLvFormatter>.NativeClassPtr, 100665985);
         }
 
         /// <summary>

@@ -100,12 +100,12 @@ public class FucBtManager : BaseEntity
 		NativeFieldInfoPtr_ConfigDict = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FucBtManager>.NativeClassPtr, "ConfigDict");
 		// Methods are looked up by metadata token, so these numbers must match the loaded
 		// HotUpdate.dll; a mismatch gives a wrong or zero method pointer.
-		NativeMethodInfoPtr_LoadConfigs_Public_Abstract_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FucBtManager>.NativeClassPtr, 100675602u);
-		NativeMethodInfoPtr_ClearCache_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FucBtManager>.NativeClassPtr, 100675603u);
-		NativeMethodInfoPtr_EndBattle_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FucBtManager>.NativeClassPtr, 100675604u);
-		NativeMethodInfoPtr_ClearConfigDict_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FucBtManager>.NativeClassPtr, 100675605u);
-		NativeMethodInfoPtr_GetBtNodeConfig_Public_Virtual_Final_New_BtNode_String_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FucBtManager>.NativeClassPtr, 100675606u);
-		NativeMethodInfoPtr__ctor_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FucBtManager>.NativeClassPtr, 100675607u);
+		NativeMethodInfoPtr_LoadConfigs_Public_Abstract_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FucBtManager>.NativeClassPtr, 100675602);
+		NativeMethodInfoPtr_ClearCache_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FucBtManager>.NativeClassPtr, 100675603);
+		NativeMethodInfoPtr_EndBattle_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FucBtManager>.NativeClassPtr, 100675604);
+		NativeMethodInfoPtr_ClearConfigDict_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FucBtManager>.NativeClassPtr, 100675605);
+		NativeMethodInfoPtr_GetBtNodeConfig_Public_Virtual_Final_New_BtNode_String_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FucBtManager>.NativeClassPtr, 100675606);
+		NativeMethodInfoPtr__ctor_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FucBtManager>.NativeClassPtr, 100675607);
 	}
 
 	[CallerCount(0)]

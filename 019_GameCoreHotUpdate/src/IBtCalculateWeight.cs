@@ -18,7 +18,7 @@ public class IBtCalculateWeight : Il2CppObjectBase
 	static IBtCalculateWeight()
 	{
 		Il2CppClassPointerStore<IBtCalculateWeight>.NativeClassPtr = IL2CPP.GetIl2CppClass("HotUpdate.dll", "GameCore.HotUpdate", "IBtCalculateWeight");
-		NativeMethodInfoPtr_Run_Public_Abstract_Virtual_New_Boolean_ThinkingBtArgs_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IBtCalculateWeight>.NativeClassPtr, 100675608u);
+		NativeMethodInfoPtr_Run_Public_Abstract_Virtual_New_Boolean_ThinkingBtArgs_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IBtCalculateWeight>.NativeClassPtr, 100675608);
 	}
 
 	[CallerCount(0)]

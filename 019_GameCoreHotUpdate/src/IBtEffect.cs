@@ -17,7 +17,7 @@ public class IBtEffect : Il2CppObjectBase
 	static IBtEffect()
 	{
 		Il2CppClassPointerStore<IBtEffect>.NativeClassPtr = IL2CPP.GetIl2CppClass("HotUpdate.dll", "GameCore.HotUpdate", "IBtEffect");
-		NativeMethodInfoPtr_Run_Public_Abstract_Virtual_New_Boolean_EffectBtArgs_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IBtEffect>.NativeClassPtr, 100675609u);
+		NativeMethodInfoPtr_Run_Public_Abstract_Virtual_New_Boolean_EffectBtArgs_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IBtEffect>.NativeClassPtr, 100675609);
 	}
 
 	[CallerCount(0)]

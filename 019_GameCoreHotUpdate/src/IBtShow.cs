@@ -18,7 +18,7 @@ public class IBtShow : Il2CppObjectBase
 	static IBtShow()
 	{
 		Il2CppClassPointerStore<IBtShow>.NativeClassPtr = IL2CPP.GetIl2CppClass("HotUpdate.dll", "GameCore.HotUpdate", "IBtShow");
-		NativeMethodInfoPtr_Run_Public_Abstract_Virtual_New_Boolean_ShowBtArgs_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IBtShow>.NativeClassPtr, 100675611u);
+		NativeMethodInfoPtr_Run_Public_Abstract_Virtual_New_Boolean_ShowBtArgs_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IBtShow>.NativeClassPtr, 100675611);
 	}
 
 	[CallerCount(0)]

@@ -193,18 +193,18 @@ public class RebirthDaySnapshot : Il2CppSystem.Object
 		NativeFieldInfoPtr__Child_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RebirthDaySnapshot>.NativeClassPtr, "<Child>k__BackingField");
 		// Methods are resolved by metadata token rather than by name. These values must match the
 		// native assembly the class was loaded from, or the wrong method is bound.
-		NativeMethodInfoPtr_get_Version_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RebirthDaySnapshot>.NativeClassPtr, 100673320u);
-		NativeMethodInfoPtr_set_Version_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RebirthDaySnapshot>.NativeClassPtr, 100673321u);
-		NativeMethodInfoPtr_get_Day_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RebirthDaySnapshot>.NativeClassPtr, 100673322u);
-		NativeMethodInfoPtr_set_Day_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RebirthDaySnapshot>.NativeClassPtr, 100673323u);
-		NativeMethodInfoPtr_get_SaveFileName_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RebirthDaySnapshot>.NativeClassPtr, 100673324u);
-		NativeMethodInfoPtr_set_SaveFileName_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RebirthDaySnapshot>.NativeClassPtr, 100673325u);
-		NativeMethodInfoPtr_get_Child_Public_get_SaveChildData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RebirthDaySnapshot>.NativeClassPtr, 100673326u);
-		NativeMethodInfoPtr_set_Child_Public_set_Void_SaveChildData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RebirthDaySnapshot>.NativeClassPtr, 100673327u);
-		NativeMethodInfoPtr_RegisterFormatter_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RebirthDaySnapshot>.NativeClassPtr, 100673329u);
-		NativeMethodInfoPtr_Serialize_Public_Static_Void_byref_MemoryPackWriter_1_TBufferWriter_byref_RebirthDaySnapshot_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RebirthDaySnapshot>.NativeClassPtr, 100673330u);
-		NativeMethodInfoPtr_Deserialize_Public_Static_Void_byref_MemoryPackReader_byref_RebirthDaySnapshot_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RebirthDaySnapshot>.NativeClassPtr, 100673331u);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RebirthDaySnapshot>.NativeClassPtr, 100673332u);
+		NativeMethodInfoPtr_get_Version_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RebirthDaySnapshot>.NativeClassPtr, 100673320);
+		NativeMethodInfoPtr_set_Version_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RebirthDaySnapshot>.NativeClassPtr, 100673321);
+		NativeMethodInfoPtr_get_Day_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RebirthDaySnapshot>.NativeClassPtr, 100673322);
+		NativeMethodInfoPtr_set_Day_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RebirthDaySnapshot>.NativeClassPtr, 100673323);
+		NativeMethodInfoPtr_get_SaveFileName_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RebirthDaySnapshot>.NativeClassPtr, 100673324);
+		NativeMethodInfoPtr_set_SaveFileName_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RebirthDaySnapshot>.NativeClassPtr, 100673325);
+		NativeMethodInfoPtr_get_Child_Public_get_SaveChildData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RebirthDaySnapshot>.NativeClassPtr, 100673326);
+		NativeMethodInfoPtr_set_Child_Public_set_Void_SaveChildData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RebirthDaySnapshot>.NativeClassPtr, 100673327);
+		NativeMethodInfoPtr_RegisterFormatter_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RebirthDaySnapshot>.NativeClassPtr, 100673329);
+		NativeMethodInfoPtr_Serialize_Public_Static_Void_byref_MemoryPackWriter_1_TBufferWriter_byref_RebirthDaySnapshot_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RebirthDaySnapshot>.NativeClassPtr, 100673330);
+		NativeMethodInfoPtr_Deserialize_Public_Static_Void_byref_MemoryPackReader_byref_RebirthDaySnapshot_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RebirthDaySnapshot>.NativeClassPtr, 100673331);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RebirthDaySnapshot>.NativeClassPtr, 100673332);
 	}
 
 	public unsafe static int CurrentVersion
@@ -329,9 +329,9 @@ public class RebirthDaySnapshot : Il2CppSystem.Object
 			// Runs the native class initializer before any method is looked up or called, so
 			// native static state is ready before the first Serialize or Deserialize.
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<RebirthDaySnapshotFormatter>.NativeClassPtr);
-			NativeMethodInfoPtr_Serialize_Public_Virtual_Void_byref_MemoryPackWriter_1_TBufferWriter_byref_RebirthDaySnapshot_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RebirthDaySnapshotFormatter>.NativeClassPtr, 100673333u);
-			NativeMethodInfoPtr_Deserialize_Public_Virtual_Void_byref_MemoryPackReader_byref_RebirthDaySnapshot_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RebirthDaySnapshotFormatter>.NativeClassPtr, 100673334u);
-			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RebirthDaySnapshotFormatter>.NativeClassPtr, 100673335u);
+			NativeMethodInfoPtr_Serialize_Public_Virtual_Void_byref_MemoryPackWriter_1_TBufferWriter_byref_RebirthDaySnapshot_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RebirthDaySnapshotFormatter>.NativeClassPtr, 100673333);
+			NativeMethodInfoPtr_Deserialize_Public_Virtual_Void_byref_MemoryPackReader_byref_RebirthDaySnapshot_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RebirthDaySnapshotFormatter>.NativeClassPtr, 100673334);
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RebirthDaySnapshotFormatter>.NativeClassPtr, 100673335);
 		}
 	}
 }

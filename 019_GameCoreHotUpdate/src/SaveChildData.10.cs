@@ -12,7 +12,7 @@ namespace GameCore.HotUpdate
         /// Wraps the native field behind the compiler-generated Statistics auto-property. Every
         /// access re-reads native memory, so nothing is cached on the managed side.
         /// </summary>
-        public unsafe GameCore.HotUpdate.PreDisasterStatistics _Statistics_k__BackingField
+        public unsafe GameCore.PreDisasterStatistics _Statistics_k__BackingField
         {
             get
             {
@@ -25,7 +25,7 @@ namespace GameCore.HotUpdate
                 // A null native reference yields null rather than a wrapper. Callers must check
                 // for null before use, because the nullable warnings for this return are turned
                 // off in this file.
-                return ptr == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<GameCore.HotUpdate.PreDisasterStatistics>(ptr);
+                return ptr == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<GameCore.PreDisasterStatistics>(ptr);
             }
             set
             {

@@ -8,7 +8,6 @@ using UnityEngine;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using MemoryPack;
-using Array = Il2CppSystem.Array;
 namespace GameCore.HotUpdate
 {
     public partial class SaveChildData : Il2CppSystem.Object
