@@ -4,8 +4,17 @@ using ObservableCollections;
 
 namespace GameCore.HotUpdate.ReduxUI
 {
-    public class BaseStateData : System.Object
+    public class BaseStateData : Il2CppSystem.Object
     {
+        public BaseStateData()
+        {
+        }
+
+        /// <summary>Made from a native object (the proxies of the state data pass its pointer).</summary>
+        public BaseStateData(System.IntPtr pointer) : base(pointer)
+        {
+        }
+
         /// <summary>
         /// Teardown hook for subclasses; the base version does nothing.
         /// </summary>

@@ -35,6 +35,17 @@ public class BaseWebItemMsg : Il2CppSystem.Object
 			// reaches this line because of the check above.
 			return *(int*)IL2CPP.il2cpp_object_unbox(value);
 		}
+		[CallerCount(0)]
+		set
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			nint* ptr = stackalloc nint[1];
+			*ptr = (nint)(&value);
+			nint exc = default(nint);
+			// Dispatched virtually like the getter, so a native subclass's setter runs.
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_set_Index_Public_Abstract_Virtual_New_set_Void_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
 	}
 
 	static BaseWebItemMsg()

@@ -199,7 +199,7 @@ namespace GameCore.HotUpdate.ReduxUI
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 289300, XrefRangeEnd = 289316, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public override void OnRegisterBinder(UIViewBinder binder)
+        protected override void OnRegisterBinder(UIViewBinder binder)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Single-slot argument array; a null binder is forwarded as a zero pointer rather than

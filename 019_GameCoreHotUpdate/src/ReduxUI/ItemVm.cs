@@ -21,6 +21,11 @@ namespace GameCore.HotUpdate.ReduxUI
         {
         }
 
+        /// <summary>Made from a native object (the proxies of the item view models pass its pointer).</summary>
+        protected ItemVm(IntPtr pointer) : base(pointer)
+        {
+        }
+
         /// <summary>
         /// Init only stores the binder and type. It does not call OnRegisterBinder, so bindings are
         /// wired elsewhere, and calling Init again overwrites both values.
@@ -39,7 +44,9 @@ namespace GameCore.HotUpdate.ReduxUI
         {
         }
 
-        protected abstract void OnRegisterBinder(UIViewBinder binder);
+        protected virtual void OnRegisterBinder(UIViewBinder binder)
+        {
+        }
 
         public virtual void OnClearBinder()
         {
@@ -48,7 +55,10 @@ namespace GameCore.HotUpdate.ReduxUI
         /// <summary>
         /// Subclasses return the key naming their prefab.
         /// </summary>
-        public abstract string GetPrefabKey();
+        public virtual string GetPrefabKey()
+        {
+            return null;
+        }
 
         protected virtual void OnClose()
         {

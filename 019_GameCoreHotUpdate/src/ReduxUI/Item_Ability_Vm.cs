@@ -28,7 +28,7 @@ namespace GameCore.HotUpdate.ReduxUI
         /// <summary>
         /// Only forwards to the base, so binding behaves exactly as in ItemVm.
         /// </summary>
-        public override void OnRegisterBinder(GameCore.Scripts.UIViewBinder binder)
+        protected override void OnRegisterBinder(GameCore.Scripts.UIViewBinder binder)
         {
             base.OnRegisterBinder(binder);
            

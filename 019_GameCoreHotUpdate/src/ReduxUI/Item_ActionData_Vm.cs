@@ -588,7 +588,7 @@ public class Item_ActionData_Vm : ItemVm
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 285089, XrefRangeEnd = 285157, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe void OnRegisterBinder(UIViewBinder binder)
+    protected override unsafe void OnRegisterBinder(UIViewBinder binder)
     {
         // The instance check runs first, so a wrapper with no native object throws before the
         // binder pointer is taken.

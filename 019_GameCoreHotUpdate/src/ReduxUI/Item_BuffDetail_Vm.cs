@@ -117,7 +117,7 @@ namespace GameCore.HotUpdate.ReduxUI
 
 		[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 285598, XrefRangeEnd = 285614, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
-		public unsafe override void OnRegisterBinder(UIViewBinder binder)
+		protected unsafe override void OnRegisterBinder(UIViewBinder binder)
 		{
 			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(binder);

@@ -86,7 +86,7 @@ namespace GameCore.HotUpdate.ReduxUI
 		/// must match the order of the fields on the prefab; reordering either side binds the wrong
 		/// component.
 		/// </summary>
-		public override void OnRegisterBinder(UIViewBinder binder)
+		protected override void OnRegisterBinder(UIViewBinder binder)
 		{
 			///Binder即对应的Viewmodel中的View，可以通过以下方式获取View中的各个元素
 			Img_Icon = binder.AllSerializeFields[0].Field_Component as Image;

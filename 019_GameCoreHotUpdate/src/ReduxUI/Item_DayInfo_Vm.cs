@@ -267,7 +267,7 @@ public class Item_DayInfo_Vm : ItemVm
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 285761, XrefRangeEnd = 285799, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void OnRegisterBinder(UIViewBinder binder)
+	protected override unsafe void OnRegisterBinder(UIViewBinder binder)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);

@@ -70,7 +70,7 @@ namespace GameCore.HotUpdate.ReduxUI
 			get;
 			set;
 		}
-		public override void OnRegisterBinder(UIViewBinder binder)
+		protected override void OnRegisterBinder(UIViewBinder binder)
 		{
 			// @AutoBehaviourGen auto_behaviour_gen_code→方法内容暂不支持更新
 			base.OnRegisterBinder(binder);

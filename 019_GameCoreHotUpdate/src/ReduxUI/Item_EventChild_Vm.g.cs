@@ -207,7 +207,7 @@ namespace GameCore.HotUpdate.ReduxUI
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 285862, XrefRangeEnd = 285901, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public override unsafe void OnRegisterBinder(UIViewBinder binder)
+    protected override unsafe void OnRegisterBinder(UIViewBinder binder)
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
       IntPtr zero = IntPtr.Zero;

@@ -251,7 +251,7 @@ public class Item_EventStates_Vm : ItemVm
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 285909, XrefRangeEnd = 285948, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void OnRegisterBinder(GameCore.Scripts.UIViewBinder binder)
+	protected override unsafe void OnRegisterBinder(GameCore.Scripts.UIViewBinder binder)
 	{
 		// Fails early on a dead wrapper before the binder pointer is marshalled.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

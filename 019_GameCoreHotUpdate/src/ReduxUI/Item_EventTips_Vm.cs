@@ -489,7 +489,7 @@ public class Item_EventTips_Vm : ItemVm
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 285956, XrefRangeEnd = 286002, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe void OnRegisterBinder(GameCore.Scripts.UIViewBinder binder)
+    protected override unsafe void OnRegisterBinder(GameCore.Scripts.UIViewBinder binder)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr* ptr = stackalloc IntPtr[1];

@@ -346,7 +346,7 @@ namespace GameCore.HotUpdate.ReduxUI
 		/// </summary>
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 286050, XrefRangeEnd = 286092, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public override unsafe void OnRegisterBinder(UIViewBinder binder)
+		protected override unsafe void OnRegisterBinder(UIViewBinder binder)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;

@@ -33,7 +33,7 @@ public DragInput RootDrag { set; get; }
 /// Auto generated code
 /// Don't Touch!!!
 /// </summary>
-public override void OnRegisterBinder(UIViewBinder binder)
+protected override void OnRegisterBinder(UIViewBinder binder)
         {
             // Each property only copies a reference from the binder, so it is null until
             // OnRegisterBinder runs, and it holds whatever the binder held at that moment.

@@ -35,7 +35,7 @@ namespace GameCore.HotUpdate.ReduxUI
         public DragInput RootDrag { get; set; }
 
 
-        public override void OnRegisterBinder(UIViewBinder binder)
+        protected override void OnRegisterBinder(UIViewBinder binder)
         {
             base.OnRegisterBinder(binder);
         }

@@ -341,7 +341,7 @@ public class Item_MapPoint_Vm : ItemVm
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 286400, XrefRangeEnd = 286443, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe void OnRegisterBinder(GameCore.Scripts.UIViewBinder binder)
+    protected override unsafe void OnRegisterBinder(GameCore.Scripts.UIViewBinder binder)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);

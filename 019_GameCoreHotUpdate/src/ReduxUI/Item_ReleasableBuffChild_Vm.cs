@@ -164,7 +164,7 @@ namespace GameCore.HotUpdate.ReduxUI
 		/// </summary>
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 286502, XrefRangeEnd = 286541, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public override unsafe void OnRegisterBinder(GameCore.Scripts.UIViewBinder binder)
+		protected override unsafe void OnRegisterBinder(GameCore.Scripts.UIViewBinder binder)
 		{
 			void** args = stackalloc void*[1] { (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(binder) };
 			// The method is resolved through the object's virtual table before invoking, so a

@@ -434,7 +434,7 @@ public class Item_RogueItem_Vm : ItemVm
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 286595, XrefRangeEnd = 286660, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe void OnRegisterBinder(UIViewBinder binder)
+    protected override unsafe void OnRegisterBinder(UIViewBinder binder)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr* ptr = stackalloc IntPtr[1];

@@ -9,7 +9,7 @@ namespace GameCore.HotUpdate.ReduxUI
         /// </summary>
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 286709, XrefRangeEnd = 286751, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public override void OnRegisterBinder(GameCore.Scripts.UIViewBinder binder)
+        protected override void OnRegisterBinder(GameCore.Scripts.UIViewBinder binder)
         {
             // The binder is passed as a single native pointer argument; a null binder is passed as
             // a zero pointer, not rejected here.

@@ -31,7 +31,7 @@ public class Item_SurvivalLogTab_Vm:ItemVm
     /// <summary>
     /// No bindings are registered here.
     /// </summary>
-    public override void OnRegisterBinder(UIViewBinder binder)
+    protected override void OnRegisterBinder(UIViewBinder binder)
     {
         
     }

@@ -285,7 +285,7 @@ namespace GameCore.HotUpdate.ReduxUI
 
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 287052, XrefRangeEnd = 287075, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe override void OnRegisterBinder(global::GameCore.Scripts.UIViewBinder binder)
+        protected unsafe override void OnRegisterBinder(global::GameCore.Scripts.UIViewBinder binder)
         {
             // The method pointer is taken from this object's own virtual table rather than used
             // directly. This way a native subclass override runs, just as a virtual call would in

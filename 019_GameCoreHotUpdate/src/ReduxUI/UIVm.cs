@@ -11,6 +11,15 @@ namespace GameCore.HotUpdate.ReduxUI
 {
     public abstract class UIVm : BaseUICache
     {
+        protected UIVm()
+        {
+        }
+
+        /// <summary>Made from a native object (the proxies of the view models pass its pointer).</summary>
+        protected UIVm(IntPtr pointer) : base(pointer)
+        {
+        }
+
         public abstract Layer layer { get; }
 
         public RectTransform GetLayerRoot()
@@ -54,7 +63,9 @@ namespace GameCore.HotUpdate.ReduxUI
             UIManager.Instance.DestroyUI(Binder.Config);
         }
 
-        protected abstract void OnRegisterBinder(UIViewBinder binder);
+        protected virtual void OnRegisterBinder(UIViewBinder binder)
+        {
+        }
 
         protected virtual void OnClearBinder()
         {

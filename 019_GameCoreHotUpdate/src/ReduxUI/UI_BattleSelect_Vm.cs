@@ -446,7 +446,7 @@ public class UI_BattleSelect_Vm : UIVm
 
 	[Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
 	[Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 287319, XrefRangeEnd = 287370, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void OnRegisterBinder(GameCore.Scripts.UIViewBinder binder)
+	protected override unsafe void OnRegisterBinder(GameCore.Scripts.UIViewBinder binder)
 	{
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr num = default(IntPtr);

@@ -242,7 +242,7 @@ namespace GameCore.HotUpdate.ReduxUI
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 287379, XrefRangeEnd = 287409)]
-        public override unsafe void OnRegisterBinder(UIViewBinder binder)
+        protected override unsafe void OnRegisterBinder(UIViewBinder binder)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;

@@ -261,7 +261,7 @@ namespace GameCore.HotUpdate.ReduxUI
         /// The binder is passed as the single argument to the native override, resolved virtually
         /// on this object.
         /// </summary>
-        public override unsafe void OnRegisterBinder(GameCore.Scripts.UIViewBinder binder)
+        protected override unsafe void OnRegisterBinder(GameCore.Scripts.UIViewBinder binder)
         {
             // One slot holds the binder pointer; the native method takes no other arguments.
             System.IntPtr* args = stackalloc System.IntPtr[1];

@@ -76,7 +76,7 @@ public class UI_Battle_Loading_Vm : UIVm
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 288028, XrefRangeEnd = 288040, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void OnRegisterBinder(GameCore.Scripts.UIViewBinder binder)
+	protected override unsafe void OnRegisterBinder(GameCore.Scripts.UIViewBinder binder)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* ptr = stackalloc IntPtr[1];

@@ -390,7 +390,7 @@ public class UI_BlackBg_Vm : UIVm
 	/// </summary>
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
 	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 288080, XrefRangeEnd = 288120, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void OnRegisterBinder(GameCore.Scripts.UIViewBinder binder)
+	protected override unsafe void OnRegisterBinder(GameCore.Scripts.UIViewBinder binder)
 	{
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint* ptr = stackalloc nint[1];

@@ -40,7 +40,7 @@ namespace GameCore.HotUpdate.ReduxUI
         /// 注册UI
         /// </summary>
         /// <param name="binder"></param>
-        public override void OnRegisterBinder(UIViewBinder binder)
+        protected override void OnRegisterBinder(UIViewBinder binder)
         {
         }
         /// <summary>

@@ -25,7 +25,7 @@ namespace GameCore.HotUpdate.ReduxUI
 
         public override Layer layer => Layer.UIState_Message;
 
-        public override void OnRegisterBinder(UIViewBinder binder)
+        protected override void OnRegisterBinder(UIViewBinder binder)
         {
             Obj_Permanent = binder.GetGameObject("--常驻--");
             Text_Name = binder.GetText("Text_Name");

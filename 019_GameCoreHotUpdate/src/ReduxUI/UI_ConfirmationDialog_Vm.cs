@@ -272,7 +272,7 @@ namespace GameCore.HotUpdate.ReduxUI
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 288274, XrefRangeEnd = 288314, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe override void OnRegisterBinder(UIViewBinder binder)
+		protected unsafe override void OnRegisterBinder(UIViewBinder binder)
 		{
 			// The binder is passed as the only argument. A null binder becomes a zero pointer and
 			// reaches the native method unchecked.

@@ -195,7 +195,7 @@ namespace GameCore.HotUpdate.ReduxUI
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 288350, XrefRangeEnd = 288374, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe override void OnRegisterBinder(global::GameCore.Scripts.UIViewBinder binder)
+		protected unsafe override void OnRegisterBinder(global::GameCore.Scripts.UIViewBinder binder)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr;

@@ -112,7 +112,7 @@ namespace GameCore.HotUpdate.ReduxUI
 
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 288403, XrefRangeEnd = 288419, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 		[CallerCount(0)]
-		public unsafe override void OnRegisterBinder(GameCore.Scripts.UIViewBinder binder)
+		protected unsafe override void OnRegisterBinder(GameCore.Scripts.UIViewBinder binder)
 		{
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;

@@ -401,7 +401,7 @@ public class UI_ExploreReward_Vm : UIVm
     /// </summary>
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 288736, XrefRangeEnd = 288775, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(0)]
-    public override unsafe void OnRegisterBinder(GameCore.Scripts.UIViewBinder binder)
+    protected override unsafe void OnRegisterBinder(GameCore.Scripts.UIViewBinder binder)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr;

@@ -984,7 +984,7 @@ public class UI_Explore_Vm : UIVm
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 288585, XrefRangeEnd = 288663, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void OnRegisterBinder(UIViewBinder binder)
+	protected override unsafe void OnRegisterBinder(UIViewBinder binder)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr intPtr = default(IntPtr);

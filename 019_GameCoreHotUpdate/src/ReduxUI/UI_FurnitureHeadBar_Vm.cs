@@ -236,7 +236,7 @@ namespace GameCore.HotUpdate.ReduxUI
     /// Forwards binder registration to the native override. The binder is passed as a native
     /// pointer, so a null binder reaches native code as zero.
     /// </summary>
-    public override unsafe void OnRegisterBinder(global::GameCore.Scripts.UIViewBinder binder)
+    protected override unsafe void OnRegisterBinder(global::GameCore.Scripts.UIViewBinder binder)
     {
       // One argument slot is needed for the single parameter. It is allocated on the stack and
       // lives only for this call, which is enough because the invoke is synchronous.

@@ -417,7 +417,7 @@ namespace GameCore.HotUpdate.ReduxUI
     /// </summary>
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 288942, XrefRangeEnd = 288991, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public override unsafe void OnRegisterBinder(global::GameCore.Scripts.UIViewBinder binder)
+    protected override unsafe void OnRegisterBinder(global::GameCore.Scripts.UIViewBinder binder)
     {
       IntPtr exc = new();
       void** obj = stackalloc void*[1];

@@ -335,7 +335,7 @@ namespace GameCore.HotUpdate.ReduxUI
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 289216, XrefRangeEnd = 289246, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe override void OnRegisterBinder(GameCore.Scripts.UIViewBinder binder)
+		protected unsafe override void OnRegisterBinder(GameCore.Scripts.UIViewBinder binder)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr exc = default(IntPtr);

@@ -477,7 +477,7 @@ public class UI_LoginTips_Vm : UIVm
 
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
 	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 289396, XrefRangeEnd = 289429, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void OnRegisterBinder(UIViewBinder binder)
+	protected override unsafe void OnRegisterBinder(UIViewBinder binder)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);

@@ -879,7 +879,7 @@ public class UI_MainUI_Vm : UIVm
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 289518, XrefRangeEnd = 289613, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void OnRegisterBinder(UIViewBinder binder)
+	protected override unsafe void OnRegisterBinder(UIViewBinder binder)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);

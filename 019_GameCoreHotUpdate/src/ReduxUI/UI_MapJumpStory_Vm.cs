@@ -164,7 +164,7 @@ namespace GameCore.HotUpdate.ReduxUI
         /// argument, and null passes as zero.
         /// </summary>
         [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 289777, XrefRangeEnd = 289801, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public override unsafe void OnRegisterBinder(UIViewBinder binder)
+        protected override unsafe void OnRegisterBinder(UIViewBinder binder)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* intPtr = stackalloc IntPtr[1];

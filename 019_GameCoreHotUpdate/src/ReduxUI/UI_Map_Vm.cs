@@ -823,7 +823,7 @@ public class UI_Map_Vm : UIVm
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 289664, XrefRangeEnd = 289730, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void OnRegisterBinder(GameCore.Scripts.UIViewBinder binder)
+	protected override unsafe void OnRegisterBinder(GameCore.Scripts.UIViewBinder binder)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);

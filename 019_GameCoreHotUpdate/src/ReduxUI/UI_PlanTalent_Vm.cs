@@ -286,7 +286,7 @@ public class UI_PlanTalent_Vm : UIVm
 
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 289975, XrefRangeEnd = 290013, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[CallerCount(0)]
-	public override unsafe void OnRegisterBinder(UIViewBinder binder)
+	protected override unsafe void OnRegisterBinder(UIViewBinder binder)
 	{
         IL2CPP.Il2CppObjectBaseToPtrNotNull(base.Pointer);
 		IntPtr ptr = default(System.IntPtr);

@@ -23,7 +23,7 @@ namespace GameCore.HotUpdate.ReduxUI
         {
         }
 
-        public override void OnRegisterBinder(UIViewBinder binder)
+        protected override void OnRegisterBinder(UIViewBinder binder)
         {
             // Each string must match the binder entry name on the prefab exactly; the five slots
             // are bound in fixed order.

@@ -221,7 +221,7 @@ namespace GameCore.HotUpdate.ReduxUI
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 290215, XrefRangeEnd = 290269, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public override unsafe void OnRegisterBinder(GameCore.Scripts.UIViewBinder binder)
+        protected override unsafe void OnRegisterBinder(GameCore.Scripts.UIViewBinder binder)
         {
             // One slot holds the binder pointer; a null binder is passed as zero, not rejected
             // here.

@@ -74,7 +74,7 @@ public class UI_RunningTips_Vm : UIVm
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 290311, XrefRangeEnd = 290323, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public override unsafe void OnRegisterBinder(GameCore.Scripts.UIViewBinder binder)
+    protected override unsafe void OnRegisterBinder(GameCore.Scripts.UIViewBinder binder)
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;

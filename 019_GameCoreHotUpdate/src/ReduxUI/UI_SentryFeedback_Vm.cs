@@ -532,7 +532,7 @@ namespace GameCore.HotUpdate.ReduxUI
         /// Passes the binder to the native override so the dialog's controls are registered. The
         /// binder is given as a single argument slot; a null binder goes through as a zero pointer.
         /// </summary>
-        public override unsafe void OnRegisterBinder(GameCore.Scripts.UIViewBinder binder)
+        protected override unsafe void OnRegisterBinder(GameCore.Scripts.UIViewBinder binder)
         {
             IntPtr* __args = stackalloc IntPtr[1];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(binder);

@@ -635,7 +635,7 @@ namespace GameCore.HotUpdate.ReduxUI
         
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 290540, XrefRangeEnd = 290595, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public override unsafe void OnRegisterBinder(GameCore.Scripts.UIViewBinder binder)
+        protected override unsafe void OnRegisterBinder(GameCore.Scripts.UIViewBinder binder)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* ptr = stackalloc IntPtr[1];

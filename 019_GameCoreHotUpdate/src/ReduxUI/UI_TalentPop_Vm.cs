@@ -1049,7 +1049,7 @@ public class UI_TalentPop_Vm : GameCore.Scripts.UIVm
     /// </summary>
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 291066, XrefRangeEnd = 291141, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public override unsafe void OnRegisterBinder(GameCore.Scripts.UIViewBinder binder)
+    protected override unsafe void OnRegisterBinder(GameCore.Scripts.UIViewBinder binder)
     {
         var thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var ___exception = System.IntPtr.Zero;

@@ -32,7 +32,7 @@ namespace GameCore.HotUpdate.ReduxUI
         /// <summary>
         /// Registers no bindings, so nothing here updates these widgets.
         /// </summary>
-        public override void OnRegisterBinder(UIViewBinder binder)
+        protected override void OnRegisterBinder(UIViewBinder binder)
         {
             
         }

@@ -512,7 +512,7 @@ public unsafe class UI_ZombieSiegeTips_Vm : UIVm {
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 291789, XrefRangeEnd = 291819, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override void OnRegisterBinder(UIViewBinder binder)
+	protected override void OnRegisterBinder(UIViewBinder binder)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
 		IntPtr exc_;

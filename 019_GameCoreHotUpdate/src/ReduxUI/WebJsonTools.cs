@@ -1,6 +1,5 @@
 using Newtonsoft.Json;
 using Newtonsoft.Json.Serialization;
-using Il2CppSystem.IO;
 
 namespace GameCore.HotUpdate.ReduxUI
 {
@@ -30,8 +29,7 @@ namespace GameCore.HotUpdate.ReduxUI
         /// <param name="json">JSON</param>
         public T FromJson<T>(string json)
         {
-            // StringReader here resolves to Il2CppSystem.IO, the type JsonTextReader is handed.
-            return _serializer.Deserialize<T>(new JsonTextReader(new StringReader(json)));
+            return _serializer.Deserialize<T>(new JsonTextReader(new System.IO.StringReader(json)));
         }
 
         /// <summary>
@@ -41,7 +39,12 @@ namespace GameCore.HotUpdate.ReduxUI
         /// <returns>解析后对象</returns>
         public T DeserializeFromStream<T>(Il2CppSystem.IO.Stream stream)
         {
-            return _serializer.Deserialize<T>(new JsonTextReader(new StreamReader(stream)));
+            // The JSON reader takes a managed reader, so the runtime's stream is copied byte by byte.
+            var bytes = new System.IO.MemoryStream();
+            for (int b = stream.ReadByte(); b >= 0; b = stream.ReadByte())
+                bytes.WriteByte((byte)b);
+            bytes.Position = 0;
+            return _serializer.Deserialize<T>(new JsonTextReader(new System.IO.StreamReader(bytes)));
         }
     }
 

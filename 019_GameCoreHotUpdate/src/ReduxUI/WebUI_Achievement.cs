@@ -254,7 +254,7 @@ namespace GameCore.HotUpdate.ReduxUI
             sources.SafeAdd(sources.ObserveRemove().SubscribeJustOnceForAntiRecursion((_, p) => flush_EntryList()));
         }
 
-        public override List<string> GetMsg(WebJsonTools webJsonTools, string pageId)
+        public override Il2CppSystem.Collections.Generic.List<string> GetMsg(WebJsonTools webJsonTools, string pageId)
         {
             return webJsonTools.Achievement(pageId);
         }

@@ -120,7 +120,7 @@ namespace GameCore.HotUpdate.ReduxUI
         /// field, read through webJsonTools. An unknown id falls through and returns null, so
         /// callers must handle null rather than an empty list.
         /// </summary>
-        public override List<string> GetMsg(WebJsonTools webJsonTools, string pageId)
+        public override Il2CppSystem.Collections.Generic.List<string> GetMsg(WebJsonTools webJsonTools, string pageId)
         {
             switch (pageId)
             {

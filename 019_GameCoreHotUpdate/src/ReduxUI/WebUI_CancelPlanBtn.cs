@@ -30,7 +30,7 @@ public class WebUI_CancelPlanBtn : WebUIVm
     /// <summary>
     /// Returns a new empty list on every call, so this page receives no initial messages.
     /// </summary>
-    public override List<string> GetMsg(WebJsonTools webJsonTools, string pageId)
+    public override Il2CppSystem.Collections.Generic.List<string> GetMsg(WebJsonTools webJsonTools, string pageId)
     {
         var jsonMsg = new List<string>();
         return jsonMsg;

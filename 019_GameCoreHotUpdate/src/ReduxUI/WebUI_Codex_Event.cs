@@ -37,11 +37,11 @@ public abstract class WebUI_Codex_Event : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr field;
+			IntPtr @field;
 			// Reads the native static field into a local pointer; the managed string is a fresh
 			// conversion on every get, so repeated reads give equal but separate strings.
-			IL2CPP.il2cpp_field_static_get_value(WebUI_Codex_Event.NativeFieldInfoPtr_ACTION_TAB_CLICK, &field);
-			return IL2CPP.Il2CppStringToManaged(field);
+			IL2CPP.il2cpp_field_static_get_value(WebUI_Codex_Event.NativeFieldInfoPtr_ACTION_TAB_CLICK, &@field);
+			return IL2CPP.Il2CppStringToManaged(@field);
 		}
 		set
 		{
@@ -55,9 +55,9 @@ public abstract class WebUI_Codex_Event : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr field;
-			IL2CPP.il2cpp_field_static_get_value(WebUI_Codex_Event.NativeFieldInfoPtr_ACTION_ITEM_CLICK, &field);
-			return IL2CPP.Il2CppStringToManaged(field);
+			IntPtr @field;
+			IL2CPP.il2cpp_field_static_get_value(WebUI_Codex_Event.NativeFieldInfoPtr_ACTION_ITEM_CLICK, &@field);
+			return IL2CPP.Il2CppStringToManaged(@field);
 		}
 		set
 		{
@@ -69,9 +69,9 @@ public abstract class WebUI_Codex_Event : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr field;
-			IL2CPP.il2cpp_field_static_get_value(WebUI_Codex_Event.NativeFieldInfoPtr_ACTION_VIEW_DETAIL, &field);
-			return IL2CPP.Il2CppStringToManaged(field);
+			IntPtr @field;
+			IL2CPP.il2cpp_field_static_get_value(WebUI_Codex_Event.NativeFieldInfoPtr_ACTION_VIEW_DETAIL, &@field);
+			return IL2CPP.Il2CppStringToManaged(@field);
 		}
 		set
 		{
@@ -83,9 +83,9 @@ public abstract class WebUI_Codex_Event : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr field;
-			IL2CPP.il2cpp_field_static_get_value(WebUI_Codex_Event.NativeFieldInfoPtr_ACTION_CLOSE, &field);
-			return IL2CPP.Il2CppStringToManaged(field);
+			IntPtr @field;
+			IL2CPP.il2cpp_field_static_get_value(WebUI_Codex_Event.NativeFieldInfoPtr_ACTION_CLOSE, &@field);
+			return IL2CPP.Il2CppStringToManaged(@field);
 		}
 		set
 		{

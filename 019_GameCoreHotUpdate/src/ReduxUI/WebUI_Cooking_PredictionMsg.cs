@@ -164,8 +164,8 @@ namespace GameCore.HotUpdate.ReduxUI
                 IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The field offset is fetched on every access and added to the object's base
                 // address.
-                IntPtr field = (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__predictionText_k__BackingField));
-                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)field);
+                IntPtr @field = (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__predictionText_k__BackingField));
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)@field);
             }
             set
             {
@@ -182,8 +182,8 @@ namespace GameCore.HotUpdate.ReduxUI
             get
             {
                 IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr field = (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__predictionLevel_k__BackingField));
-                return *(int*)field;
+                IntPtr @field = (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__predictionLevel_k__BackingField));
+                return *(int*)@field;
             }
             // An int is a value type, so it is written in place with no write barrier.
             set
@@ -198,8 +198,8 @@ namespace GameCore.HotUpdate.ReduxUI
             get
             {
                 IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr field = (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__predictionListJson_k__BackingField));
-                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)field);
+                IntPtr @field = (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__predictionListJson_k__BackingField));
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)@field);
             }
             set
             {

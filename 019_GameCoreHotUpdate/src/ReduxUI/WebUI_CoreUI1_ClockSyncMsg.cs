@@ -119,26 +119,26 @@ namespace GameCore.HotUpdate.ReduxUI
             {
                 // The offset is queried on every access rather than cached; the pointer is the
                 // object's base address plus that byte offset.
-                byte* field = (byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__clockTotalSeconds_k__BackingField);
-                return *(float*)field;
+                byte* @field = (byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__clockTotalSeconds_k__BackingField);
+                return *(float*)@field;
             }
             set
             {
-                byte* field = (byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__clockTotalSeconds_k__BackingField);
-                *(float*)field = value;
+                byte* @field = (byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__clockTotalSeconds_k__BackingField);
+                *(float*)@field = value;
             }
         }
         public unsafe float _clockMaxSeconds_k__BackingField
         {
             get
             {
-                byte* field = (byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__clockMaxSeconds_k__BackingField);
-                return *(float*)field;
+                byte* @field = (byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__clockMaxSeconds_k__BackingField);
+                return *(float*)@field;
             }
             set
             {
-                byte* field = (byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__clockMaxSeconds_k__BackingField);
-                *(float*)field = value;
+                byte* @field = (byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__clockMaxSeconds_k__BackingField);
+                *(float*)@field = value;
             }
         }
         /// <summary>

@@ -89,13 +89,13 @@ namespace GameCore.HotUpdate.ReduxUI
         {
             get
             {
-                byte* field = (byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__toolsetTimeScale_k__BackingField);
-                return *(int*)field;
+                byte* @field = (byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__toolsetTimeScale_k__BackingField);
+                return *(int*)@field;
             }
             set
             {
-                byte* field = (byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__toolsetTimeScale_k__BackingField);
-                *(int*)field = value;
+                byte* @field = (byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__toolsetTimeScale_k__BackingField);
+                *(int*)@field = value;
             }
         }
         /// <summary>

@@ -6,7 +6,7 @@ namespace GameCore.HotUpdate.ReduxUI
   /// <summary>
   /// Get-only with no initializer, so it keeps 0.
   /// </summary>
-  public class WebUI_CoreUI1_TrapItem:BaseWebItemMsg{ public override int Index { get; } 
+  public class WebUI_CoreUI1_TrapItem:BaseWebItemMsg{ public override int Index { get; set; } 
  public  long trapInstanceId { get; }
  public  string trapName { get; set; }
  public  string roomName { get; set; }

@@ -160,15 +160,15 @@ public class WebUI_CoreUI1_WarehouseRescueMsg : BaseWebUIMsg
         {
             // Reads the field directly at its native byte offset, skipping the getter; no
             // exception check applies.
-            IntPtr field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__isShow_k__BackingField));
-            return *(bool*)field;
+            IntPtr @field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__isShow_k__BackingField));
+            return *(bool*)@field;
         }
         set
         {
             // Writes straight into native memory at the field offset; the native setter and any
             // logic in it are not run.
-            IntPtr field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__isShow_k__BackingField));
-            *(bool*)field = value;
+            IntPtr @field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__isShow_k__BackingField));
+            *(bool*)@field = value;
         }
     }
 
@@ -177,14 +177,14 @@ public class WebUI_CoreUI1_WarehouseRescueMsg : BaseWebUIMsg
         get
         {
             // Direct read at the field's offset, skipping the native getter.
-            IntPtr field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__current_k__BackingField));
-            return *(int*)field;
+            IntPtr @field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__current_k__BackingField));
+            return *(int*)@field;
         }
         set
         {
             // Direct write at the field's offset, skipping the native setter.
-            IntPtr field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__current_k__BackingField));
-            *(int*)field = value;
+            IntPtr @field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__current_k__BackingField));
+            *(int*)@field = value;
         }
     }
 
@@ -193,14 +193,14 @@ public class WebUI_CoreUI1_WarehouseRescueMsg : BaseWebUIMsg
         get
         {
             // Direct read at the field's offset, skipping the native getter.
-            IntPtr field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__max_k__BackingField));
-            return *(int*)field;
+            IntPtr @field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__max_k__BackingField));
+            return *(int*)@field;
         }
         set
         {
             // Direct write at the field's offset, skipping the native setter.
-            IntPtr field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__max_k__BackingField));
-            *(int*)field = value;
+            IntPtr @field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__max_k__BackingField));
+            *(int*)@field = value;
         }
     }
 

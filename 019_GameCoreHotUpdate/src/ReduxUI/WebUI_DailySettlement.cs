@@ -41,7 +41,7 @@ namespace GameCore.HotUpdate.ReduxUI
                 .AddTo(ref builder);
         }
 
-        public override List<string> GetMsg(WebJsonTools webJsonTools, string pageId)
+        public override Il2CppSystem.Collections.Generic.List<string> GetMsg(WebJsonTools webJsonTools, string pageId)
         {
             List<string> objs = new List<string>();
             

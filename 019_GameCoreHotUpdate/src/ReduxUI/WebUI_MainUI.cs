@@ -146,7 +146,7 @@ public class WebUI_MainUI : WebUIVm
     /// Concatenates the messages from each part in this fixed order; _SettingsMsg and _ConfirmMsg
     /// add nothing here.
     /// </summary>
-    public override List<string> GetMsg(WebJsonTools webJsonTools, string pageId)
+    public override Il2CppSystem.Collections.Generic.List<string> GetMsg(WebJsonTools webJsonTools, string pageId)
     {
         var res = new List<string>();
         res.AddRange(_SaveListMsg.GetMsg(webJsonTools, pageId));

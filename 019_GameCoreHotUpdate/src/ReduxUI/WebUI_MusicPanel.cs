@@ -37,7 +37,7 @@ namespace GameCore.HotUpdate.ReduxUI
             OnShow?.AddTo(ref builder);
         }
 
-        public override List<string> GetMsg(WebJsonTools webJsonTools, string pageId)
+        public override Il2CppSystem.Collections.Generic.List<string> GetMsg(WebJsonTools webJsonTools, string pageId)
         {
             return base.GetMsg(webJsonTools, pageId);
         }

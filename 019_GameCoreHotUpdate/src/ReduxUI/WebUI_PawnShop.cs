@@ -179,7 +179,7 @@ public class WebUI_PawnShop : WebUIVm
 
 
 
-    public override List<string> GetMsg(WebJsonTools webJsonTools, string pageId)
+    public override Il2CppSystem.Collections.Generic.List<string> GetMsg(WebJsonTools webJsonTools, string pageId)
     {
 
         return base.GetMsg(webJsonTools, pageId);

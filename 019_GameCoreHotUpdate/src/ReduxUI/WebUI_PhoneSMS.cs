@@ -452,7 +452,7 @@ public class WebUI_PhoneSMS : WebUIVm
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 331439, XrefRangeEnd = 331487, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe override List<string> GetMsg(WebJsonTools webJsonTools, string pageId)
+	public unsafe override Il2CppSystem.Collections.Generic.List<string> GetMsg(WebJsonTools webJsonTools, string pageId)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint arg;

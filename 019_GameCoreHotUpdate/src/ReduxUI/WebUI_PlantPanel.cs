@@ -202,7 +202,7 @@ namespace GameCore.HotUpdate.ReduxUI
         /// Sends the current seed and fertiliser arrays to the page; both are null until
         /// UpdateSeeds and UpdateFerts have run at least once after binding.
         /// </summary>
-        public override List<string> GetMsg(WebJsonTools webJsonTools, string pageId)
+        public override Il2CppSystem.Collections.Generic.List<string> GetMsg(WebJsonTools webJsonTools, string pageId)
         {
             return webJsonTools.PlantPanel(pageId, _SeedMsg.SeedArray, _FertMsg.FertArray);
         }

@@ -105,7 +105,7 @@ public class WebUI_PlantingDetails : WebUIVm
     private Action<WebUI_PlantingDetails_AnomalyItem> onAnomalyClick => _InfoMsg.onAnomalyClick;
     private Action<WebUI_PlantingDetails_AnomalyItem> onAnomalyJump => _InfoMsg.onAnomalyJump;
     
-    public override List<string> GetMsg(WebJsonTools webJsonTools, string pageId)
+    public override Il2CppSystem.Collections.Generic.List<string> GetMsg(WebJsonTools webJsonTools, string pageId)
     {
         // Message collection is bracketed by the same focus calls as the anomaly updates.
         _AnomalyMsg.onIsSetFocus?.Invoke();

@@ -275,7 +275,7 @@ namespace GameCore.HotUpdate.ReduxUI
         /// <summary>
         /// Message parsing for this page is handed off to WebJsonTools, keyed by the page id.
         /// </summary>
-        public override List<string> GetMsg(WebJsonTools webJsonTools, string pageId)
+        public override Il2CppSystem.Collections.Generic.List<string> GetMsg(WebJsonTools webJsonTools, string pageId)
         {
             return webJsonTools.GetMsg_RebirthUpgrade(pageId);
         }

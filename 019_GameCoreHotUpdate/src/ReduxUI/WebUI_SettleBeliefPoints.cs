@@ -138,7 +138,7 @@ namespace GameCore.HotUpdate.ReduxUI
                 
             });
         }
-        public override List<string> GetMsg(WebJsonTools webJsonTools, string pageId)
+        public override Il2CppSystem.Collections.Generic.List<string> GetMsg(WebJsonTools webJsonTools, string pageId)
         {
             var beliefModel = FogMasterApp.GetModel<BeliefModel>();
             _DataMsg.CurrentRepointCompleted = beliefModel.CurrentNum.ToString();

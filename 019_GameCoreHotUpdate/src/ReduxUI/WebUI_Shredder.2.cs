@@ -393,7 +393,7 @@ namespace GameCore.HotUpdate.ReduxUI
         /// Returns one pageId-prefixed path for each shredder file, then for each folder, and ends
         /// with a null entry.
         /// </summary>
-        public override List<string> GetMsg(WebJsonTools webJsonTools, string pageId)
+        public override Il2CppSystem.Collections.Generic.List<string> GetMsg(WebJsonTools webJsonTools, string pageId)
         {
             List<string> str = new List<string>();
             foreach (var file in sourceData.Action_Shredder_Files) str.Add(pageId+"/"+file);

@@ -50,7 +50,7 @@ namespace GameCore.HotUpdate.ReduxUI
             
         }
 
-        public override List<string> GetMsg(WebJsonTools webJsonTools, string pageId)
+        public override Il2CppSystem.Collections.Generic.List<string> GetMsg(WebJsonTools webJsonTools, string pageId)
         {
              _Msg = webJsonTools.GetMsg<WebUI_SkillLevelUpPopup_Msg>(pageId);
             // With no message for this page id, the method returns null rather than an empty list,

@@ -311,8 +311,8 @@ public class WebUI_ToolTable_StatusMsg : BaseWebUIMsg
         {
             // The field offset is queried from the runtime on each access rather than cached, and
             // the float is read in place at that offset.
-            IntPtr field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__weightCurrent_k__BackingField));
-            return *(float*)field;
+            IntPtr @field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__weightCurrent_k__BackingField));
+            return *(float*)@field;
         }
         set
         {
@@ -324,8 +324,8 @@ public class WebUI_ToolTable_StatusMsg : BaseWebUIMsg
     {
         get
         {
-            IntPtr field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__weightMax_k__BackingField));
-            return *(float*)field;
+            IntPtr @field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__weightMax_k__BackingField));
+            return *(float*)@field;
         }
         set
         {
@@ -339,8 +339,8 @@ public class WebUI_ToolTable_StatusMsg : BaseWebUIMsg
         {
             // The field is read as a 4-byte int at its offset. The type here must match the native
             // field's type, or neighbouring bytes get read.
-            IntPtr field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__energyCost_k__BackingField));
-            return *(int*)field;
+            IntPtr @field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__energyCost_k__BackingField));
+            return *(int*)@field;
         }
         set
         {
@@ -352,8 +352,8 @@ public class WebUI_ToolTable_StatusMsg : BaseWebUIMsg
     {
         get
         {
-            IntPtr field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__isCrafting_k__BackingField));
-            return *(bool*)field;
+            IntPtr @field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__isCrafting_k__BackingField));
+            return *(bool*)@field;
         }
         set
         {
@@ -365,8 +365,8 @@ public class WebUI_ToolTable_StatusMsg : BaseWebUIMsg
     {
         get
         {
-            IntPtr field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__craftProgress_k__BackingField));
-            return *(float*)field;
+            IntPtr @field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__craftProgress_k__BackingField));
+            return *(float*)@field;
         }
         set
         {
@@ -378,8 +378,8 @@ public class WebUI_ToolTable_StatusMsg : BaseWebUIMsg
     {
         get
         {
-            IntPtr field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__craftSpeed_k__BackingField));
-            return *(float*)field;
+            IntPtr @field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__craftSpeed_k__BackingField));
+            return *(float*)@field;
         }
         set
         {
@@ -391,8 +391,8 @@ public class WebUI_ToolTable_StatusMsg : BaseWebUIMsg
     {
         get
         {
-            IntPtr field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__craftBtnLocked_k__BackingField));
-            return *(bool*)field;
+            IntPtr @field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__craftBtnLocked_k__BackingField));
+            return *(bool*)@field;
         }
         set
         {
@@ -404,10 +404,10 @@ public class WebUI_ToolTable_StatusMsg : BaseWebUIMsg
     {
         get
         {
-            IntPtr field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__craftBtnLockText_k__BackingField));
+            IntPtr @field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__craftBtnLockText_k__BackingField));
             // The field holds a native string reference, which is converted to a managed copy on
             // each read. A null field gives a null result.
-            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)field);
+            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)@field);
         }
         set
         {

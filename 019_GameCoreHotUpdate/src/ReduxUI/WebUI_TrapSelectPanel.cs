@@ -222,7 +222,7 @@ namespace GameCore.HotUpdate.ReduxUI
             }
         }
 
-        public override List<string> GetMsg(WebJsonTools webJsonTools, string pageId)
+        public override Il2CppSystem.Collections.Generic.List<string> GetMsg(WebJsonTools webJsonTools, string pageId)
         {
             // Messages are resolved for the current global language, so switching language changes
             // what later lookups return.

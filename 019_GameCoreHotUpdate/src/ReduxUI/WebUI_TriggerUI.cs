@@ -90,7 +90,7 @@ namespace GameCore.HotUpdate.ReduxUI
         /// The page id is always the only entry; webJsonTools is not used, so this page sends no
         /// extra data.
         /// </summary>
-        public override List<string> GetMsg(WebJsonTools webJsonTools, string pageId)
+        public override Il2CppSystem.Collections.Generic.List<string> GetMsg(WebJsonTools webJsonTools, string pageId)
 		{
             List<string> list = new List<string>();
             list.Add(pageId);

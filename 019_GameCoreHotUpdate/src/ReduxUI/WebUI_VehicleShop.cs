@@ -121,7 +121,7 @@ public class WebUI_VehicleShop : WebUIVm
         CallUpdateView("initTierItems");
     }
 
-    public override List<string> GetMsg(WebJsonTools webJsonTools, string pageId)
+    public override Il2CppSystem.Collections.Generic.List<string> GetMsg(WebJsonTools webJsonTools, string pageId)
     {
         List<string> msgs = new();
 

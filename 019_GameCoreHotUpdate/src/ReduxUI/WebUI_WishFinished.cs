@@ -46,7 +46,7 @@ namespace GameCore.HotUpdate.ReduxUI
         {
         }
 
-        public override List<string> GetMsg(WebJsonTools webJsonTools, string pageId)
+        public override Il2CppSystem.Collections.Generic.List<string> GetMsg(WebJsonTools webJsonTools, string pageId)
         {
             // escape_begin WebUI_WishFinished_Msg
             _Msg = new WebUI_WishFinished_Msg()
