@@ -3,7 +3,7 @@ namespace GameCore.HotUpdate
     /// <summary>
     /// 基础单例类
     /// </summary>
-    public class BaseSingleton<T> where T : BaseSingleton<T>,new()
+    public class BaseSingleton<T> : global::Il2CppSystem.Object where T : BaseSingleton<T>,new()
     {
         /// <summary>
         /// 实例
@@ -37,6 +37,9 @@ namespace GameCore.HotUpdate
 
         }
         public BaseSingleton()
+        {
+        }
+        protected BaseSingleton(System.IntPtr pointer) : base(pointer)
         {
         }
         /// <summary>
