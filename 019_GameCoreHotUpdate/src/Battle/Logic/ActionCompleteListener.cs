@@ -74,7 +74,7 @@ namespace GameCore.HotUpdate.Battle.Logic
 
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 471855, XrefRangeEnd = 471856, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public override unsafe void OnBeforeRecycle()
+        protected override unsafe void OnBeforeRecycle()
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ptr;

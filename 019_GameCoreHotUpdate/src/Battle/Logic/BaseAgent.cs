@@ -72,7 +72,7 @@ namespace GameCore.HotUpdate.Battle.Logic
         }
 
         [HideFromIl2Cpp]
-        protected abstract void OnStateDead();
+        protected virtual void OnStateDead() { }
 
         [HideFromIl2Cpp]
         public virtual void OnAgentDestroy()
@@ -86,10 +86,10 @@ namespace GameCore.HotUpdate.Battle.Logic
         }
 
         [HideFromIl2Cpp]       
-        protected abstract void OnModelCompleted(TransformComponent transformComponent, Transform transform);
+        protected virtual void OnModelCompleted(TransformComponent transformComponent, Transform transform) { }
 
         [HideFromIl2Cpp]
-        public abstract void AddInitBuff(List<TalentSave> buffArray, int playerId, bool broadcast);
+        public virtual void AddInitBuff(List<TalentSave> buffArray, int playerId, bool broadcast) { }
 
 
         [HideFromIl2Cpp]

@@ -19,17 +19,17 @@ namespace GameCore.HotUpdate.Battle.Logic
         /// 进入状态，创建状态初始参数
         /// </summary>
         /// <param name="args">包含角色实体等创建状态的参数</param>
-        public abstract void Enter(FsmArgs args, FsmEventMsg fsmEventMsg);
+        public virtual void Enter(FsmArgs args, FsmEventMsg fsmEventMsg) { }
         /// <summary>
         /// 状态每帧更新
         /// </summary>
         /// <param name="args">包含角色实体等创建状态的参数</param>
-        public abstract void Update(FsmArgs args, float deltaTime, float fixedDeltaTime);
+        public virtual void Update(FsmArgs args, float deltaTime, float fixedDeltaTime) { }
         /// <summary>
         /// 退出状态
         /// </summary>
         /// <param name="args">包含角色实体等创建状态的参数</param>
-        public abstract void Exit(FsmArgs args, FsmEventMsg fsmEventMsg);
+        public virtual void Exit(FsmArgs args, FsmEventMsg fsmEventMsg) { }
 
         /// <summary>
         /// 缓存字典
@@ -64,5 +64,7 @@ namespace GameCore.HotUpdate.Battle.Logic
         protected BaseState()
         {
         }
+
+        protected BaseState(IntPtr pointer) : base(pointer) { }
     }
 }

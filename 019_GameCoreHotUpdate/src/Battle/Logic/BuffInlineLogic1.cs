@@ -5,7 +5,7 @@ namespace GameCore.HotUpdate.Battle.Logic
     //风味食物 效果内部逻辑
     public class E_Buff_Buff_FlavorFood_304510 : BaseBtEffectHandMadeConfig
     {
-        protected override void Build()
+        public override void Build()
         {
             AddCost1(n => n.TestCostItemFoodTag2(ConstE.INT_4, ConstE.Tag_5));
             // Registered after the food-tag test, so the cost list holds both steps in this order;
@@ -17,7 +17,7 @@ namespace GameCore.HotUpdate.Battle.Logic
     //感恩
     public class E_Buff_Buff_Gratitude : BaseBtEffectHandMadeConfig
     {
-        protected override void Build()
+        public override void Build()
         {
             // The duration is added to the effect found by buff id, not to this buff itself.
             AddCost1(n => n.AddBuffDuringByBuffId(ConstE.RT_250, ConstE.B_100100700, ConstE.B_Gratitude));

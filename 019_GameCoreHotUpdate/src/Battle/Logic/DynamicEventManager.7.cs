@@ -302,7 +302,7 @@ namespace GameCore.HotUpdate.Battle.Logic
 				}
 			}
 
-			public global::GameConfig.Config_Crisis Config
+			public global::GameCore.HotUpdate.Config_Crisis Config
 			{
 				get {
 					void* thisPtr = (void*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -311,7 +311,7 @@ namespace GameCore.HotUpdate.Battle.Logic
 						var pointed = *(IntPtr*) fieldPtr;
 						// Null when no config is attached; otherwise a pooled wrapper over the
 						// native config object.
-						return pointed == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::GameConfig.Config_Crisis>(pointed);
+						return pointed == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::GameCore.HotUpdate.Config_Crisis>(pointed);
 					}
 				}
 

@@ -27,7 +27,7 @@ public class DynamicNpc : BaseAgent
         AgentComponentContext.Create(this);
     }
 
-    public override void OnModelCompleted(TransformComponent transformComponent, Transform transform)
+    protected override void OnModelCompleted(TransformComponent transformComponent, Transform transform)
     {
         // The base handling runs first, so the context receives the model only after the agent
         // itself has processed it.
@@ -42,7 +42,7 @@ public class DynamicNpc : BaseAgent
         AgentComponentContext.EventRegister(dispatcher);
     }
 
-    public override void OnStateDead()
+    protected override void OnStateDead()
     {
         base.OnStateDead();
         AgentComponentContext.Dead();

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using UnityEngine;
 using GameCore.HotUpdate;
@@ -30,6 +31,14 @@ namespace GameCore.HotUpdate.Battle.Logic
         /// 忽略打断（配合等待，可以忽略打断，不会执行强制被打断的事件，，建议只明确显现、击中有效时间生效）
         /// </summary>
         public bool IgnoreBreak { get; set; } = false;
+
+        public EffectBtArgs()
+        {
+        }
+
+        public EffectBtArgs(IntPtr pointer) : base(pointer)
+        {
+        }
 
         /// <summary>
         /// Clears this effect's run state after the base teardown. Only the list reference is

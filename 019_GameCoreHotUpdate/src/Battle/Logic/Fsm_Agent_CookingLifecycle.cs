@@ -56,7 +56,7 @@ public class Fsm_Agent_CookingLifecycle : BaseFsmHandMadeConfig
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 464678L, XrefRangeEnd = 464705L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void Build()
+	protected override unsafe void Build()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);

@@ -108,7 +108,7 @@ public class Fsm_Agent_DynamicNpcAI : BaseFsmHandMadeConfig
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 464705L, XrefRangeEnd = 464740L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void Build()
+	protected override unsafe void Build()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);

@@ -17,7 +17,7 @@ public class Fsm_Agent_Furniture : BaseFsmHandMadeConfig
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 464740L, XrefRangeEnd = 464742L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void Build()
+	protected override unsafe void Build()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);

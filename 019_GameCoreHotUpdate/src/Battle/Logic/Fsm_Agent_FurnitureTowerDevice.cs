@@ -32,7 +32,7 @@ namespace GameCore.HotUpdate.Battle.Logic
         // Cached Il2Cpp metadata initialization method token: RVA: 0 with initialization flag: RVA: 0
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 464751, XrefRangeEnd = 464760, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public override unsafe void Build()
+        protected override unsafe void Build()
         {
             // Fails fast on a proxy whose native pointer is gone, before the virtual method lookup
             // dereferences it.

@@ -29,7 +29,7 @@ namespace GameCore.HotUpdate.Battle.Logic
         // Cached Il2Cpp metadata initialization method token: RVA: 0 with initialization flag: RVA: 0
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 464765, XrefRangeEnd = 464793, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public override unsafe void Build()
+        protected override unsafe void Build()
         {
             // Rejects a proxy with no native object before the vtable lookup.
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

@@ -104,7 +104,7 @@ public class Fsm_Agent_PlantLifecycle : BaseFsmHandMadeConfig
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 464886, XrefRangeEnd = 464939, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe override void Build()
+    protected unsafe override void Build()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint num = default(nint);

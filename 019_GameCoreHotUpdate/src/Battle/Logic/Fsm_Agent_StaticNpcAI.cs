@@ -143,7 +143,7 @@ public class Fsm_Agent_StaticNpcAI : BaseFsmHandMadeConfig
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 464939, XrefRangeEnd = 464992, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe override void Build()
+    protected unsafe override void Build()
     {
         // Throws if this wrapper has no native object, before any native call is attempted.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

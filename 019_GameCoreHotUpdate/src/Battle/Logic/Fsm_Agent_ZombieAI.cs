@@ -102,7 +102,7 @@ public class Fsm_Agent_ZombieAI : BaseFsmHandMadeConfig
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 464992, XrefRangeEnd = 465022, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe override void Build()
+    protected unsafe override void Build()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint num = default(nint);

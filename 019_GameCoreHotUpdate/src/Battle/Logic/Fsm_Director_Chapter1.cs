@@ -10,7 +10,7 @@ namespace GameCore.HotUpdate.Battle.Logic
         public static int STATE_COUNTDOWN_END { get; } = 106;
         public static int STATE_COUNTDOWN_DONE { get; } = 107;
 
-        public override void Build()
+        protected override void Build()
         {
             base.Build();
 

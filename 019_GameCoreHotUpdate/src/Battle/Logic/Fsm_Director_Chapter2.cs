@@ -14,7 +14,7 @@ namespace GameCore.HotUpdate.Battle.Logic
         public static int STATE_POWER_ON { get; } = 107;
 
 
-        public override void Build()
+        protected override void Build()
         {
             base.Build();
 

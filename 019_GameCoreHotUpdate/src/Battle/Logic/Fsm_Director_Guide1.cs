@@ -11,7 +11,7 @@ namespace GameCore.HotUpdate.Battle.Logic
         public static int STATE_PLAY_DOOR_ANIMATION { get; } = 104;
 
 
-        public override void Build()
+        protected override void Build()
         {
             base.Build();
 

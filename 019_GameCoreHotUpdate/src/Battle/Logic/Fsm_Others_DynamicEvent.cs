@@ -33,7 +33,7 @@ namespace GameCore.HotUpdate.Battle.Logic
 
         public static int STATE_TRIGGER_FAILED = 11;
 
-        public override void Build()
+        protected override void Build()
         {
             // The base setup must run before these states are registered.
             base.Build();

@@ -641,5 +641,32 @@ namespace GameCore.HotUpdate.Battle.Logic
         /// name ties it to OnRatCageMouseAddAll.
         /// </summary>
         private static readonly nint NativeMethodInfoPtr__OnRatCageMouseAddAll_b__209_0_Private_Int32_ItemData_ItemData_0;
+        [Il2CppInterop.Common.Attributes.CallerCount(0)]
+        protected unsafe override void OnModelCompleted(TransformComponent transformComponent, UnityEngine.Transform transform)
+        {
+            System.IntPtr* args = stackalloc System.IntPtr[2];
+            args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(transformComponent);
+            args[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(transform);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnModelCompleted_Protected_Virtual_Void_TransformComponent_Transform_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        [Il2CppInterop.Common.Attributes.CallerCount(0)]
+        protected unsafe override void OnStateDead()
+        {
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnStateDead_Protected_Virtual_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        [Il2CppInterop.Common.Attributes.CallerCount(0)]
+        public unsafe override void AddInitBuff(System.Collections.Generic.List<TalentSave> buffArray, int playerId, bool broadcast)
+        {
+            System.IntPtr* args = stackalloc System.IntPtr[3];
+            args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(buffArray);
+            args[1] = (System.IntPtr)(&playerId);
+            args[2] = (System.IntPtr)(&broadcast);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddInitBuff_Public_Virtual_Void_TalentSave_List_1_Int32_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
     }
 }

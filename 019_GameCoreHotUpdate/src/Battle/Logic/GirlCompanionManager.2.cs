@@ -457,29 +457,7 @@ public unsafe partial class GirlCompanionManager : BaseEntity
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
-    [Il2CppInterop.Common.Attributes.CallerCount(3)]
-    [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 485393, RefRangeEnd = 485396, XrefRangeStart = 485374, XrefRangeEnd = 485393, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public unsafe void SendWishRevealSms()
-    {
-        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr ex;
-                // Like ApplyWish, this runs the native method with no arguments and rethrows any
-                // native exception on the managed side.
-                IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SendWishRevealSms_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ex);
-                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
-    }
 
-    [Il2CppInterop.Common.Attributes.CallerCount(1)]
-    [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 485400, RefRangeEnd = 485401, XrefRangeStart = 485396, XrefRangeEnd = 485400, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public unsafe void OnBasketReturned()
-    {
-        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr ex;
-                // Runs the native basket-returned handler on this instance; a native exception is
-                // rethrown here.
-                IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnBasketReturned_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ex);
-                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
-    }
 
     [Il2CppInterop.Common.Attributes.CallerCount(1)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 485438, RefRangeEnd = 485439, XrefRangeStart = 485401, XrefRangeEnd = 485438, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]

@@ -64,6 +64,39 @@ namespace GameCore.HotUpdate.Battle.Logic
         private static readonly nint NativeMethodInfoPtr_Exit_Public_Virtual_Void_FsmArgs_FsmEventMsg_0;
         
         private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+        [CallerCount(0)]
+        public unsafe override void Enter(FsmArgs args, FsmEventMsg fsmEventMsg)
+        {
+            IntPtr* ptr = stackalloc IntPtr[2];
+            *ptr = IL2CPP.Il2CppObjectBaseToPtr(args);
+            ptr[1] = (IntPtr)(&fsmEventMsg);
+            IntPtr exc;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Enter_Public_Virtual_Void_FsmArgs_FsmEventMsg_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        [CallerCount(0)]
+        public unsafe override void Update(FsmArgs args, float deltaTime, float fixedDeltaTime)
+        {
+            IntPtr* ptr = stackalloc IntPtr[3];
+            *ptr = IL2CPP.Il2CppObjectBaseToPtr(args);
+            ptr[1] = (IntPtr)(&deltaTime);
+            ptr[2] = (IntPtr)(&fixedDeltaTime);
+            IntPtr exc;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Virtual_Void_FsmArgs_Single_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        [CallerCount(0)]
+        public unsafe override void Exit(FsmArgs args, FsmEventMsg fsmEventMsg)
+        {
+            IntPtr* ptr = stackalloc IntPtr[2];
+            *ptr = IL2CPP.Il2CppObjectBaseToPtr(args);
+            ptr[1] = (IntPtr)(&fsmEventMsg);
+            IntPtr exc;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Exit_Public_Virtual_Void_FsmArgs_FsmEventMsg_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
     }
 
     /// <summary>
@@ -110,6 +143,39 @@ namespace GameCore.HotUpdate.Battle.Logic
         private static readonly nint NativeMethodInfoPtr_Exit_Public_Virtual_Void_FsmArgs_FsmEventMsg_0;
         
         private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+        [CallerCount(0)]
+        public unsafe override void Enter(FsmArgs args, FsmEventMsg fsmEventMsg)
+        {
+            IntPtr* ptr = stackalloc IntPtr[2];
+            *ptr = IL2CPP.Il2CppObjectBaseToPtr(args);
+            ptr[1] = (IntPtr)(&fsmEventMsg);
+            IntPtr exc;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Enter_Public_Virtual_Void_FsmArgs_FsmEventMsg_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        [CallerCount(0)]
+        public unsafe override void Update(FsmArgs args, float deltaTime, float fixedDeltaTime)
+        {
+            IntPtr* ptr = stackalloc IntPtr[3];
+            *ptr = IL2CPP.Il2CppObjectBaseToPtr(args);
+            ptr[1] = (IntPtr)(&deltaTime);
+            ptr[2] = (IntPtr)(&fixedDeltaTime);
+            IntPtr exc;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Virtual_Void_FsmArgs_Single_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        [CallerCount(0)]
+        public unsafe override void Exit(FsmArgs args, FsmEventMsg fsmEventMsg)
+        {
+            IntPtr* ptr = stackalloc IntPtr[2];
+            *ptr = IL2CPP.Il2CppObjectBaseToPtr(args);
+            ptr[1] = (IntPtr)(&fsmEventMsg);
+            IntPtr exc;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Exit_Public_Virtual_Void_FsmArgs_FsmEventMsg_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
     }
 
     /// <summary>
@@ -152,6 +218,39 @@ namespace GameCore.HotUpdate.Battle.Logic
             NativeMethodInfoPtr_Update_Public_Virtual_Void_FsmArgs_Single_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Agent_PolicyDecision>.NativeClassPtr, 100713683);
             NativeMethodInfoPtr_Exit_Public_Virtual_Void_FsmArgs_FsmEventMsg_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Agent_PolicyDecision>.NativeClassPtr, 100713684);
             NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Agent_PolicyDecision>.NativeClassPtr, 100713685);
+        }
+        [CallerCount(0)]
+        public unsafe override void Enter(FsmArgs args, FsmEventMsg fsmEventMsg)
+        {
+            IntPtr* ptr = stackalloc IntPtr[2];
+            *ptr = IL2CPP.Il2CppObjectBaseToPtr(args);
+            ptr[1] = (IntPtr)(&fsmEventMsg);
+            IntPtr exc;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Enter_Public_Virtual_Void_FsmArgs_FsmEventMsg_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        [CallerCount(0)]
+        public unsafe override void Update(FsmArgs args, float deltaTime, float fixedDeltaTime)
+        {
+            IntPtr* ptr = stackalloc IntPtr[3];
+            *ptr = IL2CPP.Il2CppObjectBaseToPtr(args);
+            ptr[1] = (IntPtr)(&deltaTime);
+            ptr[2] = (IntPtr)(&fixedDeltaTime);
+            IntPtr exc;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Virtual_Void_FsmArgs_Single_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        [CallerCount(0)]
+        public unsafe override void Exit(FsmArgs args, FsmEventMsg fsmEventMsg)
+        {
+            IntPtr* ptr = stackalloc IntPtr[2];
+            *ptr = IL2CPP.Il2CppObjectBaseToPtr(args);
+            ptr[1] = (IntPtr)(&fsmEventMsg);
+            IntPtr exc;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Exit_Public_Virtual_Void_FsmArgs_FsmEventMsg_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
 
@@ -196,6 +295,39 @@ namespace GameCore.HotUpdate.Battle.Logic
             NativeMethodInfoPtr_Exit_Public_Virtual_Void_FsmArgs_FsmEventMsg_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Agent_SelectDialogue>.NativeClassPtr, 100713688);
             NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Agent_SelectDialogue>.NativeClassPtr, 100713689);
         }
+        [CallerCount(0)]
+        public unsafe override void Enter(FsmArgs args, FsmEventMsg fsmEventMsg)
+        {
+            IntPtr* ptr = stackalloc IntPtr[2];
+            *ptr = IL2CPP.Il2CppObjectBaseToPtr(args);
+            ptr[1] = (IntPtr)(&fsmEventMsg);
+            IntPtr exc;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Enter_Public_Virtual_Void_FsmArgs_FsmEventMsg_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        [CallerCount(0)]
+        public unsafe override void Update(FsmArgs args, float deltaTime, float fixedDeltaTime)
+        {
+            IntPtr* ptr = stackalloc IntPtr[3];
+            *ptr = IL2CPP.Il2CppObjectBaseToPtr(args);
+            ptr[1] = (IntPtr)(&deltaTime);
+            ptr[2] = (IntPtr)(&fixedDeltaTime);
+            IntPtr exc;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Virtual_Void_FsmArgs_Single_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        [CallerCount(0)]
+        public unsafe override void Exit(FsmArgs args, FsmEventMsg fsmEventMsg)
+        {
+            IntPtr* ptr = stackalloc IntPtr[2];
+            *ptr = IL2CPP.Il2CppObjectBaseToPtr(args);
+            ptr[1] = (IntPtr)(&fsmEventMsg);
+            IntPtr exc;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Exit_Public_Virtual_Void_FsmArgs_FsmEventMsg_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
     }
 
     /// <summary>
@@ -238,6 +370,39 @@ namespace GameCore.HotUpdate.Battle.Logic
             NativeMethodInfoPtr_Update_Public_Virtual_Void_FsmArgs_Single_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Agent_WaitDialogueSelects>.NativeClassPtr, 100713691);
             NativeMethodInfoPtr_Exit_Public_Virtual_Void_FsmArgs_FsmEventMsg_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Agent_WaitDialogueSelects>.NativeClassPtr, 100713692);
             NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Agent_WaitDialogueSelects>.NativeClassPtr, 100713693);
+        }
+        [CallerCount(0)]
+        public unsafe override void Enter(FsmArgs args, FsmEventMsg fsmEventMsg)
+        {
+            IntPtr* ptr = stackalloc IntPtr[2];
+            *ptr = IL2CPP.Il2CppObjectBaseToPtr(args);
+            ptr[1] = (IntPtr)(&fsmEventMsg);
+            IntPtr exc;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Enter_Public_Virtual_Void_FsmArgs_FsmEventMsg_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        [CallerCount(0)]
+        public unsafe override void Update(FsmArgs args, float deltaTime, float fixedDeltaTime)
+        {
+            IntPtr* ptr = stackalloc IntPtr[3];
+            *ptr = IL2CPP.Il2CppObjectBaseToPtr(args);
+            ptr[1] = (IntPtr)(&deltaTime);
+            ptr[2] = (IntPtr)(&fixedDeltaTime);
+            IntPtr exc;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Virtual_Void_FsmArgs_Single_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        [CallerCount(0)]
+        public unsafe override void Exit(FsmArgs args, FsmEventMsg fsmEventMsg)
+        {
+            IntPtr* ptr = stackalloc IntPtr[2];
+            *ptr = IL2CPP.Il2CppObjectBaseToPtr(args);
+            ptr[1] = (IntPtr)(&fsmEventMsg);
+            IntPtr exc;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Exit_Public_Virtual_Void_FsmArgs_FsmEventMsg_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
 
@@ -431,6 +596,39 @@ namespace GameCore.HotUpdate.Battle.Logic
             NativeMethodInfoPtr_Update_Public_Virtual_Void_FsmArgs_Single_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Agent_WaitForDuring>.NativeClassPtr, 100713699);
             NativeMethodInfoPtr_Exit_Public_Virtual_Void_FsmArgs_FsmEventMsg_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Agent_WaitForDuring>.NativeClassPtr, 100713700);
             NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Agent_WaitForDuring>.NativeClassPtr, 100713701);
+        }
+        [CallerCount(0)]
+        public unsafe override void Enter(FsmArgs args, FsmEventMsg fsmEventMsg)
+        {
+            IntPtr* ptr = stackalloc IntPtr[2];
+            *ptr = IL2CPP.Il2CppObjectBaseToPtr(args);
+            ptr[1] = (IntPtr)(&fsmEventMsg);
+            IntPtr exc;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Enter_Public_Virtual_Void_FsmArgs_FsmEventMsg_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        [CallerCount(0)]
+        public unsafe override void Update(FsmArgs args, float deltaTime, float fixedDeltaTime)
+        {
+            IntPtr* ptr = stackalloc IntPtr[3];
+            *ptr = IL2CPP.Il2CppObjectBaseToPtr(args);
+            ptr[1] = (IntPtr)(&deltaTime);
+            ptr[2] = (IntPtr)(&fixedDeltaTime);
+            IntPtr exc;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Virtual_Void_FsmArgs_Single_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        [CallerCount(0)]
+        public unsafe override void Exit(FsmArgs args, FsmEventMsg fsmEventMsg)
+        {
+            IntPtr* ptr = stackalloc IntPtr[2];
+            *ptr = IL2CPP.Il2CppObjectBaseToPtr(args);
+            ptr[1] = (IntPtr)(&fsmEventMsg);
+            IntPtr exc;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Exit_Public_Virtual_Void_FsmArgs_FsmEventMsg_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
 }

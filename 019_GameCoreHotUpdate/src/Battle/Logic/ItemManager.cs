@@ -21,11 +21,6 @@ namespace GameCore.HotUpdate.Battle.Logic
         /// </summary>
         private Dictionary<int, int> ItemDailyUsageDict { get; set; }
 
-        /// <summary>
-        /// Pairs of ids already warned about, so each dirty-item warning is logged only once per
-        /// pair; it is a set, so re-adding a pair has no effect.
-        /// </summary>
-        private HashSet<ValueTuple<long, long>> _DirtyItemsWarned { get; set; }
 
 
 

@@ -27,7 +27,7 @@ namespace GameCore.HotUpdate.Battle.Logic
         /// Build does is skipped for this buff, unlike the power storage buff, which keeps it. The
         /// buff's setup then comes only from its attributes.
         /// </summary>
-        protected override void Build()
+        public override void Build()
         {
 
         }
@@ -43,7 +43,7 @@ namespace GameCore.HotUpdate.Battle.Logic
         /// The empty override skips the base Build. This class has no duration buff config
         /// attribute, so none of its setup comes from one.
         /// </summary>
-        protected override void Build()
+        public override void Build()
         {
 
         }
@@ -59,7 +59,7 @@ namespace GameCore.HotUpdate.Battle.Logic
         /// As with the experience buff, the base Build is skipped and there is no duration config
         /// attribute. Only the trigger and random value attributes shape this buff.
         /// </summary>
-        protected override void Build()
+        public override void Build()
         {
 
         }

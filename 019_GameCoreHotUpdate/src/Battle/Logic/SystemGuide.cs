@@ -40,7 +40,7 @@ namespace GameCore.HotUpdate.Battle.Logic
             return; 
         }
 
-        public override void OnBeforeRecycle()
+        protected override void OnBeforeRecycle()
         {
             base.OnBeforeRecycle();
         }
@@ -69,7 +69,7 @@ namespace GameCore.HotUpdate.Battle.Logic
             dispatcher.AddListener<long, long, bool>(EventId.OpenBag, OnBagOpened);
         }
 
-        public override void OnBeforeRecycle()
+        protected override void OnBeforeRecycle()
         {
         }
     }

@@ -1,0 +1,15 @@
+using System;
+
+namespace GameCore.HotUpdate.Battle.Logic
+{
+    /// <summary>
+    /// The battle world's RewardSetManager. The battle world reads it from its native field and wraps the
+    /// pointer it gets back, so this class only wraps native objects.
+    /// </summary>
+    public class RewardSetManager : BaseEntity
+    {
+        public RewardSetManager(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}
