@@ -2,7 +2,6 @@ using System;
 using Unity.Collections;
 using Unity.Core.Compression;
 using Unity.Entities;
-using Unity.Entities.Serialization.DotsSerialization;
 using Unity.Entities.Serialization;
 using Unity.Burst;
 using UnityEngine;
