@@ -14,7 +14,7 @@ namespace Unity.Entities;
 /// Managed view of the native system interface. Each callback dispatches through the object's
 /// virtual table, so the implementation of the concrete native type runs.
 /// </summary>
-public class ISystem : Il2CppObjectBase
+public interface ISystem
 {
 	static ISystem()
 	{
@@ -73,8 +73,4 @@ public class ISystem : Il2CppObjectBase
 		Il2CppException.RaiseExceptionIfNecessary(ret);
 	}
 
-	public ISystem(IntPtr pointer)
-		: base(pointer)
-	{
-	}
 }

@@ -3,6 +3,7 @@
 // manager's and TypeInfo's source ask it for Index, IsTemporaryBakingType, IsZero and IsValid: the
 // first two run their native getters on this value, the last two follow from Index (an index of zero
 // names no type, which is what TypeIndex.Null holds and what the lookups treat as "not found").
+// GameObjectComponents (007) compares two indices with == and !=: these run the native operators.
 using System;
 using Il2CppInterop.Runtime;
 
@@ -21,6 +22,21 @@ public partial struct TypeIndex
 
     /// <summary>True when the index names a registered type (not zero).</summary>
     public bool IsValid => Index != 0;
+
+    public static unsafe bool operator ==(TypeIndex lhs, TypeIndex rhs) => Compare(NativeMethodInfoPtr_op_Equality_Public_Static_Boolean_TypeIndex_TypeIndex_0, lhs, rhs);
+
+    public static unsafe bool operator !=(TypeIndex lhs, TypeIndex rhs) => Compare(NativeMethodInfoPtr_op_Inequality_Public_Static_Boolean_TypeIndex_TypeIndex_0, lhs, rhs);
+
+    /// <summary>Runs a static native comparison of two values (each passed by the address of its data).</summary>
+    private static unsafe bool Compare(IntPtr method, TypeIndex lhs, TypeIndex rhs)
+    {
+        IntPtr* args = stackalloc IntPtr[2];
+        args[0] = (IntPtr)(&lhs);
+        args[1] = (IntPtr)(&rhs);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IntPtr.Zero, (void**)args, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+    }
 
     /// <summary>Runs a parameterless native getter on this value and returns its unboxed result.</summary>
     private unsafe IntPtr InvokeGetter(IntPtr method)

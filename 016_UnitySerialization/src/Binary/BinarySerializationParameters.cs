@@ -14,6 +14,15 @@ namespace Unity.Serialization.Binary
     public struct BinarySerializationParameters
     {
         /// <summary>
+        /// Copies the value out of the native box that proxies read from a field (zero gives the
+        /// default value).
+        /// </summary>
+        public unsafe BinarySerializationParameters(IntPtr pointer)
+        {
+            this = pointer == IntPtr.Zero ? default : *(BinarySerializationParameters*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(pointer);
+        }
+
+        /// <summary>
         /// Type hint to optimize serialization size and performance.
         /// </summary>
         /// <remarks>

@@ -4,7 +4,8 @@
 // UnsafeList<T>.Enumerator): plain structs laid out as the native values are, so that the code can
 // hold them by value, point at them, and read them out of a boxed native object (a proxy reads a field
 // of these types with `new X(boxedObject)`, which copies the value out of the box; a copy shares the
-// native storage the value points at). The code reads only these values, never their contents.
+// native storage the value points at). The code reads only these values, never their contents, except
+// UnsafeParallelHashMap<K,V>'s lookups (ContainsKey, TryGetValue, the indexer), which read its storage.
 using System;
 using System.Runtime.InteropServices;
 using Il2CppInterop.Runtime;
@@ -64,6 +65,44 @@ namespace Unity.Collections.LowLevel.Unsafe
         }
 
         public UnsafeParallelHashMap(IntPtr boxedObject) { this = Boxed.Unbox<UnsafeParallelHashMap<TKey, TValue>>(boxedObject); }
+
+        public bool ContainsKey(TKey key) => FindEntry(key) >= 0;
+
+        /// <summary>The value stored under the key; false (and the default value) when there is none.</summary>
+        public bool TryGetValue(TKey key, out TValue item)
+        {
+            var entry = FindEntry(key);
+            item = entry >= 0 ? System.Runtime.CompilerServices.Unsafe.Read<TValue>(m_Buffer->values + (long)entry * System.Runtime.CompilerServices.Unsafe.SizeOf<TValue>()) : default;
+            return entry >= 0;
+        }
+
+        public TValue this[TKey key]
+        {
+            get
+            {
+                if (TryGetValue(key, out var item))
+                    return item;
+                throw new ArgumentException($"Key: {key} is not present in the UnsafeParallelHashMap.");
+            }
+        }
+
+        /// <summary>Reads the storage in place: the bucket of the key's hash holds the first entry, each
+        /// entry's `next` the following one (-1 ends the chain). A map never allocated holds nothing.</summary>
+        int FindEntry(TKey key)
+        {
+            var data = m_Buffer;
+            if (data == null || data->buckets == null || data->keyCapacity <= 0)
+                return -1;
+            var entry = ((int*)data->buckets)[(int)((uint)key.GetHashCode() & (uint)data->bucketCapacityMask)];
+            var comparer = System.Collections.Generic.EqualityComparer<TKey>.Default;
+            while (entry >= 0 && entry < data->keyCapacity)
+            {
+                if (comparer.Equals(System.Runtime.CompilerServices.Unsafe.Read<TKey>(data->keys + (long)entry * System.Runtime.CompilerServices.Unsafe.SizeOf<TKey>()), key))
+                    return entry;
+                entry = ((int*)data->next)[entry];
+            }
+            return -1;
+        }
     }
 
     /// <summary>A hash map with several values a key: a pointer to its storage and its allocator.</summary>

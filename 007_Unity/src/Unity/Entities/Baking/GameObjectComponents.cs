@@ -3,7 +3,7 @@ using System.Diagnostics;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Unity.Assertions;
-using Unity.Scenes;
+using Unity.Entities.Conversion;
 using Unity.Collections;
 using Unity.Collections.LowLevel.Unsafe;
 using Unity.Entities;
@@ -14,7 +14,7 @@ using Hash128 = Unity.Entities.Hash128;
 
 namespace Unity.Entities.Baking
 {
-    public struct GameObjectComponents
+    public partial struct GameObjectComponents
     {
         public UnsafeParallelHashMap<int, UnsafeList<ComponentData>> _GameObjectComponentMetaData;
 

@@ -7,7 +7,7 @@ namespace Unity.Entities.Conversion;
 /// two hash maps. Every member reads the native object's memory or calls into it, so the wrapper
 /// must point at a live native object.
 /// </summary>
-public sealed unsafe class SceneHierarchy : Il2CppSystem.ValueType
+public sealed unsafe partial class SceneHierarchy : Il2CppSystem.ValueType
 {
     private static readonly IntPtr NativeFieldInfoPtr__instanceId;
     
