@@ -1,5 +1,6 @@
 using System.Linq;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Unity.Entities;
 using Unity.Scenes;
 using Xunit;
@@ -10,11 +11,12 @@ namespace Tests.Libraries
     public class EcsTests
     {
         [Fact]
-        public void Chunk_component_type_hands_the_host_its_type()
+        public void Creating_an_entity_hands_the_host_its_component_types_as_one_array()
         {
-            var type = Il2CppType.Of<Il2CppSystem.Object>();
-            ComponentType.ChunkComponent(type);
-            Assert.Equal(type.Pointer, Il2CppHost.CallsTo("ChunkComponent").Last().Args[0]);
+            var manager = new EntityManager();
+            manager.CreateEntity(default(ComponentType), default(ComponentType));
+            var call = Il2CppHost.CallsTo("CreateEntity_Public_Entity_Il2CppStructArray").Last();
+            Assert.Equal(2, new Il2CppStructArray<ComponentType>(call.Args[0]).Length);
         }
 
         [Fact]
