@@ -28,5 +28,47 @@ public enum Layer
 	BattleHpLayer,
 	BattleHitLayer,
 	BattleSelectLayer,
-	GuideLayer
+	GuideLayer,
+	Basement,
+	Main,
+	Scene,
+	Common,
+	Guidance,
+	Teach,
+	System,
+	Top,
+	Popup,
+	PopUI,
+	Page,
+	Normal,
+	NormalUI,
+	WishBox,
+	UIState_Message,
+	Layer2,
+	Bottom,
+	POPUP
+}
+
+/// <summary>
+/// Keeps the game's views. One instance for the game. A view closes itself through DestroyUI with
+/// the config of its binder (UIVm.CloseUI).
+/// </summary>
+public class UIManager
+{
+	private static UIManager instance;
+
+	public static UIManager Instance => instance ??= new UIManager();
+
+	/// <summary>
+	/// Destroys every open view made from this config: the GameObject of each UIViewBinder (active
+	/// or not) that carries the config. A config with no open view changes nothing.
+	/// </summary>
+	public void DestroyUI(object config)
+	{
+		foreach (UIViewBinder binder in UnityEngine.Object.FindObjectsOfType<UIViewBinder>(true))
+		{
+			if (Equals(binder.Config, config))
+				UnityEngine.Object.Destroy(binder.gameObject);
+		}
+	}
 }

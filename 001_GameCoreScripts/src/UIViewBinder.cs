@@ -631,6 +631,16 @@ public class UIViewBinder : MonoBehaviour
     /// </summary>
     private static readonly System.Collections.Concurrent.ConcurrentDictionary<IntPtr, List<SerializeFieldEntry>> serializeFields = new();
 
+    /// <summary>The config each binder's view was made from, kept by the binder's native object.</summary>
+    private static readonly System.Collections.Concurrent.ConcurrentDictionary<IntPtr, object> configs = new();
+
+    /// <summary>The config the view was made from (UIManager.DestroyUI finds the view by it); null until set.</summary>
+    public object Config
+    {
+        get => configs.TryGetValue(Pointer, out var config) ? config : null;
+        set => configs[Pointer] = value;
+    }
+
     /// <summary>The binder's serialized fields, in the order they were added.</summary>
     public List<SerializeFieldEntry> AllSerializeFields => serializeFields.GetOrAdd(Pointer, _ => new List<SerializeFieldEntry>());
 
