@@ -12,7 +12,7 @@ namespace GameCore.HotUpdate.ReduxUI
     /// </summary>
     [Preserve]
     [ActionTag("Ac_BuildShop_Buy")]
-    public class Ac_BuildShop_Buy : BaseReduxAction
+    public partial class Ac_BuildShop_Buy : BaseReduxAction
     {
         /// <summary>
         /// Passed through unparsed; its contents are up to the sender and the handler.
@@ -24,7 +24,7 @@ namespace GameCore.HotUpdate.ReduxUI
         [Preserve]
         public static void SendAction(string JsonData)
         {
-            UIReduxCore.Instance.SendAction(new Ac_BuildShop_Buy { JsonData = JsonData });
+            ReduxStore.Dispatch(new Ac_BuildShop_Buy { JsonData = JsonData });
         }
 
     }

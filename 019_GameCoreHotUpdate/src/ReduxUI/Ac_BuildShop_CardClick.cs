@@ -12,7 +12,7 @@ namespace GameCore.HotUpdate.ReduxUI
     /// </summary>
     [Preserve]
     [ActionTag("Ac_BuildShop_CardClick")]
-    public class Ac_BuildShop_CardClick : BaseReduxAction
+    public partial class Ac_BuildShop_CardClick : BaseReduxAction
     {
         public string JsonData { get; set; }
 
@@ -23,7 +23,7 @@ namespace GameCore.HotUpdate.ReduxUI
         {
             // Goes through the shared UIReduxCore instance, so that instance must exist before
             // this is called.
-            UIReduxCore.Instance.SendAction(new Ac_BuildShop_CardClick { JsonData = JsonData });
+            ReduxStore.Dispatch(new Ac_BuildShop_CardClick { JsonData = JsonData });
         }
 
     }

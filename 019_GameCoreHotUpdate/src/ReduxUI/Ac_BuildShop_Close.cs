@@ -11,7 +11,7 @@ namespace GameCore.HotUpdate.ReduxUI
     /// </summary>
     [Preserve]
     [ActionTag("Ac_BuildShop_Close")]
-    public class Ac_BuildShop_Close : BaseReduxAction
+    public partial class Ac_BuildShop_Close : BaseReduxAction
     {
         [Preserve]
         public Ac_BuildShop_Close() : base() { }
@@ -19,7 +19,7 @@ namespace GameCore.HotUpdate.ReduxUI
         public static void SendAction()
         {
             // Each call dispatches a new empty instance.
-            UIReduxCore.Instance.SendAction(new Ac_BuildShop_Close { });
+            ReduxStore.Dispatch(new Ac_BuildShop_Close { });
         }
 
     }

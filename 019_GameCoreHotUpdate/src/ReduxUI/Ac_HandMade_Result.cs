@@ -12,7 +12,7 @@ namespace GameCore.HotUpdate.ReduxUI;
 /// Action carrying the outcome of hand-crafting at one piece of furniture; a new instance is built
 /// per send.
 /// </summary>
-public class Ac_HandMade_Result : BaseReduxAction
+public partial class Ac_HandMade_Result : BaseReduxAction
 {
 	public long FurnitureId { get; set; }
 
@@ -27,7 +27,7 @@ public class Ac_HandMade_Result : BaseReduxAction
 	/// </summary>
 	public static void SendAction(long FurnitureId, HandMadeState State, string Context, string ItemInfo)
 	{
-		Dispatcher.SendAction(new Ac_HandMade_Result
+		ReduxStore.Dispatch(new Ac_HandMade_Result
 		{
 			FurnitureId = FurnitureId,
 			State = State,

@@ -11,10 +11,10 @@ namespace GameCore.HotUpdate.ReduxUI;
 /// <summary>
 /// Action with no payload; its type alone asks the interface to open the hand-crafting screen.
 /// </summary>
-public class Ac_HandMade_ShowUI : BaseReduxAction
+public partial class Ac_HandMade_ShowUI : BaseReduxAction
 {
 	public static void SendAction()
 	{
-		Dispatcher.SendAction(new Ac_HandMade_ShowUI());
+		ReduxStore.Dispatch(new Ac_HandMade_ShowUI());
 	}
 }

@@ -17,7 +17,7 @@ namespace GameCore.HotUpdate.ReduxUI
     }
 
     /// <summary>选中种子/作物条目</summary>
-    public class Ac_PlantPanel_SelectSeed : BaseReduxAction
+    public partial class Ac_PlantPanel_SelectSeed : BaseReduxAction
     {
     }
 
@@ -29,7 +29,7 @@ namespace GameCore.HotUpdate.ReduxUI
     /// <summary>
     /// PlantPanel.Button 种植按钮 Action。
     /// </summary>
-    public class Ac_PlantPanel_StartPlant : BaseReduxAction
+    public partial class Ac_PlantPanel_StartPlant : BaseReduxAction
     {
     }
 }

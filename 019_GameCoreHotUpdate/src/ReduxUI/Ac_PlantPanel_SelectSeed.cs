@@ -12,7 +12,7 @@ namespace GameCore.HotUpdate.ReduxUI;
 /// Managed proxy for the native select-seed action, which carries its payload as a single data
 /// string. Every member forwards to the native object through a cached method or field handle.
 /// </summary>
-public class Ac_PlantPanel_SelectSeed : BaseReduxAction
+public partial class Ac_PlantPanel_SelectSeed : BaseReduxAction
 {
     // Fields
     private static readonly IntPtr NativeFieldInfoPtr__JsonData_k__BackingField;

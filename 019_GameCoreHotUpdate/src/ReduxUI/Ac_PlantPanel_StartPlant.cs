@@ -12,7 +12,7 @@ namespace GameCore.HotUpdate.ReduxUI;
 /// Proxy for the native action that starts planting. It has no payload, and its structure matches
 /// the show-panel action.
 /// </summary>
-public class Ac_PlantPanel_StartPlant : BaseReduxAction
+public partial class Ac_PlantPanel_StartPlant : BaseReduxAction
 {
     // Methods
     private static readonly IntPtr NativeMethodInfoPtr_SendAction_Public_Static_Void_0;

@@ -12,7 +12,7 @@ namespace GameCore.HotUpdate.ReduxUI;
 /// Managed proxy for a native action object; every member forwards to the native runtime, and any
 /// exception raised there is rethrown here as a managed exception.
 /// </summary>
-public class Ac_RewardList_OpenExplore : BaseReduxAction
+public partial class Ac_RewardList_OpenExplore : BaseReduxAction
 {
 	/// <summary>
 	/// Field handles are resolved once in the static constructor and stay valid for the process

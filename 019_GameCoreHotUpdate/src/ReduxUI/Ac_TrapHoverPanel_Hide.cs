@@ -16,7 +16,6 @@ using Color = UnityEngine.Color;
 using Debug = UnityEngine.Debug;
 using AttributeTargets = System.AttributeTargets;
 using Random = UnityEngine.Random;
-using Void = System.Void;
 using Newtonsoft.Json;
 using GameCore.HotUpdate;
 using GameCore;
@@ -27,7 +26,7 @@ namespace  GameCore.HotUpdate.ReduxUI
     /// <summary>
     /// 关闭陷阱备选界面
     /// </summary>
-    public class Ac_TrapHoverPanel_Hide : BaseReduxAction
+    public partial class Ac_TrapHoverPanel_Hide : BaseReduxAction
     {
         /// <summary>
         /// 发送Action
@@ -39,7 +38,7 @@ namespace  GameCore.HotUpdate.ReduxUI
             Ac_TrapHoverPanel_Hide action = new Ac_TrapHoverPanel_Hide();
             // The store is looked up by key on each send rather than cached, so the call reaches
             // whichever UI store is registered at that moment.
-            var store = ReduxManager.Instance.FindStore<ReduxUIStore>(ConstReduxStores.ReduxUIStore);
+            var store = ReduxStore.Current;
             // If no UI store is registered, the action is dropped silently: no exception, no log
             // and no retry, so the hide is lost.
             if (store != null) store.Dispatch(action);

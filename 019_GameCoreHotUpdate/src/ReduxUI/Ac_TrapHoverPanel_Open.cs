@@ -16,7 +16,6 @@ using Color = UnityEngine.Color;
 using Debug = UnityEngine.Debug;
 using AttributeTargets = System.AttributeTargets;
 using Random = UnityEngine.Random;
-using Void = System.Void;
 using Newtonsoft.Json;
 using GameCore.HotUpdate;
 using GameCore;
@@ -27,7 +26,7 @@ namespace  GameCore.HotUpdate.ReduxUI
     /// <summary>
     /// 打开陷阱备选界面
     /// </summary>
-    public class Ac_TrapHoverPanel_Open : BaseReduxAction
+    public partial class Ac_TrapHoverPanel_Open : BaseReduxAction
     {
         /// <summary>
         /// Payload read by whatever handles this action in the store; it is assigned exactly as
@@ -44,7 +43,7 @@ namespace  GameCore.HotUpdate.ReduxUI
             action.Data = Data;
             // The store is resolved through the manager singleton on each send, so it is only
             // found once the UI store has been registered.
-            var store = ReduxManager.Instance.FindStore<ReduxUIStore>(ConstReduxStores.ReduxUIStore);
+            var store = ReduxStore.Current;
             // With no store found, the open request and its data are discarded without any signal
             // to the caller.
             if (store != null) store.Dispatch(action);

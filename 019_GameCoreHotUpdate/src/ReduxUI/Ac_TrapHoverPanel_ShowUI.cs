@@ -16,7 +16,6 @@ using Color = UnityEngine.Color;
 using Debug = UnityEngine.Debug;
 using AttributeTargets = System.AttributeTargets;
 using Random = UnityEngine.Random;
-using Void = System.Void;
 using Newtonsoft.Json;
 using GameCore.HotUpdate;
 using GameCore;
@@ -27,7 +26,7 @@ namespace GameCore.HotUpdate.ReduxUI
     /// <summary>
     /// 当可显示的时候
     /// </summary>
-    public class Ac_TrapHoverPanel_ShowUI : BaseReduxAction
+    public partial class Ac_TrapHoverPanel_ShowUI : BaseReduxAction
     {
         /// <summary>
         /// 发送Action
@@ -39,7 +38,7 @@ namespace GameCore.HotUpdate.ReduxUI
             Ac_TrapHoverPanel_ShowUI action = new Ac_TrapHoverPanel_ShowUI();
             // The store is looked up by key every time rather than held, so the lookup follows the
             // current registration.
-            var store = ReduxManager.Instance.FindStore<ReduxUIStore>(ConstReduxStores.ReduxUIStore);
+            var store = ReduxStore.Current;
             // When the UI store is missing, the show request is dropped without error, and the
             // panel is never told it can display.
             if (store != null) store.Dispatch(action);

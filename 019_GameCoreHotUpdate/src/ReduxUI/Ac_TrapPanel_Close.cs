@@ -16,7 +16,6 @@ using Color = UnityEngine.Color;
 using Debug = UnityEngine.Debug;
 using AttributeTargets = System.AttributeTargets;
 using Random = UnityEngine.Random;
-using Void = System.Void;
 using Newtonsoft.Json;
 using GameCore.HotUpdate;
 using GameCore;
@@ -27,7 +26,7 @@ namespace GameCore.HotUpdate.ReduxUI
     /// <summary>
     /// 关闭陷阱面板
     /// </summary>
-    public class Ac_TrapPanel_Close : BaseReduxAction
+    public partial class Ac_TrapPanel_Close : BaseReduxAction
     {
         /// <summary>
         /// 发送Action
@@ -39,7 +38,7 @@ namespace GameCore.HotUpdate.ReduxUI
             Ac_TrapPanel_Close action = new Ac_TrapPanel_Close();
             // The same store key is used by every action here, so all of them go through the one
             // UI store.
-            var store = ReduxManager.Instance.FindStore<ReduxUIStore>(ConstReduxStores.ReduxUIStore);
+            var store = ReduxStore.Current;
             // A missing store makes the close a silent no-op; callers get no indication that the
             // panel state did not change.
             if (store != null) store.Dispatch(action);

@@ -16,7 +16,6 @@ using Color = UnityEngine.Color;
 using Debug = UnityEngine.Debug;
 using AttributeTargets = System.AttributeTargets;
 using Random = UnityEngine.Random;
-using Void = System.Void;
 using Newtonsoft.Json;
 using GameCore.HotUpdate;
 using GameCore;
@@ -27,7 +26,7 @@ namespace GameCore.HotUpdate.ReduxUI
     /// <summary>
     /// 陷阱确定诱饵
     /// </summary>
-    public class Ac_TrapPanel_ConfirmBait : BaseReduxAction
+    public partial class Ac_TrapPanel_ConfirmBait : BaseReduxAction
     {
         /// <summary>
         /// 发送Action
@@ -39,7 +38,7 @@ namespace GameCore.HotUpdate.ReduxUI
             Ac_TrapPanel_ConfirmBait action = new Ac_TrapPanel_ConfirmBait();
             // The store is resolved per call through the singleton manager instead of being cached
             // by the sender.
-            var store = ReduxManager.Instance.FindStore<ReduxUIStore>(ConstReduxStores.ReduxUIStore);
+            var store = ReduxStore.Current;
             // If the store is absent, the confirmation is discarded silently and any bait choice
             // is left unconfirmed.
             if (store != null) store.Dispatch(action);

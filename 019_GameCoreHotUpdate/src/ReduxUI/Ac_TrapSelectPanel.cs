@@ -9,7 +9,7 @@ namespace GameCore.HotUpdate.ReduxUI
     /// Action carrying the trap selection panel's chosen item as JSON text; the text is passed
     /// through unparsed.
     /// </summary>
-    public class Ac_TrapSelectPanel_SelectItem : BaseReduxAction
+    public partial class Ac_TrapSelectPanel_SelectItem : BaseReduxAction
     {
         public Ac_TrapSelectPanel_SelectItem()
         {
@@ -33,11 +33,11 @@ namespace GameCore.HotUpdate.ReduxUI
 
             action.JsonData = JsonData;
 
-            GameReduxStore.Dispatch(action);
+            ReduxStore.Dispatch(action);
         }
     }
 
-    public class Ac_TrapSelectPanel_ShowUI : BaseReduxAction
+    public partial class Ac_TrapSelectPanel_ShowUI : BaseReduxAction
     {
         public Ac_TrapSelectPanel_ShowUI()
         {
@@ -51,7 +51,7 @@ namespace GameCore.HotUpdate.ReduxUI
         {
             var action = new Ac_TrapSelectPanel_ShowUI();
 
-            GameReduxStore.Dispatch(action);
+            ReduxStore.Dispatch(action);
         }
     }
 }

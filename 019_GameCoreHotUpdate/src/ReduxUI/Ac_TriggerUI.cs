@@ -9,7 +9,7 @@ namespace GameCore.HotUpdate.ReduxUI
     /// Trigger prompt click action; carries no data, so the action type alone tells handlers what
     /// happened.
     /// </summary>
-    public class Ac_TriggerUI_OnClick : BaseReduxAction
+    public partial class Ac_TriggerUI_OnClick : BaseReduxAction
     {
         public Ac_TriggerUI_OnClick()
         {
@@ -24,13 +24,13 @@ namespace GameCore.HotUpdate.ReduxUI
         public static void SendAction()
         {
             var action = new Ac_TriggerUI_OnClick();
-            GameReduxStore.Dispatch(action);
+            ReduxStore.Dispatch(action);
         }
     }
     /// <summary>
     /// Trigger prompt close action, kept separate from the click action.
     /// </summary>
-    public class Ac_TriggerUI_OnClose : BaseReduxAction
+    public partial class Ac_TriggerUI_OnClose : BaseReduxAction
     {
         public Ac_TriggerUI_OnClose()
         {
@@ -44,7 +44,7 @@ namespace GameCore.HotUpdate.ReduxUI
         {
             var action = new Ac_TriggerUI_OnClose();
 
-            GameReduxStore.Dispatch(action);
+            ReduxStore.Dispatch(action);
         }
     }
 }

@@ -123,43 +123,7 @@ namespace GameCore.HotUpdate.ReduxUI
 			set;
 		}
 
-		public ReactiveProperty<Vector2> MaskSize
-		{
-			get;
-			set;
-		}
-
-		public ReactiveProperty<String> Text_BagName
-		{
-			get;
-			set;
-		}
-
-		public ReactiveProperty<Boolean> Active_BagName
-		{
-			get;
-			set;
-		}
-
-		public ReactiveProperty<String> Text_BagTips
-		{
-			get;
-			set;
-		}
-
-		public ReactiveProperty<Boolean> Active_BagTips
-		{
-			get;
-			set;
-		}
-
 		public ReactiveProperty<Boolean> Active_LocalText_Index2
-		{
-			get;
-			set;
-		}
-
-		public ReactiveProperty<Color> Color_BagTips
 		{
 			get;
 			set;
@@ -171,41 +135,13 @@ namespace GameCore.HotUpdate.ReduxUI
 			set;
 		}
 
-		public ReactiveProperty<Single> Img_BearValue
-		{
-			get;
-			set;
-		}
-
 		public ReactiveProperty<String> Text_BearWeightValue
 		{
 			get;
 			set;
 		}
 
-		public ReactiveProperty<Boolean> Obj_BearWeight
-		{
-			get;
-			set;
-		}
-
 		public ReactiveProperty<Boolean> Obj_HoverTips
-		{
-			get;
-			set;
-		}
-
-		public ReactiveProperty<Vector2> Rect_HoverTips_Pos
-		{
-			get;
-			set;
-		}
-
-		/// <summary>
-		/// This is a command, not a state: each Execute fires once and nothing is replayed to late
-		/// subscribers.
-		/// </summary>
-		public ReactiveCommand<Unit> MarkLayoutForRebuild_Content
 		{
 			get;
 			set;

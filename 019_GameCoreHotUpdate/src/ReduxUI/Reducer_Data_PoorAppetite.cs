@@ -25,7 +25,7 @@ public class Reducer_Data_PoorAppetite : BaseDataReducer
     {
         // The cast throws InvalidCastException unless the action is an Ac_PoorAppetite_OnInit; the
         // shared state instance is passed in.
-        RA_OnInit((Ac_PoorAppetite_OnInit)baseAction, ReducerMgr.GetStateByType<State_Data_PoorAppetite>());
+        RA_OnInit((Ac_PoorAppetite_OnInit)baseAction, ReduxStore.Current.GetState<State_Data_PoorAppetite>());
     }
 
     /// <summary>
@@ -35,6 +35,6 @@ public class Reducer_Data_PoorAppetite : BaseDataReducer
     {
         // The cast throws InvalidCastException unless the action is an Ac_PoorAppetite_Refresh;
         // the returned state is discarded.
-        RA_Refresh((Ac_PoorAppetite_Refresh)baseAction, ReducerMgr.GetStateByType<State_Data_PoorAppetite>());
+        RA_Refresh((Ac_PoorAppetite_Refresh)baseAction, ReduxStore.Current.GetState<State_Data_PoorAppetite>());
     }
 }

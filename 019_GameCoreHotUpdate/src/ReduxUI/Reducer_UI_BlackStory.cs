@@ -56,7 +56,7 @@ namespace GameCore.HotUpdate.ReduxUI
             // by Store_UI_BlackStory.UIName, so every trigger here targets this one screen's
             // store.
             Ac_BlackStory_OpenUI action = baseAction as Ac_BlackStory_OpenUI;
-            StoreManager.DispatchToStore(Store_UI_BlackStory.UIName, action);
+            ReduxStore.Dispatch(action);
         }
 
         /// <summary>
@@ -66,7 +66,7 @@ namespace GameCore.HotUpdate.ReduxUI
         public static void Trigger_RA_PlayEndStory(BaseReduxAction baseAction)
         {
             Ac_BlackStory_PlayEndStory action = baseAction as Ac_BlackStory_PlayEndStory;
-            StoreManager.DispatchToStore(Store_UI_BlackStory.UIName, action);
+            ReduxStore.Dispatch(action);
         }
 
         /// <summary>
@@ -76,7 +76,7 @@ namespace GameCore.HotUpdate.ReduxUI
         public static void Trigger_RA_CloseUI(BaseReduxAction baseAction)
         {
             Ac_BlackStory_CloseUI action = baseAction as Ac_BlackStory_CloseUI;
-            StoreManager.DispatchToStore(Store_UI_BlackStory.UIName, action);
+            ReduxStore.Dispatch(action);
         }
 
         /// <summary>
@@ -88,7 +88,7 @@ namespace GameCore.HotUpdate.ReduxUI
             // A cast with `as` yields null when the action is not an Ac_ClearUI, so a mismatched
             // action reaches the store as null rather than throwing here.
             Ac_ClearUI action = baseAction as Ac_ClearUI;
-            StoreManager.DispatchToStore(Store_UI_BlackStory.UIName, action);
+            ReduxStore.Dispatch(action);
         }
 
         public static State_UI_BlackStory RA_ClearUI(Ac_ClearUI ac, State_UI_BlackStory state)

@@ -29,17 +29,17 @@ namespace GameCore.HotUpdate.ReduxUI
         {
             // A wrong action type gives null here, which RA_OpenUI later dereferences.
             Ac_LiveStream_OpenUI ac = (baseAction as Ac_LiveStream_OpenUI)!;
-            Redux.Inst.Trigger<State_UI_LiveStream>((d, state) => RA_OpenUI(ac, state));
+            ReduxStore.Dispatch(ac);
         }
         public static void Trigger_RA_CloseUI(BaseReduxAction baseAction)
         {
             Ac_LiveStream_CloseUI ac = (baseAction as Ac_LiveStream_CloseUI)!;
-            Redux.Inst.Trigger<State_UI_LiveStream>((d, state) => RA_CloseUI(ac, state));
+            ReduxStore.Dispatch(ac);
         }
         public static void Trigger_RA_ClearUI(BaseReduxAction baseAction)
         {
             Ac_ClearUI ac = (baseAction as Ac_ClearUI)!;
-            Redux.Inst.Trigger<State_UI_LiveStream>((d, state) => RA_ClearUI(ac, state));
+            ReduxStore.Dispatch(ac);
         }
 
         static State_UI_LiveStream RA_ClearUI(Ac_ClearUI ac, State_UI_LiveStream state)

@@ -56,18 +56,18 @@ namespace GameCore.HotUpdate.ReduxUI
                 if (baseAction.ToDBg()) Debug.Log("该界面已经打开，请不要重复打开.");
             }
             else
-                Dispatcher.Dispatch(baseAction);
+                ReduxStore.Dispatch(baseAction);
         }
         
         public static void Trigger_RA_ConfirmRebirth(BaseReduxAction baseAction)
         {
-            Dispatcher.Dispatch(baseAction);
+            ReduxStore.Dispatch(baseAction);
         }
         
         public static void Trigger_RA_ClearUI(BaseReduxAction baseAction)
         {
             // The passed action is ignored; a fresh clear action is always dispatched.
-            Dispatcher.Dispatch(new Ac_ClearUI());
+            ReduxStore.Dispatch(new Ac_ClearUI());
         }
 
         #endregion

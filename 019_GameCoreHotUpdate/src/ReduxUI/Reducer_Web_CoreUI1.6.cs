@@ -5,7 +5,7 @@ namespace GameCore.HotUpdate.ReduxUI
 {
     public partial class Reducer_Web_CoreUI1: BaseStateReducer
     {
-        public sealed class SearchHitsResult : Il2CppSystem.ValueType
+        public sealed partial class SearchHitsResult : Il2CppSystem.ValueType
         {
             private static readonly System.IntPtr NativeFieldInfoPtr_Key;
             private static readonly System.IntPtr NativeFieldInfoPtr_Total;

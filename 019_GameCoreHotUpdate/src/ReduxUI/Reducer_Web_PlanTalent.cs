@@ -48,12 +48,12 @@ namespace GameCore.HotUpdate.ReduxUI
             return state;
         }
 
-        public static void Trigger_RA_Open(BaseReduxAction baseAction) => ActionDispatcher.Dispatch(baseAction);
-        public static void Trigger_RA_Close(BaseReduxAction baseAction) => ActionDispatcher.Dispatch(baseAction);
+        public static void Trigger_RA_Open(BaseReduxAction baseAction) => ReduxStore.Dispatch(baseAction);
+        public static void Trigger_RA_Close(BaseReduxAction baseAction) => ReduxStore.Dispatch(baseAction);
 
 
 
-        public static void Trigger_RA_ClearUI(BaseReduxAction baseAction) => ActionDispatcher.Dispatch(baseAction);
+        public static void Trigger_RA_ClearUI(BaseReduxAction baseAction) => ReduxStore.Dispatch(baseAction);
 
         /// <summary>
         /// Drops every page, tab and timeline reference and empties both collections, so a later

@@ -12,7 +12,7 @@ namespace GameCore.HotUpdate.ReduxUI;
 /// Managed proxy over a native object: it holds no state itself, and every property read or write
 /// goes through the native runtime, so two proxies for the same pointer see the same values.
 /// </summary>
-public class State_UI_ExploreReward : BaseReduxState
+public partial class State_UI_ExploreReward : BaseReduxState
 {
 	/// <summary>
 	/// Native nested type "&lt;&gt;c" that holds a cached delegate and its single shared instance.
@@ -21,7 +21,7 @@ public class State_UI_ExploreReward : BaseReduxState
 	/// </summary>
 	[Serializable]
 	[ObfuscatedName("GameCore.HotUpdate.ReduxUI.State_UI_ExploreReward+<>c")]
-	public sealed class __c : Il2CppSystem.Object
+	public sealed partial class __c : Il2CppSystem.Object
 	{
 		private static readonly nint NativeFieldInfoPtr___9;
 

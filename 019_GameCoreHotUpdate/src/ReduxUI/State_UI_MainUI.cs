@@ -10,7 +10,7 @@ namespace GameCore.HotUpdate.ReduxUI
     /// <summary>
     /// 主界面状态
     /// </summary>
-    public class State_UI_MainUI : BaseReduxState
+    public partial class State_UI_MainUI : BaseReduxState
     {
         /// <summary>
         /// Each action starts null and stays null until a view or reducer assigns it, so invoke it

@@ -13,7 +13,7 @@ namespace GameCore.HotUpdate.ReduxUI;
 /// either by invoking native accessors or by reading and writing field memory at offsets resolved
 /// at runtime.
 /// </summary>
-public unsafe class State_UI_NpcDialogue : BaseReduxState
+public unsafe partial class State_UI_NpcDialogue : BaseReduxState
 {
 	/// <summary>
 	/// Wrapper for a nested native type that holds one shared instance and three cached UnityAction
@@ -21,7 +21,7 @@ public unsafe class State_UI_NpcDialogue : BaseReduxState
 	/// </summary>
 	[System.Serializable]
 	[ObfuscatedName("GameCore.HotUpdate.ReduxUI.State_UI_NpcDialogue+<>c")]
-	public sealed class __c : Il2CppSystem.Object
+	public sealed partial class __c : Il2CppSystem.Object
 	{
 		private static readonly nint NativeFieldInfoPtr___9;
 

@@ -4,7 +4,7 @@ namespace GameCore.HotUpdate.ReduxUI;
 /// Managed wrapper for native panel state. It owns no data itself: every property forwards to the
 /// native object through interop, so values live only on the native side.
 /// </summary>
-public class State_UI_PlanTalent : BaseReduxState
+public partial class State_UI_PlanTalent : BaseReduxState
 {
 	/// <summary>
 	/// Wrapper for the native holder of the singleton instance and the cached close delegate used
@@ -12,7 +12,7 @@ public class State_UI_PlanTalent : BaseReduxState
 	/// </summary>
 	[System.Serializable]
 	[Il2CppInterop.Common.Attributes.ObfuscatedName("GameCore.HotUpdate.ReduxUI.State_UI_PlanTalent+<>c")]
-	public sealed class __c : Il2CppSystem.Object
+	public sealed partial class __c : Il2CppSystem.Object
 	{
 		private static readonly nint NativeFieldInfoPtr___9;
 		private static readonly nint NativeFieldInfoPtr___9__5_0;

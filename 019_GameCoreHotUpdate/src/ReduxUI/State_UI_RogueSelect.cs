@@ -6,7 +6,7 @@ using ObservableCollections;
 
 namespace GameCore.HotUpdate.ReduxUI
 {
-    public class State_UI_RogueSelect : BaseReduxState
+    public partial class State_UI_RogueSelect : BaseReduxState
     {
         public ReactiveProperty<string> Text_Point { get; set; }
         public ReactiveProperty<string> Text_RefreshCost { get; set; }

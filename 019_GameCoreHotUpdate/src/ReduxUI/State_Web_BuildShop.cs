@@ -12,7 +12,7 @@ namespace GameCore.HotUpdate.ReduxUI
     /// 格式规范：1. Btn开头为按钮指令, 供UI层进行绑定; 2. Mod开头的为面板数据模型相关数据, 供UI进行展示相关信息
     ///          3. 使用R3库的响应式数据类型，数据发生变化后自动刷新UI
     /// </summary>
-    public class State_Web_BuildShop : BaseReduxState
+    public partial class State_Web_BuildShop : BaseReduxState
     {
         // 商店实例ID
         public long ShopInstanceId { get; set; }

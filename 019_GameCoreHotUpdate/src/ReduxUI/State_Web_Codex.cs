@@ -9,7 +9,7 @@ namespace GameCore.HotUpdate.ReduxUI
     /// Screen state for the codex web page. The four Btn_ callbacks are Il2Cpp delegates taking a
     /// string, so handlers pass their argument as text.
     /// </summary>
-    public class State_Web_Codex : BaseReduxState
+    public partial class State_Web_Codex : BaseReduxState
     {
         /// <summary>
         /// Plain int, unlike the reactive CurrentTab, so setting it notifies no subscribers.

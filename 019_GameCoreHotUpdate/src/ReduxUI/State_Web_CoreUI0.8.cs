@@ -17,7 +17,7 @@ namespace GameCore.HotUpdate.ReduxUI
         /// </summary>
         [Serializable]
         [ObfuscatedName("GameCore.HotUpdate.ReduxUI.State_Web_CoreUI0+<>c")]
-        public sealed class __c : Il2CppSystem.Object
+        public sealed partial class __c : Il2CppSystem.Object
         {
             /// <summary>
             /// Allocates a native object of this class first, then invokes its native constructor

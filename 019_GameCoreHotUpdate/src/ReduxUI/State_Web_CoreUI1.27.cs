@@ -5,46 +5,6 @@ namespace GameCore.HotUpdate.ReduxUI
 {
 	public partial class State_Web_CoreUI1 : BaseReduxState
 	{
-		/// <summary>
-		/// Callback run when a recommended chip is clicked, taking the string the HUD sends. The
-		/// getter may return null; the setter accepts null and clears the slot.
-		/// </summary>
-		public unsafe Il2CppSystem.Action<string> _Btn_RecommendChipClick
-		{
-			get
-			{
-				// Reads the field in place: the object's native address plus the field's offset
-				// inside it gives the slot holding the delegate pointer.
-				nint intPtr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(State_Web_CoreUI1.NativeFieldInfoPtr__Btn_RecommendChipClick));
-				// The slot holds a native object pointer; zero means no handler has been assigned.
-				nint intPtr2 = *(IntPtr*)(void*)intPtr;
-				Il2CppSystem.Action<string> resultObject;
-				// A zero slot is returned as null rather than wrapped, so callers must check
-				// before invoking.
-				if (intPtr2 == 0)
-				{
-					resultObject = null;
-				}
-				else
-				{
-					// Wraps the native delegate through the object pool, so repeated reads of the
-					// same pointer can map to one managed wrapper instead of creating a new one
-					// each time.
-					resultObject = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Action<string>>(intPtr2);
-				}
-				return resultObject;
-			}
-			// Writing the field directly without the write barrier would let the native garbage
-			// collector miss the new reference and free the delegate while the field still points
-			// at it.
-			set
-			{
-				// Throws on a detached wrapper rather than writing through a null base address.
-				nint intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				// A null value converts to a zero pointer, which clears the handler.
-				Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(State_Web_CoreUI1.NativeFieldInfoPtr__Btn_RecommendChipClick)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
-			}
-		}
 		[Serializable]
 		[Il2CppInterop.Common.Attributes.ObfuscatedName("GameCore.HotUpdate.ReduxUI.State_Web_CoreUI1+<>c")]
 		public sealed partial class __c : Il2CppSystem.Object

@@ -10,7 +10,7 @@ namespace GameCore.HotUpdate.ReduxUI
 	/// values (null strings, zero preset ID), while CurrentLevels, Presets and Params stay null
 	/// until assigned.
 	/// </summary>
-	public class State_Web_DifficultySelect : BaseReduxState
+	public partial class State_Web_DifficultySelect : BaseReduxState
 	{
 		/// <summary>
 		/// 玩家选中的预设角色

@@ -11,7 +11,7 @@ namespace GameCore.HotUpdate.ReduxUI;
 /// Managed wrapper for the native ReduxUI state of the web item pickup panel; each public member
 /// forwards to the native runtime, and holds nothing of its own beyond the native pointer.
 /// </summary>
-public class State_Web_ItemPickup : BaseReduxState
+public partial class State_Web_ItemPickup : BaseReduxState
 {
  /// <summary>
  /// The list of items offered in the panel, read and written through the native property accessors.
@@ -287,7 +287,7 @@ public class State_Web_ItemPickup : BaseReduxState
 
  [Serializable]
  [ObfuscatedName("GameCore.HotUpdate.ReduxUI.State_Web_ItemPickup+<>c")]
- public sealed class __c : Il2CppSystem.Object
+ public sealed partial class __c : Il2CppSystem.Object
  {
   private static readonly IntPtr NativeFieldInfoPtr___9;
 

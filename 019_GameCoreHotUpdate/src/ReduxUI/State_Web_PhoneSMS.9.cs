@@ -69,7 +69,7 @@ public partial class State_Web_PhoneSMS : BaseReduxState
 	}
 
 	[Serializable]
-	public class LoanSharkPurposePayload : Il2CppSystem.Object
+	public partial class LoanSharkPurposePayload : Il2CppSystem.Object
 	{
 		private static readonly nint NativeFieldInfoPtr_purpose;
 
@@ -134,7 +134,7 @@ public partial class State_Web_PhoneSMS : BaseReduxState
 	}
 
 	[Serializable]
-	public class LoanSharkTierPayload : Il2CppSystem.Object
+	public partial class LoanSharkTierPayload : Il2CppSystem.Object
 	{
 		private static readonly nint NativeFieldInfoPtr_tier;
 
@@ -178,7 +178,7 @@ public partial class State_Web_PhoneSMS : BaseReduxState
 	}
 
 	[Serializable]
-	public class LoanSharkAgreedPayload : Il2CppSystem.Object
+	public partial class LoanSharkAgreedPayload : Il2CppSystem.Object
 	{
 		private static readonly nint NativeFieldInfoPtr_agreed;
 
@@ -226,7 +226,7 @@ public partial class State_Web_PhoneSMS : BaseReduxState
 	/// access rules as the single-field payloads above, with one field pointer for each value.
 	/// </summary>
 	[Serializable]
-	public class LoanSharkSubmitPayload : Il2CppSystem.Object
+	public partial class LoanSharkSubmitPayload : Il2CppSystem.Object
 	{
 		private static readonly nint NativeFieldInfoPtr_purpose;
 

@@ -13,7 +13,7 @@ namespace GameCore.HotUpdate.ReduxUI;
 /// Managed view of a native state object: every property reads or writes the object living in the
 /// game's runtime, so values never sit on this wrapper.
 /// </summary>
-public class State_Web_PlanTalent : BaseReduxState
+public partial class State_Web_PlanTalent : BaseReduxState
 {
 	private static readonly IntPtr NativeFieldInfoPtr__OwnPoints_k__BackingField;
 
@@ -324,7 +324,7 @@ public class State_Web_PlanTalent : BaseReduxState
 
 	[ObfuscatedName("GameCore.HotUpdate.ReduxUI.State_Web_PlanTalent+<>c")]
 	[Serializable]
-	public sealed class __c : Il2CppSystem.Object
+	public sealed partial class __c : Il2CppSystem.Object
 	{
 		private static readonly IntPtr NativeFieldInfoPtr___9;
 

@@ -14,7 +14,7 @@ public partial class State_Web_PreDisasterMap : BaseReduxState
 	/// </summary>
 	[Serializable]
 	[ObfuscatedName("GameCore.HotUpdate.ReduxUI.State_Web_PreDisasterMap+<>c")]
-	public sealed class __c : Object
+	public sealed partial class __c : Object
 	{
 		/// <summary>
 		/// Each pointer below is resolved once in the static constructor and is zero if the name or

@@ -4,7 +4,7 @@ using R3;
 
 namespace GameCore.HotUpdate.ReduxUI
 {
-    public class State_Web_SurvivalLogs : BaseReduxState
+    public partial class State_Web_SurvivalLogs : BaseReduxState
     {
         public bool IsCanTalent { get; private set; }
         public bool IsBtWait { get; private set; }

@@ -7,78 +7,12 @@ namespace GameCore.HotUpdate.ReduxUI;
 
 public partial class State_Web_TradeUI : BaseReduxState
 {
-    /// <summary>
-    /// This is the handler invoked when an item is clicked in the web view. It holds a native
-    /// delegate that takes a string argument.
-    /// </summary>
-    public unsafe Il2CppSystem.Action<string> _Btn_ClickItem
-    {
-        get
-        {
-            // This throws if the wrapper no longer points at a native object, so reading a handler
-            // from a dead state object fails loudly instead of dereferencing zero.
-            nint objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            // The field offset is looked up from the native field info on every access rather than
-            // cached, so this stays correct for whatever layout the runtime reports.
-            nint fieldValue = *(nint*)(objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Btn_ClickItem));
-            // A zero pointer in the native field means no delegate is assigned, so null is
-            // returned instead of wrapping a null address. A non-zero pointer is handed to the
-            // object pool to get its managed wrapper.
-            return fieldValue == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Action<string>>(fieldValue);
-        }
-        set
-        {
-            var objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            // The store must go through the garbage collector's write barrier, because the native
-            // collector has to see this reference. A plain pointer write could let the delegate be
-            // collected or missed while still referenced. A null value is converted to a zero
-            // pointer, which clears the handler.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (nint)((byte*) objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Btn_ClickItem)), IL2CPP.Il2CppObjectBaseToPtr(value));
-        }
-    }
-    
-    /// <summary>
-    /// This is the handler for switching bags, stored in the native object like the click handler.
-    /// </summary>
-    public unsafe Il2CppSystem.Action<string> _Btn_SwitchBag
-    {
-        get
-        {
-            nint objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint fieldValue = *(nint*)(objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Btn_SwitchBag));
-            return fieldValue == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Action<string>>(fieldValue);
-        }
-        set
-        {
-            var objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (nint)((byte*) objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Btn_SwitchBag)), IL2CPP.Il2CppObjectBaseToPtr(value));
-        }
-    }
-    
-    /// <summary>
-    /// This is the handler for sorting the bag, with the same storage and null rules as the other
-    /// handlers.
-    /// </summary>
-    public unsafe Il2CppSystem.Action<string> _Btn_SortBag
-    {
-        get
-        {
-            nint objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint fieldValue = *(nint*)(objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Btn_SortBag));
-            return fieldValue == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Action<string>>(fieldValue);
-        }
-        set
-        {
-            var objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (nint)((byte*) objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Btn_SortBag)), IL2CPP.Il2CppObjectBaseToPtr(value));
-        }
-    }
     
     /// <summary>
     /// This is the payload for switching bags, keyed by the owner's id string.
     /// </summary>
     [System.Serializable]
-    public class TradeSwitchBagData : Il2CppSystem.Object
+    public partial class TradeSwitchBagData : Il2CppSystem.Object
     {
         private static readonly nint NativeFieldInfoPtr_ownerId;
         
@@ -147,7 +81,7 @@ public partial class State_Web_TradeUI : BaseReduxState
     /// given by x and y.
     /// </summary>
     [System.Serializable]
-    public class TradeDragData : Il2CppSystem.Object
+    public partial class TradeDragData : Il2CppSystem.Object
     {
         private static readonly nint NativeFieldInfoPtr_fromGrid;
         
@@ -275,7 +209,7 @@ public partial class State_Web_TradeUI : BaseReduxState
     /// This records an item key together with the quantity picked for it.
     /// </summary>
     [System.Serializable]
-    public class TradePickData : Il2CppSystem.Object
+    public partial class TradePickData : Il2CppSystem.Object
     {
         private static readonly nint NativeFieldInfoPtr_itemKey;
         
@@ -345,7 +279,7 @@ public partial class State_Web_TradeUI : BaseReduxState
     /// This holds the chosen trade contact as an integer id.
     /// </summary>
     [System.Serializable]
-    public class TradeSelectData : Il2CppSystem.Object
+    public partial class TradeSelectData : Il2CppSystem.Object
     {
         private static readonly nint NativeFieldInfoPtr_contactId;
         

@@ -47,7 +47,7 @@ namespace GameCore.HotUpdate.ReduxUI
             }
         }
 
-        public class GiveEntry : Il2CppSystem.Object
+        public partial class GiveEntry : Il2CppSystem.Object
         {
             /// <summary>
             /// The native object is allocated first by il2cpp_object_new. Its native constructor
@@ -177,7 +177,7 @@ namespace GameCore.HotUpdate.ReduxUI
             private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         }
 
-        public class BagTabEntry : Il2CppSystem.Object
+        public partial class BagTabEntry : Il2CppSystem.Object
         {
             [global::Il2CppInterop.Common.Attributes.CallerCount(5422)]
             [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 2240, RefRangeEnd = 7662, XrefRangeStart = 2240, XrefRangeEnd = 7662, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -313,7 +313,7 @@ namespace GameCore.HotUpdate.ReduxUI
             private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         }
 
-        public class SupplyTargetEntry : Il2CppSystem.Object
+        public partial class SupplyTargetEntry : Il2CppSystem.Object
         {
             /// <summary>
             /// Allocates and constructs a new native SupplyTargetEntry. A native exception is

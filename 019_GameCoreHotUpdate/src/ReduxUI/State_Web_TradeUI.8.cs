@@ -12,7 +12,7 @@ namespace GameCore.HotUpdate.ReduxUI
     {
         // ── Tab data structures ───────────────────────────────────────────────────
 
-        public class BagTabEntry
+        public partial class BagTabEntry
         {
             /// <summary>
             /// Zero is a valid doll id, so only the value -1 marks the main character; treating 0

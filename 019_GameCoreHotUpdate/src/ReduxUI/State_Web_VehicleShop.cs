@@ -9,7 +9,7 @@ namespace GameCore.HotUpdate.ReduxUI {
     /// so the native class layout and method tokens must match what the static constructor
     /// resolves.
     /// </summary>
-    public class State_Web_VehicleShop : BaseReduxState
+    public partial class State_Web_VehicleShop : BaseReduxState
     {
         private static readonly nint NativeFieldInfoPtr__Gold_k__BackingField;
 
@@ -429,7 +429,7 @@ namespace GameCore.HotUpdate.ReduxUI {
         /// Payload type for messages that carry a chosen grade.
         /// </summary>
         [System.Serializable]
-        public class GradePayload : Il2CppSystem.Object
+        public partial class GradePayload : Il2CppSystem.Object
         {
             private static readonly nint NativeFieldInfoPtr_grade;
 
@@ -487,7 +487,7 @@ namespace GameCore.HotUpdate.ReduxUI {
         /// </summary>
         [System.Serializable]
         [Il2CppInterop.Common.Attributes.ObfuscatedName("GameCore.HotUpdate.ReduxUI.State_Web_VehicleShop+<>c")]
-        public sealed class __c : Il2CppSystem.Object
+        public sealed partial class __c : Il2CppSystem.Object
         {
             private static readonly nint NativeFieldInfoPtr___9;
 

@@ -104,26 +104,4 @@ public partial class WebUI_Backpack_LocalizationMsg : BaseWebUIMsg
 			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((void*)(pointer + (int)IL2CPP.il2cpp_field_get_offset(WebUI_Backpack_LocalizationMsg.NativeFieldInfoPtr__trunkGuideBtn_k__BackingField))), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
-
-	/// <summary>
-	/// The key is stored once per native class, not per instance, so setting it changes the value
-	/// every instance sees.
-	/// </summary>
-	public unsafe static string MsgKey
-	{
-		get
-		{
-			IntPtr zero = IntPtr.Zero;
-			// The static value is copied into the local pointer; if the field is unset the local
-			// stays zero.
-			IL2CPP.il2cpp_field_static_get_value(WebUI_Backpack_LocalizationMsg.NativeFieldInfoPtr_MsgKey, (void*)(&zero));
-			return IL2CPP.Il2CppStringToManaged(zero);
-		}
-		set
-		{
-			// The managed string is converted to a native string before being stored in the static
-			// field.
-			IL2CPP.il2cpp_field_static_set_value(WebUI_Backpack_LocalizationMsg.NativeFieldInfoPtr_MsgKey, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
-		}
-	}
 }

@@ -16,7 +16,7 @@ namespace GameCore.HotUpdate.ReduxUI;
 /// lives on this side. Fields and methods are found by name and token in the static constructor
 /// below.
 /// </summary>
-public class WebUI_CoreUI1_CrisisForecastMsg : BaseWebUIMsg
+public partial class WebUI_CoreUI1_CrisisForecastMsg : BaseWebUIMsg
 {
     private static readonly nint NativeFieldInfoPtr__crisisId_k__BackingField;
 

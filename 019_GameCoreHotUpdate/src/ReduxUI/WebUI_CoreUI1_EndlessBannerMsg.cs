@@ -10,7 +10,7 @@ namespace GameCore.HotUpdate.ReduxUI
     /// sequence number, a banner type, two integer parameters and a text. Every member forwards to
     /// the native object, so an instance is only usable while its native pointer stays valid.
     /// </summary>
-    public class WebUI_CoreUI1_EndlessBannerMsg : BaseWebUIMsg
+    public partial class WebUI_CoreUI1_EndlessBannerMsg : BaseWebUIMsg
     {
         public unsafe System.Int32 seq
         {

@@ -8,7 +8,7 @@ namespace GameCore.HotUpdate.ReduxUI;
 /// Managed proxy over a native IL2CPP object: every member forwards to the runtime through handles
 /// resolved once in the static constructor, so no state lives on the managed side.
 /// </summary>
-public class WebUI_CoreUI1_ItemFlyMsg : BaseWebUIMsg
+public partial class WebUI_CoreUI1_ItemFlyMsg : BaseWebUIMsg
 {
     private static readonly nint NativeFieldInfoPtr__seq_k__BackingField;
     

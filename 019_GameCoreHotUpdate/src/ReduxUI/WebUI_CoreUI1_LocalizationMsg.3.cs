@@ -11,38 +11,6 @@ namespace GameCore.HotUpdate.ReduxUI;
 public unsafe partial class WebUI_CoreUI1_LocalizationMsg : BaseWebUIMsg
 {
     /// <summary>
-    /// Each pointer names one native accessor and is paired get/set per text. It must be set before
-    /// any property of this type is used, or every invoke receives a zero method handle.
-    /// </summary>
-    private static readonly nint NativeMethodInfoPtr_get_survivalLogText_Public_get_String_0;
-    private static readonly nint NativeMethodInfoPtr_set_survivalLogText_Public_set_Void_String_0;
-    private static readonly nint NativeMethodInfoPtr_get_survivalRuleText_Public_get_String_0;
-    private static readonly nint NativeMethodInfoPtr_set_survivalRuleText_Public_set_Void_String_0;
-    private static readonly nint NativeMethodInfoPtr_get_cameraModeText_Public_get_String_0;
-    private static readonly nint NativeMethodInfoPtr_set_cameraModeText_Public_set_Void_String_0;
-    private static readonly nint NativeMethodInfoPtr_get_speedSlowText_Public_get_String_0;
-    private static readonly nint NativeMethodInfoPtr_set_speedSlowText_Public_set_Void_String_0;
-    private static readonly nint NativeMethodInfoPtr_get_idleTipText_Public_get_String_0;
-    private static readonly nint NativeMethodInfoPtr_set_idleTipText_Public_set_Void_String_0;
-    private static readonly nint NativeMethodInfoPtr_get_speedNormalText_Public_get_String_0;
-    private static readonly nint NativeMethodInfoPtr_set_speedNormalText_Public_set_Void_String_0;
-    private static readonly nint NativeMethodInfoPtr_get_speedFastText_Public_get_String_0;
-    private static readonly nint NativeMethodInfoPtr_set_speedFastText_Public_set_Void_String_0;
-    private static readonly nint NativeMethodInfoPtr_get_speedMaxText_Public_get_String_0;
-    private static readonly nint NativeMethodInfoPtr_set_speedMaxText_Public_set_Void_String_0;
-    private static readonly nint NativeMethodInfoPtr_get_bagText_Public_get_String_0;
-    private static readonly nint NativeMethodInfoPtr_set_bagText_Public_set_Void_String_0;
-    private static readonly nint NativeMethodInfoPtr_get_exposureLabelText_Public_get_String_0;
-    private static readonly nint NativeMethodInfoPtr_set_exposureLabelText_Public_set_Void_String_0;
-    private static readonly nint NativeMethodInfoPtr_get_retreatText_Public_get_String_0;
-    private static readonly nint NativeMethodInfoPtr_set_retreatText_Public_set_Void_String_0;
-    private static readonly nint NativeMethodInfoPtr_get_wishTagText_Public_get_String_0;
-    /// <summary>
-    /// Only the pointers declared above are used. A new text needs both a getter and a setter
-    /// pointer and its own property below.
-    /// </summary>
-    private static readonly nint NativeMethodInfoPtr_set_wishTagText_Public_set_Void_String_0;
-    /// <summary>
     /// CALLER_COUNT: 16
     /// REF_RANGE: 12 - 28
     /// XREF_RANGE: 12 - 28

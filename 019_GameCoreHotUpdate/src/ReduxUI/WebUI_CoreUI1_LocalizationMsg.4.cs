@@ -12,63 +12,8 @@ namespace GameCore.HotUpdate.ReduxUI;
 /// setter, so no text is stored on the managed side and every read or write crosses into the
 /// runtime.
 /// </summary>
-public class WebUI_CoreUI1_LocalizationMsg : BaseWebUIMsg
+public partial class WebUI_CoreUI1_LocalizationMsg : BaseWebUIMsg
 {
-    /// <summary>
-    /// Each pointer identifies one native accessor; every getter and setter below passes its
-    /// pointer to il2cpp_runtime_invoke, so a pointer left at zero breaks only that one property.
-    /// </summary>
-    private static readonly nint NativeMethodInfoPtr_get_hotkeyText_Public_get_String_0;
-
-    private static readonly nint NativeMethodInfoPtr_set_hotkeyText_Public_set_Void_String_0;
-
-    private static readonly nint NativeMethodInfoPtr_get_hotkeySurvivalLog_Public_get_String_0;
-
-    private static readonly nint NativeMethodInfoPtr_set_hotkeySurvivalLog_Public_set_Void_String_0;
-
-    private static readonly nint NativeMethodInfoPtr_get_hotkeyPlanMode_Public_get_String_0;
-
-    private static readonly nint NativeMethodInfoPtr_set_hotkeyPlanMode_Public_set_Void_String_0;
-
-    private static readonly nint NativeMethodInfoPtr_get_hotkeySurvivalRule_Public_get_String_0;
-
-    private static readonly nint NativeMethodInfoPtr_set_hotkeySurvivalRule_Public_set_Void_String_0;
-
-    private static readonly nint NativeMethodInfoPtr_get_hotkeyCameraMode_Public_get_String_0;
-
-    private static readonly nint NativeMethodInfoPtr_set_hotkeyCameraMode_Public_set_Void_String_0;
-
-    private static readonly nint NativeMethodInfoPtr_get_cameraWasdText_Public_get_String_0;
-
-    private static readonly nint NativeMethodInfoPtr_set_cameraWasdText_Public_set_Void_String_0;
-
-    private static readonly nint NativeMethodInfoPtr_get_cameraSpaceText_Public_get_String_0;
-
-    private static readonly nint NativeMethodInfoPtr_set_cameraSpaceText_Public_set_Void_String_0;
-
-    private static readonly nint NativeMethodInfoPtr_get_cameraAltText_Public_get_String_0;
-
-    private static readonly nint NativeMethodInfoPtr_set_cameraAltText_Public_set_Void_String_0;
-
-    private static readonly nint NativeMethodInfoPtr_get_planGuideText_Public_get_String_0;
-
-    private static readonly nint NativeMethodInfoPtr_set_planGuideText_Public_set_Void_String_0;
-
-    private static readonly nint NativeMethodInfoPtr_get_endlessCalmText_Public_get_String_0;
-
-    private static readonly nint NativeMethodInfoPtr_set_endlessCalmText_Public_set_Void_String_0;
-
-    private static readonly nint NativeMethodInfoPtr_get_endlessWarnText_Public_get_String_0;
-
-    private static readonly nint NativeMethodInfoPtr_set_endlessWarnText_Public_set_Void_String_0;
-
-    private static readonly nint NativeMethodInfoPtr_get_coldWarnText_Public_get_String_0;
-
-    private static readonly nint NativeMethodInfoPtr_set_coldWarnText_Public_set_Void_String_0;
-
-    private static readonly nint NativeMethodInfoPtr_get_endlessActiveText_Public_get_String_0;
-
-    private static readonly nint NativeMethodInfoPtr_set_endlessActiveText_Public_set_Void_String_0;
 
     public unsafe string hotkeyText
     {

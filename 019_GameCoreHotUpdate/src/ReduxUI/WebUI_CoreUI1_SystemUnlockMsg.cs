@@ -13,7 +13,7 @@ using UnityEngine;
 namespace GameCore.HotUpdate.ReduxUI
 {
     // 系统解锁提示消息
-    public class WebUI_CoreUI1_SystemUnlockMsg : BaseWebUIMsg
+    public partial class WebUI_CoreUI1_SystemUnlockMsg : BaseWebUIMsg
     {
 		private static readonly nint NativeFieldInfoPtr__seq_k__BackingField;
 		private static readonly nint NativeFieldInfoPtr__funcId_k__BackingField;

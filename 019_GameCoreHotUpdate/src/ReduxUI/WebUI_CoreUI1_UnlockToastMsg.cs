@@ -4,7 +4,7 @@ using System;
 
 namespace GameCore.HotUpdate.ReduxUI;
 
-public class WebUI_CoreUI1_UnlockToastMsg : BaseWebUIMsg
+public partial class WebUI_CoreUI1_UnlockToastMsg : BaseWebUIMsg
 {
 	/// <summary>
 	/// Field and method handles are resolved once in the static constructor and are zero until it

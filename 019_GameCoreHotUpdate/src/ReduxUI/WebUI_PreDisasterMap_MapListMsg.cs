@@ -6,7 +6,7 @@ using Il2CppInterop.Runtime.Runtime;
 
 namespace GameCore.HotUpdate.ReduxUI;
 
-public unsafe class WebUI_PreDisasterMap_MapListMsg : BaseWebUIMsg
+public unsafe partial class WebUI_PreDisasterMap_MapListMsg : BaseWebUIMsg
 {
     public Il2CppSystem.Collections.Generic.List<GameCore.HotUpdate.ReduxUI.WebUI_PreDisasterMap_MapPointItem> mapList
     {

@@ -14,7 +14,7 @@ namespace GameCore.HotUpdate.ReduxUI
     /// the point belongs to, and -1 marks a point excluded from counts.
     /// </summary>
     [Serializable]
-    public class WebUI_PreDisasterMap_MapPointItem
+    public partial class WebUI_PreDisasterMap_MapPointItem
     {
         public int Height { get; set; }
         public int Index { get; set; }
@@ -38,7 +38,7 @@ namespace GameCore.HotUpdate.ReduxUI
     /// derived from their sizes.
     /// </summary>
     [Serializable]
-    public class WebUI_PreDisasterMap_MapListMsg
+    public partial class WebUI_PreDisasterMap_MapListMsg
     {
         public int MapList_Count { get; set; }
 

@@ -9,34 +9,8 @@ namespace GameCore.HotUpdate.ReduxUI;
 /// Managed wrapper around a native object of the same name. Every property and method here forwards
 /// to the native runtime, so values live in native memory, not in this wrapper.
 /// </summary>
-public class WebUI_PreDisasterMap_MapPointItem : BaseWebItemMsg
+public partial class WebUI_PreDisasterMap_MapPointItem : BaseWebItemMsg
 {
-	public unsafe override int Index
-	{
-		[CallerCount(2)]
-		[CachedScanResults(RefRangeStart = 1032, RefRangeEnd = 1034, XrefRangeStart = 1032, XrefRangeEnd = 1034, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		get
-		{
-			// This checks the wrapped pointer up front and throws if the native object is gone,
-			// before any native call is made. The same check repeats in every accessor below.
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			// Index is virtual, so the method is resolved against the object's runtime class. A
-			// native subclass override then runs instead of this class's body. Calling the base
-			// method pointer directly would skip that override.
-			IntPtr intPtr2 = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WebUI_PreDisasterMap_MapPointItem.NativeMethodInfoPtr_get_Index_Public_Virtual_get_Int32_0);
-			// Native getters return their int result boxed, so the result must be unboxed before
-			// it can be read.
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-			// A native exception comes back through the out pointer, not as a managed throw. It
-			// must be checked before the return value is touched, because the result is not
-			// meaningful when the call failed.
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			// The unboxed pointer addresses the raw value inside the box. Reading it as int relies
-			// on the native getter returning Int32.
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
-		}
-	}
     /// <summary>
 	/// 名称
 	/// </summary>

@@ -7,7 +7,7 @@ namespace GameCore.HotUpdate.ReduxUI
     /// 碎纸机页面本地化消息类
     /// 包含碎纸机界面所需的所有本地化字符串
     /// </summary>
-    public class WebUI_Shredder_LocalizationMsg : BaseWebUIMsg
+    public partial class WebUI_Shredder_LocalizationMsg : BaseWebUIMsg
     {
         /// <summary>
         /// Keeps a public constructor that takes no arguments, so the message can be created empty

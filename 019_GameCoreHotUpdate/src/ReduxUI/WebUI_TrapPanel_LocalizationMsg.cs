@@ -17,7 +17,7 @@ namespace GameCore.HotUpdate.ReduxUI;
 /// Managed view of a native object of the game's runtime. Every text lives in the native object, so
 /// each read or write crosses into the runtime and no value is cached on this side.
 /// </summary>
-public class WebUI_TrapPanel_LocalizationMsg : BaseWebUIMsg
+public partial class WebUI_TrapPanel_LocalizationMsg : BaseWebUIMsg
 {
 	/// <summary>
 	/// Native field handles for the auto-property backing fields. They are filled once by the

@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime;
 
 namespace GameCore.HotUpdate.ReduxUI
 {
-    public class WebUI_TrapPanel_PreyItem : BaseWebItemMsg
+    public partial class WebUI_TrapPanel_PreyItem : BaseWebItemMsg
     {
         /// <summary>
         /// Virtual in native code, so the getter resolves the override on the object's actual

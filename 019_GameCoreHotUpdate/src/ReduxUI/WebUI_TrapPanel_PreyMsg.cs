@@ -16,7 +16,7 @@ namespace GameCore.HotUpdate.ReduxUI
     /// instance rather than holding managed state, so values set here are visible to native code
     /// that holds the same object.
     /// </summary>
-    public class WebUI_TrapPanel_PreyMsg : BaseWebUIMsg
+    public partial class WebUI_TrapPanel_PreyMsg : BaseWebUIMsg
     {
         private static readonly nint NativeFieldInfoPtr__preys_k__BackingField;
 

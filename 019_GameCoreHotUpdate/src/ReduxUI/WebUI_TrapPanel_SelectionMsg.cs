@@ -9,7 +9,7 @@ using Il2CppInterop.Runtime.Runtime;
 
 namespace GameCore.HotUpdate.ReduxUI;
 
-public class WebUI_TrapPanel_SelectionMsg : BaseWebUIMsg
+public partial class WebUI_TrapPanel_SelectionMsg : BaseWebUIMsg
 {
     private static readonly nint NativeFieldInfoPtr__selectedBaitIndex_k__BackingField;
 

@@ -13,7 +13,7 @@ namespace GameCore.HotUpdate.ReduxUI;
 /// nothing is stored on the managed side, so two reads can differ if the game changes the object in
 /// between.
 /// </summary>
-public unsafe class WebUI_TrapPanel_TrapInfoMsg : BaseWebUIMsg
+public unsafe partial class WebUI_TrapPanel_TrapInfoMsg : BaseWebUIMsg
 {
     /// <summary>
     /// Native field handles for the auto-property backing fields. They are filled once in the
