@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using UnityEngine.Playables;
 using GameCore;
 using Cysharp.Threading.Tasks;
+using Sirenix.OdinInspector;
 
 namespace GameCore.HotUpdate
 {

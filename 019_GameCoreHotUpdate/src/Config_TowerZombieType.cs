@@ -85,7 +85,7 @@ namespace GameCore.HotUpdate
 
         /// <summary>Serialize value fields(without IMemoryPackable interface). This method is called by IMemoryPackable'Impl.</summary>
         public static void Serialize<TBufferWriter>(ref MemoryPackWriter<TBufferWriter> writer, scoped ref Config_TowerZombieType value)
-            where TBufferWriter : class, IBufferWriter<byte>
+            where TBufferWriter : IBufferWriter<byte>
             {
             //这里是为了Il2Cpp与强裁剪的Aot部分相协调
             writer.WriteUnmanaged(value.ID, value.HP, value.Attack, value.MoveSpeed, value.AttackSlots, value.AttackInterval, value.AttackRange);

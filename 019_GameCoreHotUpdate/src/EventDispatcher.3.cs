@@ -13,7 +13,7 @@ namespace GameCore.HotUpdate
         /// <summary>
         /// 注册实例模块的事件处理函数
         /// </summary>
-        public void RegisterNotify<T1, T2, T3>(long instanceId, EnumNotify.Trap eventType, Action<T1, T2, T3> dispatchEvent)
+        public void RegisterNotify<T1, T2, T3>(long instanceId, EnumNotify_Trap eventType, Action<T1, T2, T3> dispatchEvent)
         {
             // When no record is found for this notification type, the registration is dropped
             // without any error, so the caller cannot tell that its handler will never run.
@@ -29,7 +29,7 @@ namespace GameCore.HotUpdate
         /// <summary>
         /// 注册实例模块的事件处理函数
         /// </summary>
-        public void RegisterNotify<T1, T2, T3, T4>(long instanceId, EnumNotify.Trap eventType, Action<T1, T2, T3, T4> dispatchEvent)
+        public void RegisterNotify<T1, T2, T3, T4>(long instanceId, EnumNotify_Trap eventType, Action<T1, T2, T3, T4> dispatchEvent)
         {
             // Only the three- to eight-argument forms exist for Trap notifications, so a Trap
             // handler with one or two arguments has no overload here.
@@ -43,7 +43,7 @@ namespace GameCore.HotUpdate
         /// <summary>
         /// 注册实例模块的事件处理函数
         /// </summary>
-        public void RegisterNotify<T1, T2, T3, T4, T5>(long instanceId, EnumNotify.Trap eventType, Action<T1, T2, T3, T4, T5> dispatchEvent)
+        public void RegisterNotify<T1, T2, T3, T4, T5>(long instanceId, EnumNotify_Trap eventType, Action<T1, T2, T3, T4, T5> dispatchEvent)
         {
             if (!ToTargetRecord(eventType, out TargetObjectRecord objectRecord))
                 return;
@@ -53,7 +53,7 @@ namespace GameCore.HotUpdate
         /// <summary>
         /// 注册实例模块的事件处理函数
         /// </summary>
-        public void RegisterNotify<T1, T2, T3, T4, T5, T6>(long instanceId, EnumNotify.Trap eventType, Action<T1, T2, T3, T4, T5, T6> dispatchEvent)
+        public void RegisterNotify<T1, T2, T3, T4, T5, T6>(long instanceId, EnumNotify_Trap eventType, Action<T1, T2, T3, T4, T5, T6> dispatchEvent)
         {
             if (!ToTargetRecord(eventType, out TargetObjectRecord objectRecord))
                 return;
@@ -63,7 +63,7 @@ namespace GameCore.HotUpdate
         /// <summary>
         /// 注册实例模块的事件处理函数
         /// </summary>
-        public void RegisterNotify<T1, T2, T3, T4, T5, T6, T7>(long instanceId, EnumNotify.Trap eventType, Action<T1, T2, T3, T4, T5, T6, T7> dispatchEvent)
+        public void RegisterNotify<T1, T2, T3, T4, T5, T6, T7>(long instanceId, EnumNotify_Trap eventType, Action<T1, T2, T3, T4, T5, T6, T7> dispatchEvent)
         {
             if (!ToTargetRecord(eventType, out TargetObjectRecord objectRecord))
                 return;
@@ -73,7 +73,7 @@ namespace GameCore.HotUpdate
         /// <summary>
         /// 注册实例模块的事件处理函数
         /// </summary>
-        public void RegisterNotify<T1, T2, T3, T4, T5, T6, T7, T8>(long instanceId, EnumNotify.Trap eventType, Action<T1, T2, T3, T4, T5, T6, T7, T8> dispatchEvent)
+        public void RegisterNotify<T1, T2, T3, T4, T5, T6, T7, T8>(long instanceId, EnumNotify_Trap eventType, Action<T1, T2, T3, T4, T5, T6, T7, T8> dispatchEvent)
         {
             if (!ToTargetRecord(eventType, out TargetObjectRecord objectRecord))
                 return;
@@ -83,7 +83,7 @@ namespace GameCore.HotUpdate
         /// <summary>
         /// 注册全局事件处理函数
         /// </summary>
-        public void RegisterNotify<T1>(long instanceId, EnumNotify.Vehicle eventType, Action<T1> dispatchEvent)
+        public void RegisterNotify<T1>(long instanceId, EnumNotify_Vehicle eventType, Action<T1> dispatchEvent)
         {
             // Overloads are chosen by the enum type of eventType: Vehicle values go through these
             // forms, which cover one to eight arguments, while Trap values go through the forms
@@ -98,7 +98,7 @@ namespace GameCore.HotUpdate
         /// <summary>
         /// 注册全局事件处理函数
         /// </summary>
-        public void RegisterNotify<T1, T2>(long instanceId, EnumNotify.Vehicle eventType, Action<T1, T2> dispatchEvent)
+        public void RegisterNotify<T1, T2>(long instanceId, EnumNotify_Vehicle eventType, Action<T1, T2> dispatchEvent)
         {
             if (!ToTargetRecord(eventType, out TargetObjectRecord objectRecord))
                 return;
@@ -108,7 +108,7 @@ namespace GameCore.HotUpdate
         /// <summary>
         /// 注册全局事件处理函数
         /// </summary>
-        public void RegisterNotify<T1, T2, T3>(long instanceId, EnumNotify.Vehicle eventType, Action<T1, T2, T3> dispatchEvent)
+        public void RegisterNotify<T1, T2, T3>(long instanceId, EnumNotify_Vehicle eventType, Action<T1, T2, T3> dispatchEvent)
         {
             if (!ToTargetRecord(eventType, out TargetObjectRecord objectRecord))
                 return;
@@ -118,7 +118,7 @@ namespace GameCore.HotUpdate
         /// <summary>
         /// 注册全局事件处理函数
         /// </summary>
-        public void RegisterNotify<T1, T2, T3, T4>(long instanceId, EnumNotify.Vehicle eventType, Action<T1, T2, T3, T4> dispatchEvent)
+        public void RegisterNotify<T1, T2, T3, T4>(long instanceId, EnumNotify_Vehicle eventType, Action<T1, T2, T3, T4> dispatchEvent)
         {
             if (!ToTargetRecord(eventType, out TargetObjectRecord objectRecord))
                 return;
@@ -128,7 +128,7 @@ namespace GameCore.HotUpdate
         /// <summary>
         /// 注册全局事件处理函数
         /// </summary>
-        public void RegisterNotify<T1, T2, T3, T4, T5>(long instanceId, EnumNotify.Vehicle eventType, Action<T1, T2, T3, T4, T5> dispatchEvent)
+        public void RegisterNotify<T1, T2, T3, T4, T5>(long instanceId, EnumNotify_Vehicle eventType, Action<T1, T2, T3, T4, T5> dispatchEvent)
         {
             if (!ToTargetRecord(eventType, out TargetObjectRecord objectRecord))
                 return;
@@ -138,7 +138,7 @@ namespace GameCore.HotUpdate
         /// <summary>
         /// 注册全局事件处理函数
         /// </summary>
-        public void RegisterNotify<T1, T2, T3, T4, T5, T6>(long instanceId, EnumNotify.Vehicle eventType, Action<T1, T2, T3, T4, T5, T6> dispatchEvent)
+        public void RegisterNotify<T1, T2, T3, T4, T5, T6>(long instanceId, EnumNotify_Vehicle eventType, Action<T1, T2, T3, T4, T5, T6> dispatchEvent)
         {
             if (!ToTargetRecord(eventType, out TargetObjectRecord objectRecord))
                 return;
@@ -148,7 +148,7 @@ namespace GameCore.HotUpdate
         /// <summary>
         /// 注册全局事件处理函数
         /// </summary>
-        public void RegisterNotify<T1, T2, T3, T4, T5, T6, T7>(long instanceId, EnumNotify.Vehicle eventType, Action<T1, T2, T3, T4, T5, T6, T7> dispatchEvent)
+        public void RegisterNotify<T1, T2, T3, T4, T5, T6, T7>(long instanceId, EnumNotify_Vehicle eventType, Action<T1, T2, T3, T4, T5, T6, T7> dispatchEvent)
         {
             if (!ToTargetRecord(eventType, out TargetObjectRecord objectRecord))
                 return;
@@ -158,7 +158,7 @@ namespace GameCore.HotUpdate
         /// <summary>
         /// 注册全局事件处理函数
         /// </summary>
-        public void RegisterNotify<T1, T2, T3, T4, T5, T6, T7, T8>(long instanceId, EnumNotify.Vehicle eventType, Action<T1, T2, T3, T4, T5, T6, T7, T8> dispatchEvent)
+        public void RegisterNotify<T1, T2, T3, T4, T5, T6, T7, T8>(long instanceId, EnumNotify_Vehicle eventType, Action<T1, T2, T3, T4, T5, T6, T7, T8> dispatchEvent)
         {
             // Eight type arguments is the upper limit. A notification that carries more values has
             // no overload here and must pack them into fewer arguments.

@@ -1,5 +1,4 @@
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using static UnityEngine.EventSystems.EventTrigger;
 
 namespace GameCore.HotUpdate;
 
@@ -13,43 +12,43 @@ public partial class EventDispatcherTools
     /// <summary>
     /// 分发全局事件
     /// </summary>
-    public static void NotifyGlobal<T1, T2, T3, T4, T5, T6>(EnumNotify.Shredder eventType, T1 param1, T2 param2, T3 param3, T4 param4, T5 param5, T6 param6)
+    public static void NotifyGlobal<T1, T2, T3, T4, T5, T6>(EnumNotify_Shredder eventType, T1 param1, T2 param2, T3 param3, T4 param4, T5 param5, T6 param6)
     {
     }
     
     /// <summary>
     /// 分发全局事件
     /// </summary>
-    public static void NotifyGlobal<T1, T2, T3, T4, T5, T6, T7>(EnumNotify.Shredder eventType, T1 param1, T2 param2, T3 param3, T4 param4, T5 param5, T6 param6, T7 param7)
+    public static void NotifyGlobal<T1, T2, T3, T4, T5, T6, T7>(EnumNotify_Shredder eventType, T1 param1, T2 param2, T3 param3, T4 param4, T5 param5, T6 param6, T7 param7)
     {
     }
     
     /// <summary>
     /// 分发全局事件
     /// </summary>
-    public static void NotifyGlobal<T1, T2, T3, T4, T5, T6, T7, T8>(EnumNotify.Shredder eventType, T1 param1, T2 param2, T3 param3, T4 param4, T5 param5, T6 param6, T7 param7, T8 param8)
+    public static void NotifyGlobal<T1, T2, T3, T4, T5, T6, T7, T8>(EnumNotify_Shredder eventType, T1 param1, T2 param2, T3 param3, T4 param4, T5 param5, T6 param6, T7 param7, T8 param8)
     {
     }
     
     /// <summary>
     /// 分发全局事件
     /// </summary>
-    public static void NotifyGlobal<T1>(EnumNotify.SmartRecommend eventType, T1 param1){}
+    public static void NotifyGlobal<T1>(EnumNotify_SmartRecommend eventType, T1 param1){}
     
     /// <summary>
     /// 分发全局事件
     /// </summary>
-    public static void NotifyGlobal<T1, T2>(EnumNotify.SmartRecommend eventType, T1 param1, T2 param2){}
+    public static void NotifyGlobal<T1, T2>(EnumNotify_SmartRecommend eventType, T1 param1, T2 param2){}
     
     /// <summary>
     /// 分发全局事件
     /// </summary>
-    public static void NotifyGlobal<T1, T2, T3>(EnumNotify.SmartRecommend eventType, T1 param1, T2 param2, T3 param3){}
+    public static void NotifyGlobal<T1, T2, T3>(EnumNotify_SmartRecommend eventType, T1 param1, T2 param2, T3 param3){}
     
     /// <summary>
     /// 分发全局事件
     /// </summary>
-    public static void NotifyGlobal<T1, T2, T3, T4>(EnumNotify.SmartRecommend eventType, T1 param1, T2 param2, T3 param3, T4 param4){}
+    public static void NotifyGlobal<T1, T2, T3, T4>(EnumNotify_SmartRecommend eventType, T1 param1, T2 param2, T3 param3, T4 param4){}
     
     #endregion
     
@@ -58,21 +57,21 @@ public partial class EventDispatcherTools
     /// <summary>
     /// 分发实例事件
     /// </summary>
-    public static void NotifyInstance<T1>(long playerId, EnumNotify.Shredder eventType, T1 param1)
+    public static void NotifyInstance<T1>(long playerId, EnumNotify_Shredder eventType, T1 param1)
     {
     }
 
     /// <summary>
     /// 分发实例事件
     /// </summary>
-    public static void NotifyInstance<T1, T2>(long playerId, EnumNotify.Shredder eventType, T1 param1, T2 param2)
+    public static void NotifyInstance<T1, T2>(long playerId, EnumNotify_Shredder eventType, T1 param1, T2 param2)
     {
     }
 
     /// <summary>
     /// 分发实例事件
     /// </summary>
-    public static void NotifyInstance<T1, T2, T3>(long playerId, EnumNotify.Shredder eventType, T1 param1, T2 param2,
+    public static void NotifyInstance<T1, T2, T3>(long playerId, EnumNotify_Shredder eventType, T1 param1, T2 param2,
         T3 param3)
     {
     }
@@ -80,7 +79,7 @@ public partial class EventDispatcherTools
     /// <summary>
     /// 分发实例事件
     /// </summary>
-    public static void NotifyInstance<T1, T2, T3, T4>(long playerId, EnumNotify.Shredder eventType, T1 param1, T2 param2,
+    public static void NotifyInstance<T1, T2, T3, T4>(long playerId, EnumNotify_Shredder eventType, T1 param1, T2 param2,
         T3 param3, T4 param4)
     {
     }
@@ -88,7 +87,7 @@ public partial class EventDispatcherTools
     /// <summary>
     /// 分发实例事件
     /// </summary>
-    public static void NotifyInstance<T1, T2, T3, T4, T5>(long playerId, EnumNotify.Shredder eventType, T1 param1,
+    public static void NotifyInstance<T1, T2, T3, T4, T5>(long playerId, EnumNotify_Shredder eventType, T1 param1,
         T2 param2, T3 param3, T4 param4, T5 param5)
     {
     }
@@ -96,7 +95,7 @@ public partial class EventDispatcherTools
     /// <summary>
     /// 分发实例事件
     /// </summary>
-    public static void NotifyInstance<T1, T2, T3, T4, T5, T6>(long playerId, EnumNotify.Shredder eventType,
+    public static void NotifyInstance<T1, T2, T3, T4, T5, T6>(long playerId, EnumNotify_Shredder eventType,
         T1 param1, T2 param2, T3 param3, T4 param4, T5 param5, T6 param6)
     {
     }
@@ -104,7 +103,7 @@ public partial class EventDispatcherTools
     /// <summary>
     /// 分发实例事件
     /// </summary>
-    public static void NotifyInstance<T1, T2, T3, T4, T5, T6, T7>(long playerId, EnumNotify.Shredder eventType,
+    public static void NotifyInstance<T1, T2, T3, T4, T5, T6, T7>(long playerId, EnumNotify_Shredder eventType,
         T1 param1, T2 param2, T3 param3, T4 param4, T5 param5, T6 param6, T7 param7)
     {
     }
@@ -112,7 +111,7 @@ public partial class EventDispatcherTools
     /// <summary>
     /// 分发实例事件
     /// </summary>
-    public static void NotifyInstance<T1, T2, T3, T4, T5, T6, T7, T8>(long playerId, EnumNotify.Shredder eventType,
+    public static void NotifyInstance<T1, T2, T3, T4, T5, T6, T7, T8>(long playerId, EnumNotify_Shredder eventType,
         T1 param1, T2 param2, T3 param3, T4 param4, T5 param5, T6 param6, T7 param7, T8 param8)
     {
     }

@@ -32,7 +32,7 @@ public partial class EventDispatcherTools : Il2CppSystem.Object
         // Reading Pointer here triggers the per-type-argument resolution the first time this exact
         // set of T1..T8 is used, so the first call pays for the reflection lookup and later calls
         // do not.
-        IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_NotifyGlobal_Public_Static_Void_EnumNotify_Guide_T1_T2_T3_T4_T5_T6_T7_T8_0<T1, T2, T3, T4, T5, T6, T7, T8>.Pointer, nint.Zero, (void**)ptr, (IntPtr*)null);
+        IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_NotifyGlobal_Public_Static_Void_EnumNotify_Guide_T1_T2_T3_T4_T5_T6_T7_T8_0<T1, T2, T3, T4, T5, T6, T7, T8>.Pointer, nint.Zero, (void**)ptr, out _);
     }
     
     /// <summary>
@@ -56,7 +56,7 @@ public partial class EventDispatcherTools : Il2CppSystem.Object
         // A zero instance pointer is passed because the native method is static. The exception
         // slot is null, so a managed exception raised inside the native call is not reported back
         // to this caller.
-        IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_NotifyInstance_Public_Static_Void_Int64_EnumNotify_Guide_T1_0<T1>.Pointer, nint.Zero, (void**)ptr, (IntPtr*)null);
+        IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_NotifyInstance_Public_Static_Void_Int64_EnumNotify_Guide_T1_0<T1>.Pointer, nint.Zero, (void**)ptr, out _);
     }
 
     [CallerCount(5)]
@@ -67,7 +67,7 @@ public partial class EventDispatcherTools : Il2CppSystem.Object
         *ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(instance);
         ptr[1] = (nint)(&instanceId);
         ptr[2] = IL2CPP.Il2CppObjectBaseToPtrNotNull(callbackHandler);
-        IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_NotifyInstance_Public_Static_Void_Int64_EnumNotify_Guide_T1_T2_0<T1, T2>.Pointer, nint.Zero, (void**)ptr, (IntPtr*)null);
+        IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_NotifyInstance_Public_Static_Void_Int64_EnumNotify_Guide_T1_T2_0<T1, T2>.Pointer, nint.Zero, (void**)ptr, out _);
     }
     
     [CallerCount(0)]
@@ -78,7 +78,7 @@ public partial class EventDispatcherTools : Il2CppSystem.Object
         *ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(instance);
         ptr[1] = (nint)(&instanceId);
         ptr[2] = IL2CPP.Il2CppObjectBaseToPtrNotNull(callbackHandler);
-        IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_NotifyInstance_Public_Static_Void_Int64_EnumNotify_Guide_T1_T2_T3_0<T1, T2, T3>.Pointer, nint.Zero, (void**)ptr, (IntPtr*)null);
+        IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_NotifyInstance_Public_Static_Void_Int64_EnumNotify_Guide_T1_T2_T3_0<T1, T2, T3>.Pointer, nint.Zero, (void**)ptr, out _);
     }
     
     [CallerCount(0)]
@@ -90,7 +90,7 @@ public partial class EventDispatcherTools : Il2CppSystem.Object
         *ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(instance);
         ptr[1] = (nint)(&instanceId);
         ptr[2] = IL2CPP.Il2CppObjectBaseToPtrNotNull(callbackHandler);
-        IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_NotifyInstance_Public_Static_Void_Int64_EnumNotify_Guide_T1_T2_T3_T4_0<T1, T2, T3, T4>.Pointer, nint.Zero, (void**)ptr, (IntPtr*)null);
+        IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_NotifyInstance_Public_Static_Void_Int64_EnumNotify_Guide_T1_T2_T3_T4_0<T1, T2, T3, T4>.Pointer, nint.Zero, (void**)ptr, out _);
     }
     
     [CallerCount(0)]
@@ -102,7 +102,7 @@ public partial class EventDispatcherTools : Il2CppSystem.Object
         *ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(instance);
         ptr[1] = (nint)(&instanceId);
         ptr[2] = IL2CPP.Il2CppObjectBaseToPtrNotNull(callbackHandler);
-        IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_NotifyInstance_Public_Static_Void_Int64_EnumNotify_Guide_T1_T2_T3_T4_T5_0<T1, T2, T3, T4, T5>.Pointer, nint.Zero, (void**)ptr, (IntPtr*)null);
+        IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_NotifyInstance_Public_Static_Void_Int64_EnumNotify_Guide_T1_T2_T3_T4_T5_0<T1, T2, T3, T4, T5>.Pointer, nint.Zero, (void**)ptr, out _);
     }
     
     [CallerCount(0)]
@@ -114,7 +114,7 @@ public partial class EventDispatcherTools : Il2CppSystem.Object
         *ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(instance);
         ptr[1] = (nint)(&instanceId);
         ptr[2] = IL2CPP.Il2CppObjectBaseToPtrNotNull(callbackHandler);
-        IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_NotifyInstance_Public_Static_Void_Int64_EnumNotify_Guide_T1_T2_T3_T4_T5_T6_0<T1, T2, T3, T4, T5, T6>.Pointer, nint.Zero, (void**)ptr, (IntPtr*)null);
+        IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_NotifyInstance_Public_Static_Void_Int64_EnumNotify_Guide_T1_T2_T3_T4_T5_T6_0<T1, T2, T3, T4, T5, T6>.Pointer, nint.Zero, (void**)ptr, out _);
     }
 
     [CallerCount(1)]
@@ -126,7 +126,7 @@ public partial class EventDispatcherTools : Il2CppSystem.Object
         *ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(instance);
         ptr[1] = (nint)(&instanceId);
         ptr[2] = IL2CPP.Il2CppObjectBaseToPtrNotNull(callbackHandler);
-        IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_NotifyInstance_Public_Static_Void_Int64_EnumNotify_Guide_T1_T2_T3_T4_T5_T6_T7_0<T1, T2, T3, T4, T5, T6, T7>.Pointer, nint.Zero, (void**)ptr, (IntPtr*)null);
+        IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_NotifyInstance_Public_Static_Void_Int64_EnumNotify_Guide_T1_T2_T3_T4_T5_T6_T7_0<T1, T2, T3, T4, T5, T6, T7>.Pointer, nint.Zero, (void**)ptr, out _);
     }
     
     [CallerCount(0)]
@@ -138,7 +138,7 @@ public partial class EventDispatcherTools : Il2CppSystem.Object
         *ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(instance);
         ptr[1] = (nint)(&instanceId);
         ptr[2] = IL2CPP.Il2CppObjectBaseToPtrNotNull(callbackHandler);
-        IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_NotifyInstance_Public_Static_Void_Int64_EnumNotify_Guide_T1_T2_T3_T4_T5_T6_T7_T8_0<T1, T2, T3, T4, T5, T6, T7, T8>.Pointer, nint.Zero, (void**)ptr, (IntPtr*)null);
+        IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_NotifyInstance_Public_Static_Void_Int64_EnumNotify_Guide_T1_T2_T3_T4_T5_T6_T7_T8_0<T1, T2, T3, T4, T5, T6, T7, T8>.Pointer, nint.Zero, (void**)ptr, out _);
     }
     
     /// <summary>
@@ -152,7 +152,7 @@ public partial class EventDispatcherTools : Il2CppSystem.Object
         IntPtr* ptr = stackalloc IntPtr[2];
         *ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(instance);
         ptr[1] = IL2CPP.Il2CppObjectBaseToPtrNotNull(callbackHandler);
-        IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_NotifyGlobal_Public_Static_Void_EnumNotify_HandMade_T1_0<T1>.Pointer, nint.Zero, (void**)ptr, (IntPtr*)null);
+        IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_NotifyGlobal_Public_Static_Void_EnumNotify_HandMade_T1_0<T1>.Pointer, nint.Zero, (void**)ptr, out _);
     }
     
     [CallerCount(0)]
@@ -162,7 +162,7 @@ public partial class EventDispatcherTools : Il2CppSystem.Object
         IntPtr* ptr = stackalloc IntPtr[2];
         *ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(instance);
         ptr[1] = IL2CPP.Il2CppObjectBaseToPtrNotNull(callbackHandler);
-        IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_NotifyGlobal_Public_Static_Void_EnumNotify_HandMade_T1_T2_0<T1, T2>.Pointer, nint.Zero, (void**)ptr, (IntPtr*)null);
+        IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_NotifyGlobal_Public_Static_Void_EnumNotify_HandMade_T1_T2_0<T1, T2>.Pointer, nint.Zero, (void**)ptr, out _);
     }
     
     [CallerCount(0)]
@@ -172,7 +172,7 @@ public partial class EventDispatcherTools : Il2CppSystem.Object
         IntPtr* ptr = stackalloc IntPtr[2];
         *ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(instance);
         ptr[1] = IL2CPP.Il2CppObjectBaseToPtrNotNull(callbackHandler);
-        IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_NotifyGlobal_Public_Static_Void_EnumNotify_HandMade_T1_T2_T3_0<T1, T2, T3>.Pointer, nint.Zero, (void**)ptr, (IntPtr*)null);
+        IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_NotifyGlobal_Public_Static_Void_EnumNotify_HandMade_T1_T2_T3_0<T1, T2, T3>.Pointer, nint.Zero, (void**)ptr, out _);
     }
     
     [CallerCount(0)]
@@ -182,7 +182,7 @@ public partial class EventDispatcherTools : Il2CppSystem.Object
         IntPtr* ptr = stackalloc IntPtr[2];
         *ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(instance);
         ptr[1] = IL2CPP.Il2CppObjectBaseToPtrNotNull(callbackHandler);
-        IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_NotifyGlobal_Public_Static_Void_EnumNotify_HandMade_T1_T2_T3_T4_0<T1, T2, T3, T4>.Pointer, nint.Zero, (void**)ptr, (IntPtr*)null);
+        IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_NotifyGlobal_Public_Static_Void_EnumNotify_HandMade_T1_T2_T3_T4_0<T1, T2, T3, T4>.Pointer, nint.Zero, (void**)ptr, out _);
     }
     
     [CallerCount(0)]
@@ -192,7 +192,7 @@ public partial class EventDispatcherTools : Il2CppSystem.Object
         IntPtr* ptr = stackalloc IntPtr[2];
         *ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(instance);
         ptr[1] = IL2CPP.Il2CppObjectBaseToPtrNotNull(callbackHandler);
-        IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_NotifyGlobal_Public_Static_Void_EnumNotify_HandMade_T1_T2_T3_T4_T5_0<T1, T2, T3, T4, T5>.Pointer, nint.Zero, (void**)ptr, (IntPtr*)null);
+        IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_NotifyGlobal_Public_Static_Void_EnumNotify_HandMade_T1_T2_T3_T4_T5_0<T1, T2, T3, T4, T5>.Pointer, nint.Zero, (void**)ptr, out _);
     }
     
     [CallerCount(0)]
@@ -202,7 +202,7 @@ public partial class EventDispatcherTools : Il2CppSystem.Object
         IntPtr* ptr = stackalloc IntPtr[2];
         *ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(instance);
         ptr[1] = IL2CPP.Il2CppObjectBaseToPtrNotNull(callbackHandler);
-        IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_NotifyGlobal_Public_Static_Void_EnumNotify_HandMade_T1_T2_T3_T4_T5_T6_0<T1, T2, T3, T4, T5, T6>.Pointer, nint.Zero, (void**)ptr, (IntPtr*)null);
+        IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_NotifyGlobal_Public_Static_Void_EnumNotify_HandMade_T1_T2_T3_T4_T5_T6_0<T1, T2, T3, T4, T5, T6>.Pointer, nint.Zero, (void**)ptr, out _);
     }
 
     /// <summary>

@@ -8,7 +8,7 @@ namespace GameCore.HotUpdate
         /// <summary>
         /// 全局通知
         /// </summary>
-        public static void NotifyGlobal(EnumNotify.Plant ident)
+        public static void NotifyGlobal(EnumNotify_Plant ident)
         {
             // Each notify method sends the event twice: first with the payload as given, then with
             // the payload count placed before it. For example, NotifyGlobal(ident, a, b) sends
@@ -24,7 +24,7 @@ namespace GameCore.HotUpdate
         /// <summary>
         /// 全局通知
         /// </summary>
-        public static void NotifyGlobal<T1>(EnumNotify.Plant ident, T1 data)
+        public static void NotifyGlobal<T1>(EnumNotify_Plant ident, T1 data)
         {
             var ident_ = (int)ident;
             EventDispatcher.Instance.Dispatch(ident_, data);
@@ -36,7 +36,7 @@ namespace GameCore.HotUpdate
         /// <summary>
         /// 全局通知
         /// </summary>
-        public static void NotifyGlobal<T1, T2>(EnumNotify.Plant ident, T1 data1, T2 data2)
+        public static void NotifyGlobal<T1, T2>(EnumNotify_Plant ident, T1 data1, T2 data2)
         {
             var ident_ = (int)ident;
             EventDispatcher.Instance.Dispatch(ident_, data1, data2);
@@ -46,7 +46,7 @@ namespace GameCore.HotUpdate
         /// <summary>
         /// 全局通知
         /// </summary>
-        public static void NotifyGlobal<T1, T2, T3>(EnumNotify.Plant ident, T1 data1, T2 data2, T3 data3)
+        public static void NotifyGlobal<T1, T2, T3>(EnumNotify_Plant ident, T1 data1, T2 data2, T3 data3)
         {
             var ident_ = (int)ident;
             EventDispatcher.Instance.Dispatch(ident_, data1, data2, data3);
@@ -56,7 +56,7 @@ namespace GameCore.HotUpdate
         /// <summary>
         /// 全局通知
         /// </summary>
-        public static void NotifyGlobal<T1, T2, T3, T4>(EnumNotify.Plant ident, T1 data1, T2 data2, T3 data3, T4 data4)
+        public static void NotifyGlobal<T1, T2, T3, T4>(EnumNotify_Plant ident, T1 data1, T2 data2, T3 data3, T4 data4)
         {
             var ident_ = (int)ident;
             EventDispatcher.Instance.Dispatch(ident_, data1, data2, data3, data4);
@@ -66,7 +66,7 @@ namespace GameCore.HotUpdate
         /// <summary>
         /// 全局通知
         /// </summary>
-        public static void NotifyGlobal<T1, T2, T3, T4, T5>(EnumNotify.Plant ident, T1 data1, T2 data2, T3 data3, T4 data4,
+        public static void NotifyGlobal<T1, T2, T3, T4, T5>(EnumNotify_Plant ident, T1 data1, T2 data2, T3 data3, T4 data4,
             T5 data5)
         {
             var ident_ = (int)ident;
@@ -77,7 +77,7 @@ namespace GameCore.HotUpdate
         /// <summary>
         /// 全局通知
         /// </summary>
-        public static void NotifyGlobal<T1, T2, T3, T4, T5, T6>(EnumNotify.Plant ident, T1 data1, T2 data2, T3 data3, T4 data4,
+        public static void NotifyGlobal<T1, T2, T3, T4, T5, T6>(EnumNotify_Plant ident, T1 data1, T2 data2, T3 data3, T4 data4,
             T5 data5, T6 data6)
         {
             var ident_ = (int)ident;
@@ -88,7 +88,7 @@ namespace GameCore.HotUpdate
         /// <summary>
         /// 全局通知
         /// </summary>
-        public static void NotifyGlobal<T1, T2, T3, T4, T5, T6, T7>(EnumNotify.Plant ident, T1 data1, T2 data2, T3 data3, T4
+        public static void NotifyGlobal<T1, T2, T3, T4, T5, T6, T7>(EnumNotify_Plant ident, T1 data1, T2 data2, T3 data3, T4
             data4, T5 data5, T6 data6, T7 data7)
         {
             var ident_ = (int)ident;
@@ -99,7 +99,7 @@ namespace GameCore.HotUpdate
         /// <summary>
         /// 全局通知
         /// </summary>
-        public static void NotifyGlobal<T1, T2, T3, T4, T5, T6, T7, T8>(EnumNotify.Plant ident, T1 data1, T2 data2, T3 data3,
+        public static void NotifyGlobal<T1, T2, T3, T4, T5, T6, T7, T8>(EnumNotify_Plant ident, T1 data1, T2 data2, T3 data3,
             T4 data4, T5 data5, T6 data6, T7 data7, T8 data8)
         {
             var ident_ = (int)ident;
@@ -113,7 +113,7 @@ namespace GameCore.HotUpdate
         /// <summary>
         /// 实例通知
         /// </summary>
-        public static void NotifyInstance(long instanceId, EnumNotify.Plant ident)
+        public static void NotifyInstance(long instanceId, EnumNotify_Plant ident)
         {
             // Instance variants pass instanceId ahead of the id, so the event goes to the
             // listeners of that one object. The global methods reach every listener instead. The
@@ -127,7 +127,7 @@ namespace GameCore.HotUpdate
         /// <summary>
         /// 实例通知
         /// </summary>
-        public static void NotifyInstance<T1>(long instanceId, EnumNotify.Plant ident, T1 data)
+        public static void NotifyInstance<T1>(long instanceId, EnumNotify_Plant ident, T1 data)
         {
             var ident_ = (int)ident;
             EventDispatcher.Instance.Dispatch(instanceId, ident_, data);
@@ -137,7 +137,7 @@ namespace GameCore.HotUpdate
         /// <summary>
         /// 实例通知
         /// </summary>
-        public static void NotifyInstance<T1, T2>(long instanceId, EnumNotify.Plant ident, T1 data1, T2 data2)
+        public static void NotifyInstance<T1, T2>(long instanceId, EnumNotify_Plant ident, T1 data1, T2 data2)
         {
             var ident_ = (int)ident;
             EventDispatcher.Instance.Dispatch(instanceId, ident_, data1, data2);
@@ -147,7 +147,7 @@ namespace GameCore.HotUpdate
         /// <summary>
         /// 实例通知
         /// </summary>
-        public static void NotifyInstance<T1, T2, T3>(long instanceId, EnumNotify.Plant ident, T1 data1, T2 data2, T3 data3)
+        public static void NotifyInstance<T1, T2, T3>(long instanceId, EnumNotify_Plant ident, T1 data1, T2 data2, T3 data3)
         {
             var ident_ = (int)ident;
             EventDispatcher.Instance.Dispatch(instanceId, ident_, data1, data2, data3);
@@ -157,7 +157,7 @@ namespace GameCore.HotUpdate
         /// <summary>
         /// 实例通知
         /// </summary>
-        public static void NotifyInstance<T1, T2, T3, T4>(long instanceId, EnumNotify.Plant ident, T1 data1, T2 data2, T3 data3,
+        public static void NotifyInstance<T1, T2, T3, T4>(long instanceId, EnumNotify_Plant ident, T1 data1, T2 data2, T3 data3,
             T4 data4)
         {
             var ident_ = (int)ident;
@@ -168,7 +168,7 @@ namespace GameCore.HotUpdate
         /// <summary>
         /// 实例通知
         /// </summary>
-        public static void NotifyInstance<T1, T2, T3, T4, T5>(long instanceId, EnumNotify.Plant ident, T1 data1, T2 data2,
+        public static void NotifyInstance<T1, T2, T3, T4, T5>(long instanceId, EnumNotify_Plant ident, T1 data1, T2 data2,
             T3 data3, T4 data4, T5 data5)
         {
             var ident_ = (int)ident;
@@ -179,7 +179,7 @@ namespace GameCore.HotUpdate
         /// <summary>
         /// 实例通知
         /// </summary>
-        public static void NotifyInstance<T1, T2, T3, T4, T5, T6>(long instanceId, EnumNotify.Plant ident, T1 data1, T2 data2,
+        public static void NotifyInstance<T1, T2, T3, T4, T5, T6>(long instanceId, EnumNotify_Plant ident, T1 data1, T2 data2,
             T3 data3, T4 data4, T5 data5, T6 data6)
         {
             var ident_ = (int)ident;
@@ -190,7 +190,7 @@ namespace GameCore.HotUpdate
         /// <summary>
         /// 实例通知
         /// </summary>
-        public static void NotifyInstance<T1, T2, T3, T4, T5, T6, T7>(long instanceId, EnumNotify.Plant ident, T1 data1, T2 data2,
+        public static void NotifyInstance<T1, T2, T3, T4, T5, T6, T7>(long instanceId, EnumNotify_Plant ident, T1 data1, T2 data2,
             T3 data3, T4 data4, T5 data5, T6 data6, T7 data7)
         {
             var ident_ = (int)ident;
@@ -201,7 +201,7 @@ namespace GameCore.HotUpdate
         /// <summary>
         /// 实例通知
         /// </summary>
-        public static void NotifyInstance<T1, T2, T3, T4, T5, T6, T7, T8>(long instanceId, EnumNotify.Plant ident, T1 data1,
+        public static void NotifyInstance<T1, T2, T3, T4, T5, T6, T7, T8>(long instanceId, EnumNotify_Plant ident, T1 data1,
             T2 data2, T3 data3, T4 data4, T5 data5, T6 data6, T7 data7, T8 data8)
         {
             var ident_ = (int)ident;
@@ -212,12 +212,12 @@ namespace GameCore.HotUpdate
         /// <summary>
         /// 实例通知
         /// </summary>
-        public static void NotifyInstance<T1, T2, T3, T4, T5, T6>(long instanceId, EnumNotify.PhoneSMS ident, T1 data1, T2 data2,
+        public static void NotifyInstance<T1, T2, T3, T4, T5, T6>(long instanceId, EnumNotify_PhoneSMS ident, T1 data1, T2 data2,
             T3 data3, T4 data4, T5 data5, T6 data6)
         {
             // PhoneSMS overloads exist only for six, seven and eight payload values, and only per
             // instance. A PhoneSMS id with another number of values, or sent globally, does not
-            // compile, because the enum does not convert to EnumNotify.Plant. Once cast to int, a
+            // compile, because the enum does not convert to EnumNotify_Plant. Once cast to int, a
             // PhoneSMS member and a Plant member with the same value are passed to the dispatcher
             // identically.
             var ident_ = (int)ident;
@@ -230,7 +230,7 @@ namespace GameCore.HotUpdate
         /// <summary>
         /// 实例通知
         /// </summary>
-        public static void NotifyInstance<T1, T2, T3, T4, T5, T6, T7>(long instanceId, EnumNotify.PhoneSMS ident, T1 data1, T2 data2,
+        public static void NotifyInstance<T1, T2, T3, T4, T5, T6, T7>(long instanceId, EnumNotify_PhoneSMS ident, T1 data1, T2 data2,
             T3 data3, T4 data4, T5 data5, T6 data6, T7 data7)
         {
             var ident_ = (int)ident;
@@ -241,7 +241,7 @@ namespace GameCore.HotUpdate
         /// <summary>
         /// 实例通知
         /// </summary>
-        public static void NotifyInstance<T1, T2, T3, T4, T5, T6, T7, T8>(long instanceId, EnumNotify.PhoneSMS ident, T1 data1,
+        public static void NotifyInstance<T1, T2, T3, T4, T5, T6, T7, T8>(long instanceId, EnumNotify_PhoneSMS ident, T1 data1,
             T2 data2, T3 data3, T4 data4, T5 data5, T6 data6, T7 data7, T8 data8)
         {
             var ident_ = (int)ident;

@@ -13,7 +13,7 @@ namespace GameCore.HotUpdate
         /// constrained: it must be a reference type with a public parameterless constructor, so a
         /// struct or a string cannot be passed first. The later values may be any type.
         /// </summary>
-        public static void NotifyGlobal<T1>(EnumNotify.Power power, T1 t1)
+        public static void NotifyGlobal<T1>(EnumNotify_Power power, T1 t1)
             where T1 : class, new()
         {
             // The values are passed on unchanged and in the same order. This method adds no checks
@@ -21,37 +21,37 @@ namespace GameCore.HotUpdate
             GlobalSignalBus.Emit(power, t1);
         }
         
-        public static void NotifyGlobal<T1, T2>(EnumNotify.Power power, T1 t1, T2 param2)
+        public static void NotifyGlobal<T1, T2>(EnumNotify_Power power, T1 t1, T2 param2)
             where T1 : class, new()
         {
             GlobalSignalBus.Emit(power, t1, param2);
         }
         
-        public static void NotifyGlobal<T1, T2, T3>(EnumNotify.Power power, T1 t1, T2 param2, T3 param3)
+        public static void NotifyGlobal<T1, T2, T3>(EnumNotify_Power power, T1 t1, T2 param2, T3 param3)
             where T1 : class, new()
         {
             GlobalSignalBus.Emit(power, t1, param2, param3);
         }
         
-        public static void NotifyGlobal<T1, T2, T3, T4>(EnumNotify.Power power, T1 t1, T2 param2, T3 param3, T4 param4)
+        public static void NotifyGlobal<T1, T2, T3, T4>(EnumNotify_Power power, T1 t1, T2 param2, T3 param3, T4 param4)
             where T1 : class, new()
         {
             GlobalSignalBus.Emit(power, t1, param2, param3, param4);
         }
         
-        public static void NotifyGlobal<T1, T2, T3,T4,T5>(EnumNotify.Power power, T1 t1, T2 param2, T3 param3, T4 param4, T5 param5)
+        public static void NotifyGlobal<T1, T2, T3,T4,T5>(EnumNotify_Power power, T1 t1, T2 param2, T3 param3, T4 param4, T5 param5)
             where T1 : class, new()
         {
             GlobalSignalBus.Emit(power, t1, param2, param3, param4, param5);
         }
         
-        public static void NotifyGlobal<T1, T2, T3,T4,T5,T6>(EnumNotify.Power power, T1 t1, T2 param2, T3 param3, T4 param4, T5 param5, T6 param6)
+        public static void NotifyGlobal<T1, T2, T3,T4,T5,T6>(EnumNotify_Power power, T1 t1, T2 param2, T3 param3, T4 param4, T5 param5, T6 param6)
             where T1 : class, new()
         {
             GlobalSignalBus.Emit(power, t1, param2, param3, param4, param5, param6);
         }
         
-        public static void NotifyGlobal<T1, T2, T3,T4,T5,T6,T7>(EnumNotify.Power power, T1 t1, T2 param2, T3 param3, T4 param4, T5 param5, T6 param6, T7 param7)
+        public static void NotifyGlobal<T1, T2, T3,T4,T5,T6,T7>(EnumNotify_Power power, T1 t1, T2 param2, T3 param3, T4 param4, T5 param5, T6 param6, T7 param7)
             where T1 : class, new()
         {
             GlobalSignalBus.Emit(power, t1, param2, param3, param4, param5, param6, param7);
@@ -60,7 +60,7 @@ namespace GameCore.HotUpdate
         /// <summary>
         /// Eight values is the upper limit. No overload here accepts more.
         /// </summary>
-        public static void NotifyGlobal<T1, T2, T3,T4,T5,T6,T7, T8>(EnumNotify.Power power, T1 t1, T2 param2, T3 param3, T4 param4, T5 param5, T6 param6, T7 param7, T8 param8)
+        public static void NotifyGlobal<T1, T2, T3,T4,T5,T6,T7, T8>(EnumNotify_Power power, T1 t1, T2 param2, T3 param3, T4 param4, T5 param5, T6 param6, T7 param7, T8 param8)
             where T1 : class, new()
         {
             GlobalSignalBus.Emit(power, t1, param2, param3, param4, param5, param6, param7, param8);
@@ -72,19 +72,19 @@ namespace GameCore.HotUpdate
         /// before the key. The first value follows the same class, new() rule as the global
         /// overloads.
         /// </summary>
-        public static void NotifyInstance<T1>(long instanceId, EnumNotify.Power power, T1 t1)
+        public static void NotifyInstance<T1>(long instanceId, EnumNotify_Power power, T1 t1)
             where T1 : class, new()
         {
             PlantSignalBus.Emit(instanceId, power, t1);
         }
         
-        public static void NotifyInstance<T1, T2>(long instanceId, EnumNotify.Power power, T1 t1, T2 param2)
+        public static void NotifyInstance<T1, T2>(long instanceId, EnumNotify_Power power, T1 t1, T2 param2)
             where T1 : class, new()
         {
             PlantSignalBus.Emit(instanceId, power, t1, param2);
         }
         
-        public static void NotifyInstance<T1, T2, T3>(long instanceId, EnumNotify.Power power, T1 t1, T2 param2, T3 param3)
+        public static void NotifyInstance<T1, T2, T3>(long instanceId, EnumNotify_Power power, T1 t1, T2 param2, T3 param3)
             where T1 : class, new()
         {
             PlantSignalBus.Emit(instanceId, power, t1, param2, param3);

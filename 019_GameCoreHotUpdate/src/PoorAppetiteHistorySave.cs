@@ -42,7 +42,7 @@ namespace GameCore.HotUpdate
 
         [global::MemoryPack.Internal.Preserve]
         public static void Serialize<TBufferWriter>(ref MemoryPackWriter<TBufferWriter> writer, scoped ref global::GameCore.HotUpdate.PoorAppetiteHistorySave? value)
-            where TBufferWriter : class, global::System.Buffers.IBufferWriter<byte>
+            where TBufferWriter : global::System.Buffers.IBufferWriter<byte>
         {
             if (value == null)
             {

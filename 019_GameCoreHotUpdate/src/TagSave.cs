@@ -89,7 +89,7 @@ namespace GameCore.HotUpdate
             }
             [UnityEngine.Scripting.Preserve]
             [MemoryPackPreserve]
-            public static void Serialize<TBufferWriter>(ref MemoryPackWriter<TBufferWriter> writer, scoped ref global::GameCore.HotUpdate.TagSave? value) where TBufferWriter : class, IBufferWriter<byte>
+            public static void Serialize<TBufferWriter>(ref MemoryPackWriter<TBufferWriter> writer, scoped ref global::GameCore.HotUpdate.TagSave? value) where TBufferWriter : IBufferWriter<byte>
             {
                 MemoryPackFormatterProvider.GetFormatter<global::GameCore.HotUpdate.TagSave>().Serialize(ref writer, ref value);
             }

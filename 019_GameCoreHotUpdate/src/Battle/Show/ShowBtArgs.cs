@@ -55,7 +55,7 @@ namespace GameCore.HotUpdate.Battle.Show
 		/// List of cached show events, read and written through the native property accessors. Any
 		/// logic in those accessors runs.
 		/// </summary>
-		public unsafe global::Il2CppSystem.Collections.Generic.List<global::GameCore.HotUpdate.Battle.Show.BtShowEventMsg> CacheEventList
+		public unsafe global::Il2CppSystem.Collections.Generic.List<global::GameCore.HotUpdate.BtShowEventMsg> CacheEventList
 		{
 			[CallerCount(0)]
 			get
@@ -73,7 +73,7 @@ namespace GameCore.HotUpdate.Battle.Show
 				// A null native list maps to a managed null. Otherwise the object pool hands back
 				// a wrapper for the same native list, so changes through it are visible to the
 				// native side.
-				return (intPtr3 == IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<global::GameCore.HotUpdate.Battle.Show.BtShowEventMsg>>(intPtr3);
+				return (intPtr3 == IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<global::GameCore.HotUpdate.BtShowEventMsg>>(intPtr3);
 			}
 			[CallerCount(0)]
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -88,7 +88,7 @@ namespace GameCore.HotUpdate.Battle.Show
 			}
 		}
 
-		public unsafe global::GameCore.HotUpdate.Battle.Show.BtShowEventMsg NextEvent
+		public unsafe global::GameCore.HotUpdate.BtShowEventMsg NextEvent
 		{
 			[CallerCount(1)]
 			[CachedScanResults(RefRangeStart = 873, RefRangeEnd = 874, XrefRangeStart = 873, XrefRangeEnd = 874, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -102,11 +102,11 @@ namespace GameCore.HotUpdate.Battle.Show
 				// The getter returns a boxed value. It is unboxed and copied out, so changing the
 				// returned struct does not change the stored event; assign it back through the
 				// backing-field accessor to do that.
-				return *(global::GameCore.HotUpdate.Battle.Show.BtShowEventMsg*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr2);
+				return *(global::GameCore.HotUpdate.BtShowEventMsg*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
 		}
 
-		public unsafe global::GameCore.HotUpdate.Battle.Show.BtShowEventMsg EnterEvent
+		public unsafe global::GameCore.HotUpdate.BtShowEventMsg EnterEvent
 		{
 			[CallerCount(1)]
 			[CachedScanResults(RefRangeStart = 65930, RefRangeEnd = 65931, XrefRangeStart = 65930, XrefRangeEnd = 65931, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -119,11 +119,11 @@ namespace GameCore.HotUpdate.Battle.Show
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// Same unbox-and-copy as NextEvent. The result is a snapshot of the entry event at
 				// the moment of the call.
-				return *(global::GameCore.HotUpdate.Battle.Show.BtShowEventMsg*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr2);
+				return *(global::GameCore.HotUpdate.BtShowEventMsg*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
 		}
 
-		public unsafe global::GameCore.HotUpdate.Battle.Show.EffectArgsType ArgsType
+		public unsafe global::GameCore.HotUpdate.EffectArgsType ArgsType
 		{
 			[CallerCount(0)]
 			get
@@ -134,7 +134,7 @@ namespace GameCore.HotUpdate.Battle.Show
 				IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ShowBtArgs.NativeMethodInfoPtr_get_ArgsType_Public_get_EffectArgsType_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// EffectArgsType comes back boxed as well and is unboxed into a copy.
-				return *(global::GameCore.HotUpdate.Battle.Show.EffectArgsType*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr2);
+				return *(global::GameCore.HotUpdate.EffectArgsType*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
 		}
 
@@ -216,12 +216,12 @@ namespace GameCore.HotUpdate.Battle.Show
 		/// pointer plus the field offset; for example, an object at 0x1000 with an offset of 0x18
 		/// gives 0x1018.
 		/// </summary>
-		public unsafe global::Il2CppSystem.Collections.Generic.List<global::GameCore.HotUpdate.Battle.Show.BtShowEventMsg> _CacheEventList_k__BackingField
+		public unsafe global::Il2CppSystem.Collections.Generic.List<global::GameCore.HotUpdate.BtShowEventMsg> _CacheEventList_k__BackingField
 		{
 			get
 			{
 				IntPtr value = *(IntPtr*)((long)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ShowBtArgs.NativeFieldInfoPtr__CacheEventList_k__BackingField)));
-				return (value == IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<global::GameCore.HotUpdate.Battle.Show.BtShowEventMsg>>(value);
+				return (value == IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<global::GameCore.HotUpdate.BtShowEventMsg>>(value);
 			}
 			set
 			{
@@ -232,44 +232,44 @@ namespace GameCore.HotUpdate.Battle.Show
 			}
 		}
 
-		public unsafe global::GameCore.HotUpdate.Battle.Show.BtShowEventMsg _NextEvent_k__BackingField
+		public unsafe global::GameCore.HotUpdate.BtShowEventMsg _NextEvent_k__BackingField
 		{
 			get
 			{
 				// The struct is read in place from the field address, with no boxing, and copied
 				// out.
-				return *(global::GameCore.HotUpdate.Battle.Show.BtShowEventMsg*)((long)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ShowBtArgs.NativeFieldInfoPtr__NextEvent_k__BackingField)));
+				return *(global::GameCore.HotUpdate.BtShowEventMsg*)((long)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ShowBtArgs.NativeFieldInfoPtr__NextEvent_k__BackingField)));
 			}
 			set
 			{
-				*(global::GameCore.HotUpdate.Battle.Show.BtShowEventMsg*)((long)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ShowBtArgs.NativeFieldInfoPtr__NextEvent_k__BackingField))) = value;
+				*(global::GameCore.HotUpdate.BtShowEventMsg*)((long)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ShowBtArgs.NativeFieldInfoPtr__NextEvent_k__BackingField))) = value;
 			}
 		}
 
-		public unsafe global::GameCore.HotUpdate.Battle.Show.BtShowEventMsg _EnterEvent_k__BackingField
+		public unsafe global::GameCore.HotUpdate.BtShowEventMsg _EnterEvent_k__BackingField
 		{
 			get
 			{
 				// The field address is the object pointer plus the EnterEvent field offset. The
 				// returned value is a copy.
-				return *(global::GameCore.HotUpdate.Battle.Show.BtShowEventMsg*)((long)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ShowBtArgs.NativeFieldInfoPtr__EnterEvent_k__BackingField)));
+				return *(global::GameCore.HotUpdate.BtShowEventMsg*)((long)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ShowBtArgs.NativeFieldInfoPtr__EnterEvent_k__BackingField)));
 			}
 			set
 			{
-				*(global::GameCore.HotUpdate.Battle.Show.BtShowEventMsg*)((long)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ShowBtArgs.NativeFieldInfoPtr__EnterEvent_k__BackingField))) = value;
+				*(global::GameCore.HotUpdate.BtShowEventMsg*)((long)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ShowBtArgs.NativeFieldInfoPtr__EnterEvent_k__BackingField))) = value;
 			}
 		}
 
-		public unsafe global::GameCore.HotUpdate.Battle.Show.EffectArgsType _ArgsType_k__BackingField
+		public unsafe global::GameCore.HotUpdate.EffectArgsType _ArgsType_k__BackingField
 		{
 			get
 			{
 				// The enum is read at the object pointer plus the field offset.
-				return *(global::GameCore.HotUpdate.Battle.Show.EffectArgsType*)((long)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ShowBtArgs.NativeFieldInfoPtr__ArgsType_k__BackingField)));
+				return *(global::GameCore.HotUpdate.EffectArgsType*)((long)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ShowBtArgs.NativeFieldInfoPtr__ArgsType_k__BackingField)));
 			}
 			set
 			{
-				*(global::GameCore.HotUpdate.Battle.Show.EffectArgsType*)((long)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ShowBtArgs.NativeFieldInfoPtr__ArgsType_k__BackingField))) = value;
+				*(global::GameCore.HotUpdate.EffectArgsType*)((long)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ShowBtArgs.NativeFieldInfoPtr__ArgsType_k__BackingField))) = value;
 			}
 		}
 

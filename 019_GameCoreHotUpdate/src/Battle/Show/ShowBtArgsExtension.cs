@@ -18,7 +18,7 @@ namespace GameCore.HotUpdate.Battle.Show
 		/// </summary>
 		[CallerCount(3)]
 		[CachedScanResults(RefRangeStart = 365696, RefRangeEnd = 365699, XrefRangeStart = 365685, XrefRangeEnd = 365696, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe static T AddComponent<T>(this global::GameCore.HotUpdate.Battle.Show.ShowBtArgs args) where T : global::GameCore.HotUpdate.Battle.BaseEntity, new()
+		public unsafe static T AddComponent<T>(this global::GameCore.HotUpdate.Battle.Show.ShowBtArgs args) where T : global::GameCore.HotUpdate.BaseEntity, new()
 		{
 			IntPtr intPtr;
 			void** ptr = stackalloc void*[1];
@@ -39,7 +39,7 @@ namespace GameCore.HotUpdate.Battle.Show
 		/// </summary>
 		[CallerCount(7)]
 		[CachedScanResults(RefRangeStart = 365718, RefRangeEnd = 365725, XrefRangeStart = 365699, XrefRangeEnd = 365718, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe static T AddorGetComponent<T>(this global::GameCore.HotUpdate.Battle.Show.ShowBtArgs args) where T : global::GameCore.HotUpdate.Battle.BaseEntity, new()
+		public unsafe static T AddorGetComponent<T>(this global::GameCore.HotUpdate.Battle.Show.ShowBtArgs args) where T : global::GameCore.HotUpdate.BaseEntity, new()
 		{
 			IntPtr intPtr;
 			void** ptr = stackalloc void*[1];
@@ -56,7 +56,7 @@ namespace GameCore.HotUpdate.Battle.Show
 		/// </summary>
 		[CallerCount(4)]
 		[CachedScanResults(RefRangeStart = 365732, RefRangeEnd = 365736, XrefRangeStart = 365725, XrefRangeEnd = 365732, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe static T GetComponent<T>(this global::GameCore.HotUpdate.Battle.Show.ShowBtArgs args) where T : global::GameCore.HotUpdate.Battle.BaseEntity
+		public unsafe static T GetComponent<T>(this global::GameCore.HotUpdate.Battle.Show.ShowBtArgs args) where T : global::GameCore.HotUpdate.BaseEntity
 		{
 			IntPtr intPtr;
 			void** ptr = stackalloc void*[1];
