@@ -9,7 +9,7 @@ using Debug = UnityEngine.Debug;
 
 namespace GameCore.HotUpdate.Battle
 {
-    public class BattleMain : BaseSingleton<BattleMain>
+    public partial class BattleMain : BaseSingleton<BattleMain>
     {
         /// <summary>
         /// This is async void: callers cannot await it, and exceptions from the internal task are

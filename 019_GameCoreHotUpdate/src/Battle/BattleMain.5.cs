@@ -13,7 +13,7 @@ using Random = UnityEngine.Random;
 //战斗系统主入口
 namespace GameCore.HotUpdate.Battle
 {
-    public class BattleMain : BaseSingleton<BattleMain>
+    public partial class BattleMain : BaseSingleton<BattleMain>
     {
         public sealed class OpeningTimelineHandle
         {

@@ -75,19 +75,19 @@ public partial class BattleMain
             }
         }
 
-        public unsafe global::GameCore.HotUpdate.Battle.StartEvent startEvent
+        public unsafe global::GameCore.HotUpdate.StartEvent startEvent
         {
             get
             {
                 System.IntPtr intPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_startEvent));
                 // StartEvent is read by value straight from the field bytes, so its managed layout
                 // must match the native one exactly.
-                return *(global::GameCore.HotUpdate.Battle.StartEvent*)(void*)intPtr;
+                return *(global::GameCore.HotUpdate.StartEvent*)(void*)intPtr;
             }
             set
             {
                 System.IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                *(global::GameCore.HotUpdate.Battle.StartEvent*)(void*)((nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_startEvent)) = value;
+                *(global::GameCore.HotUpdate.StartEvent*)(void*)((nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_startEvent)) = value;
             }
         }
 

@@ -13,6 +13,7 @@ using Il2CppSystem.Reflection;
 using Il2CppSystem.Runtime.CompilerServices;
 using Il2CppSystem.Text;
 using UnityEngine;
+using Il2CppSystem.Diagnostics;
 using Debug = UnityEngine.Debug;
 using Exception = Il2CppSystem.Exception;
 using IntPtr = System.IntPtr;

@@ -355,7 +355,7 @@ namespace GameCore.HotUpdate.Battle.Show
             Service.EventCenter.Broadcast<int>(LightEventType.OnSwitchFloor, targetFloor);
         }
         
-        protected override void OnDestroy()
+        public override void OnDestroy()
         {
             // Every listener here must be removed with the same delegate and type arguments it was
             // added with, or the event center keeps a reference to this destroyed instance.

@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
 using R3;
+using Cinemachine;
 
 namespace GameCore.HotUpdate.Battle.Show
 {

@@ -5,6 +5,7 @@ using UnityEngine;
 using UnityEngine.Rendering;
 using UnityEngine.Rendering.Universal;
 using UnityEngine.UI;
+using JetBrains.Annotations;
 
 namespace GameCore.HotUpdate.Battle.Show
 {

@@ -10,6 +10,7 @@ using Cysharp.Threading.Tasks;
 using Newtonsoft.Json;
 using R3;
 using UnityEngine.AI;
+using DG.Tweening;
 
 namespace GameCore.HotUpdate.Battle.Show
 {

@@ -424,16 +424,16 @@ namespace GameCore.HotUpdate.Battle.Show
                 }
             }
 
-            public unsafe YieldAwaitable.Awaiter __u__1
+            public unsafe Cysharp.Threading.Tasks.YieldAwaitable.Awaiter __u__1
             {
                 get
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1);
-                    return *(YieldAwaitable.Awaiter*)(void*)intPtr;
+                    return *(Cysharp.Threading.Tasks.YieldAwaitable.Awaiter*)(void*)intPtr;
                 }
                 set
                 {
-                    *(YieldAwaitable.Awaiter*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1)) = value;
+                    *(Cysharp.Threading.Tasks.YieldAwaitable.Awaiter*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1)) = value;
                 }
             }
 

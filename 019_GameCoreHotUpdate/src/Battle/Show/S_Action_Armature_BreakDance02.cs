@@ -1,4 +1,5 @@
 using UnityEngine;
+using Sirenix.OdinInspector;
 
 namespace GameCore.HotUpdate.Battle.Show
 {
