@@ -66,5 +66,26 @@ namespace GameCore.HotUpdate.Battle.Logic
         }
 
         protected BaseState(IntPtr pointer) : base(pointer) { }
+
+        /// <summary>Runs a state proxy's native Enter or Exit on this object.</summary>
+        protected unsafe void InvokeNativeState(IntPtr method, FsmArgs args, FsmEventMsg fsmEventMsg)
+        {
+            IntPtr* ptr = stackalloc IntPtr[2];
+            *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(args);
+            ptr[1] = (IntPtr)(&fsmEventMsg);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(method, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out IntPtr exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        /// <summary>Runs a state proxy's native Update on this object.</summary>
+        protected unsafe void InvokeNativeState(IntPtr method, FsmArgs args, float deltaTime, float fixedDeltaTime)
+        {
+            IntPtr* ptr = stackalloc IntPtr[3];
+            *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(args);
+            ptr[1] = (IntPtr)(&deltaTime);
+            ptr[2] = (IntPtr)(&fixedDeltaTime);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(method, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out IntPtr exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
     }
 }

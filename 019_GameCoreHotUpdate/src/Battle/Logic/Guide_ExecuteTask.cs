@@ -51,34 +51,18 @@ public class Guide_ExecuteTask : BaseState
     [CallerCount(0)]
     public unsafe override void Enter(FsmArgs args, FsmEventMsg fsmEventMsg)
     {
-        IntPtr* ptr = stackalloc IntPtr[2];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr(args);
-        ptr[1] = (IntPtr)(&fsmEventMsg);
-        IntPtr exc;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Enter_Public_Virtual_Void_FsmArgs_FsmEventMsg_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
+        InvokeNativeState(NativeMethodInfoPtr_Enter_Public_Virtual_Void_FsmArgs_FsmEventMsg_0, args, fsmEventMsg);
     }
 
     [CallerCount(0)]
     public unsafe override void Update(FsmArgs args, float deltaTime, float fixedDeltaTime)
     {
-        IntPtr* ptr = stackalloc IntPtr[3];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr(args);
-        ptr[1] = (IntPtr)(&deltaTime);
-        ptr[2] = (IntPtr)(&fixedDeltaTime);
-        IntPtr exc;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Virtual_Void_FsmArgs_Single_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
+        InvokeNativeState(NativeMethodInfoPtr_Update_Public_Virtual_Void_FsmArgs_Single_Single_0, args, deltaTime, fixedDeltaTime);
     }
 
     [CallerCount(0)]
     public unsafe override void Exit(FsmArgs args, FsmEventMsg fsmEventMsg)
     {
-        IntPtr* ptr = stackalloc IntPtr[2];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr(args);
-        ptr[1] = (IntPtr)(&fsmEventMsg);
-        IntPtr exc;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Exit_Public_Virtual_Void_FsmArgs_FsmEventMsg_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
+        InvokeNativeState(NativeMethodInfoPtr_Exit_Public_Virtual_Void_FsmArgs_FsmEventMsg_0, args, fsmEventMsg);
     }
 }

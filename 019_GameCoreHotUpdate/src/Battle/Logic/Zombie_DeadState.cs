@@ -53,35 +53,19 @@ namespace GameCore.HotUpdate.Battle.Logic
 		[CallerCount(0)]
 		public unsafe override void Enter(FsmArgs args, FsmEventMsg fsmEventMsg)
 		{
-			IntPtr* ptr = stackalloc IntPtr[2];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(args);
-			ptr[1] = (IntPtr)(&fsmEventMsg);
-			IntPtr exc;
-			IL2CPP.il2cpp_runtime_invoke(MethodInfoPtr_Enter_Public_Virtual_Void_FsmArgs_FsmEventMsg_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
+		    InvokeNativeState(MethodInfoPtr_Enter_Public_Virtual_Void_FsmArgs_FsmEventMsg_0, args, fsmEventMsg);
 		}
 
 		[CallerCount(0)]
 		public unsafe override void Update(FsmArgs args, float deltaTime, float fixedDeltaTime)
 		{
-			IntPtr* ptr = stackalloc IntPtr[3];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(args);
-			ptr[1] = (IntPtr)(&deltaTime);
-			ptr[2] = (IntPtr)(&fixedDeltaTime);
-			IntPtr exc;
-			IL2CPP.il2cpp_runtime_invoke(MethodInfoPtr_Update_Public_Virtual_Void_FsmArgs_Single_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
+		    InvokeNativeState(MethodInfoPtr_Update_Public_Virtual_Void_FsmArgs_Single_Single_0, args, deltaTime, fixedDeltaTime);
 		}
 
 		[CallerCount(0)]
 		public unsafe override void Exit(FsmArgs args, FsmEventMsg fsmEventMsg)
 		{
-			IntPtr* ptr = stackalloc IntPtr[2];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(args);
-			ptr[1] = (IntPtr)(&fsmEventMsg);
-			IntPtr exc;
-			IL2CPP.il2cpp_runtime_invoke(MethodInfoPtr_Exit_Public_Virtual_Void_FsmArgs_FsmEventMsg_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
+		    InvokeNativeState(MethodInfoPtr_Exit_Public_Virtual_Void_FsmArgs_FsmEventMsg_0, args, fsmEventMsg);
 		}
 	}
 }
