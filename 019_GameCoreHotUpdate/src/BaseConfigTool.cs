@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.IO;
 using Cysharp.Threading.Tasks;
 
 namespace GameCore.HotUpdate
@@ -20,5 +21,10 @@ namespace GameCore.HotUpdate
         public abstract T DeserializeObjectSync<T>(string configPath, ConfigType Category);
 
         public abstract UniTask<T> DeserializeObject<T>(string configPath, ConfigType Category);
+
+        /// <summary>
+        /// The packed bytes of the config file at configPath, or null when there is no such file.
+        /// </summary>
+        public virtual byte[] LoadConfigBytesSync(string configPath) => File.Exists(configPath) ? File.ReadAllBytes(configPath) : null;
     }
 }

@@ -16,7 +16,7 @@ namespace GameCore.HotUpdate
     public unsafe partial class ConfigManager : BaseSingleton<ConfigManager>
     {
         [CallerCount(1), CachedScanResults(RefRangeStart = 79554, RefRangeEnd = 79555, XrefRangeStart = 79548, XrefRangeEnd = 79554, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public Il2CppSystem.Collections.Generic.Dictionary<System.Int32, GameCore.Config_ThinkEvent> GetAll_Config_ThinkEvent()
+        public Il2CppSystem.Collections.Generic.Dictionary<System.Int32, GameCore.HotUpdate.Config_ThinkEvent> GetAll_Config_ThinkEvent()
         {
             var __this = this;
             // This throws at once if the managed wrapper has lost its native object. Without it,
@@ -34,12 +34,12 @@ namespace GameCore.HotUpdate
             // A zero native result maps to null, so callers must handle a missing table as null
             // and not as an empty dictionary. The object pool may hand back an existing wrapper
             // for the same pointer, so changes made through it are seen by every holder.
-            var __retval = __returnValue == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<System.Int32, GameCore.Config_ThinkEvent>>(__returnValue);
+            var __retval = __returnValue == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<System.Int32, GameCore.HotUpdate.Config_ThinkEvent>>(__returnValue);
             return __retval;
         }
 
         [CallerCount(1), CachedScanResultsAttribute(RefRangeStart = 79561, RefRangeEnd = 79562, XrefRangeStart = 79555, XrefRangeEnd = 79561, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public Il2CppSystem.Collections.Generic.Dictionary<System.Int32, GameCore.Config_ThinkBlackScreen> GetAll_Config_ThinkBlackScreen()
+        public Il2CppSystem.Collections.Generic.Dictionary<System.Int32, GameCore.HotUpdate.Config_ThinkBlackScreen> GetAll_Config_ThinkBlackScreen()
         {
             var __this = this;
             IL2CPP.Il2CppObjectBaseToPtrNotNull(__this);
@@ -50,12 +50,12 @@ namespace GameCore.HotUpdate
             var __returnValue = __result;
             // This uses the same null mapping as the other dictionary getters. A zero pointer
             // means no table was returned.
-            var __retval = __returnValue == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<System.Int32, GameCore.Config_ThinkBlackScreen>>(__returnValue);
+            var __retval = __returnValue == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<System.Int32, GameCore.HotUpdate.Config_ThinkBlackScreen>>(__returnValue);
             return __retval;
         }
 
         [CallerCount(2), CachedScanResultsAttribute(RefRangeStart = 79568, RefRangeEnd = 79570, XrefRangeStart = 79562, XrefRangeEnd = 79568, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public Il2CppSystem.Collections.Generic.Dictionary<System.Int32, GameCore.Config_ThinkExplore> GetAll_Config_ThinkExplore()
+        public Il2CppSystem.Collections.Generic.Dictionary<System.Int32, GameCore.HotUpdate.Config_ThinkExplore> GetAll_Config_ThinkExplore()
         {
             var __this = this;
             IL2CPP.Il2CppObjectBaseToPtrNotNull(__this);
@@ -66,12 +66,12 @@ namespace GameCore.HotUpdate
             var __returnValue = __result;
             // This uses the same null mapping as the other dictionary getters. A zero pointer
             // means no table was returned.
-            var __retval = __returnValue == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<System.Int32, GameCore.Config_ThinkExplore>>(__returnValue);
+            var __retval = __returnValue == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<System.Int32, GameCore.HotUpdate.Config_ThinkExplore>>(__returnValue);
             return __retval;
         }
 
         [CallerCount(2), CachedScanResultsAttribute(RefRangeStart = 79612, RefRangeEnd = 79614, XrefRangeStart = 79603, XrefRangeEnd = 79612, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public Il2CppSystem.Collections.Generic.List<GameCore.Config_Story> GetAllConfigStory()
+        public Il2CppSystem.Collections.Generic.List<GameCore.HotUpdate.Config_Story> GetAllConfigStory()
         {
             var __this = this;
             IL2CPP.Il2CppObjectBaseToPtrNotNull(__this);
@@ -82,7 +82,7 @@ namespace GameCore.HotUpdate
             var __returnValue = __result;
             // A null result means the runtime produced no list. An empty list and a missing list
             // are therefore different cases for callers.
-            var __retval = __returnValue == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<GameCore.Config_Story>>(__returnValue);
+            var __retval = __returnValue == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<GameCore.HotUpdate.Config_Story>>(__returnValue);
             return __retval;
         }
 
@@ -118,7 +118,7 @@ namespace GameCore.HotUpdate
         }
 
         [CallerCount(1), CachedScanResultsAttribute(RefRangeStart = 79947, RefRangeEnd = 79948, XrefRangeStart = 79943, XrefRangeEnd = 79947, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public Il2CppSystem.Collections.Generic.IEnumerable<GameCore.Config_Player> GetAll_Config_Player()
+        public Il2CppSystem.Collections.Generic.IEnumerable<GameCore.HotUpdate.Config_Player> GetAll_Config_Player()
         {
             var __this = this;
             IL2CPP.Il2CppObjectBaseToPtrNotNull(__this);
@@ -129,12 +129,12 @@ namespace GameCore.HotUpdate
             var __returnValue = __result;
             // The result is exposed only as an enumerable. Enumerating it calls into the runtime
             // for each step, so the returned sequence should not be treated as a stored copy.
-            var __retval = __returnValue == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<GameCore.Config_Player>>(__returnValue);
+            var __retval = __returnValue == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<GameCore.HotUpdate.Config_Player>>(__returnValue);
             return __retval;
         }
 
         [CallerCount(3), CachedScanResultsAttribute(RefRangeStart = 79952, RefRangeEnd = 79955, XrefRangeStart = 79948, XrefRangeEnd = 79952, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public Il2CppSystem.Collections.Generic.IEnumerable<GameCore.Config_PlayerSelect> GetAll_Config_PlayerSelect()
+        public Il2CppSystem.Collections.Generic.IEnumerable<GameCore.HotUpdate.Config_PlayerSelect> GetAll_Config_PlayerSelect()
         {
             var __this = this;
             IL2CPP.Il2CppObjectBaseToPtrNotNull(__this);
@@ -145,7 +145,7 @@ namespace GameCore.HotUpdate
             var __returnValue = __result;
             // This returns the same kind of enumerable as the player table. Each enumeration goes
             // back to the runtime.
-            var __retval = __returnValue == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<GameCore.Config_PlayerSelect>>(__returnValue);
+            var __retval = __returnValue == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<GameCore.HotUpdate.Config_PlayerSelect>>(__returnValue);
             return __retval;
         }
 
@@ -183,7 +183,7 @@ namespace GameCore.HotUpdate
         }
 
         [CallerCount(1), CachedScanResultsAttribute(RefRangeStart = 80077, RefRangeEnd = 80078, XrefRangeStart = 80073, XrefRangeEnd = 80077, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public Il2CppSystem.Collections.Generic.IEnumerable<GameCore.Config_Weather> GetAll_Config_Weather()
+        public Il2CppSystem.Collections.Generic.IEnumerable<GameCore.HotUpdate.Config_Weather> GetAll_Config_Weather()
         {
             var __this = this;
             IL2CPP.Il2CppObjectBaseToPtrNotNull(__this);
@@ -193,7 +193,7 @@ namespace GameCore.HotUpdate
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             var __returnValue = __result;
             // A zero result becomes null, so callers must check before enumerating.
-            var __retval = __returnValue == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<GameCore.Config_Weather>>(__returnValue);
+            var __retval = __returnValue == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<GameCore.HotUpdate.Config_Weather>>(__returnValue);
             return __retval;
         }
 
@@ -212,7 +212,7 @@ namespace GameCore.HotUpdate
         }
 
         [CallerCount(1), CachedScanResultsAttribute(RefRangeStart = 80172, RefRangeEnd = 80173, XrefRangeStart = 80169, XrefRangeEnd = 80172, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public GameCore.Config_EscClose GetEscCloseConfig(System.String uiName)
+        public GameCore.HotUpdate.Config_EscClose GetEscCloseConfig(System.String uiName)
         {
             var __this = this;
             IL2CPP.Il2CppObjectBaseToPtrNotNull(__this);
@@ -224,12 +224,12 @@ namespace GameCore.HotUpdate
             var __returnValue = __result;
             // A zero pointer means the native side found no entry for this name, so callers get
             // null. They must check for null before reading the close settings.
-            var __retval = __returnValue == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<GameCore.Config_EscClose>(__returnValue);
+            var __retval = __returnValue == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<GameCore.HotUpdate.Config_EscClose>(__returnValue);
             return __retval;
         }
 
         [CallerCount(4), CachedScanResultsAttribute(RefRangeStart = 80216, RefRangeEnd = 80220, XrefRangeStart = 80191, XrefRangeEnd = 80216, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public Il2CppSystem.ValueTuple<GameCore.Config_ProductionList, System.String> GetProductionByMaterials(Il2CppSystem.Collections.Generic.List<System.Int32> materialIds)
+        public Il2CppSystem.ValueTuple<GameCore.HotUpdate.Config_ProductionList, System.String> GetProductionByMaterials(Il2CppSystem.Collections.Generic.List<System.Int32> materialIds)
         {
             var __this = this;
             IL2CPP.Il2CppObjectBaseToPtrNotNull(__this);
@@ -241,11 +241,11 @@ namespace GameCore.HotUpdate
             // The tuple is wrapped straight from the result pointer with no zero check. Callers
             // read both the recipe and the string from this one wrapper, so they should test the
             // recipe element for null rather than the tuple itself.
-            return new Il2CppSystem.ValueTuple<GameCore.Config_ProductionList, System.String>(__result);
+            return new Il2CppSystem.ValueTuple<GameCore.HotUpdate.Config_ProductionList, System.String>(__result);
         }
 
         [CallerCount(0), CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 80220, XrefRangeEnd = 80224, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public Il2CppSystem.Collections.Generic.Dictionary<System.String, GameCore.Config_ProductionList> GetAllProductionListMap()
+        public Il2CppSystem.Collections.Generic.Dictionary<System.String, GameCore.HotUpdate.Config_ProductionList> GetAllProductionListMap()
         {
             var __this = this;
             IL2CPP.Il2CppObjectBaseToPtrNotNull(__this);
@@ -256,7 +256,7 @@ namespace GameCore.HotUpdate
             var __returnValue = __result;
             // The map is keyed by string. When the runtime has no map, this returns null rather
             // than an empty dictionary.
-            var __retval = __returnValue == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<System.String, GameCore.Config_ProductionList>>(__returnValue);
+            var __retval = __returnValue == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<System.String, GameCore.HotUpdate.Config_ProductionList>>(__returnValue);
             return __retval;
         }
 

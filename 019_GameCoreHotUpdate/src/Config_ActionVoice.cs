@@ -11,7 +11,7 @@ namespace GameCore.HotUpdate
     /// 行动配音表
     /// </summary>
     [MemoryPackable]
-    public partial class Config_ActionVoice : IConfigModel
+    public partial class Config_ActionVoice : BaseConfig
     {
         /// <summary>
         /// MainKey returns ID, so a row's lookup key always equals its ID and two rows with the

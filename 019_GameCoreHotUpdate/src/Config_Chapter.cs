@@ -4,7 +4,7 @@ using System.Runtime.CompilerServices;
 namespace GameCore.HotUpdate;
 
 [MemoryPackable]
-public partial class Config_Chapter:Config_Base
+public partial class Config_Chapter : BaseConfig
 {
     public int ID { get; set; }
     public string SceneName { get; set; }
@@ -26,12 +26,12 @@ public partial class Config_Chapter:Config_Base
     [MemoryPackIgnore]
     public int MainKey => ID;
     public static void RegisterFormatter() {
-        MemoryPackFormatterProvider.Register<Config_Chapter>();
+        MemoryPackFormatterProvider.Register(new Config_ChapterFormatter());
     }
     public sealed class Config_ChapterFormatter:MemoryPackFormatter<Config_Chapter>
     {
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
-        public override void Serialize<TBufferWriter>(ref MemoryPackWriter<TBufferWriter> writer, ref Config_Chapter? value) {
+        public override void Serialize<TBufferWriter>(ref MemoryPackWriter<TBufferWriter> writer, scoped ref Config_Chapter? value) {
             if (value == null) {
                 writer.WriteNullObjectHeader();
                 return;
@@ -56,7 +56,7 @@ public partial class Config_Chapter:Config_Base
             writer.WriteValue(value.DemoTwoMode);
         }
         [MethodImpl(MethodImplOptions.AggressiveOptimization)]
-        public override void Deserialize(ref MemoryPackReader reader, ref Config_Chapter? value) {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Config_Chapter? value) {
             // A null object header yields a null value rather than an error, matching the null
             // branch of Serialize.
             if (!reader.TryReadObjectHeader(out var count)) {

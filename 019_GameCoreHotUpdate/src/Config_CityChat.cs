@@ -3,7 +3,7 @@ using MemoryPack;
 namespace GameCore.HotUpdate
 {
     [MemoryPackable]
-    public partial class Config_CityChat : IConfigBase
+    public partial class Config_CityChat : BaseConfig
     {
         /// <summary>
         /// Rows are looked up by this key, so it must stay equal to ID and be unique across the

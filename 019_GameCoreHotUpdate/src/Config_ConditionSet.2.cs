@@ -4,7 +4,7 @@ using global::MemoryPack;
 namespace GameCore.HotUpdate;
 
 [MemoryPackable(GenerateType.Object)]
-public partial class Config_ConditionSet : global::GameCore.HotUpdate.Config.IConfig
+public partial class Config_ConditionSet : global::GameCore.HotUpdate.IConfig
 {
     public string Source { get; set; }
 }

@@ -431,7 +431,7 @@ namespace GameCore.HotUpdate
 			}
 		}
 
-		public sealed partial class Config_ConditionSetFormatter:MemoryPack.MemoryPackFormatter<GameCore.HotUpdate.Config_ConditionSet>
+		public sealed partial class Config_ConditionSetFormatter:Il2CppSystem.Object
 		{
 			/// <summary>
 			/// Handle for the native Serialize override that takes the writer and the record by

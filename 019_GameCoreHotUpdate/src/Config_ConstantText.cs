@@ -4,7 +4,7 @@ using MemoryPack;
 namespace GameCore.HotUpdate;
 [MemoryPackable]
 [AutoGetAssets("/Source/Config/ConstantText.Xml.bytes", "ConstantText", "Data")]
-public partial class Config_ConstantText : IJsonConfig, ITable
+public partial class Config_ConstantText : BaseConfig
 {
     /// <summary>
     /// Lookup key is the ID.

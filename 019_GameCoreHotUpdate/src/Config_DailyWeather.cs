@@ -3,7 +3,7 @@ using MemoryPack;
 namespace GameCore.HotUpdate
 {
     [MemoryPackable(GenerateType.Object)]
-    public partial class Config_DailyWeather : DataItemBase
+    public partial class Config_DailyWeather : BaseConfig
     {
         /// <summary>
         /// MainKey has no setter, so it is not serialized; it always mirrors ID.

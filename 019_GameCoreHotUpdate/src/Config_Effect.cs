@@ -6,10 +6,10 @@ using MemoryPack;
 using System.Runtime.CompilerServices;
 using System.Buffers;
 using GameCore;
-using static GameCore.Timer;
+
 using Newtonsoft.Json;
 using R3;
-using static UnityEngine.EventSystems.EventTrigger;
+
 
 
 

@@ -4,7 +4,7 @@ using MemoryPack;
 namespace GameCore.HotUpdate;
 
 [MemoryPackable(GenerateType.Object)]
-public partial class Config_EndlessCrisisPool : CfgInst
+public partial class Config_EndlessCrisisPool : BaseConfig
 {
     /// <summary>
     /// Returns ID, so ID is this row's key.

@@ -7,7 +7,7 @@ namespace GameCore.HotUpdate
     /// 无尽阶位配置——每个阶位一条，TID = 阶位号。
     /// </summary>
     [MemoryPackable]
-    public partial class Config_EndlessTier : IWithMainKey
+    public partial class Config_EndlessTier : BaseConfig
     {
         /// <summary>
         /// Table lookups key this record by tier, so each tier number must appear in only one row.

@@ -5,7 +5,7 @@ namespace GameCore.HotUpdate
 {
     [MemoryPackable(GenerateType.VersionTolerant, SerializeLayout.Sequential)]
     [Serializable]
-    public partial class Config_EscClose : IConfigTable
+    public partial class Config_EscClose : BaseConfig
     {
         /// <summary>
         /// Always null, so this table exposes no main key unless a subclass overrides it.

@@ -8,7 +8,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using MemoryPack;
-using MemoryPack.Nullables;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using UnityEngine;

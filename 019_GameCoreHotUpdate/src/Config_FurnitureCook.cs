@@ -12,7 +12,7 @@ using MemoryPack;
 /// </para>
 /// </summary>
 [MemoryPackable(GenerateType.VersionTolerant)]
-public partial class Config_FurnitureCook : IGameConfig
+public partial class Config_FurnitureCook : BaseConfig
 {
     /// <summary>
     /// 配置ID

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 namespace GameCore.HotUpdate
 {
     [MemoryPackable]
-    public partial class Config_FurnitureElectrical : BaseConfigData
+    public partial class Config_FurnitureElectrical : BaseConfig
     {
         /// <summary>
         /// ID

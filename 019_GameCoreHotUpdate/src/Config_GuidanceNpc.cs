@@ -269,8 +269,8 @@ namespace GameCore.HotUpdate
 				// The field offset is looked up on every access and added to the object's base
 				// address; for example, an offset of 16 makes the int sit 16 bytes past the object
 				// pointer.
-				nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ID_k__BackingField));
-				return *(int*)field;
+				nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ID_k__BackingField));
+				return *(int*)@field;
 			}
 			set
 			{
@@ -285,8 +285,8 @@ namespace GameCore.HotUpdate
 		{
 			get
 			{
-				nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IsShow_k__BackingField));
-				return *(bool*)field;
+				nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IsShow_k__BackingField));
+				return *(bool*)@field;
 			}
 			set
 			{
@@ -298,8 +298,8 @@ namespace GameCore.HotUpdate
 		{
 			get
 			{
-				nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ChapterID_k__BackingField));
-				return *(int*)field;
+				nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ChapterID_k__BackingField));
+				return *(int*)@field;
 			}
 			set
 			{
@@ -311,8 +311,8 @@ namespace GameCore.HotUpdate
 		{
 			get
 			{
-				nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PlayerId_k__BackingField));
-				return *(int*)field;
+				nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PlayerId_k__BackingField));
+				return *(int*)@field;
 			}
 			set
 			{
@@ -324,8 +324,8 @@ namespace GameCore.HotUpdate
 		{
 			get
 			{
-				nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MapPointID_k__BackingField));
-				return *(int*)field;
+				nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MapPointID_k__BackingField));
+				return *(int*)@field;
 			}
 			set
 			{
@@ -341,8 +341,8 @@ namespace GameCore.HotUpdate
 		{
 			get
 			{
-				nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PosPoint_k__BackingField));
-				return IL2CPP.Il2CppStringToManaged(*(nint*)field);
+				nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PosPoint_k__BackingField));
+				return IL2CPP.Il2CppStringToManaged(*(nint*)@field);
 			}
 			set
 			{
@@ -358,8 +358,8 @@ namespace GameCore.HotUpdate
 		{
 			get
 			{
-				nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ShopID_k__BackingField));
-				return *(int*)field;
+				nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ShopID_k__BackingField));
+				return *(int*)@field;
 			}
 			set
 			{
@@ -375,8 +375,8 @@ namespace GameCore.HotUpdate
 		{
 			get
 			{
-				nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Msg_k__BackingField));
-				nint value = *(nint*)field;
+				nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Msg_k__BackingField));
+				nint value = *(nint*)@field;
 				// A zero field means no list is assigned; null is returned instead of a wrapper
 				// around a null handle.
 				return value == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<string>>(value);
@@ -394,8 +394,8 @@ namespace GameCore.HotUpdate
 		{
 			get
 			{
-				nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PlayerSelectId_k__BackingField));
-				return *(int*)field;
+				nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PlayerSelectId_k__BackingField));
+				return *(int*)@field;
 			}
 			set
 			{
@@ -407,8 +407,8 @@ namespace GameCore.HotUpdate
 		{
 			get
 			{
-				nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__DemoTwoMode_k__BackingField));
-				return *(int*)field;
+				nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__DemoTwoMode_k__BackingField));
+				return *(int*)@field;
 			}
 			set
 			{
@@ -512,33 +512,33 @@ namespace GameCore.HotUpdate
 			// Methods are found by metadata token rather than by name. The tokens run in
 			// declaration order, each getter followed by its setter, so 100667046 is MainKey and
 			// 100667047/100667048 are get_ID/set_ID.
-			NativeMethodInfoPtr_get_MainKey_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_GuidanceNpc>.NativeClassPtr, 100667046U);
-			NativeMethodInfoPtr_get_ID_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_GuidanceNpc>.NativeClassPtr, 100667047U);
-			NativeMethodInfoPtr_set_ID_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_GuidanceNpc>.NativeClassPtr, 100667048U);
-			NativeMethodInfoPtr_get_IsShow_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_GuidanceNpc>.NativeClassPtr, 100667049U);
-			NativeMethodInfoPtr_set_IsShow_Public_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_GuidanceNpc>.NativeClassPtr, 100667050U);
-			NativeMethodInfoPtr_get_ChapterID_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_GuidanceNpc>.NativeClassPtr, 100667051U);
-			NativeMethodInfoPtr_set_ChapterID_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_GuidanceNpc>.NativeClassPtr, 100667052U);
-			NativeMethodInfoPtr_get_PlayerId_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_GuidanceNpc>.NativeClassPtr, 100667053U);
-			NativeMethodInfoPtr_set_PlayerId_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_GuidanceNpc>.NativeClassPtr, 100667054U);
-			NativeMethodInfoPtr_get_MapPointID_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_GuidanceNpc>.NativeClassPtr, 100667055U);
-			NativeMethodInfoPtr_set_MapPointID_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_GuidanceNpc>.NativeClassPtr, 100667056U);
-			NativeMethodInfoPtr_get_PosPoint_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_GuidanceNpc>.NativeClassPtr, 100667057U);
-			NativeMethodInfoPtr_set_PosPoint_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_GuidanceNpc>.NativeClassPtr, 100667058U);
-			NativeMethodInfoPtr_get_ShopID_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_GuidanceNpc>.NativeClassPtr, 100667059U);
-			NativeMethodInfoPtr_set_ShopID_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_GuidanceNpc>.NativeClassPtr, 100667060U);
-			NativeMethodInfoPtr_get_Msg_Public_get_List_1_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_GuidanceNpc>.NativeClassPtr, 100667061U);
-			NativeMethodInfoPtr_set_Msg_Public_set_Void_List_1_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_GuidanceNpc>.NativeClassPtr, 100667062U);
-			NativeMethodInfoPtr_get_PlayerSelectId_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_GuidanceNpc>.NativeClassPtr, 100667063U);
-			NativeMethodInfoPtr_set_PlayerSelectId_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_GuidanceNpc>.NativeClassPtr, 100667064U);
-			NativeMethodInfoPtr_get_DemoTwoMode_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_GuidanceNpc>.NativeClassPtr, 100667065U);
-			NativeMethodInfoPtr_set_DemoTwoMode_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_GuidanceNpc>.NativeClassPtr, 100667066U);
+			NativeMethodInfoPtr_get_MainKey_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_GuidanceNpc>.NativeClassPtr, 100667046);
+			NativeMethodInfoPtr_get_ID_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_GuidanceNpc>.NativeClassPtr, 100667047);
+			NativeMethodInfoPtr_set_ID_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_GuidanceNpc>.NativeClassPtr, 100667048);
+			NativeMethodInfoPtr_get_IsShow_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_GuidanceNpc>.NativeClassPtr, 100667049);
+			NativeMethodInfoPtr_set_IsShow_Public_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_GuidanceNpc>.NativeClassPtr, 100667050);
+			NativeMethodInfoPtr_get_ChapterID_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_GuidanceNpc>.NativeClassPtr, 100667051);
+			NativeMethodInfoPtr_set_ChapterID_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_GuidanceNpc>.NativeClassPtr, 100667052);
+			NativeMethodInfoPtr_get_PlayerId_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_GuidanceNpc>.NativeClassPtr, 100667053);
+			NativeMethodInfoPtr_set_PlayerId_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_GuidanceNpc>.NativeClassPtr, 100667054);
+			NativeMethodInfoPtr_get_MapPointID_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_GuidanceNpc>.NativeClassPtr, 100667055);
+			NativeMethodInfoPtr_set_MapPointID_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_GuidanceNpc>.NativeClassPtr, 100667056);
+			NativeMethodInfoPtr_get_PosPoint_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_GuidanceNpc>.NativeClassPtr, 100667057);
+			NativeMethodInfoPtr_set_PosPoint_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_GuidanceNpc>.NativeClassPtr, 100667058);
+			NativeMethodInfoPtr_get_ShopID_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_GuidanceNpc>.NativeClassPtr, 100667059);
+			NativeMethodInfoPtr_set_ShopID_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_GuidanceNpc>.NativeClassPtr, 100667060);
+			NativeMethodInfoPtr_get_Msg_Public_get_List_1_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_GuidanceNpc>.NativeClassPtr, 100667061);
+			NativeMethodInfoPtr_set_Msg_Public_set_Void_List_1_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_GuidanceNpc>.NativeClassPtr, 100667062);
+			NativeMethodInfoPtr_get_PlayerSelectId_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_GuidanceNpc>.NativeClassPtr, 100667063);
+			NativeMethodInfoPtr_set_PlayerSelectId_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_GuidanceNpc>.NativeClassPtr, 100667064);
+			NativeMethodInfoPtr_get_DemoTwoMode_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_GuidanceNpc>.NativeClassPtr, 100667065);
+			NativeMethodInfoPtr_set_DemoTwoMode_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_GuidanceNpc>.NativeClassPtr, 100667066);
 			// The token sequence skips 100667067, so this handle is resolved from 100667068 rather
 			// than the next number after the last setter.
-			NativeMethodInfoPtr_RegisterFormatter_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_GuidanceNpc>.NativeClassPtr, 100667068U);
-			NativeMethodInfoPtr_Serialize_Public_Static_Void_byref_MemoryPackWriter_1_TBufferWriter_byref_Config_GuidanceNpc_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_GuidanceNpc>.NativeClassPtr, 100667069U);
-			NativeMethodInfoPtr_Deserialize_Public_Static_Void_byref_MemoryPackReader_byref_Config_GuidanceNpc_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_GuidanceNpc>.NativeClassPtr, 100667070U);
-			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_GuidanceNpc>.NativeClassPtr, 100667071U);
+			NativeMethodInfoPtr_RegisterFormatter_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_GuidanceNpc>.NativeClassPtr, 100667068);
+			NativeMethodInfoPtr_Serialize_Public_Static_Void_byref_MemoryPackWriter_1_TBufferWriter_byref_Config_GuidanceNpc_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_GuidanceNpc>.NativeClassPtr, 100667069);
+			NativeMethodInfoPtr_Deserialize_Public_Static_Void_byref_MemoryPackReader_byref_Config_GuidanceNpc_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_GuidanceNpc>.NativeClassPtr, 100667070);
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_GuidanceNpc>.NativeClassPtr, 100667071);
 		}
 
 		/// <summary>
@@ -584,9 +584,9 @@ namespace GameCore.HotUpdate
 				// Runs the native class initializer so the formatter's native static state exists
 				// before any of its methods are resolved or invoked.
 				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Config_GuidanceNpc.Config_GuidanceNpcFormatter>.NativeClassPtr);
-				Config_GuidanceNpc.Config_GuidanceNpcFormatter.NativeMethodInfoPtr_Serialize_Public_Virtual_Void_byref_MemoryPackWriter_1_TBufferWriter_byref_Config_GuidanceNpc_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_GuidanceNpc.Config_GuidanceNpcFormatter>.NativeClassPtr, 100667072U);
-				Config_GuidanceNpc.Config_GuidanceNpcFormatter.NativeMethodInfoPtr_Deserialize_Public_Virtual_Void_byref_MemoryPackReader_byref_Config_GuidanceNpc_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_GuidanceNpc.Config_GuidanceNpcFormatter>.NativeClassPtr, 100667073U);
-				Config_GuidanceNpc.Config_GuidanceNpcFormatter.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_GuidanceNpc.Config_GuidanceNpcFormatter>.NativeClassPtr, 100667074U);
+				Config_GuidanceNpc.Config_GuidanceNpcFormatter.NativeMethodInfoPtr_Serialize_Public_Virtual_Void_byref_MemoryPackWriter_1_TBufferWriter_byref_Config_GuidanceNpc_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_GuidanceNpc.Config_GuidanceNpcFormatter>.NativeClassPtr, 100667072);
+				Config_GuidanceNpc.Config_GuidanceNpcFormatter.NativeMethodInfoPtr_Deserialize_Public_Virtual_Void_byref_MemoryPackReader_byref_Config_GuidanceNpc_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_GuidanceNpc.Config_GuidanceNpcFormatter>.NativeClassPtr, 100667073);
+				Config_GuidanceNpc.Config_GuidanceNpcFormatter.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Config_GuidanceNpc.Config_GuidanceNpcFormatter>.NativeClassPtr, 100667074);
 			}
 
 			/// <summary>

@@ -5,16 +5,16 @@ namespace GameCore.HotUpdate
 {
 	public partial class Config_MusicTrack : global::Il2CppSystem.Object, IConfig
 	{
-		public sealed class Config_MusicTrackFormatter : Il2CppSystem.Object
+		public sealed class Config_MusicTrackFormatter : MemoryPackFormatter<Config_MusicTrack>
 		{
-			public override void Serialize<TBufferWriter>(ref MemoryPackWriter<TBufferWriter> writer, ref Config_MusicTrack value)
+			public override void Serialize<TBufferWriter>(ref MemoryPackWriter<TBufferWriter> writer, scoped ref Config_MusicTrack? value)
 			{
 				// Delegates to the static Serialize defined in another part of this partial class,
 				// so field order stays defined in one place.
 				Config_MusicTrack.Serialize(ref writer, ref value);
 			}
 
-			public override void Deserialize(ref MemoryPackReader reader, ref Config_MusicTrack value)
+			public override void Deserialize(ref MemoryPackReader reader, scoped ref Config_MusicTrack? value)
 			{
 				Config_MusicTrack.Deserialize(ref reader, ref value);
 			}

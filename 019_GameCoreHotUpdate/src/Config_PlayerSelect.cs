@@ -8,7 +8,7 @@ namespace GameCore.HotUpdate
     ///</summary>
     [Serializable]
     [MemoryPackable]
-    public partial class Config_PlayerSelect : IMainKeyConfig
+    public partial class Config_PlayerSelect : BaseConfig
     {
         /// <summary>
         /// The lookup key is read from ID on every access rather than stored, so it always matches

@@ -9,7 +9,7 @@ using MemoryPack;
 namespace GameCore.HotUpdate
 {
     [MemoryPackable]
-    public partial class Config_ProductionList : Config_TableDataBase
+    public partial class Config_ProductionList : BaseConfig
     {
 
         public int ID { get; set; }

@@ -7,7 +7,7 @@ namespace GameCore.HotUpdate
     /// <summary>
     /// Config_RandomGroup信息
     /// </summary>
-	public class Config_RandomGroup : IMemoryPackable<Config_RandomGroup>
+	public class Config_RandomGroup : BaseConfig
     {
         /// <summary>
         /// Registering here makes the formatter and its list formatter available once this type is
@@ -101,7 +101,7 @@ namespace GameCore.HotUpdate
                 {
                     // Data written with a different field count is rejected rather than read
                     // partially, since positional reads would misalign.
-                    if (count != 7) ThrowHelper.ThrowInvalidOperationException_InvalidPropertyCount(7, count);
+                    if (count != 7) MemoryPackSerializationException.ThrowInvalidPropertyCount(7, count);
 
                     value = new Config_RandomGroup();
                     value.ID = reader.ReadValue<int>();
@@ -118,7 +118,7 @@ namespace GameCore.HotUpdate
                 {
                     // When an instance is supplied it is overwritten in place instead of
                     // allocating a new one; every field is replaced.
-                    if (count != 7) ThrowHelper.ThrowInvalidOperationException_InvalidPropertyCount(7, count);
+                    if (count != 7) MemoryPackSerializationException.ThrowInvalidPropertyCount(7, count);
 
                     value.ID = reader.ReadValue<int>();
                     value.RandomGroupName = reader.ReadValue<string>();

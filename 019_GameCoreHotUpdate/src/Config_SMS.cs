@@ -2,7 +2,7 @@ using MemoryPack;
 namespace GameCore.HotUpdate
 {
 	[MemoryPackable]
-	public partial class Config_SMS : ConfigData
+	public partial class Config_SMS : BaseConfig
 	{
 		/// <summary>
 		/// MainKey is derived from SMSId, so it is left out of the MemoryPack and JSON data; only

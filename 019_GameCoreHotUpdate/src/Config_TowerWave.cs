@@ -3,7 +3,7 @@ using MemoryPack;
 namespace GameCore.HotUpdate
 {
     [MemoryPackable]
-    public partial class Config_TowerWave : IMemoryPackable<Config_TowerWave>
+    public partial class Config_TowerWave : BaseConfig
     {
         /// <summary>
         /// Table lookups key records by this value, so two records sharing an ID would collide. It

@@ -543,6 +543,8 @@ namespace GameCore.HotUpdate
         Map = 8,
         NpcDialogue = 9,
         LocalTxt = 10,
+        ConfigDictionary = 11,
+        ConfigEvent = 12,
     }
     /// <summary>
     /// Zero is Ok_Cancel, the value an unassigned dialog type takes.

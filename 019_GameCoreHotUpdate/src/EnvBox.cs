@@ -55,7 +55,7 @@ namespace GameCore.HotUpdate
         /// Writes NodeName and the two raw coordinate lists; the order must match Deserialize.
         /// </summary>
         public static void Serialize<TBufferWriter>(ref MemoryPackWriter<TBufferWriter> writer, scoped ref EnvBox? value)
-            where TBufferWriter : class, IBufferWriter<byte>
+            where TBufferWriter : IBufferWriter<byte>
         {
             if (value == null)
             {

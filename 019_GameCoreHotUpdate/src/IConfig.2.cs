@@ -5,6 +5,6 @@ namespace GameCore.HotUpdate
     /// </summary>
     public interface IConfig
     {
-        abstract void OnDestroy();
+        void OnDestroy() { }
     }
 }
