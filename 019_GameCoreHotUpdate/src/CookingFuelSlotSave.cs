@@ -77,7 +77,7 @@ namespace GameCore.HotUpdate
                 var __args = stackalloc void*[1];
                 // Both a null wrapper and a wrapper whose native pointer is zero are passed as a
                 // native null, so assigning either clears the item.
-                __args[0] = (void*)(((value) == null || (value).Pointer == IntPtr.Zero) ? IntPtr.Zero : (value).Pointer);
+                __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
                 IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Item_Public_set_Void_ItemSave_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out var exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
@@ -163,7 +163,7 @@ namespace GameCore.HotUpdate
         /// the native collector sees the new reference. A raw store could let the item be collected
         /// while it is still referenced.
         /// </summary>
-        public ItemSave _Item_k__BackingField { [MethodImpl(MethodImplOptions.AggressiveInlining)] get { var __field = *(IntPtr*)(((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Item_k__BackingField))); return __field == IntPtr.Zero ? null : Il2CppObjectPool.Get<ItemSave>(__field); } [MethodImpl(MethodImplOptions.AggressiveInlining)] set { var __value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(__value, (IntPtr)((byte*)__value + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Item_k__BackingField)), (value) == null || (value).Pointer == IntPtr.Zero ? IntPtr.Zero : (value).Pointer); } }
+        public ItemSave _Item_k__BackingField { [MethodImpl(MethodImplOptions.AggressiveInlining)] get { var __field = *(IntPtr*)(((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Item_k__BackingField))); return __field == IntPtr.Zero ? null : Il2CppObjectPool.Get<ItemSave>(__field); } [MethodImpl(MethodImplOptions.AggressiveInlining)] set { var __value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(__value, (IntPtr)((byte*)__value + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Item_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value)); } }
         private static readonly IntPtr NativeFieldInfoPtr__ConfigId_k__BackingField;
         private static readonly IntPtr NativeFieldInfoPtr__Count_k__BackingField;
         private static readonly IntPtr NativeFieldInfoPtr__BurnValue_k__BackingField;
