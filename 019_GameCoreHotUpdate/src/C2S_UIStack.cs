@@ -1,4 +1,3 @@
-using static GameCore.HotUpdate.NetworkManager;
 using GameCore.HotUpdate;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;

@@ -18,7 +18,7 @@ namespace GameCore.HotUpdate
             EventDispatcher.Instance.Dispatch(ident_);
             // With no payload the count is 0, so this second call carries a single int 0 after the
             // id.
-            EventDispatcher.Instance.Dispatch(ident_, 0);
+            EventDispatcher.Instance.Dispatch(ident_, (object)0);
         }
 
         /// <summary>
@@ -30,7 +30,7 @@ namespace GameCore.HotUpdate
             EventDispatcher.Instance.Dispatch(ident_, data);
             // The count literal must equal the number of data arguments. Each overload hard-codes
             // its own count, so a copied overload needs its literal changed to match.
-            EventDispatcher.Instance.Dispatch(ident_, 1, data);
+            EventDispatcher.Instance.Dispatch(ident_, (object)1, data);
         }
 
         /// <summary>
@@ -40,7 +40,7 @@ namespace GameCore.HotUpdate
         {
             var ident_ = (int)ident;
             EventDispatcher.Instance.Dispatch(ident_, data1, data2);
-            EventDispatcher.Instance.Dispatch(ident_, 2, data1, data2);
+            EventDispatcher.Instance.Dispatch(ident_, (object)2, data1, data2);
         }
 
         /// <summary>
@@ -50,7 +50,7 @@ namespace GameCore.HotUpdate
         {
             var ident_ = (int)ident;
             EventDispatcher.Instance.Dispatch(ident_, data1, data2, data3);
-            EventDispatcher.Instance.Dispatch(ident_, 3, data1, data2, data3);
+            EventDispatcher.Instance.Dispatch(ident_, (object)3, data1, data2, data3);
         }
 
         /// <summary>
@@ -60,7 +60,7 @@ namespace GameCore.HotUpdate
         {
             var ident_ = (int)ident;
             EventDispatcher.Instance.Dispatch(ident_, data1, data2, data3, data4);
-            EventDispatcher.Instance.Dispatch(ident_, 4, data1, data2, data3, data4);
+            EventDispatcher.Instance.Dispatch(ident_, (object)4, data1, data2, data3, data4);
         }
 
         /// <summary>
@@ -71,7 +71,7 @@ namespace GameCore.HotUpdate
         {
             var ident_ = (int)ident;
             EventDispatcher.Instance.Dispatch(ident_, data1, data2, data3, data4, data5);
-            EventDispatcher.Instance.Dispatch(ident_, 5, data1, data2, data3, data4, data5);
+            EventDispatcher.Instance.Dispatch(ident_, (object)5, data1, data2, data3, data4, data5);
         }
 
         /// <summary>
@@ -82,7 +82,7 @@ namespace GameCore.HotUpdate
         {
             var ident_ = (int)ident;
             EventDispatcher.Instance.Dispatch(ident_, data1, data2, data3, data4, data5, data6);
-            EventDispatcher.Instance.Dispatch(ident_, 6, data1, data2, data3, data4, data5, data6);
+            EventDispatcher.Instance.Dispatch(ident_, (object)6, data1, data2, data3, data4, data5, data6);
         }
 
         /// <summary>
@@ -93,7 +93,7 @@ namespace GameCore.HotUpdate
         {
             var ident_ = (int)ident;
             EventDispatcher.Instance.Dispatch(ident_, data1, data2, data3, data4, data5, data6, data7);
-            EventDispatcher.Instance.Dispatch(ident_, 7, data1, data2, data3, data4, data5, data6, data7);
+            EventDispatcher.Instance.Dispatch(ident_, (object)7, data1, data2, data3, data4, data5, data6, data7);
         }
 
         /// <summary>
@@ -106,7 +106,7 @@ namespace GameCore.HotUpdate
             EventDispatcher.Instance.Dispatch(ident_, data1, data2, data3, data4, data5, data6, data7, data8);
             // Eight is the largest payload these helpers accept. No overload here takes nine or
             // more values.
-            EventDispatcher.Instance.Dispatch(ident_, 8, data1, data2, data3, data4, data5, data6, data7, data8);
+            EventDispatcher.Instance.Dispatch(ident_, (object)8, data1, data2, data3, data4, data5, data6, data7, data8);
         }
 
 

@@ -1,3 +1,4 @@
+using FMOD.Studio;
 
 namespace GameCore.HotUpdate
 {

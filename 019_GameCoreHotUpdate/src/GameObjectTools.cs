@@ -24,7 +24,7 @@ public static class GameObjectTools
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The result is converted according to T; because T is constrained to Component, it
 		// arrives as an object reference.
-		return IL2CPP.PointerToValueGeneric<T>(intPtr3, isStringConversion: false, valueTypeWasBoxed: true);
+		return IL2CPP.PointerToValueGeneric<T>(intPtr3, false, true);
 	}
 
 	/// <summary>

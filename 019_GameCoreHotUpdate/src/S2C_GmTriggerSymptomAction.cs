@@ -4,7 +4,6 @@ using UnityEngine;
 using UnityEngine.UI;
 using GameCore;
 using Cinemachine;
-using static GameCore.HotUpdate.GError;
 using UnityEngine.Events;
 using Il2CppInterop.Runtime;
 

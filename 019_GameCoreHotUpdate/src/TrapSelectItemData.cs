@@ -88,7 +88,7 @@ namespace GameCore.HotUpdate
                 // argument list as an array of pointers, so the count must match the setter's
                 // parameter count.
                 var __arg0 = stackalloc void*[1];
-                *__arg0 = IL2CPP.ManagedStringToIl2Cpp(value);
+                *__arg0 = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
                 // The setter's return value is ignored because the native method returns void.
                 IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Name_Public_set_Void_String_0, Pointer, (void**) __arg0, out il2CppException);
                 Il2CppException.RaiseExceptionIfNecessary(il2CppException);
@@ -113,7 +113,7 @@ namespace GameCore.HotUpdate
             {
                 var il2CppException = new IntPtr(0);
                 var __arg0 = stackalloc void*[1];
-                *__arg0 = IL2CPP.ManagedStringToIl2Cpp(value);
+                *__arg0 = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
                 IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Icon_Public_set_Void_String_0, Pointer, (void**) __arg0, out il2CppException);
                 Il2CppException.RaiseExceptionIfNecessary(il2CppException);
             }
@@ -167,7 +167,7 @@ namespace GameCore.HotUpdate
             {
                 var il2CppException = new IntPtr(0);
                 var __arg0 = stackalloc void*[1];
-                *__arg0 = IL2CPP.ManagedStringToIl2Cpp(value);
+                *__arg0 = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
                 IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_RoomHint_Public_set_Void_String_0, Pointer, (void**) __arg0, out il2CppException);
                 Il2CppException.RaiseExceptionIfNecessary(il2CppException);
             }
@@ -191,7 +191,7 @@ namespace GameCore.HotUpdate
             {
                 var il2CppException = new IntPtr(0);
                 var __arg0 = stackalloc void*[1];
-                *__arg0 = IL2CPP.ManagedStringToIl2Cpp(value);
+                *__arg0 = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
                 IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SourceLabel_Public_set_Void_String_0, Pointer, (void**) __arg0, out il2CppException);
                 Il2CppException.RaiseExceptionIfNecessary(il2CppException);
             }
