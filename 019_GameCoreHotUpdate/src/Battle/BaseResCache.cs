@@ -9,6 +9,8 @@ namespace GameCore.HotUpdate.Battle
     /// </summary>
     public class BaseResCache<T> : BaseSingleton<T> where T : BaseSingleton<T>, new()
     {
+        public BaseResCache() { }
+        protected BaseResCache(System.IntPtr pointer) : base(pointer) { }
         /// <summary>
         /// 父物体
         /// </summary>

@@ -208,7 +208,7 @@ public partial class BattleMain : BaseSingleton<BattleMain>
 			// one.
 			nint* args = null;
 			// The invoke returns the float boxed as a native object. It is not the raw value.
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TimeTag_Private_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TimeTag_Private_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			// A native exception is turned into a managed one here, before the result is read.
 			// Without this, reading an empty result on failure would dereference a null pointer.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -232,7 +232,7 @@ public partial class BattleMain : BaseSingleton<BattleMain>
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = default(nint);
 			nint* args = null;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsLoadingFinished_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsLoadingFinished_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native bool is stored as one byte, so any nonzero byte reads as true. Reading it
 			// as a wider type would also take in bytes that lie past the payload.
@@ -252,7 +252,7 @@ public partial class BattleMain : BaseSingleton<BattleMain>
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = default(nint);
 			nint* args = null;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsGameOver_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsGameOver_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// As above, only zero counts as false.
 			return *(byte*)(void*)IL2CPP.il2cpp_object_unbox(result) != 0;
@@ -278,7 +278,7 @@ public partial class BattleMain : BaseSingleton<BattleMain>
 		*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)gameSave);
 		// The native method starts the work and returns at once, giving back a handle to the
 		// running task and not its result.
-		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartGuideStory_Public_UniTask_GameSaveData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartGuideStory_Public_UniTask_GameSaveData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		// Any failure while the story is being set up synchronously shows up here as a managed
 		// exception. Failures that happen after the task starts show up only when the returned
 		// task is awaited.

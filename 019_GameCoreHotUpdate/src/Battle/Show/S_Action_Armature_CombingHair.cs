@@ -30,7 +30,7 @@ using Il2CppInterop.Runtime.Runtime;
         
         		[CallerCount(0)]
         		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 367634, XrefRangeEnd = 367666, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        		public unsafe override void Build()
+        		protected unsafe override void Build()
         	{
         		// Throws for a detached wrapper before any native call is made.
         		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

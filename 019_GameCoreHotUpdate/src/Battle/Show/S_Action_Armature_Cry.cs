@@ -8,7 +8,7 @@ public class S_Action_Armature_Cry : BaseBtShowHandMadeConfig
 {
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 367708, XrefRangeEnd = 367740, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe void Build()
+    protected override unsafe void Build()
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         void* ptr = null;

@@ -135,7 +135,7 @@ public class S_Action_Armature_Dumping_Wheelbarrow : BaseBtShowHandMadeConfig
     // System.Void GameCore.HotUpdate.Battle.Show.S_Action_Armature_Dumping_Wheelbarrow::Build()
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 367967, XrefRangeEnd = 367999, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public override unsafe void Build()
+    protected override unsafe void Build()
     {
         // A null wrapper throws here, before anything is invoked.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

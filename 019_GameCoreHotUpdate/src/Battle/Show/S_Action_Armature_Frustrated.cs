@@ -50,7 +50,7 @@ public class S_Action_Armature_Frustrated : BaseBtShowHandMadeConfig
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 368226, XrefRangeEnd = 368258, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void Build()
+	protected override unsafe void Build()
 	{
 		// Throws early if this proxy has no native object behind it.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

@@ -24,7 +24,7 @@ namespace GameCore.HotUpdate.Battle.Show
         private static readonly IntPtr NativeMethodInfoPtr_Build_Protected_Virtual_Void_0;
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 368374, XrefRangeEnd = 368406, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public override unsafe void Build()
+        protected override unsafe void Build()
         {
             // Throws on a proxy with a null native pointer before anything is invoked, so a
             // disposed or unbound wrapper fails here rather than inside the runtime.

@@ -23,7 +23,7 @@ namespace GameCore.HotUpdate.Battle.Show
         private static readonly IntPtr NativeMethodInfoPtr_Build_Protected_Virtual_Void_0;
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 368411, XrefRangeEnd = 368437, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public override unsafe void Build()
+        protected override unsafe void Build()
         {
             // Fails early on an unbound proxy whose native pointer is null.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

@@ -30,7 +30,7 @@ namespace GameCore.HotUpdate.Battle.Show
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 369446, XrefRangeEnd = 369514, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe override void Build()
+        protected unsafe override void Build()
         {
             // This null check runs before the invoke, so a proxy with a null native pointer throws
             // here instead of passing a zero instance to native code.

@@ -30,7 +30,7 @@ using Il2CppInterop.Runtime.Runtime;
         
         		[CallerCount(0)]
         		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 367671, XrefRangeEnd = 367703, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        		public unsafe override void Build()
+        		protected unsafe override void Build()
         	{
         		// Fails on a detached wrapper before anything crosses into native code.
         		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

@@ -139,7 +139,7 @@ public class S_Action_Armature_duihua : BaseBtShowHandMadeConfig
     // System.Void GameCore.HotUpdate.Battle.Show.S_Action_Armature_duihua::Build()
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 367930, XrefRangeEnd = 367962, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public override unsafe void Build()
+    protected override unsafe void Build()
     {
         // Throws on a null wrapper before any native call is made.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

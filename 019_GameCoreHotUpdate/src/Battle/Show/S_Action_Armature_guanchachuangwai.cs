@@ -48,7 +48,7 @@ public class S_Action_Armature_guanchachuangwai : BaseBtShowHandMadeConfig
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 368263, XrefRangeEnd = 368295, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void Build()
+	protected override unsafe void Build()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// Virtual lookup on the object's real native type, so an override in a subclass is the one

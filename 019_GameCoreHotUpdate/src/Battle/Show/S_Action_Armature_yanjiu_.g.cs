@@ -19,7 +19,7 @@ public class S_Action_Armature_yanjiu : BaseBtShowHandMadeConfig
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 370096, XrefRangeEnd = 370122, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe void Build()
+    protected override unsafe void Build()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint* args = null;
