@@ -120,7 +120,7 @@ namespace GameCore.HotUpdate.Battle.Logic
         /// Managed wrapper for the nested native MemoryPack formatter that serializes
         /// AE_DelAgentState.
         /// </summary>
-        public sealed class AE_DelAgentStateFormatter : MemoryPackFormatter<AE_DelAgentState>
+        public sealed class AE_DelAgentStateFormatter : Il2CppSystem.Object
         {
             private static readonly IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Void_byref_MemoryPackWriter_1_TBufferWriter_byref_AE_DelAgentState_0;
 

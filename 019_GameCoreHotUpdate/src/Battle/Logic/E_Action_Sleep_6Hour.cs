@@ -435,21 +435,21 @@ public class E_Action_Sleep_6Hour : BaseBtEffectHandMadeConfig
 			NativeFieldInfoPtr___9__0_13 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__0_13");
 			// The tokens here run one after another from the constructor through step callback
 			// 0_13. Each must match its native method, in the same order as the fields above.
-			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100710798u);
-			NativeMethodInfoPtr__Build_b__0_0_Internal_Void_AE_TriggerFsm_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100710799u);
-			NativeMethodInfoPtr__Build_b__0_1_Internal_Void_AE_AddAgentState_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100710800u);
-			NativeMethodInfoPtr__Build_b__0_2_Internal_Void_Action_UpdateTrigger_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100710801u);
-			NativeMethodInfoPtr__Build_b__0_3_Internal_Void_Action_DelayTrigger_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100710802u);
-			NativeMethodInfoPtr__Build_b__0_4_Internal_Void_AE_TriggerSleep_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100710803u);
-			NativeMethodInfoPtr__Build_b__0_5_Internal_Void_AE_AddAgentState_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100710804u);
-			NativeMethodInfoPtr__Build_b__0_6_Internal_Void_AE_DelAgentState_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100710805u);
-			NativeMethodInfoPtr__Build_b__0_7_Internal_Void_AE_TriggerFsm_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100710806u);
-			NativeMethodInfoPtr__Build_b__0_8_Internal_Void_AE_DelAgentState_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100710807u);
-			NativeMethodInfoPtr__Build_b__0_9_Internal_Void_AE_EndSleep_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100710808u);
-			NativeMethodInfoPtr__Build_b__0_10_Internal_Void_AE_AddCostAttr_Float_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100710809u);
-			NativeMethodInfoPtr__Build_b__0_11_Internal_Void_AE_AddAttackerBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100710810u);
-			NativeMethodInfoPtr__Build_b__0_12_Internal_Void_Action_TestTimeCondition_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100710811u);
-			NativeMethodInfoPtr__Build_b__0_13_Internal_Void_AE_AddCostAttr_Float_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100710812u);
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100710798);
+			NativeMethodInfoPtr__Build_b__0_0_Internal_Void_AE_TriggerFsm_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100710799);
+			NativeMethodInfoPtr__Build_b__0_1_Internal_Void_AE_AddAgentState_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100710800);
+			NativeMethodInfoPtr__Build_b__0_2_Internal_Void_Action_UpdateTrigger_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100710801);
+			NativeMethodInfoPtr__Build_b__0_3_Internal_Void_Action_DelayTrigger_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100710802);
+			NativeMethodInfoPtr__Build_b__0_4_Internal_Void_AE_TriggerSleep_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100710803);
+			NativeMethodInfoPtr__Build_b__0_5_Internal_Void_AE_AddAgentState_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100710804);
+			NativeMethodInfoPtr__Build_b__0_6_Internal_Void_AE_DelAgentState_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100710805);
+			NativeMethodInfoPtr__Build_b__0_7_Internal_Void_AE_TriggerFsm_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100710806);
+			NativeMethodInfoPtr__Build_b__0_8_Internal_Void_AE_DelAgentState_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100710807);
+			NativeMethodInfoPtr__Build_b__0_9_Internal_Void_AE_EndSleep_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100710808);
+			NativeMethodInfoPtr__Build_b__0_10_Internal_Void_AE_AddCostAttr_Float_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100710809);
+			NativeMethodInfoPtr__Build_b__0_11_Internal_Void_AE_AddAttackerBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100710810);
+			NativeMethodInfoPtr__Build_b__0_12_Internal_Void_Action_TestTimeCondition_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100710811);
+			NativeMethodInfoPtr__Build_b__0_13_Internal_Void_AE_AddCostAttr_Float_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100710812);
 		}
 
 		/// <summary>
@@ -628,8 +628,8 @@ public class E_Action_Sleep_6Hour : BaseBtEffectHandMadeConfig
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<E_Action_Sleep_6Hour>.NativeClassPtr);
 		// Methods are found by metadata token, not by name. The token must match the loaded native
 		// assembly exactly, or the pointer refers to the wrong method or to none.
-		NativeMethodInfoPtr_Build_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<E_Action_Sleep_6Hour>.NativeClassPtr, 100710795u);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<E_Action_Sleep_6Hour>.NativeClassPtr, 100710796u);
+		NativeMethodInfoPtr_Build_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<E_Action_Sleep_6Hour>.NativeClassPtr, 100710795);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<E_Action_Sleep_6Hour>.NativeClassPtr, 100710796);
 	}
 
 	[CallerCount(255)]

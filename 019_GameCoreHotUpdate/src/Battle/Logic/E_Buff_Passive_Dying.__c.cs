@@ -393,17 +393,17 @@ public partial class E_Buff_Passive_Dying
             // The tokens run in one sequence: the constructor, then the ten _Build_b__0_N bodies
             // in order. Each pointer must stay paired with its token, or a call runs a body that
             // expects a different argument type.
-            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100711709u);
-            NativeMethodInfoPtr__Build_b__0_0_Internal_Void_Action_UpdateTrigger_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100711710u);
-            NativeMethodInfoPtr__Build_b__0_1_Internal_Void_AE_TestBuffIdExist_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100711711u);
-            NativeMethodInfoPtr__Build_b__0_2_Internal_Void_Action_ClearTimeCondition_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100711712u);
-            NativeMethodInfoPtr__Build_b__0_3_Internal_Void_AE_TestCurAttr_Float_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100711713u);
-            NativeMethodInfoPtr__Build_b__0_4_Internal_Void_Action_ClearTimeCondition_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100711714u);
-            NativeMethodInfoPtr__Build_b__0_5_Internal_Void_Action_TestTimeCondition_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100711715u);
-            NativeMethodInfoPtr__Build_b__0_6_Internal_Void_AE_ClearAttackerBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100711716u);
-            NativeMethodInfoPtr__Build_b__0_7_Internal_Void_AE_TestBuffIdExist_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100711717u);
-            NativeMethodInfoPtr__Build_b__0_8_Internal_Void_AE_TestCostResult_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100711718u);
-            NativeMethodInfoPtr__Build_b__0_9_Internal_Void_AE_AddAttackerBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100711719u);
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100711709);
+            NativeMethodInfoPtr__Build_b__0_0_Internal_Void_Action_UpdateTrigger_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100711710);
+            NativeMethodInfoPtr__Build_b__0_1_Internal_Void_AE_TestBuffIdExist_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100711711);
+            NativeMethodInfoPtr__Build_b__0_2_Internal_Void_Action_ClearTimeCondition_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100711712);
+            NativeMethodInfoPtr__Build_b__0_3_Internal_Void_AE_TestCurAttr_Float_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100711713);
+            NativeMethodInfoPtr__Build_b__0_4_Internal_Void_Action_ClearTimeCondition_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100711714);
+            NativeMethodInfoPtr__Build_b__0_5_Internal_Void_Action_TestTimeCondition_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100711715);
+            NativeMethodInfoPtr__Build_b__0_6_Internal_Void_AE_ClearAttackerBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100711716);
+            NativeMethodInfoPtr__Build_b__0_7_Internal_Void_AE_TestBuffIdExist_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100711717);
+            NativeMethodInfoPtr__Build_b__0_8_Internal_Void_AE_TestCostResult_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100711718);
+            NativeMethodInfoPtr__Build_b__0_9_Internal_Void_AE_AddAttackerBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100711719);
         }
     }
 
