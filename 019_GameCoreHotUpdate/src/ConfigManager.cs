@@ -12,7 +12,7 @@ public partial class ConfigManager : BaseSingleton<ConfigManager>
 	/// LoadConfigSync calls through this without a null check, so it must be assigned before any
 	/// table is read.
 	/// </summary>
-	protected BaseConfigTool ConfigTool { get; set; }
+	protected BaseConfigTool ConfigTool { get; set; } = new MemoryPackTools();
 	/// <summary>
 	/// Only declared here; nothing in this file reads or writes it.
 	/// </summary>

@@ -6,11 +6,11 @@ using UnityEngine;
 
 namespace GameCore.HotUpdate
 {
-    public class MemoryPackTools : BaseConfigTool
+    public partial class MemoryPackTools : BaseConfigTool
     {
         /// <summary>
         /// Maps each config category to its storage path; read-only override of the base.
         /// </summary>
-        public override Il2CppSystem.Collections.Generic.Dictionary<ConfigType, string> PathMap { get;}
+        protected override System.Collections.Generic.Dictionary<ConfigType, string> PathMap { get;}
     }
 }

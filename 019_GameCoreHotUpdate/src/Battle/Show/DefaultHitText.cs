@@ -5,21 +5,6 @@ namespace GameCore.HotUpdate.Battle.Show
     using UnityEngine;
     using UnityEngine.UI;
 
-    /// <summary>
-    /// 文本特效类型
-    /// </summary>
-    public enum HitTextType
-    {
-        Number,
-        Miss,
-        Immune,
-        Revive,
-        FunText,
-        AutoRage,
-        AutoReviveCount,
-        ClothingHit,
-        
-    }
     public class DefaultHitText : BaseHitText
     {
         public float during { get; set; }
