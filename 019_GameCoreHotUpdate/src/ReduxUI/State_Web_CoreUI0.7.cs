@@ -341,66 +341,8 @@ namespace GameCore.HotUpdate.ReduxUI
 			}
 		}
 
-		[System.Serializable]
-		[ObfuscatedName("GameCore.HotUpdate.ReduxUI.State_Web_CoreUI0+<>c")]
 		public sealed partial class __c : Il2CppSystem.Object
 		{
-			/// <summary>
-			/// Native field of the shared singleton instance that owns the cached lambdas below.
-			/// </summary>
-			private static readonly nint NativeFieldInfoPtr___9;
-
-			/// <summary>
-			/// Each of the following fields caches one button lambda, so the delegate is built once
-			/// and reused on later reads. The numeric suffix pairs each field with the method
-			/// pointer of the same suffix further down.
-			/// </summary>
-			private static readonly nint NativeFieldInfoPtr___9__201_0;
-
-			private static readonly nint NativeFieldInfoPtr___9__205_0;
-
-			private static readonly nint NativeFieldInfoPtr___9__209_0;
-
-			private static readonly nint NativeFieldInfoPtr___9__213_0;
-
-			private static readonly nint NativeFieldInfoPtr___9__217_0;
-
-			private static readonly nint NativeFieldInfoPtr___9__221_0;
-
-			private static readonly nint NativeFieldInfoPtr___9__225_0;
-
-			private static readonly nint NativeFieldInfoPtr___9__229_0;
-
-			private static readonly nint NativeFieldInfoPtr___9__233_0;
-
-			private static readonly nint NativeFieldInfoPtr___9__237_0;
-
-			/// <summary>
-			/// Method pointers for the nested class's constructor and for the bodies of the cached
-			/// button lambdas, one per button.
-			/// </summary>
-			private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
-
-			private static readonly nint NativeMethodInfoPtr__get_Btn_Map_b__201_0_Internal_Void_String_0;
-
-			private static readonly nint NativeMethodInfoPtr__get_Btn_Bag_b__205_0_Internal_Void_String_0;
-
-			private static readonly nint NativeMethodInfoPtr__get_Btn_FinishedPreparing_b__209_0_Internal_Void_String_0;
-
-			private static readonly nint NativeMethodInfoPtr__get_Btn_GoHome_b__213_0_Internal_Void_String_0;
-
-			private static readonly nint NativeMethodInfoPtr__get_Btn_SurvivalLog_b__217_0_Internal_Void_String_0;
-
-			private static readonly nint NativeMethodInfoPtr__get_Btn_CameraMode_b__221_0_Internal_Void_String_0;
-
-			private static readonly nint NativeMethodInfoPtr__get_Btn_GameCountTips_b__225_0_Internal_Void_String_0;
-
-			private static readonly nint NativeMethodInfoPtr__get_Btn_PlanMode_b__229_0_Internal_Void_String_0;
-
-			private static readonly nint NativeMethodInfoPtr__get_Btn_ChecklistEntry_b__233_0_Internal_Void_String_0;
-
-			private static readonly nint NativeMethodInfoPtr__get_Btn_Phone_b__237_0_Internal_Void_String_0;
-
 			/// <summary>
 			/// The nested native class must be located and initialised before any field or method
 			/// is looked up on it, so the order of these steps matters.

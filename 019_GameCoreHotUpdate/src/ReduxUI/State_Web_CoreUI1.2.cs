@@ -67,7 +67,7 @@ public partial class State_Web_CoreUI1 : BaseReduxState
     /// changes inside an item it already holds, and assigning a new list through this setter
     /// notifies nobody.
     /// </summary>
-    public ObservableList<Data_CoreUI1.AttrItem> AttrList
+    public ObservableList<Data_CoreUI1_AttrItem> AttrList
     {
         get;
         set;
@@ -77,7 +77,7 @@ public partial class State_Web_CoreUI1 : BaseReduxState
     /// Slots are published as an observable list, so inserts and removals notify subscribers, while
     /// in-place edits to a slot object do not.
     /// </summary>
-    public ObservableList<Data_CoreUI1.PoorAppetiteSlot> PoorAppetiteSlots
+    public ObservableList<Data_CoreUI1_PoorAppetiteSlot> PoorAppetiteSlots
     {
         get;
         set;
@@ -98,7 +98,7 @@ public partial class State_Web_CoreUI1 : BaseReduxState
     /// Entries in this list notify only on structural changes. Updating an existing wish item's
     /// fields stays invisible unless the entry is replaced in the list.
     /// </summary>
-    public ObservableList<Data_CoreUI1.NeighborRescueWishItem> NeighborRescueWishList
+    public ObservableList<Data_CoreUI1_NeighborRescueWishItem> NeighborRescueWishList
     {
         get;
         set;

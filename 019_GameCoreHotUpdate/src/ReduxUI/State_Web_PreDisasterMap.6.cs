@@ -311,51 +311,5 @@ namespace GameCore.HotUpdate.ReduxUI
 			}
 		}
 
-		[Serializable]
-		[ObfuscatedName("GameCore.HotUpdate.ReduxUI.State_Web_PreDisasterMap+<>c")]
-		public sealed partial class __c : Il2CppSystem.Object
-		{
-			/// <summary>
-			/// Handle for the static singleton instance that the cached lambdas below are bound to.
-			/// </summary>
-			private static readonly IntPtr NativeFieldInfoPtr___9;
-
-			/// <summary>
-			/// Each cached-delegate field pairs with the method handle of the same suffix further
-			/// down; keep those suffixes matched when adding or removing a button.
-			/// </summary>
-			private static readonly IntPtr NativeFieldInfoPtr___9__125_0;
-
-			private static readonly IntPtr NativeFieldInfoPtr___9__129_0;
-
-			private static readonly IntPtr NativeFieldInfoPtr___9__133_0;
-
-			private static readonly IntPtr NativeFieldInfoPtr___9__137_0;
-
-			private static readonly IntPtr NativeFieldInfoPtr___9__141_0;
-
-			private static readonly IntPtr NativeFieldInfoPtr___9__145_0;
-
-			/// <summary>
-			/// Handle for the parameterless constructor used to create the singleton instance.
-			/// </summary>
-			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
-
-			/// <summary>
-			/// Each of these methods takes one string and returns nothing, matching the Action of
-			/// string type of the button fields above.
-			/// </summary>
-			private static readonly IntPtr NativeMethodInfoPtr__get_Btn_Close_b__125_0_Internal_Void_String_0;
-
-			private static readonly IntPtr NativeMethodInfoPtr__get_Btn_SelectMap_b__129_0_Internal_Void_String_0;
-
-			private static readonly IntPtr NativeMethodInfoPtr__get_Btn_Go_b__133_0_Internal_Void_String_0;
-
-			private static readonly IntPtr NativeMethodInfoPtr__get_Btn_Rush_b__137_0_Internal_Void_String_0;
-
-			private static readonly IntPtr NativeMethodInfoPtr__get_Btn_RiotCancel_b__141_0_Internal_Void_String_0;
-
-			private static readonly IntPtr NativeMethodInfoPtr__get_Btn_ClosedConfirm_b__145_0_Internal_Void_String_0;
-		}
 	}
 }

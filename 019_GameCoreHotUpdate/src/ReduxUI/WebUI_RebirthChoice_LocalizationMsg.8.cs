@@ -253,27 +253,4 @@ public partial class WebUI_RebirthChoice_LocalizationMsg : BaseWebUIMsg
 			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)(void*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__hintFail_k__BackingField)), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
-
-	/// <summary>
-	/// The key is static, so it is shared by every instance, unlike the per-instance texts above.
-	/// </summary>
-	public static unsafe string MsgKey
-	{
-		get
-		{
-			// The out slot starts at zero so that a read which writes nothing hands a null pointer
-			// to the converter rather than stack garbage.
-			nint num = default(nint);
-			// il2cpp_field_static_get_value copies the pointer-sized static slot into num; it is
-			// passed by address because the native call writes through it.
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_MsgKey, &num);
-			return IL2CPP.Il2CppStringToManaged(num);
-		}
-		set
-		{
-			// The static store passes the native string pointer itself as the value buffer, with
-			// no write barrier, unlike the instance setters above.
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_MsgKey, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
-		}
-	}
 }
