@@ -14,7 +14,7 @@ namespace GameCore.HotUpdate.Battle.Logic
     /// Managed wrapper over a native object: every member forwards to compiled game code and holds
     /// no state of its own beyond the native pointer.
     /// </summary>
-    public class AreaUnlockBridge : GameCore.HotUpdate.Battle.Logic.BaseEntity
+    public class AreaUnlockBridge : GameCore.HotUpdate.BaseEntity
     {
         private static readonly IntPtr NativeMethodInfoPtr_OnEventRegister_Public_Virtual_Final_New_Void_EventDispatcher_0;
         [CallerCount(0)]

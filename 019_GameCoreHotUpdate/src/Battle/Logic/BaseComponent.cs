@@ -11,5 +11,7 @@ namespace GameCore.HotUpdate.Battle.Logic
         /// </summary>
         public long ownerInstanceId { get; set; }
         public long showInstanceId { get; set; }
+        public BaseComponent() { }
+        public BaseComponent(System.IntPtr pointer) : base(pointer) { }
     }
 }

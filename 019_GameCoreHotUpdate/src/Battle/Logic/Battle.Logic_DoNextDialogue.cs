@@ -95,7 +95,7 @@ namespace GameCore.HotUpdate.Battle.Logic
         /// Nested native formatter that MemoryPack uses for this type. Its serialize and
         /// deserialize methods are only looked up here, not wrapped.
         /// </summary>
-        public sealed class DoNextDialogueFormatter : MemoryPackFormatter<DoNextDialogue>
+        public sealed class DoNextDialogueFormatter : Il2CppSystem.Object
         {
             private static readonly nint NativeMethodInfoPtr_Serialize_Public_Virtual_Void_byref_MemoryPackWriter_1_TBufferWriter_byref_DoNextDialogue_0;
             private static readonly nint NativeMethodInfoPtr_Deserialize_Public_Virtual_Void_byref_MemoryPackReader_byref_DoNextDialogue_0;

@@ -82,7 +82,7 @@ namespace GameCore.HotUpdate.Battle.Logic
             }
         }
 
-        public sealed class DoOpenBuildShopFormatter : MemoryPackFormatter<DoOpenBuildShop>
+        public sealed class DoOpenBuildShopFormatter : Il2CppSystem.Object
         {
             private static readonly nint NativeMethodInfoPtr_Serialize_Public_Virtual_Void_byref_MemoryPackWriter_1_TBufferWriter_byref_DoOpenBuildShop_0;
             private static readonly nint NativeMethodInfoPtr_Deserialize_Public_Virtual_Void_byref_MemoryPackReader_byref_DoOpenBuildShop_0;

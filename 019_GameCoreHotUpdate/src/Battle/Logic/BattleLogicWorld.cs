@@ -13,6 +13,9 @@ namespace GameCore.HotUpdate.Battle.Logic
 		/// </summary>
 		internal bool IsPause { get; private set; }
 
+		/// <summary>The entities that the battle's states share, one a type.</summary>
+		public BattleEntityComponent BattleEntityComponent { get; } = new BattleEntityComponent();
+
 
 
 		/// <summary>

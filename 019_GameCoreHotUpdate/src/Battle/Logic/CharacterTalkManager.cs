@@ -393,5 +393,5 @@ public partial class TalkTask
     public float Validity { get; set; } = 0.5f;// 有效期（秒，默认0.5秒）
                                                // 对话实体引用，执行/协程完全交给Entity
     [MemoryPackIgnore]
-    public TextUIEntity Entity { get; set; }
+    public GameCore.HotUpdate.Battle.Logic.TextUIEntity Entity { get; set; }
 }

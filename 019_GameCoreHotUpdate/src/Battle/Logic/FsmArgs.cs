@@ -18,5 +18,6 @@ namespace GameCore.HotUpdate.Battle.Logic
 
         public StateArgs StateArgs { get; set; }
         public CacheArgs CacheArgs { get; set; }
+        public BattleLogicWorld Battle => BattleLogicWorld.Instance;
     }
 }

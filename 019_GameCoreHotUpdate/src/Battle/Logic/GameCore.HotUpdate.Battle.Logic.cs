@@ -7,7 +7,7 @@ namespace GameCore.HotUpdate.Battle.Logic;
 /// Event data for a change in a status effect's stack count: owning unit, effect configuration, new
 /// count and change size. Every member forwards to the runtime object this wrapper points to.
 /// </summary>
-public unsafe class BuffCountArgs : global::GameCore.HotUpdate.Battle.Logic.BaseEntity
+public unsafe class BuffCountArgs : global::GameCore.HotUpdate.BaseEntity
 {
     private static readonly nint NativeFieldInfoPtr__OwnerId_k__BackingField;
 
@@ -86,7 +86,7 @@ public unsafe class BuffCountArgs : global::GameCore.HotUpdate.Battle.Logic.Base
         }
     }
 
-    public global::GameCore.HotUpdate.Battle.Logic.Config_Buff Config_Buff
+    public global::GameCore.HotUpdate.Config_Buff Config_Buff
     {
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 508, RefRangeEnd = 528, XrefRangeStart = 508, XrefRangeEnd = 528, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         [global::Il2CppInterop.Common.Attributes.CallerCount(20)]
@@ -96,7 +96,7 @@ public unsafe class BuffCountArgs : global::GameCore.HotUpdate.Battle.Logic.Base
             IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Config_Buff_Public_get_Config_Buff_0, ((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer, null, out IntPtr exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             // A null result from the runtime getter is returned as null instead of a wrapper.
-            return (result == IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::GameCore.HotUpdate.Battle.Logic.Config_Buff>(result);
+            return (result == IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::GameCore.HotUpdate.Config_Buff>(result);
         }
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 54598, RefRangeEnd = 54602, XrefRangeStart = 54598, XrefRangeEnd = 54602, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         [global::Il2CppInterop.Common.Attributes.CallerCount(4)]
@@ -196,7 +196,7 @@ public unsafe class BuffCountArgs : global::GameCore.HotUpdate.Battle.Logic.Base
         }
     }
 
-    public global::GameCore.HotUpdate.Battle.Logic.Config_Buff _Config_Buff_k__BackingField
+    public global::GameCore.HotUpdate.Config_Buff _Config_Buff_k__BackingField
     {
         get
         {
@@ -206,7 +206,7 @@ public unsafe class BuffCountArgs : global::GameCore.HotUpdate.Battle.Logic.Base
             IntPtr intPtr = *(IntPtr*)field;
             // A zero pointer maps to null; otherwise the object pool returns a wrapper for the
             // native object.
-            return (intPtr == IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::GameCore.HotUpdate.Battle.Logic.Config_Buff>(intPtr);
+            return (intPtr == IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::GameCore.HotUpdate.Config_Buff>(intPtr);
         }
         set
         {

@@ -168,7 +168,7 @@ public class GameOverTriggerManager : BaseEntity
 
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 468244, XrefRangeEnd = 468262, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public virtual unsafe void OnEventRegister(GameCore.HotUpdate.Battle.Logic.EventDispatcher dispatcher)
+    public virtual unsafe void OnEventRegister(GameCore.HotUpdate.EventDispatcher dispatcher)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr exc;

@@ -7,7 +7,6 @@ using MemoryPack;
 using R3;
 using UnityEngine;
 using UnityEngine.SceneManagement;
-using WorldMap = HotUpdate.Scripts.InGame.WorldMap;
 
 namespace GameCore.HotUpdate.Battle.Logic
 {

@@ -66,7 +66,7 @@ public class IDynamicCondition : global::Il2CppInterop.Runtime.InteropTypes.Il2C
     private static readonly System.IntPtr NativeMethodInfoPtr_Test_Public_Abstract_Virtual_New_Boolean_DynamicEventArgs_DynamicEventSave_0;
 
     [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
-    public unsafe virtual bool Test(global::GameCore.HotUpdate.Battle.Logic.DynamicEventArgs args, global::GameCore.HotUpdate.Battle.Logic.DynamicEventSave save)
+    public unsafe virtual bool Test(global::GameCore.HotUpdate.Battle.Logic.DynamicEventArgs args, global::GameCore.HotUpdate.DynamicEventSave save)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr ptr;

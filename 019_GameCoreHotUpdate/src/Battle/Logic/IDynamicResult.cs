@@ -62,7 +62,7 @@ public class IDynamicResult : global::Il2CppInterop.Runtime.InteropTypes.Il2CppO
     private static readonly System.IntPtr NativeMethodInfoPtr_DoResult_Public_Abstract_Virtual_New_Void_DynamicEventArgs_DynamicEventSave_0;
 
     [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
-    public unsafe virtual void DoResult(global::GameCore.HotUpdate.Battle.Logic.DynamicEventArgs args, global::GameCore.HotUpdate.Battle.Logic.DynamicEventSave save)
+    public unsafe virtual void DoResult(global::GameCore.HotUpdate.Battle.Logic.DynamicEventArgs args, global::GameCore.HotUpdate.DynamicEventSave save)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr ptr;

@@ -61,7 +61,7 @@ public class IDynamicTask : global::Il2CppInterop.Runtime.InteropTypes.Il2CppObj
     private static readonly System.IntPtr NativeMethodInfoPtr_OnTestFinish_Public_Abstract_Virtual_New_Boolean_DynamicEventArgs_DynamicEventSave_0;
 
     [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
-    public unsafe virtual bool OnTestFinish(global::GameCore.HotUpdate.Battle.Logic.DynamicEventArgs args, global::GameCore.HotUpdate.Battle.Logic.DynamicEventSave save)
+    public unsafe virtual bool OnTestFinish(global::GameCore.HotUpdate.Battle.Logic.DynamicEventArgs args, global::GameCore.HotUpdate.DynamicEventSave save)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr ptr;

@@ -12,7 +12,6 @@ using static UnityEngine.Object;
 using Quaternion = UnityEngine.Quaternion;
 using Vector2 = UnityEngine.Vector2;
 using Vector3 = UnityEngine.Vector3;
-using FMODX = FMODUnity;
 using Newtonsoft.Json;
 
 namespace GameCore.HotUpdate.Battle.Logic

@@ -31,7 +31,7 @@ namespace GameCore.HotUpdate.Battle.Logic
             floorCdMap = new Dictionary<long, float>();
         }
 
-        public override void Initialize(Action<long, string> onTalkTriggered)
+        public override void Initialize(Il2CppSystem.Action<long, string> onTalkTriggered)
         {
             base.Initialize(onTalkTriggered);
             // Candidates are loaded after the base setup, so every Initialize call reloads them

@@ -29,7 +29,7 @@ namespace GameCore.HotUpdate.Battle.Logic
         /// <summary>
         /// 初始化待机处理器
         /// </summary>
-        public override void Initialize(System.Action<long, string> onTalkTriggered)
+        public override void Initialize(Il2CppSystem.Action<long, string> onTalkTriggered)
         {
             base.Initialize(onTalkTriggered);
         }

@@ -21,7 +21,7 @@ namespace GameCore.HotUpdate.Battle.Logic
 
         #region Public Methods
 
-        public override void Initialize(Action<Int64, string> onTalkTriggered)
+        public override void Initialize(Il2CppSystem.Action<Int64, string> onTalkTriggered)
         {
             var wDC = GameDataModels.Instance.GetDataModel<WorldDataModel>();
             string roleId = wDC.NpcTriggerData.time_handler_roleId;

@@ -180,12 +180,12 @@ public class PreDisaster_IdleActionHandler : BaseThinkHandler
         IntPtr ___ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PreDisaster_IdleActionHandler.NativeMethodInfoPtr_FilterConfigsByProbability_Private_List_1_Config_ThinkOpenAction_List_1_Config_ThinkOpenAction_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this))), (void**)__param0ptr, out exception);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         nint ___retVal = ___ret;
-        global::Il2CppSystem.Collections.Generic.List<GameCore.Configs.Config_ThinkOpenAction> __result;
+        global::Il2CppSystem.Collections.Generic.List<GameCore.HotUpdate.Config_ThinkOpenAction> __result;
         // A null list from the native side is passed through as null rather than replaced with an
         // empty list.
         if (___ret == default)
          __result = null;
-        else __result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<GameCore.Configs.Config_ThinkOpenAction>>(___ret);
+        else __result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<GameCore.HotUpdate.Config_ThinkOpenAction>>(___ret);
         return __result;
     }
 
@@ -195,7 +195,7 @@ public class PreDisaster_IdleActionHandler : BaseThinkHandler
     /// </summary>
     [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
     [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 445851, XrefRangeEnd = 445861, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe global::GameCore.Configs.Config_ThinkOpenAction SelectRandomConfig(Il2CppSystem.Collections.Generic.List<Config_ThinkOpenAction> candidateConfigs)
+    public unsafe global::GameCore.HotUpdate.Config_ThinkOpenAction SelectRandomConfig(Il2CppSystem.Collections.Generic.List<Config_ThinkOpenAction> candidateConfigs)
     {
         global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)));
         nint exception;
@@ -204,10 +204,10 @@ public class PreDisaster_IdleActionHandler : BaseThinkHandler
         IntPtr ___ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PreDisaster_IdleActionHandler.NativeMethodInfoPtr_SelectRandomConfig_Private_Config_ThinkOpenAction_List_1_Config_ThinkOpenAction_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this))), (void**)__param0ptr, out exception);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         nint ___retVal = ___ret;
-        global::GameCore.Configs.Config_ThinkOpenAction __result;
+        global::GameCore.HotUpdate.Config_ThinkOpenAction __result;
         if (___ret == default)
          __result = null;
-        else __result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::GameCore.Configs.Config_ThinkOpenAction>(___ret);
+        else __result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::GameCore.HotUpdate.Config_ThinkOpenAction>(___ret);
         return __result;
     }
 
@@ -217,7 +217,7 @@ public class PreDisaster_IdleActionHandler : BaseThinkHandler
     /// </summary>
     [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
     [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 445861, XrefRangeEnd = 445870, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe global::System.String GenerateTalkText(global::GameCore.Configs.Config_ThinkOpenAction config)
+    public unsafe global::System.String GenerateTalkText(global::GameCore.HotUpdate.Config_ThinkOpenAction config)
     {
         global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)));
         nint exception;

@@ -102,7 +102,7 @@ namespace GameCore.HotUpdate.Battle.Logic
         /// <summary>
         /// The ItemSave the mouse carries, or null when the runtime holds none.
         /// </summary>
-        public unsafe global::GameCore.Data.ItemSave Item
+        public unsafe global::GameCore.HotUpdate.ItemSave Item
         {
             [Il2CppInterop.Common.Attributes.CallerCountAttribute(16)]
             [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 012, RefRangeEnd = 028, XrefRangeStart = 012, XrefRangeEnd = 028, MetadataInitTokenRva = 00, MetadataInitFlagRva = 00)]
@@ -116,7 +116,7 @@ namespace GameCore.HotUpdate.Battle.Logic
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppExceptionPtr);
                 // A zero result means the runtime getter returned null, so no wrapper is made;
                 // otherwise the pooled wrapper for that native ItemSave is returned.
-                return result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::GameCore.Data.ItemSave>(result);
+                return result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::GameCore.HotUpdate.ItemSave>(result);
             }
             
             [Il2CppInterop.Common.Attributes.CallerCountAttribute(8)]
@@ -193,7 +193,7 @@ namespace GameCore.HotUpdate.Battle.Logic
             }
         }
         
-        public unsafe global::GameCore.Data.ItemSave _Item_k__BackingField
+        public unsafe global::GameCore.HotUpdate.ItemSave _Item_k__BackingField
         {
             get
             {
@@ -202,7 +202,7 @@ namespace GameCore.HotUpdate.Battle.Logic
                 // is wrapped through the object pool so the same native object keeps giving back
                 // one managed wrapper.
                 IntPtr reference = *((IntPtr*) il2cppField);
-                return reference == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::GameCore.Data.ItemSave>(reference);
+                return reference == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::GameCore.HotUpdate.ItemSave>(reference);
             }
             
             set

@@ -203,7 +203,7 @@ namespace GameCore.HotUpdate.Battle.Logic
 
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 392625, XrefRangeEnd = 392627, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public virtual unsafe void SaveGame(GameLogic.AgentSave agentSave)
+        public virtual unsafe void SaveGame(AgentSave agentSave)
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
             IntPtr intPtr;
@@ -223,7 +223,7 @@ namespace GameCore.HotUpdate.Battle.Logic
         /// </summary>
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 392627, XrefRangeEnd = 392633, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public virtual unsafe void LoadGame(GameLogic.AgentSave agentSave, Il2CppSystem.Collections.Generic.Dictionary<System.Int64, System.Int64> mapSearcher)
+        public virtual unsafe void LoadGame(AgentSave agentSave, Il2CppSystem.Collections.Generic.Dictionary<System.Int64, System.Int64> mapSearcher)
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
             IntPtr intPtr;

@@ -4,7 +4,6 @@ namespace GameCore.HotUpdate.Battle.Logic
     using System.Collections.Generic;
     using UnityEngine;
     using R3;
-    using ProjectDawn.Navigation.Hybrid;
 
     /// <summary>
     /// NPC 单位（静态 NPC）
@@ -283,7 +282,7 @@ namespace GameCore.HotUpdate.Battle.Logic
         /// <summary>
         /// 添加或刷新NPC初始Buff（静态NPC）
         /// </summary>
-        public override void AddInitBuff(TalentSave talentSave, List<int> addBuffList, bool isAfterDeath = false)
+        public virtual void AddInitBuff(TalentSave talentSave, List<int> addBuffList, bool isAfterDeath = false)
         {
             // Null or empty buff lists return early.
             if (addBuffList == null || addBuffList.Count == 0)

@@ -1,0 +1,12 @@
+using System;
+
+namespace GameCore.HotUpdate.Battle.Logic
+{
+    /// <summary>
+    /// Marks a buff effect config whose duration is configured by the card's effect 4 slot.
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Class)]
+    public class AE_Config_E_Effect4_DurationBuffConfigAttribute : Attribute
+    {
+    }
+}
