@@ -18,9 +18,9 @@ namespace GameCore.HotUpdate.ReduxUI
         /// The bag grid is sized by BagCols and BagRows, and the barrel grid by BarrelCols and
         /// BarrelRows, with each set of items kept in its own list.
         /// </summary>
-        public ObservableCollections.ObservableList<Data.Web_Brew.Item> BagItems { get; set; }
+        public ObservableCollections.ObservableList<Data_Web_Brew_Item> BagItems { get; set; }
 
-        public ObservableCollections.ObservableList<Data.Web_Brew.BagTab> BagTabs { get; set; }
+        public ObservableCollections.ObservableList<Data_Web_Brew_BagTab> BagTabs { get; set; }
 
         public R3.ReactiveProperty<bool> BagIsFreezing { get; set; }
 

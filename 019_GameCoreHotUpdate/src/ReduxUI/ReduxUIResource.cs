@@ -85,7 +85,7 @@ namespace GameCore.HotUpdate.ReduxUI
             return Addressables.LoadAssetAsync<Sprite>(uriPath).Task.Result;
 		}
 
-		protected override void OnDestroy()
+		public override void OnDestroy()
 		{
 		}
 	}

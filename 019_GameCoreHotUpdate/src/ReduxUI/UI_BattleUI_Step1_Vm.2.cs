@@ -3,6 +3,7 @@
 using Cinemachine;
 using MemoryPack;
 using GameCore;
+using GameCore.Scripts;
 
 
 namespace GameCore.HotUpdate.ReduxUI
@@ -69,9 +70,9 @@ namespace GameCore.HotUpdate.ReduxUI
         public LayoutListControl LayoutList_ReleasableBuff { get; set; }
         public LayoutListControl LayoutList_GuideList { get; set; }
         public UnityEngine.Playables.PlayableDirector Director_Guide { get; set; }
-        public GameCore.BellTimeTick BellTimeTick_Pointer { get; set; }
-        public GameCore.BellTimeText BellTimeText_Wish { get; set; }
-        public GameCore.LocalText LocalText_Index0 { get; set; }
+        public GameCore.Scripts.BellTimeTick BellTimeTick_Pointer { get; set; }
+        public GameCore.Scripts.BellTimeText BellTimeText_Wish { get; set; }
+        public GameCore.Scripts.LocalText LocalText_Index0 { get; set; }
 
         /// <summary>
         /// The screen is placed on the Normal display layer, the same for every instance since the

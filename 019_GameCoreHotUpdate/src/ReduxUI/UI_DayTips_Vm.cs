@@ -7,7 +7,7 @@ using UnityEngine.UI;
 
 namespace GameCore.HotUpdate.ReduxUI
 {
-	public class UI_DayTips_Vm : global::GameCore.Scripts.UIVm
+	public class UI_DayTips_Vm : UIVm
 	{
 		public unsafe Text Text_Tips
         {

@@ -11,7 +11,7 @@ namespace GameCore.HotUpdate.ReduxUI
         /// <summary>
         /// Left empty, so binding subscribes nothing and adds nothing to the builder.
         /// </summary>
-        public override void OnBindView(Redux.Data.BaseReduxState arg, ref DisposableBuilder builder)
+        public override void OnBindView(BaseReduxState arg, ref DisposableBuilder builder)
         {
         }
 

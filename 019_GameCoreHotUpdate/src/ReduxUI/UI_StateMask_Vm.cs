@@ -1,3 +1,4 @@
+using GameCore.Scripts;
 using UnityEngine;
 using UnityEngine.UI;
 using Cysharp.Threading.Tasks;

@@ -36,7 +36,7 @@ namespace GameCore.HotUpdate.ReduxUI
 
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 291495, XrefRangeEnd = 291508, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public override unsafe void OnBindView(global::Redux.BaseReduxState arg, ref global::R3.DisposableBuilder builder)
+        public override unsafe void OnBindView(BaseReduxState arg, ref global::R3.DisposableBuilder builder)
         {
             // This call throws if the wrapper has no native object, so a released instance fails
             // before anything is written to the argument buffer.

@@ -4,6 +4,7 @@ using System.Security;
 using GameCore.HotUpdate.ReduxUI;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
+using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;

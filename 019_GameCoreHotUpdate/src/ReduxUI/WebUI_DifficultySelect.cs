@@ -363,7 +363,7 @@ namespace GameCore.HotUpdate.ReduxUI
         /// </summary>
         [CachedScanResults(RefRangeStart = 321592, RefRangeEnd = 321594, XrefRangeStart = 321446, XrefRangeEnd = 321592, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         [CallerCount(2)]
-        public unsafe void UpdatePresets(global::ObservableCollections.ObservableList<global::Data_Web_DifficultySelect_Preset> sources)
+        public unsafe void UpdatePresets(global::ObservableCollections.ObservableList<Data_Web_DifficultySelect_Preset> sources)
         {
             var __this = (global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this;
             IntPtr* __v0 = stackalloc IntPtr[1];
@@ -379,7 +379,7 @@ namespace GameCore.HotUpdate.ReduxUI
         /// </summary>
         [CachedScanResults(RefRangeStart = 321765, RefRangeEnd = 321767, XrefRangeStart = 321594, XrefRangeEnd = 321765, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         [CallerCount(2)]
-        public unsafe void UpdateParams(global::ObservableCollections.ObservableList<global::Data_Web_DifficultySelect_Param> sources)
+        public unsafe void UpdateParams(global::ObservableCollections.ObservableList<Data_Web_DifficultySelect_Param> sources)
         {
             var __this = (global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this;
             IntPtr* __v0 = stackalloc IntPtr[1];
@@ -658,7 +658,7 @@ namespace GameCore.HotUpdate.ReduxUI
             /// </summary>
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 321274, XrefRangeEnd = 321278, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             [CallerCount(0)]
-            public unsafe void _OnBindView_b__5(global::ObservableCollections.CollectionReplaceEvent<global::Data_Web_DifficultySelect_Preset> p)
+            public unsafe void _OnBindView_b__5(global::ObservableCollections.CollectionReplaceEvent<Data_Web_DifficultySelect_Preset> p)
             {
                 var __this = (global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this;
                 IntPtr* __v0 = stackalloc IntPtr[1];
@@ -687,7 +687,7 @@ namespace GameCore.HotUpdate.ReduxUI
             /// </summary>
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 321284, XrefRangeEnd = 321288, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             [CallerCount(0)]
-            public unsafe void _OnBindView_b__8(global::ObservableCollections.CollectionReplaceEvent<global::Data_Web_DifficultySelect_Param> p)
+            public unsafe void _OnBindView_b__8(global::ObservableCollections.CollectionReplaceEvent<Data_Web_DifficultySelect_Param> p)
             {
                 var __this = (global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this;
                 IntPtr* __v0 = stackalloc IntPtr[1];

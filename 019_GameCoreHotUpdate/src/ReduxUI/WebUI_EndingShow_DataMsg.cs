@@ -5,7 +5,7 @@ namespace GameCore.HotUpdate.ReduxUI;
 /// pointer, and every property and method forwards to native code or reads native memory. State is
 /// never kept on the managed side.
 /// </summary>
-public unsafe class WebUI_EndingShow_DataMsg : global::GameCore.HotUpdate.BaseWebUIMsg
+public unsafe class WebUI_EndingShow_DataMsg : global::GameCore.HotUpdate.ReduxUI.BaseWebUIMsg
 {
     /// <summary>
     /// Wraps a native object that already exists; no new native object is created and no native

@@ -193,7 +193,7 @@ namespace GameCore.HotUpdate.ReduxUI
                 MetadataInitFlagRva = 0
             )]
             
-            public unsafe void _OnBindView_b__17(global::ObservableCollections.CollectionReplaceEvent<global::Data_Web_FuelGenerator_Item> p)
+            public unsafe void _OnBindView_b__17(global::ObservableCollections.CollectionReplaceEvent<Data_Web_FuelGenerator_Item> p)
             {
                 var __thiz = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The event is a value type on the runtime side. The pointer to its unboxed data
@@ -235,7 +235,7 @@ namespace GameCore.HotUpdate.ReduxUI
                 MetadataInitFlagRva = 0
             )]
             
-            public unsafe void _OnBindView_b__20(global::ObservableCollections.CollectionReplaceEvent<global::Data_Web_FuelGenerator_FuelItem> p)
+            public unsafe void _OnBindView_b__20(global::ObservableCollections.CollectionReplaceEvent<Data_Web_FuelGenerator_FuelItem> p)
             {
                 var __thiz = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // As with the item handler, the replace event is passed by its unboxed data
@@ -710,7 +710,7 @@ namespace GameCore.HotUpdate.ReduxUI
             }
         }
 
-        public override unsafe global::ClickThroughMode ClickThrough
+        public override unsafe ClickThroughMode ClickThrough
         {
             [global::Il2CppInterop.Common.Attributes.CallerCount(245)]
             [global::Il2CppInterop.Common.Attributes.CachedScanResults
@@ -732,7 +732,7 @@ namespace GameCore.HotUpdate.ReduxUI
                 // The enum comes back boxed and is read through the unboxed pointer as a
                 // ClickThroughMode. The managed enum must have the same underlying size as the
                 // runtime one.
-                return *(global::ClickThroughMode*) Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__ret);
+                return *(ClickThroughMode*) Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__ret);
             }
         }
 
@@ -922,7 +922,7 @@ namespace GameCore.HotUpdate.ReduxUI
             MetadataInitFlagRva = 0
         )]
         
-        public override unsafe void OnBindView(global::BaseReduxState arg, ref global::R3.DisposableBuilder builder)
+        public override unsafe void OnBindView(BaseReduxState arg, ref global::R3.DisposableBuilder builder)
         {
             var __thiz = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The state may be null and goes across as a zero pointer. The builder must not be
@@ -948,7 +948,7 @@ namespace GameCore.HotUpdate.ReduxUI
             MetadataInitFlagRva = 0
         )]
         
-        public unsafe void UpdateBagItems(global::ObservableCollections.ObservableList<global::Data_Web_FuelGenerator_Item> sources)
+        public unsafe void UpdateBagItems(global::ObservableCollections.ObservableList<Data_Web_FuelGenerator_Item> sources)
         {
             var __thiz = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The list may be null and is then passed as a zero pointer. What an empty or null
@@ -971,7 +971,7 @@ namespace GameCore.HotUpdate.ReduxUI
             MetadataInitFlagRva = 0
         )]
         
-        public unsafe void UpdateFuelItems(global::ObservableCollections.ObservableList<global::Data_Web_FuelGenerator_FuelItem> sources)
+        public unsafe void UpdateFuelItems(global::ObservableCollections.ObservableList<Data_Web_FuelGenerator_FuelItem> sources)
         {
             var __thiz = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The list may be null and is then passed as a zero pointer, with the same non-virtual

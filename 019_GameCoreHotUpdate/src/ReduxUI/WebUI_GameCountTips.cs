@@ -71,7 +71,7 @@ public class WebUI_GameCountTips : global::GameCore.HotUpdate.ReduxUI.WebUIVm
         }
     }
 
-    public unsafe override global::UI.Vuplex.ClickThroughMode ClickThrough
+    public unsafe override ClickThroughMode ClickThrough
     {
         [CachedScanResults(RefRangeStart = 81894, RefRangeEnd = 82139, XrefRangeStart = 81894, XrefRangeEnd = 82139, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         [CallerCount(245)]
@@ -84,7 +84,7 @@ public class WebUI_GameCountTips : global::GameCore.HotUpdate.ReduxUI.WebUIVm
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr2);
             // The enum is boxed like ZIndex and is read through a pointer of the enum type, so the
             // native and managed enum must share the same underlying size.
-            return *(global::UI.Vuplex.ClickThroughMode*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(ClickThroughMode*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
         }
     }
 

@@ -1,3 +1,4 @@
+using JetBrains.Annotations;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -132,7 +133,7 @@ namespace GameCore.HotUpdate.ReduxUI
             _State.MapIndexList.ObserveReplaceWithIndex().Subscribe((t) => this.UpdateMapIndexList(_State.MapIndexList)).AddTo(ref builder);
         }
 
-        private void UpdateTabList(ObservableList<Data.SurvivalLogs.Tab> t) 
+        private void UpdateTabList(ObservableList<Data_SurvivalLogs_Tab> t) 
         {
             // The state is read again from the global current log rather than taken from the list
             // argument, so the tab message always reflects whatever log is current at the moment
@@ -149,7 +150,7 @@ namespace GameCore.HotUpdate.ReduxUI
         }
 
 
-        private void UpdateRoundList(ObservableList<Data.SurvivalLogs.Round> t) 
+        private void UpdateRoundList(ObservableList<Data_SurvivalLogs_Round> t) 
         {
             // Round, day and survival changes all refresh the same time and date fields of the tab
             // message, so the page sees one consistent set however the update was triggered.
@@ -164,7 +165,7 @@ namespace GameCore.HotUpdate.ReduxUI
         }
 
 
-        private void UpdateDayList(ObservableList<Data.SurvivalLogs.DayLog> t) 
+        private void UpdateDayList(ObservableList<Data_SurvivalLogs_DayLog> t) 
         {
             var _state = (ReduxFeature.GameDatumFeatureState.evt_CurrentSurvivalLogs.Value?.state);
 
@@ -175,12 +176,12 @@ namespace GameCore.HotUpdate.ReduxUI
         }
 
 
-        private void UpdatePreparationList(ObservableList<Data.SurvivalLogs.Ability> t) 
+        private void UpdatePreparationList(ObservableList<Data_SurvivalLogs_Ability> t) 
         {
         }
 
 
-        private void UpdateSurvivalList(ObservableList<Data.SurvivalLogs.Ability> t) 
+        private void UpdateSurvivalList(ObservableList<Data_SurvivalLogs_Ability> t) 
         {
             var _state = (ReduxFeature.GameDatumFeatureState.evt_CurrentSurvivalLogs.Value?.state);
 
@@ -191,17 +192,17 @@ namespace GameCore.HotUpdate.ReduxUI
         }
 
 
-        private void UpdateSystemList(ObservableList<Data.SurvivalLogs.System> t) 
+        private void UpdateSystemList(ObservableList<Data_SurvivalLogs_System> t) 
         {
         }
 
 
-        private void UpdateMemoCategoryList(ObservableList<Data.SurvivalLogs.MemoCategory> t) 
+        private void UpdateMemoCategoryList(ObservableList<Data_SurvivalLogs_MemoCategory> t) 
         {
         }
 
 
-        private void UpdateMapIndexList(ObservableList<Data.SurvivalLogs.MapPoint> t) 
+        private void UpdateMapIndexList(ObservableList<Data_SurvivalLogs_MapPoint> t) 
         {
         }
         
