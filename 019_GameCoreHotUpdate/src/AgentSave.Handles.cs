@@ -99,6 +99,35 @@ namespace GameCore.HotUpdate
 
         // Handles used by the pieces of this class.
         private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly System.IntPtr NativeFieldInfoPtr__BagFurnitureConfigId_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__BuildPackagePointMap_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__BuildPurchaseSourceMap_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__BuildShopConfigId_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__BuildShopStockDict_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__ChapterId_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__FuncOpen_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__GuidanceNpcId_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__IsBagFurniture_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__IsDoorBox_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__IsShow_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__MapConfigIdHome_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__MapConfigId_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__Money_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__Name_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__PlantConfigId_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__PlantFertItemConfigId_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__PlantFurnitureConfigId_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__PlantGrowthProgress_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__PlantSeedCount_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__PlantStartTotalSeconds_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__PlantState_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__PoorAppetiteHistory_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__PoorAppetiteList_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__ProductionExp_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__ProductionLevel_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__SlotPosPoint_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__SlotPosType_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__SurvivalPlanningActiveIds_k__BackingField;
 
         static AgentSave()
         {
@@ -194,6 +223,35 @@ namespace GameCore.HotUpdate
             NativeMethodInfoPtr_Serialize_Public_Static_Void_byref_MemoryPackWriter_1_TBufferWriter_byref_AgentSave_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::GameCore.HotUpdate.AgentSave>.NativeClassPtr, false, "Serialize", "System.Void", "byref_MemoryPackWriter_1_TBufferWriter_byref_AgentSave");
             // Handles that the pieces of this class use and no lookup above sets.
             NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::GameCore.HotUpdate.AgentSave>.NativeClassPtr, false, ".ctor", "System.Void");
+            NativeFieldInfoPtr__BagFurnitureConfigId_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::GameCore.HotUpdate.AgentSave>.NativeClassPtr, "<BagFurnitureConfigId>k__BackingField");
+            NativeFieldInfoPtr__BuildPackagePointMap_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::GameCore.HotUpdate.AgentSave>.NativeClassPtr, "<BuildPackagePointMap>k__BackingField");
+            NativeFieldInfoPtr__BuildPurchaseSourceMap_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::GameCore.HotUpdate.AgentSave>.NativeClassPtr, "<BuildPurchaseSourceMap>k__BackingField");
+            NativeFieldInfoPtr__BuildShopConfigId_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::GameCore.HotUpdate.AgentSave>.NativeClassPtr, "<BuildShopConfigId>k__BackingField");
+            NativeFieldInfoPtr__BuildShopStockDict_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::GameCore.HotUpdate.AgentSave>.NativeClassPtr, "<BuildShopStockDict>k__BackingField");
+            NativeFieldInfoPtr__ChapterId_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::GameCore.HotUpdate.AgentSave>.NativeClassPtr, "<ChapterId>k__BackingField");
+            NativeFieldInfoPtr__FuncOpen_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::GameCore.HotUpdate.AgentSave>.NativeClassPtr, "<FuncOpen>k__BackingField");
+            NativeFieldInfoPtr__GuidanceNpcId_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::GameCore.HotUpdate.AgentSave>.NativeClassPtr, "<GuidanceNpcId>k__BackingField");
+            NativeFieldInfoPtr__IsBagFurniture_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::GameCore.HotUpdate.AgentSave>.NativeClassPtr, "<IsBagFurniture>k__BackingField");
+            NativeFieldInfoPtr__IsDoorBox_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::GameCore.HotUpdate.AgentSave>.NativeClassPtr, "<IsDoorBox>k__BackingField");
+            NativeFieldInfoPtr__IsShow_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::GameCore.HotUpdate.AgentSave>.NativeClassPtr, "<IsShow>k__BackingField");
+            NativeFieldInfoPtr__MapConfigIdHome_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::GameCore.HotUpdate.AgentSave>.NativeClassPtr, "<MapConfigIdHome>k__BackingField");
+            NativeFieldInfoPtr__MapConfigId_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::GameCore.HotUpdate.AgentSave>.NativeClassPtr, "<MapConfigId>k__BackingField");
+            NativeFieldInfoPtr__Money_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::GameCore.HotUpdate.AgentSave>.NativeClassPtr, "<Money>k__BackingField");
+            NativeFieldInfoPtr__Name_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::GameCore.HotUpdate.AgentSave>.NativeClassPtr, "<Name>k__BackingField");
+            NativeFieldInfoPtr__PlantConfigId_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::GameCore.HotUpdate.AgentSave>.NativeClassPtr, "<PlantConfigId>k__BackingField");
+            NativeFieldInfoPtr__PlantFertItemConfigId_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::GameCore.HotUpdate.AgentSave>.NativeClassPtr, "<PlantFertItemConfigId>k__BackingField");
+            NativeFieldInfoPtr__PlantFurnitureConfigId_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::GameCore.HotUpdate.AgentSave>.NativeClassPtr, "<PlantFurnitureConfigId>k__BackingField");
+            NativeFieldInfoPtr__PlantGrowthProgress_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::GameCore.HotUpdate.AgentSave>.NativeClassPtr, "<PlantGrowthProgress>k__BackingField");
+            NativeFieldInfoPtr__PlantSeedCount_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::GameCore.HotUpdate.AgentSave>.NativeClassPtr, "<PlantSeedCount>k__BackingField");
+            NativeFieldInfoPtr__PlantStartTotalSeconds_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::GameCore.HotUpdate.AgentSave>.NativeClassPtr, "<PlantStartTotalSeconds>k__BackingField");
+            NativeFieldInfoPtr__PlantState_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::GameCore.HotUpdate.AgentSave>.NativeClassPtr, "<PlantState>k__BackingField");
+            NativeFieldInfoPtr__PoorAppetiteHistory_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::GameCore.HotUpdate.AgentSave>.NativeClassPtr, "<PoorAppetiteHistory>k__BackingField");
+            NativeFieldInfoPtr__PoorAppetiteList_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::GameCore.HotUpdate.AgentSave>.NativeClassPtr, "<PoorAppetiteList>k__BackingField");
+            NativeFieldInfoPtr__ProductionExp_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::GameCore.HotUpdate.AgentSave>.NativeClassPtr, "<ProductionExp>k__BackingField");
+            NativeFieldInfoPtr__ProductionLevel_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::GameCore.HotUpdate.AgentSave>.NativeClassPtr, "<ProductionLevel>k__BackingField");
+            NativeFieldInfoPtr__SlotPosPoint_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::GameCore.HotUpdate.AgentSave>.NativeClassPtr, "<SlotPosPoint>k__BackingField");
+            NativeFieldInfoPtr__SlotPosType_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::GameCore.HotUpdate.AgentSave>.NativeClassPtr, "<SlotPosType>k__BackingField");
+            NativeFieldInfoPtr__SurvivalPlanningActiveIds_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::GameCore.HotUpdate.AgentSave>.NativeClassPtr, "<SurvivalPlanningActiveIds>k__BackingField");
         }
     }
 }

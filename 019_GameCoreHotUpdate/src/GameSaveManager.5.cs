@@ -61,7 +61,7 @@ namespace GameCore.HotUpdate
 					// garbage collector registers the new reference. A plain pointer store could
 					// let the referenced object be collected or missed while this object still
 					// holds it. A null value converts to a zero pointer, which clears the field.
-					Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (System.IntPtr) ((byte*) ptr) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DayLogRandomSeeds.NativeFieldInfoPtr_MaxPriorityBuffConfig), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+					Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (System.IntPtr) ((byte*) ptr) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DayLogRandomSeeds.NativeFieldInfoPtr_MaxPriorityBuffConfig), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -98,7 +98,7 @@ namespace GameCore.HotUpdate
 					System.IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
 					// Same rule as the other reference setters: go through the write barrier,
 					// never store the pointer directly. Null clears the field.
-					Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (System.IntPtr) ((byte*) ptr) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DayLogRandomSeeds.NativeFieldInfoPtr_DateConfig), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+					Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (System.IntPtr) ((byte*) ptr) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DayLogRandomSeeds.NativeFieldInfoPtr_DateConfig), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 

@@ -88,16 +88,16 @@ namespace GameCore.HotUpdate
                 }
             }
             [UnityEngine.Scripting.Preserve]
-            [MemoryPackPreserve]
+            [global::MemoryPack.Internal.Preserve]
             public static void Serialize<TBufferWriter>(ref MemoryPackWriter<TBufferWriter> writer, scoped ref global::GameCore.HotUpdate.TagSave? value) where TBufferWriter : IBufferWriter<byte>
             {
-                MemoryPackFormatterProvider.GetFormatter<global::GameCore.HotUpdate.TagSave>().Serialize(ref writer, ref value);
+                writer.GetFormatter<global::GameCore.HotUpdate.TagSave>().Serialize(ref writer, ref value);
             }
             [UnityEngine.Scripting.Preserve]
-            [MemoryPackPreserve]
+            [global::MemoryPack.Internal.Preserve]
             public static void Deserialize(ref MemoryPackReader reader, scoped ref global::GameCore.HotUpdate.TagSave? value)
             {
-                MemoryPackFormatterProvider.GetFormatter<global::GameCore.HotUpdate.TagSave>().Deserialize(ref reader, ref value);
+                reader.GetFormatter<global::GameCore.HotUpdate.TagSave>().Deserialize(ref reader, ref value);
             }
         }
 }
