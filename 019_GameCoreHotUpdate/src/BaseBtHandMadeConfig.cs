@@ -6,7 +6,7 @@ namespace GameCore.HotUpdate
     //BtHand 与 BtFile 的区别如下
     //BtFile 是配置表由行为树编辑器生成的配置。
     //BtHand 是直接通过一系列显示的 API 调用来创建的行为树配置。
-    public abstract class BaseBtHandMadeConfig
+    public abstract class BaseBtHandMadeConfig : Il2CppSystem.Object
     {
         public BtConfig _config;
         
@@ -16,8 +16,10 @@ namespace GameCore.HotUpdate
         protected BaseBtHandMadeConfig()
         {
         }
+
+        public BaseBtHandMadeConfig(IntPtr pointer) : base(pointer) { }
         
-        protected abstract void Build();
+        protected virtual void Build() { }
         // 为什么get里面调用了Build判断是否为null再返回，其实也可以直接 上来就Build，然后返回，
         // 但是这么设计可以更加节省内存，因为如果有差异化行为树，真正的同类型可以复用而不需要每self一份
         public BtConfig GetConfig()

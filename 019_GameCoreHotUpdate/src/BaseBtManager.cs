@@ -11,6 +11,10 @@ namespace GameCore.HotUpdate
     /// </summary>
     public abstract partial class BaseBtManager<T2> : BaseNodeManager<BtConfig, T2> where T2 : BtArgs, new()
     {
+        protected BaseBtManager() { }
+
+        public BaseBtManager(IntPtr pointer) : base(pointer) { }
+
         /// <summary>
         /// 待移除的owner，有些情况owner不外部处理，但不能影响内部移除owner
         /// </summary>

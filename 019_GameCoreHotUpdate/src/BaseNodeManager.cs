@@ -13,6 +13,10 @@ namespace GameCore.HotUpdate
      /// </summary>
      public abstract class BaseNodeManager<T1, T2> : BaseEntity where T1 : class where T2 : NodeArgs, new()
     {
+        protected BaseNodeManager() { }
+
+        public BaseNodeManager(System.IntPtr pointer) : base(pointer) { }
+
         //所有已添加的节点，索引为Name
         [ShowInInspector]
         public Dictionary<string, T1> ConfigDict = null;

@@ -11,7 +11,7 @@ namespace GameCore.HotUpdate.Battle.Logic
 	/// Runs effect behaviour trees: registers hand-made tree configs, tracks effect instances and
 	/// routes game events into them, returning the values the trees adjust.
 	/// </summary>
-	public class BTEffectManager : BaseBtManager<EffectBtArgs>
+	public partial class BTEffectManager : BaseBtManager<EffectBtArgs>
 	{
 		/// <summary>
 		/// Static and shared by every manager instance. It must be assigned before configs are

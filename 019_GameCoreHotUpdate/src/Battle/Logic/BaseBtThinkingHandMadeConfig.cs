@@ -86,11 +86,11 @@ namespace GameCore.HotUpdate.Battle.Logic
             // Method infos are looked up by metadata token, so each field is tied to one method of
             // the loaded HotUpdate.dll; a token that does not match leaves the call sites invoking
             // the wrong method.
-            NativeMethodInfoPtr_OnEvent_Protected_BtNodeBuilder_BtCalculateTargetEventMsg_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseBtThinkingHandMadeConfig>.NativeClassPtr, 100712093u);
-            NativeMethodInfoPtr_CreateSequenceNode_Public_Virtual_BtNode_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseBtThinkingHandMadeConfig>.NativeClassPtr, 100712094u);
-            NativeMethodInfoPtr_CreateSelectorNode_Public_Virtual_BtNode_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseBtThinkingHandMadeConfig>.NativeClassPtr, 100712095u);
-            NativeMethodInfoPtr_CreateOnlyTrueNode_Public_Virtual_BtNode_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseBtThinkingHandMadeConfig>.NativeClassPtr, 100712096u);
-            NativeMethodInfoPtr__ctor_Protected_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseBtThinkingHandMadeConfig>.NativeClassPtr, 100712097u);
+            NativeMethodInfoPtr_OnEvent_Protected_BtNodeBuilder_BtCalculateTargetEventMsg_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseBtThinkingHandMadeConfig>.NativeClassPtr, 100712093);
+            NativeMethodInfoPtr_CreateSequenceNode_Public_Virtual_BtNode_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseBtThinkingHandMadeConfig>.NativeClassPtr, 100712094);
+            NativeMethodInfoPtr_CreateSelectorNode_Public_Virtual_BtNode_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseBtThinkingHandMadeConfig>.NativeClassPtr, 100712095);
+            NativeMethodInfoPtr_CreateOnlyTrueNode_Public_Virtual_BtNode_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseBtThinkingHandMadeConfig>.NativeClassPtr, 100712096);
+            NativeMethodInfoPtr__ctor_Protected_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseBtThinkingHandMadeConfig>.NativeClassPtr, 100712097);
         }
 
         /// <summary>

@@ -33,7 +33,7 @@ namespace GameCore.HotUpdate.Battle.Logic
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 443420, XrefRangeEnd = 443453, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public override unsafe void Build()
+        protected override unsafe void Build()
         {
             // Throws early if this wrapper holds no native object, before a virtual lookup is
             // tried on a zero pointer.

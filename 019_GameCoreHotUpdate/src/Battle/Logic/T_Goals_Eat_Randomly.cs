@@ -20,7 +20,7 @@ public class T_Goals_Eat_Randomly :BaseBtThinkingHandMadeConfig
 
 	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 443486, XrefRangeEnd = 443538, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
-	public unsafe override void Build()
+	protected unsafe override void Build()
 	{
 		// Throws before any native call if this wrapper has no native object behind it.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

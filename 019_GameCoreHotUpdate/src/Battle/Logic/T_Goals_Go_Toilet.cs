@@ -19,7 +19,7 @@ public class T_Goals_Go_Toilet :BaseBtThinkingHandMadeConfig
 
 	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 443538, XrefRangeEnd = 443601, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
-	public unsafe override void Build()
+	protected unsafe override void Build()
 	{
 		// Fails fast if the native pointer is zero, before the virtual lookup below dereferences
 		// it.

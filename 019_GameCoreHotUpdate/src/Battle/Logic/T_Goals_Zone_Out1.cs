@@ -9,7 +9,7 @@ namespace GameCore.HotUpdate.Battle.Logic
     /// </summary>
     public class T_Goals_Zone_Out1:BaseBtThinkingHandMadeConfig
     {
-        public override void Build()
+        protected override void Build()
         {
             //T_Goals_Zone_Out1 Goal1
             ConditionPercent Scan1 = new ConditionPercent

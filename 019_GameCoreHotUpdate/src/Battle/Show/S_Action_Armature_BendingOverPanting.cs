@@ -7,7 +7,7 @@ namespace GameCore.HotUpdate.Battle.Show
 	/// </summary>
 	public class S_Action_Armature_BendingOverPanting : BaseBtShowHandMadeConfig
 	{
-		public override void Build()
+		protected override void Build()
 		{
 			int key = Cto_SoldierBluntShowBtActionType_30.BendingOverPanting.ToInt();
 			base.AddShow(key, (AS_PlayAnimation n) => { 

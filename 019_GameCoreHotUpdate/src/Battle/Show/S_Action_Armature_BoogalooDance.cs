@@ -3,7 +3,7 @@ namespace GameCore.HotUpdate.Battle.Show
 {
 	public class S_Action_Armature_BoogalooDance : BaseBtShowHandMadeConfig
 	{
-		public override void Build()
+		protected override void Build()
 		{
 			int key = Cto_SoldierBluntShowBtActionType_28.BoogalooDance.ToInt();
 			// Layer 0 is the base layer, so this dance plays there.

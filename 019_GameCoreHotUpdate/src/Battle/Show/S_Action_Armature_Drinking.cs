@@ -9,7 +9,7 @@ namespace GameCore.HotUpdate.Battle.Show
         /// <summary>
         /// Adds no steps of its own; all setup comes from base.Build, so it behaves like the base.
         /// </summary>
-        public override void Build()
+        protected override void Build()
         {
             base.Build();
         }

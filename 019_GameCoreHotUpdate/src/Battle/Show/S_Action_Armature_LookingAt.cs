@@ -6,7 +6,7 @@ namespace GameCore.HotUpdate.Battle.Show
 {
     public class S_Action_Armature_LookingAt : BaseBtShowHandMadeConfig
     {
-        public override void Build()
+        protected override void Build()
         {
            // Animation name is this.id plus "_out"; id 7 gives "7_out". The trailing 1 is the only
            // difference from S_Action_Armature_outu.

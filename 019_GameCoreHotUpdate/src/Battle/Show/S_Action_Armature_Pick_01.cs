@@ -5,7 +5,7 @@ namespace GameCore.HotUpdate.Battle.Show
 {
     public class S_Action_Armature_Pick_01 : BaseBtShowHandMadeConfig
     {
-        public override void Build()
+        protected override void Build()
         {
             // The snapshot range 294–355 starts 6 units before this wait ends at 300, so the two
             // overlap briefly.

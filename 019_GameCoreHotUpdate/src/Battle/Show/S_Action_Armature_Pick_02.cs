@@ -5,7 +5,7 @@ namespace GameCore.HotUpdate.Battle.Show
 {
     public class S_Action_Armature_Pick_02 : BaseBtShowHandMadeConfig
     {
-        public override void Build()
+        protected override void Build()
         {
             // The wait ends at 300, but the snapshot starts at 348, leaving 48 units between them.
             this.AddTl_Play("Action_Armature_Wait_1", 0, 300);

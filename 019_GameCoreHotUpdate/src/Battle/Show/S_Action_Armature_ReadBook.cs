@@ -4,7 +4,7 @@ namespace GameCore.HotUpdate.Battle.Show
 {
     public class S_Action_Armature_ReadBook:BaseBtShowHandMadeConfig
     {
-        public override void Build()
+        protected override void Build()
         {
             m_Action = new Action<AS_PlayAnimation>(n =>
                   {

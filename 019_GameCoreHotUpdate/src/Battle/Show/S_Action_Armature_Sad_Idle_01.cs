@@ -7,7 +7,7 @@ namespace GameCore.HotUpdate.Battle.Show
     /// </summary>
     public class S_Action_Armature_Sad_Idle_01 : BaseBtShowHandMadeConfig
     {
-        public override void Build()
+        protected override void Build()
         {
             this.AddShowAction<AS_PlayAnimation>(( n ) =>
             {

@@ -16,7 +16,7 @@ namespace GameCore.HotUpdate.Battle.Show
         public static readonly float AlignSnapSpeed = 1.5f;
         public static readonly Vector3 AlignPosOffset = new(0, 0, 0);
         public static readonly float AlignYawOffset = 0f;
-        public override void Build()
+        protected override void Build()
         {
             {
                 {

@@ -9,7 +9,7 @@ namespace GameCore.HotUpdate.Battle.Show
     /// </summary>
     public class S_Action_Armature_Throw : BaseBtShowHandMadeConfig
     {
-        public override void Build()
+        protected override void Build()
         {
             List<OneAction> actions = new List<OneAction>();
 

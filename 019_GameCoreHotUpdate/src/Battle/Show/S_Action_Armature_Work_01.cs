@@ -10,7 +10,7 @@ namespace GameCore.HotUpdate.Battle.Show;
 /// </summary>
 public class S_Action_Armature_Work_01 : BaseBtShowHandMadeConfig
 {
-    public override void Build()
+    protected override void Build()
     {
         // Base Build runs first, so this action is appended after its entries.
         base.Build();

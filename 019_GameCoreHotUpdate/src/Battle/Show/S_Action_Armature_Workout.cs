@@ -10,7 +10,7 @@ namespace GameCore.HotUpdate.Battle.Show;
 /// </summary>
 public class S_Action_Armature_Workout : BaseBtShowHandMadeConfig
 {
-    public override void Build()
+    protected override void Build()
     {
         // Runs before the add so this action follows whatever the base Build sets up.
         base.Build();

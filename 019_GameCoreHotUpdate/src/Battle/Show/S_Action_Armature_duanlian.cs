@@ -10,7 +10,7 @@ namespace GameCore.HotUpdate.Battle.Show
         /// Only defers to base.Build, so any setup here comes entirely from the shared hand-made
         /// config.
         /// </summary>
-        public override void Build()
+        protected override void Build()
         {
             base.Build();
         }

@@ -6,7 +6,7 @@ namespace GameCore.HotUpdate.Battle.Show
         /// <summary>
         /// Registers exactly one action, on this config's own action list.
         /// </summary>
-        public override void Build()
+        protected override void Build()
         {
 
             AddActionToSelfActionList(n0 =>

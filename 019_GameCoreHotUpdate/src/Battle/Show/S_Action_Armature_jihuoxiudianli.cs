@@ -3,7 +3,7 @@ namespace GameCore.HotUpdate.Battle.Show
 {
     public class S_Action_Armature_jihuoxiudianli : BaseBtShowHandMadeConfig
     {
-        public override void Build()
+        protected override void Build()
         {
             // Registers exactly one action, on this config's own action list.
             AddActionToSelfActionList(n0 =>

@@ -6,7 +6,7 @@ namespace GameCore.HotUpdate.Battle.Show
 {
     public class S_Action_Armature_outu : BaseBtShowHandMadeConfig
     {
-        public override void Build()
+        protected override void Build()
         {
            // Same "_out" animation name as S_Action_Armature_LookingAt, but passes 2 instead of 1;
            // keep the names in step.

@@ -7,7 +7,7 @@ namespace GameCore.HotUpdate.Battle.Show
     /// </summary>
     public class S_Action_Armature_qinglizhiwu:BaseBtShowHandMadeConfig
     {
-        public override void Build()
+        protected override void Build()
         {
             m_Action = new Action<AS_PlayAnimation>(n =>
                   {

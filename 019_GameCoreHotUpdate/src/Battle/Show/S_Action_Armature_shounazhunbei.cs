@@ -3,7 +3,7 @@ namespace GameCore.HotUpdate.Battle.Show
 {
     public class S_Action_Armature_shounazhunbei : BaseBtShowHandMadeConfig
     {
-        public override void Build()
+        protected override void Build()
         {
             this.AddShowAction<AS_PlayAnimation>(( n ) =>
             {

@@ -9,7 +9,7 @@ namespace GameCore.HotUpdate.Battle.Show
     /// </summary>
     public class S_Action_Armature_wandiannao : BaseBtShowHandMadeConfig
     {
-        public override void Build()
+        protected override void Build()
         {
             // Always replaces any previous showGoAction, unlike the throw build, which reuses one.
             newShowGoAction = new showGoAction();
