@@ -6,7 +6,7 @@ using R3.Collections;
 
 namespace GameCore.HotUpdate.Battle.Logic
 {
-    public abstract class BaseAgent : BaseEntity
+    public abstract partial class BaseAgent : BaseEntity
     {
         public int AgentConfigId { get; set; }
         public long ShowInstanceId { get; set; }
@@ -22,7 +22,7 @@ namespace GameCore.HotUpdate.Battle.Logic
         [HideFromIl2Cpp]
         internal void CacheHotComponent(BaseComponent component)
         {
-            Type type = component.GetType();
+            Type type = ((object)component).GetType();
             // Registers the component under its concrete type and every base type up to but not
             // including BaseComponent, so a lookup by any ancestor type finds it. A later
             // component sharing a base type overwrites that entry. BaseComponent must be an

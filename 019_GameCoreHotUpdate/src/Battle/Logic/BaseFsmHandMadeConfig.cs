@@ -18,12 +18,15 @@ namespace GameCore.HotUpdate.Battle.Logic
     /// <summary>
     /// 手写Fsm配置基类
     /// </summary>
-    public abstract class BaseFsmHandMadeConfig
+    public abstract class BaseFsmHandMadeConfig : Il2CppSystem.Object
     {
+        protected BaseFsmHandMadeConfig() { }
+        protected BaseFsmHandMadeConfig(IntPtr pointer) : base(pointer) { }
+
         /// <summary>
         /// 构建Fsm的细节
         /// </summary>
-        protected abstract void Build();
+        protected virtual void Build() { }
 
         private FsmConfig _config;
         

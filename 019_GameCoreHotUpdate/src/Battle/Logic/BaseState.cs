@@ -15,6 +15,7 @@ namespace GameCore.HotUpdate.Battle.Logic
         /// 需要触发的事件
         /// </summary>
         public Dictionary<FsmEventMsg, int> EventMap;
+        public Dictionary<int, int> TransitionMap = new Dictionary<int, int>();
         /// <summary>
         /// 进入状态，创建状态初始参数
         /// </summary>

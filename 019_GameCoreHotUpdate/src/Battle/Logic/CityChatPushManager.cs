@@ -44,7 +44,7 @@ namespace GameCore.HotUpdate.Battle.Logic
             System.IntPtr* arguments = stackalloc System.IntPtr[1];
             // A null cfg likewise reaches the native method as a zero pointer; what happens then
             // is up to the native side.
-            arguments[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)cfg);
+            arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(cfg);
             System.IntPtr exception;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DeliverCityChat_Private_Void_Config_CityChat_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)arguments, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);

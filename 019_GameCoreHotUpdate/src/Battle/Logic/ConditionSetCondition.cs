@@ -71,7 +71,7 @@ public class ConditionSetCondition : global::Il2CppSystem.Object
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
         var ptr2 = stackalloc IntPtr[2];
         *ptr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) args);
-        ptr2[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) save);
+        ptr2[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(save);
         var obj2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Test_Public_Virtual_Final_New_Boolean_DynamicEventArgs_DynamicEventSave_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) ptr2, out var obj3);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj3);
         return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(obj2);

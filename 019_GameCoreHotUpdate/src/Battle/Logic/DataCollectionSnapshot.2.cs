@@ -152,7 +152,7 @@ public unsafe partial class DataCollectionSnapshot : Il2CppSystem.Object
 	private IntPtr InvokeNative(IntPtr method, void** args)
 	{
 		IntPtr exception = IntPtr.Zero;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return result;
 	}

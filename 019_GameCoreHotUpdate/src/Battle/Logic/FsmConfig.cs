@@ -12,5 +12,6 @@ namespace GameCore.HotUpdate.Battle.Logic
         /// 状态的字典
         /// </summary>
         public Dictionary<int, BaseState> StateMap;
+        public Dictionary<ulong, int> SearchTransitionMap = new Dictionary<ulong, int>();
     }
 }

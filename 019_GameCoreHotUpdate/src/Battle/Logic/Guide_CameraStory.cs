@@ -56,7 +56,7 @@ public class Guide_CameraStory : BaseState
     /// Reads and writes the field in place at object address plus field offset, bypassing any
     /// native accessor; the offset is looked up on every access.
     /// </summary>
-    public bool IsSyncAttr { get { unsafe { return *(bool*)((ulong)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Guide_CameraStory.NativeFieldInfoPtr_IsSyncAttr)); } } set { unsafe { *(bool*)((ulong)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Guide_CameraStory.NativeFieldInfoPtr_IsSyncAttr)) = value; } } }
+    public bool IsSyncAttr { get { unsafe { return *(bool*)((nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Guide_CameraStory.NativeFieldInfoPtr_IsSyncAttr)); } } set { unsafe { *(bool*)((nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Guide_CameraStory.NativeFieldInfoPtr_IsSyncAttr)) = value; } } }
     [CallerCount(0)]
     public unsafe override void Enter(FsmArgs args, FsmEventMsg fsmEventMsg)
     {

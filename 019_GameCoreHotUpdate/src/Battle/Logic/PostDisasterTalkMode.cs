@@ -10,7 +10,7 @@ namespace GameCore.HotUpdate.Battle.Logic
         /// <summary>
         /// This mode always reports TalkPostDisaster unless a subclass overrides the property.
         /// </summary>
-        public virtual WorldStateType ModeType => WorldStateType.TalkPostDisaster;
+        public virtual WorldStateType ModeType => WorldStateType.PostDisaster;
         /// <summary>
         /// The setter is private, so outside code can read IsActive but cannot switch it.
         /// </summary>

@@ -221,7 +221,7 @@ public class PreDisaster_IdleActionHandler : BaseThinkHandler
     {
         global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)));
         nint exception;
-        var __param0 = ((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)config);
+        var __param0 = config;
         IntPtr* __param0ptr = stackalloc IntPtr[1] { global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(__param0) };
         IntPtr ___ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PreDisaster_IdleActionHandler.NativeMethodInfoPtr_GenerateTalkText_Private_String_Config_ThinkOpenAction_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this))), (void**)__param0ptr, out exception);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
