@@ -17,7 +17,7 @@ namespace GameCore.Scripts;
 /// object at Pointer, so no state is held on the managed side and changes show up on the running
 /// game object at once.
 /// </summary>
-public class UIViewBinder : MonoBehaviour
+public partial class UIViewBinder : MonoBehaviour
 {
     public unsafe UIType UIType
     {

@@ -17,7 +17,6 @@ using UnityEngine.UI;
 using UnityEngine.Events;
 using Cysharp.Threading.Tasks;
 using Sentry;
-using cfg = cfg;
 using System.Text.Json;
 
 #nullable enable

@@ -8,6 +8,10 @@ namespace GameCore.HotUpdate.ReduxUI
     // 物品UI
     public class Item_Ability_Vm : ItemVm
     {
+        public Item_Ability_Vm() { }
+
+        public Item_Ability_Vm(System.IntPtr pointer) : base(pointer) { }
+
         public Image Img_Icon { get; set; }
         public Text Text_Name { get; set; }
         public Text Text_Lv { get; set; }

@@ -12,6 +12,10 @@ namespace GameCore.HotUpdate.ReduxUI
 
     public partial class Item_BagView_Vm : ItemVm
     {
+        public Item_BagView_Vm() { }
+
+        public Item_BagView_Vm(System.IntPtr pointer) : base(pointer) { }
+
         #region 自动绑定的组件
 
         /// <summary>

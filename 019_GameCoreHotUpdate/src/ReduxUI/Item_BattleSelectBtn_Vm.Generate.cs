@@ -11,6 +11,8 @@ namespace GameCore.HotUpdate.ReduxUI {
 /// null until something assigns it, so callers must set these before use.
 /// </summary>
 public class Item_BattleSelectBtn_Vm : ItemVm {
+    public Item_BattleSelectBtn_Vm(System.IntPtr pointer) : base(pointer) { }
+
     
     #region Autogen_Code
 GameObject  _objTips  ;

@@ -16,6 +16,10 @@ namespace GameCore.HotUpdate.ReduxUI
 	///【预制体路径】Assets/AddressableAssets/_UI/Prefabs/Item/Item_ChildPlanTalent.prefab
 	public class Item_ChildPlanTalent_Vm : ItemVm
 	{
+		public Item_ChildPlanTalent_Vm() { }
+
+		public Item_ChildPlanTalent_Vm(System.IntPtr pointer) : base(pointer) { }
+
 		/// <summary>
 		/// This path also serves as the prefab key returned by GetPrefabKey, so it must stay equal
 		/// to the asset's address.

@@ -83,6 +83,8 @@ namespace GameCore.HotUpdate.ReduxUI
 		/// <summary>
 		/// The base cleanup runs first, and cancellation follows.
 		/// </summary>
+		private System.Threading.CancellationTokenSource _cts;
+
 		public override void OnDestroy()
 		{
 			base.OnDestroy();

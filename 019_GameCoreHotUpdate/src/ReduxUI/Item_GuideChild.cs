@@ -5,7 +5,6 @@ using GameCore.HotUpdate;
 using UnityEngine;
 using R3;
 using UnityEngine.UI;
-using ConditionType = GameCore.Enums.ConditionType;
 using UnityEvent = UnityEngine.Events.UnityEvent;
 using ObservableCollections;
 using Object = UnityEngine.Object;

@@ -6,6 +6,10 @@ namespace GameCore.HotUpdate.ReduxUI
 {
     public  class Item_HeadAttr_Attr_Vm:ItemVm
     {
+        public Item_HeadAttr_Attr_Vm() { }
+
+        public Item_HeadAttr_Attr_Vm(System.IntPtr pointer) : base(pointer) { }
+
         /// <summary>
         /// Static, so every instance of this item shares one prefab key; it must be set before
         /// GetPrefabKey is called, which returns it unchanged, including null.

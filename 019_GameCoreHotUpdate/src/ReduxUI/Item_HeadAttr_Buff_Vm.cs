@@ -9,6 +9,10 @@ namespace GameCore.HotUpdate.ReduxUI {
     /// assigned, and nothing here assigns them, so bind them before use.
     /// </summary>
     public class Item_HeadAttr_Buff_Vm : ItemVm {
+        public Item_HeadAttr_Buff_Vm() { }
+
+        public Item_HeadAttr_Buff_Vm(System.IntPtr pointer) : base(pointer) { }
+
         
         /// <summary>
         /// Static, so all buff entries share one prefab path. It stays null until set elsewhere.

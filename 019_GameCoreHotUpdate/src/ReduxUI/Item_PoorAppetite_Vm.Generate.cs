@@ -5,6 +5,10 @@ namespace GameCore.HotUpdate.ReduxUI
     /// </summary>
     public class Item_PoorAppetite_Vm : ItemVm
     {
+        public Item_PoorAppetite_Vm() { }
+
+        public Item_PoorAppetite_Vm(System.IntPtr pointer) : base(pointer) { }
+
         #region 控件属性
         /// <summary>
         /// 绑定类型:BindingType.Image,控件类型:Image,控件名:Img_Icon

@@ -11,6 +11,10 @@ namespace GameCore.HotUpdate.ReduxUI
     /// </summary>
     public class Item_ShopSell_Vm : ItemVm
     {
+        public Item_ShopSell_Vm() { }
+
+        public Item_ShopSell_Vm(System.IntPtr pointer) : base(pointer) { }
+
         public UnityEngine.UI.Image Img_Icon { get; set; }
         public UnityEngine.UI.Text Text_Name { get; set; }
         public UnityEngine.UI.Text Text_Weight { get; set; }

@@ -9,6 +9,10 @@ namespace GameCore.HotUpdate.ReduxUI;
 
 public class Item_SurvivalLogTab_Vm:ItemVm
 {
+    public Item_SurvivalLogTab_Vm() { }
+
+    public Item_SurvivalLogTab_Vm(System.IntPtr pointer) : base(pointer) { }
+
     /// <summary>
     /// PrefabPath is static, so every instance shares one value and GetPrefabKey returns it; it
     /// must be set before any tab asks for its prefab key.

@@ -4,10 +4,6 @@ using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
 using Object = UnityEngine.Object;
-using static GameCore.Scripts.ChangYongConst;
-using static GameCore.Scripts.FontUtil;
-using static GameCore.Scripts.GuidChangYongUI;
-using static GameCore.Scripts.TimeChangYong;
 
 namespace GameCore.HotUpdate.ReduxUI
 {

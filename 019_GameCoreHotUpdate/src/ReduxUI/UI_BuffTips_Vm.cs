@@ -14,6 +14,10 @@ namespace GameCore.HotUpdate.ReduxUI
     /// </summary>
     public class UI_BuffTips_Vm : UIVm
     {
+        public UI_BuffTips_Vm() { }
+
+        public UI_BuffTips_Vm(System.IntPtr pointer) : base(pointer) { }
+
         public GameObject Obj_Permanent { get; set; }
         public Text Text_Name { get; set; }
         public Text Text_Context { get; set; }

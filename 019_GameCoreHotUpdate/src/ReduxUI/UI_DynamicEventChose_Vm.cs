@@ -12,6 +12,8 @@ namespace GameCore.HotUpdate.ReduxUI
 	/// </summary>
 	public class UI_DynamicEventChose_Vm : UIVm
 	{
+		public UI_DynamicEventChose_Vm(System.IntPtr pointer) : base(pointer) { }
+
 		/// <summary>
 		/// The same prefab path is returned by GetPrefabKey, so changing it changes which prefab
 		/// loads.

@@ -3,8 +3,6 @@ using Cysharp.Threading.Tasks;
 using GameCore;
 using R3;
 using UnityEngine;
-using static GameCore.UIPackageAutoGen.CommonUI_Comp;
-using static GameCore.UIPackageAutoGen.RogueUI_Comp;
 namespace GameCore.HotUpdate.ReduxUI
 {
     public class UI_RogueSelect : UI_RogueSelect_Vm

@@ -2,7 +2,6 @@ using Cysharp.Threading.Tasks;
 using R3;
 using UnityEngine;
 using UnityEngine.UI;
-using Logger = GameFlow.Logger;
 
 namespace GameCore.HotUpdate.ReduxUI
 {

@@ -12,7 +12,7 @@ using UnityEngine;
 /// Managed view of the native talent pop-up view model. Every member forwards to the native object
 /// at this.Pointer, and no state is kept on the managed side.
 /// </summary>
-public class UI_TalentPop_Vm : GameCore.Scripts.UIVm
+public class UI_TalentPop_Vm : UIVm
 {
     /// <summary>
     /// Handle to the native field, filled once by the static constructor. The field's byte offset

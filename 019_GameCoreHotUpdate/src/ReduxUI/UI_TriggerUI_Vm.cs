@@ -16,6 +16,8 @@ namespace GameCore.HotUpdate.ReduxUI
 {
 public class UI_TriggerUI_Vm : UIVm
 {
+    public UI_TriggerUI_Vm(System.IntPtr pointer) : base(pointer) { }
+
     /// <summary>
     /// Static and shared by every instance; it stays null until assigned, and GetPrefabKey returns
     /// whatever it holds at call time.

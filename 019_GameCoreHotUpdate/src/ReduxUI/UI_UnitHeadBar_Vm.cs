@@ -19,6 +19,10 @@ namespace GameCore.HotUpdate.ReduxUI
     /// </summary>
     public class UI_UnitHeadBar_Vm : UIVm
     {
+        public UI_UnitHeadBar_Vm() { }
+
+        public UI_UnitHeadBar_Vm(System.IntPtr pointer) : base(pointer) { }
+
         public unsafe UnityEngine.GameObject Obj_Schedule
         {
             get;
@@ -99,5 +103,9 @@ namespace GameCore.HotUpdate.ReduxUI
             get;
             set;
         }
+
+        public override Layer layer => Layer.BattleHpLayer;
+
+        public override string GetPrefabKey() => PrefabPath;
     }
 }

@@ -12,6 +12,8 @@ namespace GameCore.HotUpdate.ReduxUI
 {
     public partial class UI_WebInitFailure_Vm
     {
+        public UI_WebInitFailure_Vm(System.IntPtr pointer) : base(pointer) { }
+
         protected UI_WebInitFailure_Vm()
         {
         }

@@ -7,6 +7,10 @@ namespace GameCore.HotUpdate.ReduxUI
 {
     public class UI_WishFinished_Vm : UIVm
     {
+        public UI_WishFinished_Vm() { }
+
+        public UI_WishFinished_Vm(System.IntPtr pointer) : base(pointer) { }
+
         /// <summary>
         /// Static, so every instance returns the same key; it is unset until assigned, and
         /// GetPrefabKey returns whatever it holds then, null included.

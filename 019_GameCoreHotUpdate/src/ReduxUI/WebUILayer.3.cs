@@ -7,7 +7,6 @@ using UnityEngine;
 using Sentry;
 #endif
 using SentryLevel = Sentry.SentryLevel;
-using SentryTransaction = Sentry.ITransaction;
 using Newtonsoft.Json;
 
 namespace GameCore.HotUpdate.ReduxUI

@@ -5,7 +5,6 @@ using YooAsset;
 using UnityEngine;
 using R3;
 using R3.Collections;
-using static GameCore.UI.CanvasScaler2D;
 using System.Collections.Immutable;
 using MemoryPack;
 using Newtonsoft.Json;

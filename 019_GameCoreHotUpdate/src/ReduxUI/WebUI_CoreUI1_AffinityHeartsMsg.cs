@@ -176,7 +176,7 @@ public class WebUI_CoreUI1_AffinityHeartsMsg : BaseWebUIMsg
         {
             // Stores a newly created native string. The static set call handles the store into the
             // class's static storage.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_MsgKey, Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_MsgKey, (void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 }

@@ -13,7 +13,6 @@ using Debug = UnityEngine.Debug;
 using Newtonsoft.Json.Linq;
 using Cinemachine;
 using ProjectDawn.Navigation;
-using static ReduxTween.Runtime.TweenWrapper;
 
 namespace GameCore.HotUpdate.ReduxUI;
 

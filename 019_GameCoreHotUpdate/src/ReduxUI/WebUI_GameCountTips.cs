@@ -150,7 +150,7 @@ public class WebUI_GameCountTips : global::GameCore.HotUpdate.ReduxUI.WebUIVm
         global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this));
         IntPtr intPtr = default(System.IntPtr);
         System.IntPtr* ptr3 = stackalloc IntPtr[2];
-        *ptr3 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)webJsonTools);
+        *ptr3 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(webJsonTools);
         // pageId is copied into a new native string before the call; null is passed as a zero
         // pointer.
         ptr3[1] = global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(pageId);

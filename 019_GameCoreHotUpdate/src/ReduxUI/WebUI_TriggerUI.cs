@@ -23,7 +23,6 @@ using GameCore;
 using UnityEngine;
 using GameCore;
 using YooAsset;
-using PlayerPrefs = SGF.PlayerPrefs;
 
 
 namespace GameCore.HotUpdate.ReduxUI
