@@ -4,57 +4,6 @@ namespace GameCore.HotUpdate.ReduxUI {
 	// Namespace: GameCore.HotUpdate.ReduxUI
 	public partial class WebUI_FurnitureDetail_LocalizationMsg : BaseWebUIMsg
 	{
-		// Properties
-		public unsafe string slotLabel {
-			// Every label reads and writes the native object on each access; nothing is cached on
-			// the managed side, so repeated reads each cross into native code.
-			get => GetNativeString(NativeMethodInfoPtr_get_slotLabel_Public_get_String_0);
-			set => SetNativeString(NativeMethodInfoPtr_set_slotLabel_Public_set_Void_String_0, value);
-		}
-		public unsafe string installTimeLabel {
-			get => GetNativeString(NativeMethodInfoPtr_get_installTimeLabel_Public_get_String_0);
-			set => SetNativeString(NativeMethodInfoPtr_set_installTimeLabel_Public_set_Void_String_0, value);
-		}
-		public unsafe string restoreCoeffLabel {
-			get => GetNativeString(NativeMethodInfoPtr_get_restoreCoeffLabel_Public_get_String_0);
-			set => SetNativeString(NativeMethodInfoPtr_set_restoreCoeffLabel_Public_set_Void_String_0, value);
-		}
-		public unsafe string capacityLabel {
-			get => GetNativeString(NativeMethodInfoPtr_get_capacityLabel_Public_get_String_0);
-			set => SetNativeString(NativeMethodInfoPtr_set_capacityLabel_Public_set_Void_String_0, value);
-		}
-		public unsafe string weightMaxLabel {
-			get => GetNativeString(NativeMethodInfoPtr_get_weightMaxLabel_Public_get_String_0);
-			set => SetNativeString(NativeMethodInfoPtr_set_weightMaxLabel_Public_set_Void_String_0, value);
-		}
-		public unsafe string batteryCapacityLabel {
-			get => GetNativeString(NativeMethodInfoPtr_get_batteryCapacityLabel_Public_get_String_0);
-			set => SetNativeString(NativeMethodInfoPtr_set_batteryCapacityLabel_Public_set_Void_String_0, value);
-		}
-		public unsafe string cookTypeLabel {
-			get => GetNativeString(NativeMethodInfoPtr_get_cookTypeLabel_Public_get_String_0);
-			set => SetNativeString(NativeMethodInfoPtr_set_cookTypeLabel_Public_set_Void_String_0, value);
-		}
-		public unsafe string cookTypeManual {
-			get => GetNativeString(NativeMethodInfoPtr_get_cookTypeManual_Public_get_String_0);
-			set => SetNativeString(NativeMethodInfoPtr_set_cookTypeManual_Public_set_Void_String_0, value);
-		}
-		public unsafe string cookTypeAuto {
-			get => GetNativeString(NativeMethodInfoPtr_get_cookTypeAuto_Public_get_String_0);
-			set => SetNativeString(NativeMethodInfoPtr_set_cookTypeAuto_Public_set_Void_String_0, value);
-		}
-		public unsafe string maxIngredientLabel {
-			get => GetNativeString(NativeMethodInfoPtr_get_maxIngredientLabel_Public_get_String_0);
-			set => SetNativeString(NativeMethodInfoPtr_set_maxIngredientLabel_Public_set_Void_String_0, value);
-		}
-		public unsafe string maxSeasoningLabel {
-			get => GetNativeString(NativeMethodInfoPtr_get_maxSeasoningLabel_Public_get_String_0);
-			set => SetNativeString(NativeMethodInfoPtr_set_maxSeasoningLabel_Public_set_Void_String_0, value);
-		}
-		public unsafe string fuelSlotCountLabel {
-			get => GetNativeString(NativeMethodInfoPtr_get_fuelSlotCountLabel_Public_get_String_0);
-			set => SetNativeString(NativeMethodInfoPtr_set_fuelSlotCountLabel_Public_set_Void_String_0, value);
-		}
 
 		// Native accessors
 		private unsafe string GetNativeString(nint methodInfo)

@@ -9,34 +9,6 @@ namespace GameCore.HotUpdate.ReduxUI;
 
 public partial class State_Web_PreDisasterMap : BaseReduxState
 {
-    public unsafe Il2CppSystem.Action<string> Btn_ClosedConfirm
-    {
-        get
-        {
-            // Throws when this wrapper has no native object behind it, before any call is made.
-            nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Btn_ClosedConfirm_Public_get_Action_1_String_0, self, null, out nint exception);
-            // An exception raised inside the engine is rethrown here as a managed exception, after
-            // the call has already run.
-            Il2CppException.RaiseExceptionIfNecessary(exception);
-            // A zero result means the native delegate is null; any other pointer is wrapped via
-            // the shared object pool.
-            return result == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Action<string>>(result);
-        }
-        set
-        {
-            nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            // One slot on the stack holds the single argument pointer that the native setter
-            // expects.
-            nint* arguments = stackalloc nint[1];
-            // This conversion is not the NotNull form, so a null value passes through as a zero
-            // pointer and clears the delegate.
-            arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Btn_ClosedConfirm_Public_set_Void_Action_1_String_0, self, (void**)arguments, out nint exception);
-            Il2CppException.RaiseExceptionIfNecessary(exception);
-        }
-    }
-
     /// <summary>
     /// Allocates the native object first and binds this wrapper to it, then runs the native
     /// constructor on it; reversing the order would call the constructor with no object to act on.

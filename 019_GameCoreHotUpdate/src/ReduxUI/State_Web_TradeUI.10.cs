@@ -1,3 +1,4 @@
+using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
@@ -275,5 +276,39 @@ namespace GameCore.HotUpdate.ReduxUI
                 IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (nint)IL2CPP.il2cpp_field_get_offset(State_Web_TradeUI.NativeFieldInfoPtr__Phase_k__BackingField), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
             }
         }
+            static State_Web_TradeUI()
+        {
+            Il2CppClassPointerStore<State_Web_TradeUI>.NativeClassPtr = IL2CPP.GetIl2CppClass("HotUpdate.dll", "GameCore.HotUpdate.ReduxUI", "State_Web_TradeUI");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<State_Web_TradeUI>.NativeClassPtr);
+            NativeFieldInfoPtr__DroneHint_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<State_Web_TradeUI>.NativeClassPtr, "<DroneHint>k__BackingField");
+            NativeFieldInfoPtr__RTitle_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<State_Web_TradeUI>.NativeClassPtr, "<RTitle>k__BackingField");
+            NativeFieldInfoPtr__ShelfItemsJson_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<State_Web_TradeUI>.NativeClassPtr, "<ShelfItemsJson>k__BackingField");
+            NativeFieldInfoPtr__SupplyTargetsJson_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<State_Web_TradeUI>.NativeClassPtr, "<SupplyTargetsJson>k__BackingField");
+            NativeFieldInfoPtr__RosterJson_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<State_Web_TradeUI>.NativeClassPtr, "<RosterJson>k__BackingField");
+            NativeFieldInfoPtr__FootNote_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<State_Web_TradeUI>.NativeClassPtr, "<FootNote>k__BackingField");
+            NativeFieldInfoPtr__FootNoteOk_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<State_Web_TradeUI>.NativeClassPtr, "<FootNoteOk>k__BackingField");
+            NativeFieldInfoPtr__DealReady_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<State_Web_TradeUI>.NativeClassPtr, "<DealReady>k__BackingField");
+            NativeFieldInfoPtr__WillRatio_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<State_Web_TradeUI>.NativeClassPtr, "<WillRatio>k__BackingField");
+            NativeFieldInfoPtr__CapacityOver_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<State_Web_TradeUI>.NativeClassPtr, "<CapacityOver>k__BackingField");
+            NativeFieldInfoPtr__BarPos_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<State_Web_TradeUI>.NativeClassPtr, "<BarPos>k__BackingField");
+            NativeFieldInfoPtr__DealLinePos_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<State_Web_TradeUI>.NativeClassPtr, "<DealLinePos>k__BackingField");
+            NativeFieldInfoPtr__BarMode_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<State_Web_TradeUI>.NativeClassPtr, "<BarMode>k__BackingField");
+            NativeFieldInfoPtr__Phase_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<State_Web_TradeUI>.NativeClassPtr, "<Phase>k__BackingField");
+        }
+
+        private static readonly IntPtr NativeFieldInfoPtr__DroneHint_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__RTitle_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__ShelfItemsJson_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__SupplyTargetsJson_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__RosterJson_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__FootNote_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__FootNoteOk_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__DealReady_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__WillRatio_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__CapacityOver_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__BarPos_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__DealLinePos_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__BarMode_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__Phase_k__BackingField;
     }
 }

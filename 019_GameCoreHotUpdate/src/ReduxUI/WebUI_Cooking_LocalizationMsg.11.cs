@@ -368,4 +368,61 @@ public partial class WebUI_Cooking_LocalizationMsg : BaseWebUIMsg
 			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__bagCapacityLabel_k__BackingField)), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
+
+	static WebUI_Cooking_LocalizationMsg()
+	{
+		Il2CppClassPointerStore<WebUI_Cooking_LocalizationMsg>.NativeClassPtr = IL2CPP.GetIl2CppClass("HotUpdate.dll", "GameCore.HotUpdate.ReduxUI", "WebUI_Cooking_LocalizationMsg");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<WebUI_Cooking_LocalizationMsg>.NativeClassPtr);
+		NativeFieldInfoPtr__bagCapacityLabel_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WebUI_Cooking_LocalizationMsg>.NativeClassPtr, "<bagCapacityLabel>k__BackingField");
+		NativeFieldInfoPtr__bagWeightLabel_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WebUI_Cooking_LocalizationMsg>.NativeClassPtr, "<bagWeightLabel>k__BackingField");
+		NativeFieldInfoPtr__cancelCookText_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WebUI_Cooking_LocalizationMsg>.NativeClassPtr, "<cancelCookText>k__BackingField");
+		NativeFieldInfoPtr__heatValueLabel_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WebUI_Cooking_LocalizationMsg>.NativeClassPtr, "<heatValueLabel>k__BackingField");
+		NativeFieldInfoPtr__noFuelBtn_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WebUI_Cooking_LocalizationMsg>.NativeClassPtr, "<noFuelBtn>k__BackingField");
+		NativeFieldInfoPtr__predictionDanger_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WebUI_Cooking_LocalizationMsg>.NativeClassPtr, "<predictionDanger>k__BackingField");
+		NativeFieldInfoPtr__predictionPrefix_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WebUI_Cooking_LocalizationMsg>.NativeClassPtr, "<predictionPrefix>k__BackingField");
+		NativeFieldInfoPtr__recipeCraftable_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WebUI_Cooking_LocalizationMsg>.NativeClassPtr, "<recipeCraftable>k__BackingField");
+		NativeFieldInfoPtr__recipeInsufficient_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WebUI_Cooking_LocalizationMsg>.NativeClassPtr, "<recipeInsufficient>k__BackingField");
+		NativeFieldInfoPtr__recipeReady_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WebUI_Cooking_LocalizationMsg>.NativeClassPtr, "<recipeReady>k__BackingField");
+		NativeFieldInfoPtr__unknownDish_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WebUI_Cooking_LocalizationMsg>.NativeClassPtr, "<unknownDish>k__BackingField");
+		NativeFieldInfoPtr__warningCancelled_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WebUI_Cooking_LocalizationMsg>.NativeClassPtr, "<warningCancelled>k__BackingField");
+		NativeFieldInfoPtr__warningCollision_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WebUI_Cooking_LocalizationMsg>.NativeClassPtr, "<warningCollision>k__BackingField");
+		NativeFieldInfoPtr__warningCookingFuel_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WebUI_Cooking_LocalizationMsg>.NativeClassPtr, "<warningCookingFuel>k__BackingField");
+		NativeFieldInfoPtr__warningFoodFull_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WebUI_Cooking_LocalizationMsg>.NativeClassPtr, "<warningFoodFull>k__BackingField");
+		NativeFieldInfoPtr__warningFoodOnly_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WebUI_Cooking_LocalizationMsg>.NativeClassPtr, "<warningFoodOnly>k__BackingField");
+		NativeFieldInfoPtr__warningFuelEmpty_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WebUI_Cooking_LocalizationMsg>.NativeClassPtr, "<warningFuelEmpty>k__BackingField");
+		NativeFieldInfoPtr__warningFuelFull_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WebUI_Cooking_LocalizationMsg>.NativeClassPtr, "<warningFuelFull>k__BackingField");
+		NativeFieldInfoPtr__warningFuelOnlyShort_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WebUI_Cooking_LocalizationMsg>.NativeClassPtr, "<warningFuelOnlyShort>k__BackingField");
+		NativeFieldInfoPtr__warningFuelOnly_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WebUI_Cooking_LocalizationMsg>.NativeClassPtr, "<warningFuelOnly>k__BackingField");
+		NativeFieldInfoPtr__warningNeedCut_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WebUI_Cooking_LocalizationMsg>.NativeClassPtr, "<warningNeedCut>k__BackingField");
+		NativeFieldInfoPtr__warningNoFuel_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WebUI_Cooking_LocalizationMsg>.NativeClassPtr, "<warningNoFuel>k__BackingField");
+		NativeFieldInfoPtr__warningNoMaterial_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WebUI_Cooking_LocalizationMsg>.NativeClassPtr, "<warningNoMaterial>k__BackingField");
+		NativeFieldInfoPtr__warningProductOnly_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WebUI_Cooking_LocalizationMsg>.NativeClassPtr, "<warningProductOnly>k__BackingField");
+		NativeFieldInfoPtr__warningSeasoningFull_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WebUI_Cooking_LocalizationMsg>.NativeClassPtr, "<warningSeasoningFull>k__BackingField");
+	}
+
+	private static readonly IntPtr NativeFieldInfoPtr__bagCapacityLabel_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__bagWeightLabel_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__cancelCookText_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__heatValueLabel_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__noFuelBtn_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__predictionDanger_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__predictionPrefix_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__recipeCraftable_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__recipeInsufficient_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__recipeReady_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__unknownDish_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__warningCancelled_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__warningCollision_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__warningCookingFuel_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__warningFoodFull_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__warningFoodOnly_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__warningFuelEmpty_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__warningFuelFull_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__warningFuelOnlyShort_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__warningFuelOnly_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__warningNeedCut_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__warningNoFuel_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__warningNoMaterial_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__warningProductOnly_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__warningSeasoningFull_k__BackingField;
 }

@@ -85,7 +85,7 @@ namespace GameCore.HotUpdate.ReduxUI
         /// Returns the MsgKey field as assigned. No default is set anywhere in this class, so it is
         /// null until a caller fills it in.
         /// </summary>
-        public override string GetMsgKey() { return this.MsgKey; }
+        public override string GetMsgKey() { return MsgKey; }
         /// <summary>
         /// Resetting clears nothing. Every text property and MsgKey keep their last values, so a
         /// reused instance carries the previous texts unless each one is assigned again.

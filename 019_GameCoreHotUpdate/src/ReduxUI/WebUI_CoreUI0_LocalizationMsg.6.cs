@@ -12,38 +12,10 @@ namespace GameCore.HotUpdate.ReduxUI
 {
     public partial class WebUI_CoreUI0_LocalizationMsg : BaseWebUIMsg
     {
-        /// <summary>
-        /// The native getter is called with no arguments, and its string result is turned into a
-        /// managed string, with any native exception raised afterwards. The setter passes the value
-        /// as a single native string argument placed in stack memory, which lives only for the
-        /// duration of the call.
-        /// </summary>
-        public unsafe string hotkeyPlanMode { [CallerCount(0)] get { IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IntPtr exc; IntPtr* argPtrs = null; IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_hotkeyPlanMode_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argPtrs, out exc); Il2CppException.RaiseExceptionIfNecessary(exc); return IL2CPP.Il2CppStringToManaged(ret);
-            } [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)] [CallerCount(0)] set { IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IntPtr exc; IntPtr* argPtrs = stackalloc IntPtr[1]; *argPtrs = IL2CPP.ManagedStringToIl2Cpp(value); IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_hotkeyPlanMode_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argPtrs, out exc); Il2CppException.RaiseExceptionIfNecessary(exc); }
-        }
 
         // method: System.String WebUI_CoreUI0_LocalizationMsg::GetMsgKey()
 
-        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 315542, XrefRangeEnd = 315544, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        [CallerCount(0)]
-        public override unsafe string GetMsgKey() {
-            // The method is looked up through the object's own virtual table before the call. A
-            // subclass override on the native side therefore runs, matching what a managed virtual
-            // call would do. Calling the stored method pointer directly would always run this
-            // class's version.
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IntPtr exc; IntPtr* argPtrs = null; IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetMsgKey_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argPtrs, out exc); Il2CppException.RaiseExceptionIfNecessary(exc); return IL2CPP.Il2CppStringToManaged(ret);
-        }
-
         // method: System.Void WebUI_CoreUI0_LocalizationMsg::OnReset()
-
-        [CachedScanResults(RefRangeStart = 305112, RefRangeEnd = 305116, XrefRangeStart = 305112, XrefRangeEnd = 305116, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        [CallerCount(4)]
-        public override unsafe void OnReset() {
-            // The reset goes through the same virtual lookup, so a native override of OnReset is
-            // the one that runs. Any native exception comes back through the out parameter and is
-            // raised here as a managed exception, not ignored.
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IntPtr exc; IntPtr* argPtrs = null; IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argPtrs, out exc); Il2CppException.RaiseExceptionIfNecessary(exc);
-        }
 
         // method: System.Void WebUI_CoreUI0_LocalizationMsg::.ctor()
 

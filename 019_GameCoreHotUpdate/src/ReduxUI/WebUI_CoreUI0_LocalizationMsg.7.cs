@@ -482,33 +482,4 @@ public partial class WebUI_CoreUI0_LocalizationMsg : BaseWebUIMsg
         }
     }
 
-    /// <summary>
-    /// MsgKey is a static field of the native class, not a per-object field. One value is shared by
-    /// every instance. Writing it changes the key for all readers in the running game at once.
-    /// </summary>
-    public static unsafe string MsgKey
-    {
-        get
-        {
-            // The native call copies the static field's value, a native string pointer, into this
-            // local through its address. The local needs no initial value, because it is
-            // overwritten before it is read.
-            IntPtr value;
-            // A static field has no owning object instance to offset from. So the value is fetched
-            // through the field info, not by pointer arithmetic as in the instance properties.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(
-                WebUI_CoreUI0_LocalizationMsg.NativeFieldInfoPtr_MsgKey, &value);
-            // As with the instance getters, each read builds a new managed copy, and a zero
-            // pointer comes back as null.
-            return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(value);
-        }
-        set
-        {
-            // The new key is converted to a native string and handed over by pointer. The native
-            // runtime performs the store into the static field, so no separate write barrier call
-            // appears here, unlike the instance setters.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(
-                WebUI_CoreUI0_LocalizationMsg.NativeFieldInfoPtr_MsgKey, (void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
-        }
-    }
 }

@@ -1,5 +1,4 @@
 using UnityEngine;
-using static GameCore.HotUpdate.ReduxUI.ReduxBase_View;
 
 namespace GameCore.HotUpdate.ReduxUI
 {

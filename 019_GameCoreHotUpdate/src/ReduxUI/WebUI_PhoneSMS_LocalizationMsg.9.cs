@@ -2,9 +2,7 @@ using System;
 using UnityEngine;
 using UnityEngine.UI;
 using R3;
-using T_MortorcycleBrandTypeCfg = IXVANOR.HotUpdate.Common.Runtime.T_MortorcycleBrandTypeCfg;
 using Object = UnityEngine.Object;
-using T_CarBrandTypeCfg = IXVANOR.HotUpdate.Common.Runtime.T_CarBrandTypeCfg;
 
 namespace GameCore.HotUpdate.ReduxUI;
 

@@ -19,51 +19,6 @@ namespace GameCore.HotUpdate.ReduxUI
         }
 
 
-        /// <summary>
-        /// Returns the key that identifies this message type, as decided by the native
-        /// implementation.
-        /// </summary>
-        [CallerCount(0)]
-        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 333623, XrefRangeEnd = 333625, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe override string GetMsgKey()
-        {
-            // This runs first so that a wrapper without a native object fails with a managed
-            // exception before any native lookup. Its result is not needed, because the pointer is
-            // fetched again below.
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr;
-            // The method is resolved against the object's actual native class, so an override in a
-            // native subclass is the one that runs. The argument list is null because the method
-            // takes no parameters. The out value receives any native exception instead of letting
-            // it unwind through managed frames.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WebUI_PlantPanel_LocalizationMsg.NativeMethodInfoPtr_GetMsgKey_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-            // This must run before the return value is used. If the native call failed, the
-            // returned pointer is not a valid key and must not be converted.
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            // Converts the native key string into a managed string for callers on the managed
-            // side.
-            return IL2CPP.Il2CppStringToManaged(intPtr2);
-        }
-
-
-        /// <summary>
-        /// Resets the message through the native implementation, so any clearing of the texts
-        /// happens on the native side.
-        /// </summary>
-        [CallerCount(4)]
-        [CachedScanResults(RefRangeStart = 305112, RefRangeEnd = 305116, XrefRangeStart = 305112, XrefRangeEnd = 305116, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe override void OnReset()
-        {
-            // As in GetMsgKey, a wrapper without a native object throws before any native lookup.
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr;
-            // Dispatches virtually like GetMsgKey. The return value is ignored because the native
-            // method returns nothing.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WebUI_PlantPanel_LocalizationMsg.NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-            // Without this check, an exception thrown inside the native reset would pass silently
-            // and the message could stay half reset.
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        }
 
         /// <summary>
         /// Each text property maps straight onto a native backing field of this message. Getters

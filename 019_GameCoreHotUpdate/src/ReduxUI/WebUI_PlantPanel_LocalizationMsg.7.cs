@@ -263,28 +263,91 @@ public partial class WebUI_PlantPanel_LocalizationMsg : BaseWebUIMsg
 		}
 	}
 
-	/// <summary>
-	/// The message key is static, so it is shared by every instance of this message type rather
-	/// than stored per object.
-	/// </summary>
-	public unsafe static string MsgKey
+
+	static WebUI_PlantPanel_LocalizationMsg()
 	{
-		get
-		{
-			// Starting at zero means the value stays zero if the native read writes nothing into
-			// it.
-			nint num = default(nint);
-			// The static value is copied out into a local pointer-sized slot first, because the
-			// field holds a native string reference rather than a managed string; the result is
-			// converted only after the read.
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_MsgKey, (void*)(&num));
-			return IL2CPP.Il2CppStringToManaged(num);
-		}
-		set
-		{
-			// Unlike the instance setters, this static store goes through no write barrier call;
-			// the converted native string is passed as the value to copy into the static slot.
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_MsgKey, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
-		}
+		Il2CppClassPointerStore<WebUI_PlantPanel_LocalizationMsg>.NativeClassPtr = IL2CPP.GetIl2CppClass("HotUpdate.dll", "GameCore.HotUpdate.ReduxUI", "WebUI_PlantPanel_LocalizationMsg");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<WebUI_PlantPanel_LocalizationMsg>.NativeClassPtr);
+		NativeFieldInfoPtr__activeLabel_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WebUI_PlantPanel_LocalizationMsg>.NativeClassPtr, "<activeLabel>k__BackingField");
+		NativeFieldInfoPtr__baseLabel_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WebUI_PlantPanel_LocalizationMsg>.NativeClassPtr, "<baseLabel>k__BackingField");
+		NativeFieldInfoPtr__capacityLabel_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WebUI_PlantPanel_LocalizationMsg>.NativeClassPtr, "<capacityLabel>k__BackingField");
+		NativeFieldInfoPtr__commitLabel_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WebUI_PlantPanel_LocalizationMsg>.NativeClassPtr, "<commitLabel>k__BackingField");
+		NativeFieldInfoPtr__containerLabel_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WebUI_PlantPanel_LocalizationMsg>.NativeClassPtr, "<containerLabel>k__BackingField");
+		NativeFieldInfoPtr__currentLabel_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WebUI_PlantPanel_LocalizationMsg>.NativeClassPtr, "<currentLabel>k__BackingField");
+		NativeFieldInfoPtr__electricLabel_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WebUI_PlantPanel_LocalizationMsg>.NativeClassPtr, "<electricLabel>k__BackingField");
+		NativeFieldInfoPtr__emptyFertText_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WebUI_PlantPanel_LocalizationMsg>.NativeClassPtr, "<emptyFertText>k__BackingField");
+		NativeFieldInfoPtr__emptySeedText_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WebUI_PlantPanel_LocalizationMsg>.NativeClassPtr, "<emptySeedText>k__BackingField");
+		NativeFieldInfoPtr__envCorrectionLabel_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WebUI_PlantPanel_LocalizationMsg>.NativeClassPtr, "<envCorrectionLabel>k__BackingField");
+		NativeFieldInfoPtr__envLabel_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WebUI_PlantPanel_LocalizationMsg>.NativeClassPtr, "<envLabel>k__BackingField");
+		NativeFieldInfoPtr__envWarningText_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WebUI_PlantPanel_LocalizationMsg>.NativeClassPtr, "<envWarningText>k__BackingField");
+		NativeFieldInfoPtr__facilityLabel_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WebUI_PlantPanel_LocalizationMsg>.NativeClassPtr, "<facilityLabel>k__BackingField");
+		NativeFieldInfoPtr__fertLabel_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WebUI_PlantPanel_LocalizationMsg>.NativeClassPtr, "<fertLabel>k__BackingField");
+		NativeFieldInfoPtr__fullLoadLabel_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WebUI_PlantPanel_LocalizationMsg>.NativeClassPtr, "<fullLoadLabel>k__BackingField");
+		NativeFieldInfoPtr__growthTimeLabel_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WebUI_PlantPanel_LocalizationMsg>.NativeClassPtr, "<growthTimeLabel>k__BackingField");
+		NativeFieldInfoPtr__harvestLabel_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WebUI_PlantPanel_LocalizationMsg>.NativeClassPtr, "<harvestLabel>k__BackingField");
+		NativeFieldInfoPtr__lightHighText_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WebUI_PlantPanel_LocalizationMsg>.NativeClassPtr, "<lightHighText>k__BackingField");
+		NativeFieldInfoPtr__lightLowText_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WebUI_PlantPanel_LocalizationMsg>.NativeClassPtr, "<lightLowText>k__BackingField");
+		NativeFieldInfoPtr__lightOkText_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WebUI_PlantPanel_LocalizationMsg>.NativeClassPtr, "<lightOkText>k__BackingField");
+		NativeFieldInfoPtr__lightStatusLabel_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WebUI_PlantPanel_LocalizationMsg>.NativeClassPtr, "<lightStatusLabel>k__BackingField");
+		NativeFieldInfoPtr__lightSufficientLabel_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WebUI_PlantPanel_LocalizationMsg>.NativeClassPtr, "<lightSufficientLabel>k__BackingField");
+		NativeFieldInfoPtr__needFillLabel_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WebUI_PlantPanel_LocalizationMsg>.NativeClassPtr, "<needFillLabel>k__BackingField");
+		NativeFieldInfoPtr__ownedLabel_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WebUI_PlantPanel_LocalizationMsg>.NativeClassPtr, "<ownedLabel>k__BackingField");
+		NativeFieldInfoPtr__plantSizeLabel_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WebUI_PlantPanel_LocalizationMsg>.NativeClassPtr, "<plantSizeLabel>k__BackingField");
+		NativeFieldInfoPtr__powerOffLabel_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WebUI_PlantPanel_LocalizationMsg>.NativeClassPtr, "<powerOffLabel>k__BackingField");
+		NativeFieldInfoPtr__roomLabel_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WebUI_PlantPanel_LocalizationMsg>.NativeClassPtr, "<roomLabel>k__BackingField");
+		NativeFieldInfoPtr__seedInfoLabel_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WebUI_PlantPanel_LocalizationMsg>.NativeClassPtr, "<seedInfoLabel>k__BackingField");
+		NativeFieldInfoPtr__seedLabel_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WebUI_PlantPanel_LocalizationMsg>.NativeClassPtr, "<seedLabel>k__BackingField");
+		NativeFieldInfoPtr__seedShortageText_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WebUI_PlantPanel_LocalizationMsg>.NativeClassPtr, "<seedShortageText>k__BackingField");
+		NativeFieldInfoPtr__selectSeedLabel_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WebUI_PlantPanel_LocalizationMsg>.NativeClassPtr, "<selectSeedLabel>k__BackingField");
+		NativeFieldInfoPtr__speedUpLabel_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WebUI_PlantPanel_LocalizationMsg>.NativeClassPtr, "<speedUpLabel>k__BackingField");
+		NativeFieldInfoPtr__startBtnText_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WebUI_PlantPanel_LocalizationMsg>.NativeClassPtr, "<startBtnText>k__BackingField");
+		NativeFieldInfoPtr__sufficientText_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WebUI_PlantPanel_LocalizationMsg>.NativeClassPtr, "<sufficientText>k__BackingField");
+		NativeFieldInfoPtr__tempLowText_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WebUI_PlantPanel_LocalizationMsg>.NativeClassPtr, "<tempLowText>k__BackingField");
+		NativeFieldInfoPtr__tempOkText_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WebUI_PlantPanel_LocalizationMsg>.NativeClassPtr, "<tempOkText>k__BackingField");
+		NativeFieldInfoPtr__tempStatusLabel_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WebUI_PlantPanel_LocalizationMsg>.NativeClassPtr, "<tempStatusLabel>k__BackingField");
+		NativeFieldInfoPtr__tempSuitableLabel_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WebUI_PlantPanel_LocalizationMsg>.NativeClassPtr, "<tempSuitableLabel>k__BackingField");
+		NativeFieldInfoPtr__titleText_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WebUI_PlantPanel_LocalizationMsg>.NativeClassPtr, "<titleText>k__BackingField");
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WebUI_PlantPanel_LocalizationMsg>.NativeClassPtr, false, ".ctor", "System.Void");
 	}
+
+	private static readonly IntPtr NativeFieldInfoPtr__activeLabel_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__baseLabel_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__capacityLabel_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__commitLabel_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__containerLabel_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__currentLabel_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__electricLabel_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__emptyFertText_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__emptySeedText_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__envCorrectionLabel_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__envLabel_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__envWarningText_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__facilityLabel_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__fertLabel_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__fullLoadLabel_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__growthTimeLabel_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__harvestLabel_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__lightHighText_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__lightLowText_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__lightOkText_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__lightStatusLabel_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__lightSufficientLabel_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__needFillLabel_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__ownedLabel_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__plantSizeLabel_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__powerOffLabel_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__roomLabel_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__seedInfoLabel_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__seedLabel_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__seedShortageText_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__selectSeedLabel_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__speedUpLabel_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__startBtnText_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__sufficientText_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__tempLowText_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__tempOkText_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__tempStatusLabel_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__tempSuitableLabel_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__titleText_k__BackingField;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 }
