@@ -99,17 +99,17 @@ namespace GameCore.HotUpdate.ReduxUI
                         get
                         {
                                 IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                                IntPtr field = self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Json_k__BackingField);
-                                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)field);
+                                IntPtr @field = self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Json_k__BackingField);
+                                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)@field);
                         }
                         set
                         {
                                 IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                                IntPtr field = self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Json_k__BackingField);
+                                IntPtr @field = self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Json_k__BackingField);
                                 // A reference is stored through the GC write barrier rather than a
                                 // raw pointer write, so the native collector sees the new
                                 // reference.
-                                IL2CPP.il2cpp_gc_wbarrier_set_field(self, field, IL2CPP.ManagedStringToIl2Cpp(value));
+                                IL2CPP.il2cpp_gc_wbarrier_set_field(self, @field, IL2CPP.ManagedStringToIl2Cpp(value));
                         }
                 }
         }

@@ -67,16 +67,16 @@ namespace GameCore.HotUpdate.ReduxUI
                         get
                         {
                                 IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                                IntPtr field = self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ItemLogicId_k__BackingField);
+                                IntPtr @field = self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ItemLogicId_k__BackingField);
                                 // Reads 8 bytes at the field offset; a wrong offset handle would
                                 // read adjacent memory with no check.
-                                return *(long*)field;
+                                return *(long*)@field;
                         }
                         set
                         {
                                 IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                                IntPtr field = self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ItemLogicId_k__BackingField);
-                                *(long*)field = value;
+                                IntPtr @field = self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ItemLogicId_k__BackingField);
+                                *(long*)@field = value;
                         }
                 }
         }

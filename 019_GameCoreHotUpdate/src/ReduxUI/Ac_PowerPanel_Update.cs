@@ -195,8 +195,8 @@ namespace GameCore.HotUpdate.ReduxUI
 			{
 				// Reads the backing field directly at its native offset, bypassing the native
 				// getter and any logic it may contain.
-				IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Ac_PowerPanel_Update.NativeFieldInfoPtr__TotalGeneration_k__BackingField);
-				return *(float*)field;
+				IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Ac_PowerPanel_Update.NativeFieldInfoPtr__TotalGeneration_k__BackingField);
+				return *(float*)@field;
 			}
 			set
 			{
@@ -208,8 +208,8 @@ namespace GameCore.HotUpdate.ReduxUI
 		{
 			get
 			{
-				IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Ac_PowerPanel_Update.NativeFieldInfoPtr__TotalConsumption_k__BackingField);
-				return *(float*)field;
+				IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Ac_PowerPanel_Update.NativeFieldInfoPtr__TotalConsumption_k__BackingField);
+				return *(float*)@field;
 			}
 			set
 			{
@@ -221,8 +221,8 @@ namespace GameCore.HotUpdate.ReduxUI
 		{
 			get
 			{
-				IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Ac_PowerPanel_Update.NativeFieldInfoPtr__CurrentStoredPower_k__BackingField);
-				return *(float*)field;
+				IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Ac_PowerPanel_Update.NativeFieldInfoPtr__CurrentStoredPower_k__BackingField);
+				return *(float*)@field;
 			}
 			set
 			{
@@ -234,8 +234,8 @@ namespace GameCore.HotUpdate.ReduxUI
 		{
 			get
 			{
-				IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Ac_PowerPanel_Update.NativeFieldInfoPtr__TotalCapacity_k__BackingField);
-				return *(float*)field;
+				IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Ac_PowerPanel_Update.NativeFieldInfoPtr__TotalCapacity_k__BackingField);
+				return *(float*)@field;
 			}
 			set
 			{
@@ -247,8 +247,8 @@ namespace GameCore.HotUpdate.ReduxUI
 		{
 			get
 			{
-				IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Ac_PowerPanel_Update.NativeFieldInfoPtr__RecoverThreshold_k__BackingField);
-				return *(float*)field;
+				IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Ac_PowerPanel_Update.NativeFieldInfoPtr__RecoverThreshold_k__BackingField);
+				return *(float*)@field;
 			}
 			set
 			{
@@ -260,8 +260,8 @@ namespace GameCore.HotUpdate.ReduxUI
 		{
 			get
 			{
-				IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Ac_PowerPanel_Update.NativeFieldInfoPtr__IsAllPowered_k__BackingField);
-				return *(bool*)field;
+				IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Ac_PowerPanel_Update.NativeFieldInfoPtr__IsAllPowered_k__BackingField);
+				return *(bool*)@field;
 			}
 			set
 			{
@@ -273,10 +273,10 @@ namespace GameCore.HotUpdate.ReduxUI
 		{
 			get
 			{
-				IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Ac_PowerPanel_Update.NativeFieldInfoPtr__FacilitiesJson_k__BackingField);
+				IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Ac_PowerPanel_Update.NativeFieldInfoPtr__FacilitiesJson_k__BackingField);
 				// The field holds a native string pointer, which is converted to a managed string
 				// on every read.
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)field);
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)@field);
 			}
 			set
 			{

@@ -62,7 +62,7 @@ namespace GameCore.HotUpdate.ReduxUI
         {
             // A static call, so no instance is passed and the argument list is null. A managed
             // Ac_SelectMenu_ShowUI object is never needed to show the menu.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SendAction_Public_Static_Void_0, IntPtr.Zero, ((IntPtr*) null), out var __exception_1);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SendAction_Public_Static_Void_0, IntPtr.Zero, ((void**) null), out var __exception_1);
             // Turns any exception the native side reported into a managed one, so native failures
             // are not silently swallowed.
             Il2CppException.RaiseExceptionIfNecessary(__exception_1);
@@ -76,7 +76,7 @@ namespace GameCore.HotUpdate.ReduxUI
         {
             // Allocation happens in the chained constructor. This call then runs the native
             // constructor body on the new object, and the two steps must stay in that order.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((IntPtr*) null), out var __exception_1);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**) null), out var __exception_1);
             Il2CppException.RaiseExceptionIfNecessary(__exception_1);
         }
 

@@ -62,7 +62,7 @@ namespace GameCore.HotUpdate.ReduxUI
         {
             // A static, parameterless native call. No instance or arguments are needed to close
             // the feedback UI.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SendAction_Public_Static_Void_0, IntPtr.Zero, ((IntPtr*) null), out var __exception_1);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SendAction_Public_Static_Void_0, IntPtr.Zero, ((void**) null), out var __exception_1);
             // Rethrows any native-side exception as a managed one.
             Il2CppException.RaiseExceptionIfNecessary(__exception_1);
         }
@@ -75,7 +75,7 @@ namespace GameCore.HotUpdate.ReduxUI
         {
             // The object is already allocated by the chained constructor. This runs the native
             // constructor body on it.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((IntPtr*) null), out var __exception_1);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**) null), out var __exception_1);
             Il2CppException.RaiseExceptionIfNecessary(__exception_1);
         }
 

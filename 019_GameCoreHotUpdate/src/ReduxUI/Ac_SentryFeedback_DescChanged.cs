@@ -32,7 +32,7 @@ namespace GameCore.HotUpdate.ReduxUI
                 // Throws early if the wrapper has no native object, before any native call is
                 // attempted.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Text_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((IntPtr*) null), out var __exception_1);
+                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Text_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**) null), out var __exception_1);
                 Il2CppException.RaiseExceptionIfNecessary(__exception_1);
                 // Converts the native string into a new managed string on each read. Repeated
                 // reads give equal but separate strings.
@@ -50,7 +50,7 @@ namespace GameCore.HotUpdate.ReduxUI
                 *__args = IL2CPP.ManagedStringToIl2Cpp(value);
                 // The value goes through the native setter, so any logic the game attaches to the
                 // Text setter runs.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Text_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((IntPtr*) __args), out var __exception_1);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Text_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**) __args), out var __exception_1);
                 Il2CppException.RaiseExceptionIfNecessary(__exception_1);
             }
             
@@ -106,7 +106,7 @@ namespace GameCore.HotUpdate.ReduxUI
             *__args = IL2CPP.ManagedStringToIl2Cpp(Text);
             // No instance is passed here. The text travels only as the argument and is not stored
             // on any managed wrapper.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SendAction_Public_Static_Void_String_0, IntPtr.Zero, ((IntPtr*) __args), out var __exception_1);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SendAction_Public_Static_Void_String_0, IntPtr.Zero, ((void**) __args), out var __exception_1);
             Il2CppException.RaiseExceptionIfNecessary(__exception_1);
         }
 
@@ -116,7 +116,7 @@ namespace GameCore.HotUpdate.ReduxUI
         [CachedScanResults(RefRangeStart = 2240, RefRangeEnd = 7662, XrefRangeStart = 2240, XrefRangeEnd = 7662, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe Ac_SentryFeedback_DescChanged() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GameCore.HotUpdate.ReduxUI.Ac_SentryFeedback_DescChanged>.NativeClassPtr))
         {
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((IntPtr*) null), out var __exception_1);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**) null), out var __exception_1);
             Il2CppException.RaiseExceptionIfNecessary(__exception_1);
         }
 

@@ -31,7 +31,7 @@ namespace GameCore.HotUpdate.ReduxUI
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The native getter returns the int boxed as an object and must be unboxed before
                 // reading.
-                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Source_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((IntPtr*) null), out var __exception_1);
+                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Source_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**) null), out var __exception_1);
                 Il2CppException.RaiseExceptionIfNecessary(__exception_1);
                 // Reads the 32-bit value from inside the box returned by the native runtime.
                 return *(int*) IL2CPP.il2cpp_object_unbox(__result);
@@ -85,7 +85,7 @@ namespace GameCore.HotUpdate.ReduxUI
         [CachedScanResults(RefRangeStart = 2240, RefRangeEnd = 7662, XrefRangeStart = 2240, XrefRangeEnd = 7662, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe Ac_SentryFeedback_OpenUI() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GameCore.HotUpdate.ReduxUI.Ac_SentryFeedback_OpenUI>.NativeClassPtr))
         {
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((IntPtr*) null), out var __exception_1);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**) null), out var __exception_1);
             Il2CppException.RaiseExceptionIfNecessary(__exception_1);
         }
 

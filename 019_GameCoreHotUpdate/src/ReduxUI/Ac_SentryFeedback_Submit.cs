@@ -61,7 +61,7 @@ namespace GameCore.HotUpdate.ReduxUI
         {
             // A static native call with no instance and no arguments. The text to submit is not
             // passed here.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SendAction_Public_Static_Void_0, IntPtr.Zero, ((IntPtr*) null), out var __exception_1);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SendAction_Public_Static_Void_0, IntPtr.Zero, ((void**) null), out var __exception_1);
             // Any exception raised by the native submit is rethrown on the managed side.
             Il2CppException.RaiseExceptionIfNecessary(__exception_1);
         }
@@ -73,7 +73,7 @@ namespace GameCore.HotUpdate.ReduxUI
         public unsafe Ac_SentryFeedback_Submit() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GameCore.HotUpdate.ReduxUI.Ac_SentryFeedback_Submit>.NativeClassPtr))
         {
             // Runs the native constructor on the object that the chained call has just allocated.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((IntPtr*) null), out var __exception_1);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**) null), out var __exception_1);
             Il2CppException.RaiseExceptionIfNecessary(__exception_1);
         }
 

@@ -61,7 +61,7 @@ namespace GameCore.HotUpdate.ReduxUI
         {
             // Takes no value, so each call asks the native side to flip the setting rather than
             // set it to a given state.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SendAction_Public_Static_Void_0, IntPtr.Zero, ((IntPtr*) null), out var __exception_1);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SendAction_Public_Static_Void_0, IntPtr.Zero, ((void**) null), out var __exception_1);
             // Any exception from the native toggle becomes a managed exception here.
             Il2CppException.RaiseExceptionIfNecessary(__exception_1);
         }
@@ -73,7 +73,7 @@ namespace GameCore.HotUpdate.ReduxUI
         public unsafe Ac_SentryFeedback_ToggleNoAsk() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GameCore.HotUpdate.ReduxUI.Ac_SentryFeedback_ToggleNoAsk>.NativeClassPtr))
         {
             // Runs the native constructor on the freshly allocated native object.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((IntPtr*) null), out var __exception_1);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**) null), out var __exception_1);
             Il2CppException.RaiseExceptionIfNecessary(__exception_1);
         }
 

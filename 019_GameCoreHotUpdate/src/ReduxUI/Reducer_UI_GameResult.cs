@@ -1,6 +1,6 @@
 namespace GameCore.HotUpdate.ReduxUI;
 
-public class Reducer_UI_GameResult : GameCore.HotUpdate.BaseStateReducer
+public class Reducer_UI_GameResult : BaseStateReducer
 {
     /// <summary>
     /// Allocates the native object first, then runs the native constructor on it; the pointer
@@ -43,7 +43,7 @@ public class Reducer_UI_GameResult : GameCore.HotUpdate.BaseStateReducer
     /// <summary>
     /// Asks the native code for a notebook total computed from the given save data.
     /// </summary>
-    public static unsafe int EstimateRebirthNotebookTotal(GameCore.GameSaveData gameSave)
+    public static unsafe int EstimateRebirthNotebookTotal(GameSaveData gameSave)
     {
         var hiddenReturnValue_ = 0;
         System.IntPtr* args_ = stackalloc System.IntPtr[1];
@@ -84,7 +84,7 @@ public class Reducer_UI_GameResult : GameCore.HotUpdate.BaseStateReducer
     /// Relays a generic action to the native open trigger; nothing comes back, so only a native
     /// exception reaches the caller.
     /// </summary>
-    public static unsafe void Trigger_RA_OpenUI(GameCore.HotUpdate.BaseReduxAction baseAction)
+    public static unsafe void Trigger_RA_OpenUI(BaseReduxAction baseAction)
     {
         System.IntPtr* args_ = stackalloc System.IntPtr[1];
         args_[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(baseAction);
@@ -94,7 +94,7 @@ public class Reducer_UI_GameResult : GameCore.HotUpdate.BaseStateReducer
     /// <summary>
     /// Relays a generic action to the native close trigger.
     /// </summary>
-    public static unsafe void Trigger_RA_CloseUI(GameCore.HotUpdate.BaseReduxAction baseAction)
+    public static unsafe void Trigger_RA_CloseUI(BaseReduxAction baseAction)
     {
         System.IntPtr* args_ = stackalloc System.IntPtr[1];
         args_[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(baseAction);
@@ -104,7 +104,7 @@ public class Reducer_UI_GameResult : GameCore.HotUpdate.BaseStateReducer
     /// <summary>
     /// Relays a generic action to the native end-game trigger.
     /// </summary>
-    public static unsafe void Trigger_RA_EndGame(GameCore.HotUpdate.BaseReduxAction baseAction)
+    public static unsafe void Trigger_RA_EndGame(BaseReduxAction baseAction)
     {
         System.IntPtr* args_ = stackalloc System.IntPtr[1];
         args_[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(baseAction);
@@ -114,7 +114,7 @@ public class Reducer_UI_GameResult : GameCore.HotUpdate.BaseStateReducer
     /// <summary>
     /// Relays a generic action to the native clear trigger.
     /// </summary>
-    public static unsafe void Trigger_RA_ClearUI(GameCore.HotUpdate.BaseReduxAction baseAction)
+    public static unsafe void Trigger_RA_ClearUI(BaseReduxAction baseAction)
     {
         System.IntPtr* args_ = stackalloc System.IntPtr[1];
         args_[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(baseAction);

@@ -151,21 +151,21 @@ public partial class State_Web_CoreUI1 : BaseReduxState
 
 	public Action<string> Btn_CancelAction { get => _Btn_CancelAction; set => _Btn_CancelAction = value; }
 
-	public ObservableCollections.ObservableList<Data_CoreUI1.EventTip> EventTipsList { get; set; }
+	public ObservableCollections.ObservableList<Data_CoreUI1_EventTip> EventTipsList { get; set; }
 
-	public ObservableCollections.ObservableList<Data_CoreUI1.EventChild> EventChildList { get; set; }
+	public ObservableCollections.ObservableList<Data_CoreUI1_EventChild> EventChildList { get; set; }
 
-	public ObservableCollections.ObservableList<Data_CoreUI1.EventState> EventStatesList { get; set; }
+	public ObservableCollections.ObservableList<Data_CoreUI1_EventState> EventStatesList { get; set; }
 
 	public R3.ReactiveProperty<bool> MaturePlantsActive { get; set; }
 
-	public ObservableCollections.ObservableList<Data_CoreUI1.MaturePlant> MaturePlantsList { get; set; }
+	public ObservableCollections.ObservableList<Data_CoreUI1_MaturePlant> MaturePlantsList { get; set; }
 
 	public R3.ReactiveProperty<string> MatureCardIconUrl { get; set; }
 
 	public R3.ReactiveProperty<bool> TrapsActive { get; set; }
 
-	public ObservableCollections.ObservableList<Data_CoreUI1.Trap> TrapsList { get; set; }
+	public ObservableCollections.ObservableList<Data_CoreUI1_Trap> TrapsList { get; set; }
 
 	public R3.ReactiveProperty<bool> SearchActive { get; set; }
 
@@ -202,7 +202,7 @@ public partial class State_Web_CoreUI1 : BaseReduxState
 
 	public R3.ReactiveProperty<bool> ReleasableBuffContainerActive { get; set; }
 
-	public ObservableCollections.ObservableList<Data_CoreUI1.ReleasableBuffItem> ReleasableBuffs { get; set; }
+	public ObservableCollections.ObservableList<Data_CoreUI1_ReleasableBuffItem> ReleasableBuffs { get; set; }
 
 	public R3.ReactiveProperty<bool> ControlGuideShow { get; set; }
 

@@ -26,7 +26,7 @@ public partial class State_Web_PlantPanel : BaseReduxState
     /// Change these lists in place; assigning a new list cuts off observers of the old collection
     /// in the same way.
     /// </summary>
-    public ObservableList<Data_Web_PlantPanel.Seed> Seeds { get; set; }
+    public ObservableList<Data_Web_PlantPanel_Seed> Seeds { get; set; }
     public Action<string> Btn_SelectSeed { get => _Btn_SelectSeed; set => _Btn_SelectSeed = value; }
     public Action<string> Btn_SelectFert { get => _Btn_SelectFert; set => _Btn_SelectFert = value; }
     public Action<string> Btn_StartPlant { get => _Btn_StartPlant; set => _Btn_StartPlant = value; }

@@ -754,8 +754,8 @@ public class State_Web_WishTipsUI : BaseReduxState
             var singleton = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The field offset is asked of the runtime on every access and added to the object
             // address, giving a reference to the pointer stored in the object.
-            ref var field = ref *(nint*)((byte*)singleton + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IsShow_k__BackingField));
-            var ___ret = field;
+            ref var @field = ref *(nint*)((byte*)singleton + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IsShow_k__BackingField));
+            var ___ret = @field;
 
             // A zero pointer in the field means no observable has been assigned and maps to null.
             var ___result = ___ret == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<R3.ReactiveProperty<global::System.Boolean>>(___ret);
@@ -782,8 +782,8 @@ public class State_Web_WishTipsUI : BaseReduxState
         get
         {
             var singleton = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            ref var field = ref *(nint*)((byte*)singleton + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__WishText_k__BackingField));
-            var ___ret = field;
+            ref var @field = ref *(nint*)((byte*)singleton + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__WishText_k__BackingField));
+            var ___ret = @field;
 
             var ___result = ___ret == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<R3.ReactiveProperty<global::System.String>>(___ret);
 
@@ -805,8 +805,8 @@ public class State_Web_WishTipsUI : BaseReduxState
         get
         {
             var singleton = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            ref var field = ref *(nint*)((byte*)singleton + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__WishType_k__BackingField));
-            var ___ret = field;
+            ref var @field = ref *(nint*)((byte*)singleton + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__WishType_k__BackingField));
+            var ___ret = @field;
 
             var ___result = ___ret == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<R3.ReactiveProperty<global::System.Int32>>(___ret);
 
@@ -828,8 +828,8 @@ public class State_Web_WishTipsUI : BaseReduxState
         get
         {
             var singleton = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            ref var field = ref *(nint*)((byte*)singleton + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__WishItemIcons_k__BackingField));
-            var ___ret = field;
+            ref var @field = ref *(nint*)((byte*)singleton + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__WishItemIcons_k__BackingField));
+            var ___ret = @field;
 
             var ___result = ___ret == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<R3.ReactiveProperty<global::System.String>>(___ret);
 
@@ -851,8 +851,8 @@ public class State_Web_WishTipsUI : BaseReduxState
         get
         {
             var singleton = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            ref var field = ref *(nint*)((byte*)singleton + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__WishItemNames_k__BackingField));
-            var ___ret = field;
+            ref var @field = ref *(nint*)((byte*)singleton + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__WishItemNames_k__BackingField));
+            var ___ret = @field;
 
             var ___result = ___ret == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<R3.ReactiveProperty<global::System.String>>(___ret);
 
@@ -874,8 +874,8 @@ public class State_Web_WishTipsUI : BaseReduxState
         get
         {
             var singleton = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            ref var field = ref *(nint*)((byte*)singleton + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__RemainSeconds_k__BackingField));
-            var ___ret = field;
+            ref var @field = ref *(nint*)((byte*)singleton + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__RemainSeconds_k__BackingField));
+            var ___ret = @field;
 
             var ___result = ___ret == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<R3.ReactiveProperty<global::System.Single>>(___ret);
 
@@ -897,8 +897,8 @@ public class State_Web_WishTipsUI : BaseReduxState
         get
         {
             var singleton = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            ref var field = ref *(nint*)((byte*)singleton + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__TimeScale_k__BackingField));
-            var ___ret = field;
+            ref var @field = ref *(nint*)((byte*)singleton + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__TimeScale_k__BackingField));
+            var ___ret = @field;
 
             var ___result = ___ret == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<R3.ReactiveProperty<global::System.Single>>(___ret);
 
@@ -920,8 +920,8 @@ public class State_Web_WishTipsUI : BaseReduxState
         get
         {
             var singleton = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            ref var field = ref *(nint*)((byte*)singleton + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__FaithReward_k__BackingField));
-            var ___ret = field;
+            ref var @field = ref *(nint*)((byte*)singleton + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__FaithReward_k__BackingField));
+            var ___ret = @field;
 
             var ___result = ___ret == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<R3.ReactiveProperty<global::System.Int32>>(___ret);
 
@@ -943,8 +943,8 @@ public class State_Web_WishTipsUI : BaseReduxState
         get
         {
             var singleton = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            ref var field = ref *(nint*)((byte*)singleton + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SurvivalReward_k__BackingField));
-            var ___ret = field;
+            ref var @field = ref *(nint*)((byte*)singleton + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SurvivalReward_k__BackingField));
+            var ___ret = @field;
 
             var ___result = ___ret == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<R3.ReactiveProperty<global::System.Int32>>(___ret);
 
@@ -966,8 +966,8 @@ public class State_Web_WishTipsUI : BaseReduxState
         get
         {
             var singleton = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            ref var field = ref *(nint*)((byte*)singleton + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__BuffId_k__BackingField));
-            var ___ret = field;
+            ref var @field = ref *(nint*)((byte*)singleton + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__BuffId_k__BackingField));
+            var ___ret = @field;
 
             var ___result = ___ret == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<R3.ReactiveProperty<global::System.Int32>>(___ret);
 
@@ -989,8 +989,8 @@ public class State_Web_WishTipsUI : BaseReduxState
         get
         {
             var singleton = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            ref var field = ref *(nint*)((byte*)singleton + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__BuffName_k__BackingField));
-            var ___ret = field;
+            ref var @field = ref *(nint*)((byte*)singleton + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__BuffName_k__BackingField));
+            var ___ret = @field;
 
             var ___result = ___ret == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<R3.ReactiveProperty<global::System.String>>(___ret);
 
@@ -1012,8 +1012,8 @@ public class State_Web_WishTipsUI : BaseReduxState
         get
         {
             var singleton = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            ref var field = ref *(nint*)((byte*)singleton + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__WishItemOwned_k__BackingField));
-            var ___ret = field;
+            ref var @field = ref *(nint*)((byte*)singleton + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__WishItemOwned_k__BackingField));
+            var ___ret = @field;
 
             var ___result = ___ret == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<R3.ReactiveProperty<global::System.String>>(___ret);
 
@@ -1035,8 +1035,8 @@ public class State_Web_WishTipsUI : BaseReduxState
         get
         {
             var singleton = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            ref var field = ref *(nint*)((byte*)singleton + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__WishItemConfigIds_k__BackingField));
-            var ___ret = field;
+            ref var @field = ref *(nint*)((byte*)singleton + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__WishItemConfigIds_k__BackingField));
+            var ___ret = @field;
 
             var ___result = ___ret == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<R3.ReactiveProperty<global::System.String>>(___ret);
 
@@ -1058,8 +1058,8 @@ public class State_Web_WishTipsUI : BaseReduxState
         get
         {
             var singleton = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            ref var field = ref *(nint*)((byte*)singleton + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__WishItemLocations_k__BackingField));
-            var ___ret = field;
+            ref var @field = ref *(nint*)((byte*)singleton + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__WishItemLocations_k__BackingField));
+            var ___ret = @field;
 
             var ___result = ___ret == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<R3.ReactiveProperty<global::System.String>>(___ret);
 
@@ -1082,8 +1082,8 @@ public class State_Web_WishTipsUI : BaseReduxState
         get
         {
             var singleton = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            ref var field = ref *(nint*)((byte*)singleton + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Btn_Close));
-            var ___ret = field;
+            ref var @field = ref *(nint*)((byte*)singleton + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Btn_Close));
+            var ___ret = @field;
 
             var ___result = ___ret == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Action<global::System.String>>(___ret);
 
@@ -1107,8 +1107,8 @@ public class State_Web_WishTipsUI : BaseReduxState
         get
         {
             var singleton = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            ref var field = ref *(nint*)((byte*)singleton + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Btn_ClickItem));
-            var ___ret = field;
+            ref var @field = ref *(nint*)((byte*)singleton + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Btn_ClickItem));
+            var ___ret = @field;
 
             var ___result = ___ret == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Action<global::System.String>>(___ret);
 
