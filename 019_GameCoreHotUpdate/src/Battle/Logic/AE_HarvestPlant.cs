@@ -93,7 +93,7 @@ public class AE_HarvestPlant : BtNode {
 	/// </summary>
 	private static unsafe IntPtr InvokeNative(IntPtr method, IntPtr instance, void** arguments) {
 		IntPtr exception = IntPtr.Zero;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, instance, arguments, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, instance, arguments, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return result;
 	}

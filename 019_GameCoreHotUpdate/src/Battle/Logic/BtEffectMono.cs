@@ -4,8 +4,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using Newtonsoft.Json.Linq;
-using BBTask = BehaviorDesigner.Runtime.Tasks.Task;
-using ObservableUnity = R3.ObservableUnity;
 
 namespace GameCore.HotUpdate.Battle.Logic
 {
