@@ -209,6 +209,29 @@ namespace GameCore.HotUpdate
 					IL2CPP.il2cpp_field_static_set_value(ConfigManager.__c.NativeFieldInfoPtr___9__404_0, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
+
+			private static readonly IntPtr NativeFieldInfoPtr___9__356_0;
+			private static readonly IntPtr NativeFieldInfoPtr___9__384_0;
+			private static readonly IntPtr NativeFieldInfoPtr___9__385_0;
+			private static readonly IntPtr NativeFieldInfoPtr___9__388_0;
+			private static readonly IntPtr NativeFieldInfoPtr___9__390_0;
+			private static readonly IntPtr NativeFieldInfoPtr___9__400_0;
+			private static readonly IntPtr NativeFieldInfoPtr___9__404_0;
+
+			static __c()
+			{
+				Il2CppClassPointerStore<ConfigManager.__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("HotUpdate.dll", "GameCore.HotUpdate", "ConfigManager"), "<>c");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConfigManager.__c>.NativeClassPtr);
+				NativeFieldInfoPtr___9__356_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfigManager.__c>.NativeClassPtr, "<>9__356_0");
+				NativeFieldInfoPtr___9__384_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfigManager.__c>.NativeClassPtr, "<>9__384_0");
+				NativeFieldInfoPtr___9__385_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfigManager.__c>.NativeClassPtr, "<>9__385_0");
+				NativeFieldInfoPtr___9__388_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfigManager.__c>.NativeClassPtr, "<>9__388_0");
+				NativeFieldInfoPtr___9__390_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfigManager.__c>.NativeClassPtr, "<>9__390_0");
+				NativeFieldInfoPtr___9__400_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfigManager.__c>.NativeClassPtr, "<>9__400_0");
+				NativeFieldInfoPtr___9__404_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfigManager.__c>.NativeClassPtr, "<>9__404_0");
+			}
+
+			public __c(IntPtr pointer) : base(pointer) { }
 		}
 
 		/// <summary>

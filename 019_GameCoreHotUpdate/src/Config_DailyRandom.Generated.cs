@@ -41,7 +41,7 @@ public class Config_DailyRandom
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Config_DailyRandom? value)
         {
-            if (reader.TryReadNullObjectHeader())
+            if (reader.PeekIsNull() && !reader.TryReadObjectHeader(out _))
             {
                 value = null;
                 return;

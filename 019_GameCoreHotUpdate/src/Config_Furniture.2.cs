@@ -66,6 +66,7 @@ public partial class Config_Furniture : Il2CppSystem.Object
     private static readonly System.IntPtr NativeFieldInfoPtr__isShowHP_k__BackingField;
     private static readonly System.IntPtr NativeFieldInfoPtr__isShowName_k__BackingField;
     private static readonly System.IntPtr NativeMethodInfoPtr_Deserialize_Public_Static_Void_byref_MemoryPackReader_byref_Config_Furniture_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     private static readonly System.IntPtr NativeMethodInfoPtr_RegisterFormatter_Public_Static_Void_0;
     private static readonly System.IntPtr NativeMethodInfoPtr_Serialize_Public_Static_Void_byref_MemoryPackWriter_1_TBufferWriter_byref_Config_Furniture_0;
     private static readonly System.IntPtr NativeMethodInfoPtr_get_ActionId_Public_get_Int32_0;

@@ -141,6 +141,17 @@ public partial class NodeTagAttribute : global::Il2CppSystem.Attribute
     /// The params array is copied into a new native struct array before the bridge constructor
     /// runs. Changing the managed array after construction does not change the stored eventMsgs.
     /// </summary>
+    public unsafe NodeTagAttribute(string name, string tips, Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<FsmEventMsg> eventMsgs) : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::GameCore.HotUpdate.NodeTagAttribute>.NativeClassPtr))
+    {
+        System.IntPtr __cil2cppExceptionPtr;
+        System.IntPtr* __cil2cppArgs = stackalloc System.IntPtr[3];
+        __cil2cppArgs[0] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(name);
+        __cil2cppArgs[1] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(tips);
+        __cil2cppArgs[2] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(eventMsgs);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_String_Il2CppStructArray_1_FsmEventMsg_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__cil2cppArgs, out __cil2cppExceptionPtr);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__cil2cppExceptionPtr);
+    }
+
     public NodeTagAttribute(string name, string tips, params FsmEventMsg[] eventMsgs) : this(name, tips, new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<FsmEventMsg>(eventMsgs)) {}
     
     /// <summary>
