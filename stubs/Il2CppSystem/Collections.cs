@@ -36,6 +36,7 @@ namespace Il2CppSystem.Collections
     {
         static readonly ConcurrentDictionary<IntPtr, object> store = new();
         public static T Of<T>(IntPtr ptr) where T : new() => (T)store.GetOrAdd(ptr, _ => new T());
+        public static object Peek(IntPtr ptr) => store.TryGetValue(ptr, out var items) ? items : null;
     }
 }
 
@@ -103,7 +104,7 @@ namespace Il2CppSystem.Collections.Generic
         public List(IntPtr pointer) : base(pointer) { }
         public List() : base() { }
         public List(int capacity) : base() { }
-        public List(IEnumerable<T> collection) : base() { }
+        public List(IEnumerable<T> collection) : base() { if (collection != null && Contents.Peek(collection.Pointer) is SCG.IEnumerable<T> items) Items.AddRange(items); }
 
         SCG.List<T> Items => Contents.Of<SCG.List<T>>(Pointer);
 
