@@ -25,9 +25,9 @@ namespace GameCore.HotUpdate.Battle.Logic
         /// </summary>
         public virtual void OnInitConfig(Config_Event config)
         {
-            this.eventId = config.Id;
+            this.eventId = config.ID;
             this.canRepeat = config.CanRepeat;
-            this.dayCD = config.Info.DayOfCD;
+            this.dayCD = config.DayCD;
         }
 
 

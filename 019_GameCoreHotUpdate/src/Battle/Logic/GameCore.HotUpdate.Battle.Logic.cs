@@ -184,15 +184,15 @@ public unsafe class BuffCountArgs : global::GameCore.HotUpdate.BaseEntity
         {
             // The offset is looked up on every access rather than cached; the field info pointer
             // comes from the static constructor, so the class must be initialized first.
-            void* field = (byte*)((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__OwnerId_k__BackingField);
+            void* @field = (byte*)((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__OwnerId_k__BackingField);
             // OwnerId is 64-bit, so it is read as a long; reading it as an int would drop the
             // upper half.
-            return *(long*)field;
+            return *(long*)@field;
         }
         set
         {
-            void* field = (byte*)((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__OwnerId_k__BackingField);
-            *(long*)field = value;
+            void* @field = (byte*)((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__OwnerId_k__BackingField);
+            *(long*)@field = value;
         }
     }
 
@@ -200,10 +200,10 @@ public unsafe class BuffCountArgs : global::GameCore.HotUpdate.BaseEntity
     {
         get
         {
-            void* field = (byte*)((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Config_Buff_k__BackingField);
+            void* @field = (byte*)((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Config_Buff_k__BackingField);
             // The field holds a native object pointer, not the object itself, so it must be
             // wrapped before use.
-            IntPtr intPtr = *(IntPtr*)field;
+            IntPtr intPtr = *(IntPtr*)@field;
             // A zero pointer maps to null; otherwise the object pool returns a wrapper for the
             // native object.
             return (intPtr == IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::GameCore.HotUpdate.Config_Buff>(intPtr);
@@ -221,13 +221,13 @@ public unsafe class BuffCountArgs : global::GameCore.HotUpdate.BaseEntity
     {
         get
         {
-            void* field = (byte*)((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__BuffCount_k__BackingField);
-            return *(int*)field;
+            void* @field = (byte*)((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__BuffCount_k__BackingField);
+            return *(int*)@field;
         }
         set
         {
-            void* field = (byte*)((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__BuffCount_k__BackingField);
-            *(int*)field = value;
+            void* @field = (byte*)((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__BuffCount_k__BackingField);
+            *(int*)@field = value;
         }
     }
 
@@ -235,13 +235,13 @@ public unsafe class BuffCountArgs : global::GameCore.HotUpdate.BaseEntity
     {
         get
         {
-            void* field = (byte*)((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CountChange_k__BackingField);
-            return *(int*)field;
+            void* @field = (byte*)((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CountChange_k__BackingField);
+            return *(int*)@field;
         }
         set
         {
-            void* field = (byte*)((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CountChange_k__BackingField);
-            *(int*)field = value;
+            void* @field = (byte*)((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CountChange_k__BackingField);
+            *(int*)@field = value;
         }
     }
 }

@@ -419,15 +419,15 @@ namespace GameCore.HotUpdate.Battle.Logic
                 // the loaded layout rather than a fixed constant. The result is the object's
                 // address plus that offset. For example, a base of 0x1000 with an offset of 0x18
                 // reads the float at 0x1018.
-                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CurTime_k__BackingField);
-                return *(float*) field;
+                IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CurTime_k__BackingField);
+                return *(float*) @field;
             }
             set
             {
                 // Writing through this raw pointer changes the elapsed time at once. No native
                 // notification or validation runs.
-                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CurTime_k__BackingField);
-                *(float*) field = value;
+                IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CurTime_k__BackingField);
+                *(float*) @field = value;
             }
         }
 
@@ -493,15 +493,15 @@ namespace GameCore.HotUpdate.Battle.Logic
             {
                 // Uses the resolved field offset, so this stays correct if the native layout moves
                 // the field.
-                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WaitDuring);
-                return *(float*) field;
+                IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WaitDuring);
+                return *(float*) @field;
             }
             set
             {
                 // Writes the raw float into native memory. A change made while the state is
                 // running is visible to the native side immediately.
-                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WaitDuring);
-                *(float*) field = value;
+                IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WaitDuring);
+                *(float*) @field = value;
             }
         }
 

@@ -89,7 +89,7 @@ public class IvyPlanManager : BaseEntity
 			IntPtr intPtr = default(IntPtr);
 			// No argument array is passed because the getter takes no parameters; the exception
 			// slot is filled by the runtime if the native getter throws.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PendingItemInstanceId_Public_get_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PendingItemInstanceId_Public_get_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out intPtr);
 			// Rethrows any native exception as a managed one before the result is read, so the
 			// unbox below never touches a failed call's return.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -109,7 +109,7 @@ public class IvyPlanManager : BaseEntity
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PendingFurnitureInstanceId_Public_get_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PendingFurnitureInstanceId_Public_get_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(long*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
@@ -125,7 +125,7 @@ public class IvyPlanManager : BaseEntity
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsActive_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsActive_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// A native boolean is one byte; any nonzero byte counts as true.
 			return *(byte*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2) != 0;
@@ -141,7 +141,7 @@ public class IvyPlanManager : BaseEntity
 		void* ptr = stackalloc void*[1];
 		*(nint*)ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)dispatcher);
 		IntPtr returnedException = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEventRegister_Public_Virtual_Final_New_Void_EventDispatcher_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref returnedException);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEventRegister_Public_Virtual_Final_New_Void_EventDispatcher_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out returnedException);
 		Il2CppException.RaiseExceptionIfNecessary(returnedException);
 	}
 
@@ -151,7 +151,7 @@ public class IvyPlanManager : BaseEntity
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnExitIvyPlanMode_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnExitIvyPlanMode_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -161,7 +161,7 @@ public class IvyPlanManager : BaseEntity
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExitPlanMode_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExitPlanMode_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -174,7 +174,7 @@ public class IvyPlanManager : BaseEntity
 		*(nint*)ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)furniture);
 		IntPtr returnedException = default(IntPtr);
 		// The boolean result is read from the boxed return only after the exception check below.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryInstallOn_Public_Boolean_Furniture_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref returnedException);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryInstallOn_Public_Boolean_Furniture_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out returnedException);
 		Il2CppException.RaiseExceptionIfNecessary(returnedException);
 		return *(byte*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2) != 0;
 	}
@@ -187,7 +187,7 @@ public class IvyPlanManager : BaseEntity
 		void* ptr = stackalloc void*[1];
 		*(nint*)ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)result);
 		// Static methods pass a zero instance pointer instead of an object.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CollectTargets_Private_Static_Void_List_1_Int64_0, IntPtr.Zero, (void**)ptr, ref returnedException);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CollectTargets_Private_Static_Void_List_1_Int64_0, IntPtr.Zero, (void**)ptr, out returnedException);
 		Il2CppException.RaiseExceptionIfNecessary(returnedException);
 	}
 
@@ -197,7 +197,7 @@ public class IvyPlanManager : BaseEntity
 	{
 		IntPtr returnedException = default(IntPtr);
 		// Static call with no arguments, so both the instance and argument array are empty.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsIvyRoleAllowed_Public_Static_Boolean_0, IntPtr.Zero, null, ref returnedException);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsIvyRoleAllowed_Public_Static_Boolean_0, IntPtr.Zero, null, out returnedException);
 		Il2CppException.RaiseExceptionIfNecessary(returnedException);
 		return *(byte*)(void*)IL2CPP.il2cpp_object_unbox(intPtr) != 0;
 	}
@@ -209,7 +209,7 @@ public class IvyPlanManager : BaseEntity
 		IntPtr returnedException = default(IntPtr);
 		void* ptr = stackalloc void*[1];
 		*(nint*)ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)furniture);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsInstallTarget_Public_Static_Boolean_Furniture_0, IntPtr.Zero, (void**)ptr, ref returnedException);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsInstallTarget_Public_Static_Boolean_Furniture_0, IntPtr.Zero, (void**)ptr, out returnedException);
 		Il2CppException.RaiseExceptionIfNecessary(returnedException);
 		return *(byte*)(void*)IL2CPP.il2cpp_object_unbox(intPtr) != 0;
 	}
@@ -219,7 +219,7 @@ public class IvyPlanManager : BaseEntity
 	public unsafe static ItemData FindIvyInBag()
 	{
 		IntPtr returnedException = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindIvyInBag_Public_Static_ItemData_0, IntPtr.Zero, null, ref returnedException);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindIvyInBag_Public_Static_ItemData_0, IntPtr.Zero, null, out returnedException);
 		Il2CppException.RaiseExceptionIfNecessary(returnedException);
 		// A zero pointer means the native method returned null, for example when nothing matched;
 		// callers must handle a null result.
@@ -237,7 +237,7 @@ public class IvyPlanManager : BaseEntity
 	public unsafe static int CountIvyInBag()
 	{
 		IntPtr returnedException = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CountIvyInBag_Public_Static_Int32_0, IntPtr.Zero, null, ref returnedException);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CountIvyInBag_Public_Static_Int32_0, IntPtr.Zero, null, out returnedException);
 		Il2CppException.RaiseExceptionIfNecessary(returnedException);
 		// The count is unboxed as a 32-bit integer.
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -250,7 +250,7 @@ public class IvyPlanManager : BaseEntity
 		IntPtr returnedException = default(IntPtr);
 		void* ptr = stackalloc void*[1];
 		*(nint*)ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)furniture);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HasIvyShield_Public_Static_Boolean_Furniture_0, IntPtr.Zero, (void**)ptr, ref returnedException);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HasIvyShield_Public_Static_Boolean_Furniture_0, IntPtr.Zero, (void**)ptr, out returnedException);
 		Il2CppException.RaiseExceptionIfNecessary(returnedException);
 		return *(byte*)(void*)IL2CPP.il2cpp_object_unbox(intPtr) != 0;
 	}
@@ -260,7 +260,7 @@ public class IvyPlanManager : BaseEntity
 	public unsafe static int GetShieldDurabilityBonus()
 	{
 		IntPtr returnedException = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetShieldDurabilityBonus_Public_Static_Int32_0, IntPtr.Zero, null, ref returnedException);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetShieldDurabilityBonus_Public_Static_Int32_0, IntPtr.Zero, null, out returnedException);
 		Il2CppException.RaiseExceptionIfNecessary(returnedException);
 		// The bonus is unboxed as a 32-bit integer.
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -273,7 +273,7 @@ public class IvyPlanManager : BaseEntity
 		IntPtr returnedException = default(IntPtr);
 		void* ptr = stackalloc void*[1];
 		*(nint*)ptr = IL2CPP.ManagedStringToIl2Cpp(effectConfigName);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetTalentEffectRatio_Private_Static_Single_String_0, IntPtr.Zero, (void**)ptr, ref returnedException);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetTalentEffectRatio_Private_Static_Single_String_0, IntPtr.Zero, (void**)ptr, out returnedException);
 		Il2CppException.RaiseExceptionIfNecessary(returnedException);
 		// The ratio is unboxed as a 32-bit float.
 		return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -286,7 +286,7 @@ public class IvyPlanManager : BaseEntity
 	{
 		IntPtr returnedException = default(IntPtr);
 		// Without this call the native fields would keep their zeroed defaults.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref returnedException);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out returnedException);
 		Il2CppException.RaiseExceptionIfNecessary(returnedException);
 	}
 

@@ -24,7 +24,7 @@ public unsafe class LineEndingManager : BaseEntity
 			// No arguments are passed. A native exception comes back through intPtr and is
 			// rethrown on the next line before the result is unboxed, so a failed call never reads
 			// a bogus result.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsLocked_Private_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsLocked_Private_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The native call returns a boxed bool, so the value is read out of the box.
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
@@ -552,7 +552,7 @@ public unsafe class LineEndingManager : BaseEntity
 		// The argument is converted without a null check, so a null dispatcher reaches the native
 		// method as a null reference. The instance itself must be non-null.
 		args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(dispatcher);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEventRegister_Public_Virtual_Final_New_Void_EventDispatcher_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEventRegister_Public_Virtual_Final_New_Void_EventDispatcher_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -561,7 +561,7 @@ public unsafe class LineEndingManager : BaseEntity
 	public unsafe void MarkEndingFired()
 	{
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MarkEndingFired_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MarkEndingFired_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -570,7 +570,7 @@ public unsafe class LineEndingManager : BaseEntity
 	public unsafe bool AnyEndingEventFired()
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnyEndingEventFired_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnyEndingEventFired_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The boolean result is unboxed only after any native exception has been rethrown.
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
@@ -581,7 +581,7 @@ public unsafe class LineEndingManager : BaseEntity
 	public unsafe LineId GetChosenLine()
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetChosenLine_Public_LineId_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetChosenLine_Public_LineId_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// LineId is a value type, so it is copied out of the returned box.
 		return *(LineId*)(void*)IL2CPP.il2cpp_object_unbox(result);
@@ -592,7 +592,7 @@ public unsafe class LineEndingManager : BaseEntity
 	public unsafe bool HasChosenLine()
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HasChosenLine_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HasChosenLine_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -606,7 +606,7 @@ public unsafe class LineEndingManager : BaseEntity
 		// A null TagManager is passed through as a null reference. How it is handled is decided
 		// natively.
 		args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(tm);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SyncSelectableTags_Private_Void_TagManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SyncSelectableTags_Private_Void_TagManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -617,7 +617,7 @@ public unsafe class LineEndingManager : BaseEntity
 		IntPtr intPtr = default(IntPtr);
 		void** args = stackalloc void*[1];
 		args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(tm);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearSelectableTags_Private_Void_TagManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearSelectableTags_Private_Void_TagManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -628,7 +628,7 @@ public unsafe class LineEndingManager : BaseEntity
 		IntPtr intPtr = default(IntPtr);
 		void** args = stackalloc void*[1];
 		args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(tm);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryAnnounceReachedLines_Private_Void_TagManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryAnnounceReachedLines_Private_Void_TagManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -639,7 +639,7 @@ public unsafe class LineEndingManager : BaseEntity
 		IntPtr intPtr = default(IntPtr);
 		void** args = stackalloc void*[1];
 		args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(tm);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MaintainCommitmentEvents_Private_Void_TagManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MaintainCommitmentEvents_Private_Void_TagManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -648,7 +648,7 @@ public unsafe class LineEndingManager : BaseEntity
 	public unsafe bool IsPlayerAtHome()
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsPlayerAtHome_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsPlayerAtHome_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -658,7 +658,7 @@ public unsafe class LineEndingManager : BaseEntity
 	public Il2CppSystem.Collections.Generic.List<LineStatus> GetAllLineStatus()
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAllLineStatus_Public_List_1_LineStatus_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAllLineStatus_Public_List_1_LineStatus_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// A native null list comes back as null rather than as an empty list.
 		if (result == IntPtr.Zero)
@@ -675,7 +675,7 @@ public unsafe class LineEndingManager : BaseEntity
 	public Il2CppSystem.Collections.Generic.List<LineId> GetSelectableLines()
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSelectableLines_Public_List_1_LineId_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSelectableLines_Public_List_1_LineId_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		if (result == IntPtr.Zero)
 		{
@@ -689,7 +689,7 @@ public unsafe class LineEndingManager : BaseEntity
 	public unsafe int CountStrangerSupportedAlive()
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CountStrangerSupportedAlive_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CountStrangerSupportedAlive_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The native int is boxed, and this unboxes it. No clamping or sign check is done here.
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
@@ -700,7 +700,7 @@ public unsafe class LineEndingManager : BaseEntity
 	public unsafe int CountStockpileSatiety()
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CountStockpileSatiety_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CountStockpileSatiety_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -710,7 +710,7 @@ public unsafe class LineEndingManager : BaseEntity
 	public unsafe int CountDrones()
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CountDrones_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CountDrones_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -720,7 +720,7 @@ public unsafe class LineEndingManager : BaseEntity
 	public unsafe int CountStrangerClosed()
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CountStrangerClosed_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CountStrangerClosed_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -730,7 +730,7 @@ public unsafe class LineEndingManager : BaseEntity
 	public unsafe bool IsReinforceReached()
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsReinforceReached_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsReinforceReached_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -740,7 +740,7 @@ public unsafe class LineEndingManager : BaseEntity
 	public unsafe bool IsHomeDoorWindowMaxDurabilityReached()
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsHomeDoorWindowMaxDurabilityReached_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsHomeDoorWindowMaxDurabilityReached_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -750,7 +750,7 @@ public unsafe class LineEndingManager : BaseEntity
 	public unsafe int SumHomeDoorWindowDurability()
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SumHomeDoorWindowDurability_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SumHomeDoorWindowDurability_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -760,7 +760,7 @@ public unsafe class LineEndingManager : BaseEntity
 	public unsafe bool IsPowerStorageReached()
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsPowerStorageReached_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsPowerStorageReached_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -776,7 +776,7 @@ public unsafe class LineEndingManager : BaseEntity
 		// The managed string is converted to a new native string for this call.
 		args[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(tag);
 		// This is a static native method, so the instance pointer is zero.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HasTag_Private_Static_Boolean_TagManager_String_0, IntPtr.Zero, args, ref intPtr);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HasTag_Private_Static_Boolean_TagManager_String_0, IntPtr.Zero, args, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -788,7 +788,7 @@ public unsafe class LineEndingManager : BaseEntity
 		IntPtr intPtr = default(IntPtr);
 		// The method is looked up on the object's actual runtime class, so a native override of
 		// OnDestroy runs instead of the base version.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDestroy_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDestroy_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -798,7 +798,7 @@ public unsafe class LineEndingManager : BaseEntity
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LineEndingManager>.NativeClassPtr))
 	{
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

@@ -127,7 +127,7 @@ namespace GameCore.HotUpdate.Battle.Logic
 			{
 				nint exc = default(nint);
 				// The constructor call passes no arguments, so the argument pointer is null.
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
@@ -231,7 +231,7 @@ namespace GameCore.HotUpdate.Battle.Logic
 				// The accessor goes through the native property getter rather than the backing
 				// field, so any logic in the getter runs. Use _ToolTableMap_k__BackingField to
 				// skip it.
-				nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ToolTableMap_Private_get_Dictionary_2_Int64_ToolTableData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ToolTableMap_Private_get_Dictionary_2_Int64_ToolTableData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				// A managed exception raised natively is surfaced in exc. It must be rethrown
 				// before the result pointer is used, since that pointer is not meaningful after a
 				// fault.
@@ -250,7 +250,7 @@ namespace GameCore.HotUpdate.Battle.Logic
 				// passed as a zero pointer instead of being rejected.
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ToolTableMap_Private_set_Void_Dictionary_2_Int64_ToolTableData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ToolTableMap_Private_set_Void_Dictionary_2_Int64_ToolTableData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 		}
@@ -263,7 +263,7 @@ namespace GameCore.HotUpdate.Battle.Logic
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exc = default(nint);
-				nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ProductionRecordList_Private_get_List_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ProductionRecordList_Private_get_List_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The returned list wraps the native list itself, so edits made through it change
 				// the manager's state directly.
@@ -277,7 +277,7 @@ namespace GameCore.HotUpdate.Battle.Logic
 				nint exc = default(nint);
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ProductionRecordList_Private_set_Void_List_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ProductionRecordList_Private_set_Void_List_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 		}
@@ -290,7 +290,7 @@ namespace GameCore.HotUpdate.Battle.Logic
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exc = default(nint);
-				nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SeenProductionRecipeKeys_Private_get_List_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SeenProductionRecipeKeys_Private_get_List_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// These are the recipe keys the player has already seen, stored as strings.
 				// MarkRecipesSeen appends to this list.
@@ -304,7 +304,7 @@ namespace GameCore.HotUpdate.Battle.Logic
 				nint exc = default(nint);
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SeenProductionRecipeKeys_Private_set_Void_List_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SeenProductionRecipeKeys_Private_set_Void_List_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 		}
@@ -317,7 +317,7 @@ namespace GameCore.HotUpdate.Battle.Logic
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exc = default(nint);
-				nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CraftUnlockedProductionIds_Private_get_List_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CraftUnlockedProductionIds_Private_get_List_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// These are the production ids unlocked for crafting, stored as ints. By contrast,
 				// the record and seen lists hold string keys.
@@ -331,7 +331,7 @@ namespace GameCore.HotUpdate.Battle.Logic
 				nint exc = default(nint);
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_CraftUnlockedProductionIds_Private_set_Void_List_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_CraftUnlockedProductionIds_Private_set_Void_List_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 		}
@@ -429,7 +429,7 @@ namespace GameCore.HotUpdate.Battle.Logic
 			nint exc = default(nint);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(saveChild);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveGame_Public_Void_SaveChildData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveGame_Public_Void_SaveChildData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -441,7 +441,7 @@ namespace GameCore.HotUpdate.Battle.Logic
 			nint exc = default(nint);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(gameSave);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadGame_Public_Void_GameSaveData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadGame_Public_Void_GameSaveData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -453,7 +453,7 @@ namespace GameCore.HotUpdate.Battle.Logic
 			nint exc = default(nint);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(gameSave);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryPatchEndlessSetupCraftUnlocks_Private_Void_GameSaveData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryPatchEndlessSetupCraftUnlocks_Private_Void_GameSaveData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -465,7 +465,7 @@ namespace GameCore.HotUpdate.Battle.Logic
 			nint exc = default(nint);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(productionIds);
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddProductionRecords_Public_List_1_Int32_List_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddProductionRecords_Public_List_1_Int32_List_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native list is returned as a wrapper, and a zero pointer gives null.
 			return (Il2CppSystem.Collections.Generic.List<int>)((intPtr != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<int>>(intPtr) : null);
@@ -482,7 +482,7 @@ namespace GameCore.HotUpdate.Battle.Logic
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(production);
 			ptr[1] = IL2CPP.ManagedStringToIl2Cpp(tipFormat);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NotifyRecipeUnlockTip_Private_Void_Config_ProductionList_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NotifyRecipeUnlockTip_Private_Void_Config_ProductionList_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -494,7 +494,7 @@ namespace GameCore.HotUpdate.Battle.Logic
 			nint exc = default(nint);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(production);
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRecipeUnlockProductName_Private_String_Config_ProductionList_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRecipeUnlockProductName_Private_String_Config_ProductionList_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native string is converted into a managed copy, so a null native string gives
 			// null.
@@ -509,7 +509,7 @@ namespace GameCore.HotUpdate.Battle.Logic
 			nint exc = default(nint);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(productionIds);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddProductionCraftUnlocks_Public_Void_List_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddProductionCraftUnlocks_Public_Void_List_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -521,7 +521,7 @@ namespace GameCore.HotUpdate.Battle.Logic
 			nint exc = default(nint);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(production);
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsProductionCraftUnlocked_Public_Boolean_Config_ProductionList_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsProductionCraftUnlocked_Public_Boolean_Config_ProductionList_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Unboxing assumes a non-null result, which any bool-returning native call provides.
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -535,7 +535,7 @@ namespace GameCore.HotUpdate.Battle.Logic
 			nint exc = default(nint);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(production);
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetProductionCraftLockReason_Public_ProductionCraftLockReason_Config_ProductionList_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetProductionCraftLockReason_Public_ProductionCraftLockReason_Config_ProductionList_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The enum is read straight out of the boxed result, so its size must match the native
 			// enum.
@@ -551,7 +551,7 @@ namespace GameCore.HotUpdate.Battle.Logic
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(production);
 			ptr[1] = IL2CPP.ManagedStringToIl2Cpp(productionKey);
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsProductionKnownToPlayer_Private_Boolean_Config_ProductionList_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsProductionKnownToPlayer_Private_Boolean_Config_ProductionList_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -562,7 +562,7 @@ namespace GameCore.HotUpdate.Battle.Logic
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExportProductionRecordKeys_Public_List_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExportProductionRecordKeys_Public_List_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return (Il2CppSystem.Collections.Generic.List<string>)((intPtr != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<string>>(intPtr) : null);
 		}
@@ -575,7 +575,7 @@ namespace GameCore.HotUpdate.Battle.Logic
 			nint exc = default(nint);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(recipeKeys);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MarkRecipesSeen_Public_Void_List_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MarkRecipesSeen_Public_Void_List_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -586,7 +586,7 @@ namespace GameCore.HotUpdate.Battle.Logic
 			nint exc = default(nint);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(effectConfigName);
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetTalentEffectRatio_Private_Static_Single_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetTalentEffectRatio_Private_Static_Single_String_0, IntPtr.Zero, (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -599,7 +599,7 @@ namespace GameCore.HotUpdate.Battle.Logic
 			nint exc = default(nint);
 			// The virtual method is resolved from the live object, not from the stored base
 			// pointer.
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDestroy_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDestroy_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -611,7 +611,7 @@ namespace GameCore.HotUpdate.Battle.Logic
 			nint exc = default(nint);
 			// The constructor takes no arguments, and any fault raised during construction is
 			// rethrown.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
