@@ -27,6 +27,17 @@ namespace Vuplex.WebView
         }
     }
 
+    /// <summary>An event that carries one value (a message posted from the page's JavaScript).</summary>
+    public class EventArgs<T> : EventArgs
+    {
+        public T Value { get; }
+
+        public EventArgs(T value)
+        {
+            Value = value;
+        }
+    }
+
     /// <summary>The browser's process failed to start or died.</summary>
     public class BrowserProcessFailedEventArgs : EventArgs
     {

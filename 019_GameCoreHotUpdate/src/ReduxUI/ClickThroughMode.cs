@@ -7,6 +7,11 @@ namespace GameCore.HotUpdate.ReduxUI
         /// </summary>
         Block,
         PassThrough,
-        Calculate
+        Calculate,
+        FocusNone,
+        All,
+        Close,
+        Transparent,
+        ClickThrough
     }
 }

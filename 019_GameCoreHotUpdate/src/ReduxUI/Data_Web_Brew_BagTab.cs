@@ -47,16 +47,16 @@ public class Data_Web_Brew_BagTab : BaseStateData
     // Methods are resolved by metadata token rather than by name, so these numbers must match the
     // loaded assembly exactly; a token from a different build resolves to the wrong method or
     // none.
-    Data_Web_Brew_BagTab.NativeMethodInfoPtr_get_Index_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Data_Web_Brew_BagTab>.NativeClassPtr, 100681598U /*0x05FFFF7E*/);
-    Data_Web_Brew_BagTab.NativeMethodInfoPtr_set_Index_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Data_Web_Brew_BagTab>.NativeClassPtr, 100681599U /*0x05FFFF7F*/);
-    Data_Web_Brew_BagTab.NativeMethodInfoPtr_get_OwnerId_Public_get_ReactiveProperty_1_Int64_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Data_Web_Brew_BagTab>.NativeClassPtr, 100681600U /*0x05FFFF80*/);
-    Data_Web_Brew_BagTab.NativeMethodInfoPtr_set_OwnerId_Public_set_Void_ReactiveProperty_1_Int64_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Data_Web_Brew_BagTab>.NativeClassPtr, 100681601U /*0x05FFFF81*/);
-    Data_Web_Brew_BagTab.NativeMethodInfoPtr_get_Name_Public_get_ReactiveProperty_1_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Data_Web_Brew_BagTab>.NativeClassPtr, 100681602U /*0x05FFFF82*/);
-    Data_Web_Brew_BagTab.NativeMethodInfoPtr_set_Name_Public_set_Void_ReactiveProperty_1_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Data_Web_Brew_BagTab>.NativeClassPtr, 100681603U /*0x05FFFF83*/);
-    Data_Web_Brew_BagTab.NativeMethodInfoPtr_get_Locked_Public_get_ReactiveProperty_1_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Data_Web_Brew_BagTab>.NativeClassPtr, 100681604U /*0x05FFFF84*/);
-    Data_Web_Brew_BagTab.NativeMethodInfoPtr_set_Locked_Public_set_Void_ReactiveProperty_1_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Data_Web_Brew_BagTab>.NativeClassPtr, 100681605U /*0x05FFFF85*/);
-    Data_Web_Brew_BagTab.NativeMethodInfoPtr_OnDestroy_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Data_Web_Brew_BagTab>.NativeClassPtr, 100681606U /*0x05FFFF86*/);
-    Data_Web_Brew_BagTab.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Data_Web_Brew_BagTab>.NativeClassPtr, 100681607U /*0x05FFFF87*/);
+    Data_Web_Brew_BagTab.NativeMethodInfoPtr_get_Index_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Data_Web_Brew_BagTab>.NativeClassPtr, 100681598 /*0x05FFFF7E*/);
+    Data_Web_Brew_BagTab.NativeMethodInfoPtr_set_Index_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Data_Web_Brew_BagTab>.NativeClassPtr, 100681599 /*0x05FFFF7F*/);
+    Data_Web_Brew_BagTab.NativeMethodInfoPtr_get_OwnerId_Public_get_ReactiveProperty_1_Int64_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Data_Web_Brew_BagTab>.NativeClassPtr, 100681600 /*0x05FFFF80*/);
+    Data_Web_Brew_BagTab.NativeMethodInfoPtr_set_OwnerId_Public_set_Void_ReactiveProperty_1_Int64_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Data_Web_Brew_BagTab>.NativeClassPtr, 100681601 /*0x05FFFF81*/);
+    Data_Web_Brew_BagTab.NativeMethodInfoPtr_get_Name_Public_get_ReactiveProperty_1_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Data_Web_Brew_BagTab>.NativeClassPtr, 100681602 /*0x05FFFF82*/);
+    Data_Web_Brew_BagTab.NativeMethodInfoPtr_set_Name_Public_set_Void_ReactiveProperty_1_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Data_Web_Brew_BagTab>.NativeClassPtr, 100681603 /*0x05FFFF83*/);
+    Data_Web_Brew_BagTab.NativeMethodInfoPtr_get_Locked_Public_get_ReactiveProperty_1_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Data_Web_Brew_BagTab>.NativeClassPtr, 100681604 /*0x05FFFF84*/);
+    Data_Web_Brew_BagTab.NativeMethodInfoPtr_set_Locked_Public_set_Void_ReactiveProperty_1_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Data_Web_Brew_BagTab>.NativeClassPtr, 100681605 /*0x05FFFF85*/);
+    Data_Web_Brew_BagTab.NativeMethodInfoPtr_OnDestroy_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Data_Web_Brew_BagTab>.NativeClassPtr, 100681606 /*0x05FFFF86*/);
+    Data_Web_Brew_BagTab.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Data_Web_Brew_BagTab>.NativeClassPtr, 100681607 /*0x05FFFF87*/);
   }
 
   public unsafe int Index

@@ -252,7 +252,7 @@ namespace GameCore.HotUpdate.ReduxUI
             NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<GameCore.HotUpdate.ReduxUI.Ac_TrapSelectPanel_Open>.NativeClassPtr, 100679354);
         }
 
-        public unsafe GameCore.HotUpdate.ReduxUI.TrapSelectPanelOpenData Data
+        public unsafe GameCore.HotUpdate.TrapSelectPanelOpenData Data
         {
             [CallerCount(16), CachedScanResults(RefRangeStart = 12, RefRangeEnd = 28, XrefRangeStart = 12, XrefRangeEnd = 28, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             get
@@ -267,7 +267,7 @@ namespace GameCore.HotUpdate.ReduxUI
                 var __result = __retval;
                 // A zero return means the native property is null, and it maps to a managed null.
                 // Otherwise the pointer is wrapped through the object pool.
-                return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<GameCore.HotUpdate.ReduxUI.TrapSelectPanelOpenData>(__result);
+                return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<GameCore.HotUpdate.TrapSelectPanelOpenData>(__result);
             }
             [CallerCount(8), CachedScanResults(RefRangeStart = 54578, RefRangeEnd = 54586, XrefRangeStart = 54578, XrefRangeEnd = 54586, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             set
@@ -286,7 +286,7 @@ namespace GameCore.HotUpdate.ReduxUI
         }
 
         [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 166813, XrefRangeEnd = 166833, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe static void SendAction(GameCore.HotUpdate.ReduxUI.TrapSelectPanelOpenData Data)
+        public unsafe static void SendAction(GameCore.HotUpdate.TrapSelectPanelOpenData Data)
         {
             var ___ret_exception = default(IntPtr);
             var __args = stackalloc void*[1];
@@ -312,7 +312,7 @@ namespace GameCore.HotUpdate.ReduxUI
         /// Direct access to the native backing field of Data, bypassing the native get_Data and
         /// set_Data methods. Any logic those methods run is skipped here.
         /// </summary>
-        public unsafe GameCore.HotUpdate.ReduxUI.TrapSelectPanelOpenData _Data_k__BackingField
+        public unsafe GameCore.HotUpdate.TrapSelectPanelOpenData _Data_k__BackingField
         {
             get
             {
@@ -324,7 +324,7 @@ namespace GameCore.HotUpdate.ReduxUI
                 var __value = *(IntPtr*)__thisOffset;
                 // A zero pointer means the native field holds null; any other value is wrapped
                 // through the object pool rather than by constructing a new wrapper.
-                return __value == 0 ? null : Il2CppObjectPool.Get<GameCore.HotUpdate.ReduxUI.TrapSelectPanelOpenData>(__value);
+                return __value == 0 ? null : Il2CppObjectPool.Get<GameCore.HotUpdate.TrapSelectPanelOpenData>(__value);
             }
             set
             {

@@ -81,7 +81,7 @@ namespace GameCore.HotUpdate.ReduxUI
             }
         }
         
-        public unsafe GameCore.HotUpdate.ReduxUI.BattleSelectBtnType BtnType
+        public unsafe GameCore.HotUpdate.BattleSelectBtnType BtnType
         {
             [CallerCount(0)]
             get
@@ -90,7 +90,7 @@ namespace GameCore.HotUpdate.ReduxUI
                 if (exc != IntPtr.Zero) throw new Il2CppException(exc);
                 // The enum is read at the size of BattleSelectBtnType, so the managed enum must
                 // keep the same underlying type as the native one.
-                return *(GameCore.HotUpdate.ReduxUI.BattleSelectBtnType*) IL2CPP.il2cpp_object_unbox(ret);
+                return *(GameCore.HotUpdate.BattleSelectBtnType*) IL2CPP.il2cpp_object_unbox(ret);
             }
         }
         
@@ -197,15 +197,15 @@ namespace GameCore.HotUpdate.ReduxUI
             }
         }
         
-        public unsafe GameCore.HotUpdate.ReduxUI.BattleSelectBtnType _BtnType_k__BackingField
+        public unsafe GameCore.HotUpdate.BattleSelectBtnType _BtnType_k__BackingField
         {
             get
             {
-                return *(GameCore.HotUpdate.ReduxUI.BattleSelectBtnType*) (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__BtnType_k__BackingField));
+                return *(GameCore.HotUpdate.BattleSelectBtnType*) (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__BtnType_k__BackingField));
             }
             set
             {
-                *(GameCore.HotUpdate.ReduxUI.BattleSelectBtnType*) (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__BtnType_k__BackingField)) = value;
+                *(GameCore.HotUpdate.BattleSelectBtnType*) (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__BtnType_k__BackingField)) = value;
             }
         }
         

@@ -71,7 +71,7 @@ namespace GameCore.HotUpdate.ReduxUI
         {
         }
 
-        public abstract string GetPrefabKey();
+        public virtual string GetPrefabKey() { return GetType().Name; }
 
         protected IDisposable iDisposable;
 

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Text;
 using Cysharp.Threading.Tasks;
 using UnityEngine;
+using Vuplex.WebView;
 #if !TAP_BROWSER
 using Sentry;
 #endif

@@ -9,6 +9,7 @@ using Cysharp.Threading.Tasks;
 using ObservableCollections;
 using R3;
 using UnityEngine;
+using Vuplex.WebView;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 using Sentry;

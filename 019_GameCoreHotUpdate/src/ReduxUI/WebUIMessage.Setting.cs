@@ -26,5 +26,7 @@ namespace GameCore.HotUpdate.ReduxUI
         /// reports.
         /// </summary>
         public static string MsgKey = "WebUI_OutSetting_KeyBindMsg";
+
+        public WebUI_OutSetting_KeyBindMsg(System.IntPtr pointer) : base(pointer) { }
     }
 }

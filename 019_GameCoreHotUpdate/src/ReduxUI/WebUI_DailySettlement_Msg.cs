@@ -1,4 +1,4 @@
-
+using System.Collections.Generic;
 namespace GameCore.HotUpdate.ReduxUI;
 
 // msgKey意思不大，仅供测试通信通过

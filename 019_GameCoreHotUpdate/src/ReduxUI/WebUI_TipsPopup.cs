@@ -17,7 +17,7 @@ namespace GameCore.HotUpdate.ReduxUI
         public override string Url { get; } = "TipsPopup.html";
         public override string UIKey { get; } = "TipsPopup";
         public override int ZIndex { get; } = 1000;
-        public override UiClickThroughManage.ClickThroughMode ClickThrough { get; } = UiClickThroughManage.ClickThroughMode.ClickThrough;
+        public override ClickThroughMode ClickThrough { get; } = ClickThroughMode.ClickThrough;
 
         public WebUI_TipsPopup_UpdateMsg _UpdateMsg { get; set; }
 
