@@ -9,7 +9,8 @@ public enum UIType
 	UI,
 	ListView_Item,
 	Item,
-	HpOrHitText
+	HpOrHitText,
+	Web_EventChoice
 }
 
 /// <summary>

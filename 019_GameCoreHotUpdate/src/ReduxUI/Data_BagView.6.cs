@@ -13,72 +13,7 @@ namespace GameCore.HotUpdate.ReduxUI;
 
 public partial class Data_BagView : BaseStateData
 {
-	/// <summary>
-	/// The crafting switch is reached through the native getter and setter rather than a field
-	/// offset, so any logic in those native accessors runs on each access.
-	/// </summary>
-	public unsafe ReactiveProperty<bool> Active_Making
-	{
-		[CallerCount(0)]
-		get
-		{
-			// The result is discarded. The call is made only so that a wrapper whose native
-			// pointer is zero throws before anything is invoked.
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr result;
-			// The getter takes no arguments, so a null argument array is passed.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Active_Making_Public_get_ReactiveProperty_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out result);
-			// An exception thrown on the native side comes back in result and is raised here as a
-			// managed exception. Without this check the failure would pass silently and the return
-			// value would be used as if valid.
-			Il2CppException.RaiseExceptionIfNecessary(result);
-			IntPtr value = intPtr;
-			// A zero pointer maps to null. Otherwise the shared object pool returns the managed
-			// wrapper for that native object.
-			return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ReactiveProperty<bool>>(value);
-		}
-		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		[CallerCount(0)]
-		set
-		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr result;
-			// One argument slot holds the native pointer of the value being assigned.
-			IntPtr* args = stackalloc IntPtr[1];
-			*args = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Active_Making_Public_set_Void_ReactiveProperty_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out result);
-			Il2CppException.RaiseExceptionIfNecessary(result);
-		}
-	}
 
-	/// <summary>
-	/// Goes through the native accessors like the crafting switch. A null result means the native
-	/// property has no container yet.
-	/// </summary>
-	public unsafe ReactiveProperty<bool> Active_TouchMask
-	{
-		[CallerCount(0)]
-		get
-		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr result;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Active_TouchMask_Public_get_ReactiveProperty_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out result);
-			Il2CppException.RaiseExceptionIfNecessary(result);
-			IntPtr value = intPtr;
-			return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ReactiveProperty<bool>>(value);
-		}
-		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		[CallerCount(0)]
-		set
-		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr result;
-			IntPtr* args = stackalloc IntPtr[1];
-			*args = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Active_TouchMask_Public_set_Void_ReactiveProperty_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out result);
-			Il2CppException.RaiseExceptionIfNecessary(result);
-		}
-	}
 
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 199755, XrefRangeEnd = 199810, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[CallerCount(0)]

@@ -35,67 +35,9 @@ public partial class Reducer_Web_MainUI : BaseStateReducer
         return __result;
     }
 
-    /// <summary>
-    /// Sets the endless-mode unlock flags on the given state. The state is changed in place and
-    /// nothing is returned, so callers read the result from the same object.
-    /// </summary>
-    [CallerCount(0)]
-    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 239466, XrefRangeEnd = 239478, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public unsafe static void InitEndlessUnlockState(global::GameCore.HotUpdate.ReduxUI.State_Web_MainUI state)
-    {
-        // One slot only, because the state is the sole parameter.
-        nint* args = stackalloc nint[1];
-        args[0] = IL2CPP.Il2CppObjectBaseToPtr(state);
-        var ___retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitEndlessUnlockState_Private_Static_Void_State_Web_MainUI_0, IntPtr.Zero, (void**)args, out var exc);
-        // Native failures surface here as managed exceptions. The state may already be partly
-        // changed when that happens.
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-    }
 
-    /// <summary>
-    /// Fills the continue summary and flavor data on the state in place. It must run before
-    /// anything reads those fields from the state.
-    /// </summary>
-    [CallerCount(3)]
-    [CachedScanResults(RefRangeStart = 239497, RefRangeEnd = 239500, XrefRangeStart = 239478, XrefRangeEnd = 239497, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public unsafe static void InitContinueSummaryAndFlavor(global::GameCore.HotUpdate.ReduxUI.State_Web_MainUI state)
-    {
-        nint* args = stackalloc nint[1];
-        args[0] = IL2CPP.Il2CppObjectBaseToPtr(state);
-        var ___retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitContinueSummaryAndFlavor_Private_Static_Void_State_Web_MainUI_0, IntPtr.Zero, (void**)args, out var exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-    }
 
-    /// <summary>
-    /// Recomputes the continue summary and returns the HistoryChild it was built from. The result
-    /// is null when the native call returns a zero pointer.
-    /// </summary>
-    [CallerCount(2)]
-    [CachedScanResults(RefRangeStart = 239550, RefRangeEnd = 239552, XrefRangeStart = 239500, XrefRangeEnd = 239550, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public unsafe static global::HistoryChild RefreshContinueSummary(global::GameCore.HotUpdate.ReduxUI.State_Web_MainUI state)
-    {
-        nint* args = stackalloc nint[1];
-        args[0] = IL2CPP.Il2CppObjectBaseToPtr(state);
-        var ___retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshContinueSummary_Private_Static_HistoryChild_State_Web_MainUI_0, IntPtr.Zero, (void**)args, out var exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        // Zero becomes null here, so callers have to handle a missing HistoryChild.
-        var __result = ___retval == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::HistoryChild>(___retval);
-        return __result;
-    }
 
-    /// <summary>
-    /// Fills achievement data on the state in place. It returns nothing, so the effect is seen only
-    /// through the state passed in.
-    /// </summary>
-    [CallerCount(3)]
-    [CachedScanResults(RefRangeStart = 239705, RefRangeEnd = 239708, XrefRangeStart = 239552, XrefRangeEnd = 239705, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public unsafe static void InitAchievements(global::GameCore.HotUpdate.ReduxUI.State_Web_MainUI state)
-    {
-        nint* args = stackalloc nint[1];
-        args[0] = IL2CPP.Il2CppObjectBaseToPtr(state);
-        var ___retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitAchievements_Private_Static_Void_State_Web_MainUI_0, IntPtr.Zero, (void**)args, out var exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-    }
 
     /// <summary>
     /// Handles the continue action and returns the state the native reducer produces. That may or
@@ -194,21 +136,6 @@ public partial class Reducer_Web_MainUI : BaseStateReducer
         return __result;
     }
 
-    /// <summary>
-    /// Rebuilds the save list on the state in place and returns an int computed by the native side.
-    /// </summary>
-    [CallerCount(2)]
-    [CachedScanResults(RefRangeStart = 239778, RefRangeEnd = 239780, XrefRangeStart = 239745, XrefRangeEnd = 239778, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public unsafe static global::System.Int32 RebuildSaveList(global::GameCore.HotUpdate.ReduxUI.State_Web_MainUI state)
-    {
-        nint* args = stackalloc nint[1];
-        args[0] = IL2CPP.Il2CppObjectBaseToPtr(state);
-        var ___retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RebuildSaveList_Private_Static_Int32_State_Web_MainUI_0, IntPtr.Zero, (void**)args, out var exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        // The native runtime hands back the int boxed as an object, so it is unboxed and the four
-        // bytes are read directly.
-        return *(int*)IL2CPP.il2cpp_object_unbox(___retval);
-    }
 
     /// <summary>
     /// Handles deleting a save and returns the next menu state.

@@ -238,23 +238,6 @@ public partial class State_UI_TransitionStory : BaseReduxState
 		}
 	}
 
-	/// <summary>
-	/// A finish callback held only as a native reference; when unset it reads as null, so invoking
-	/// it then needs a null check.
-	/// </summary>
-	public unsafe UnityAction _DayShowFinishedCaller
-	{
-		get
-		{
-			nint num = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__DayShowFinishedCaller));
-			return (UnityAction)((num == 0) ? null : Il2CppObjectPool.Get<UnityAction>(num));
-		}
-		set
-		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__DayShowFinishedCaller)), IL2CPP.Il2CppObjectBaseToPtr(value));
-		}
-	}
 
 	/// <summary>
 	/// Color is a value type held inside the native reactive wrapper; only the wrapper reference
@@ -348,22 +331,6 @@ public partial class State_UI_TransitionStory : BaseReduxState
 		}
 	}
 
-	/// <summary>
-	/// Pairs with the center skip command and text; it stays null until something assigns it.
-	/// </summary>
-	public unsafe UnityAction _CenterTypingFinishedCaller
-	{
-		get
-		{
-			nint num = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CenterTypingFinishedCaller));
-			return (UnityAction)((num == 0) ? null : Il2CppObjectPool.Get<UnityAction>(num));
-		}
-		set
-		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CenterTypingFinishedCaller)), IL2CPP.Il2CppObjectBaseToPtr(value));
-		}
-	}
 
 	public unsafe ReactiveProperty<bool> _IsCenterActive_k__BackingField
 	{

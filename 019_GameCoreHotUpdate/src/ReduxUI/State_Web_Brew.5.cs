@@ -19,7 +19,7 @@ namespace GameCore.HotUpdate.ReduxUI
     /// Panel state for a brewing station: bag grid, owner, items, tabs and flags as observables,
     /// plus button callbacks stored through il2cpp_CLR under their property names.
     /// </summary>
-    public class State_Web_Brew : BaseReduxState
+    public partial class State_Web_Brew : BaseReduxState
     {
         // props
         public long _CurrentFurnitureId { get; set; }
@@ -50,39 +50,10 @@ namespace GameCore.HotUpdate.ReduxUI
         /// </summary>
         public ReactiveProperty<int> _BarrelCols { get; set; }
 
-        /// <summary>
-        /// Each button property reads and writes through il2cpp_CLR by a string key, so the key
-        /// must match the property name exactly or getter and setter hit different slots.
-        /// </summary>
-        public Action<string> Btn_ItemMove
-        {
-            get { return il2cpp_CLR.Get_Action1("Btn_ItemMove"); }
-            set { il2cpp_CLR.Set_Action1("Btn_ItemMove", value); }
-        }
-        public Action<string> Btn_ItemClick
-        {
-            get { return il2cpp_CLR.Get_Action1("Btn_ItemClick"); }
-            set { il2cpp_CLR.Set_Action1("Btn_ItemClick", value); }
-        }
-        public Action<string> Btn_SwitchBag
-        {
-            get { return il2cpp_CLR.Get_Action1("Btn_SwitchBag"); }
-            set { il2cpp_CLR.Set_Action1("Btn_SwitchBag", value); }
-        }
         #endregion
 
         #region brew
 
-        public Action<string> Btn_BrewStart
-        {
-            get { return il2cpp_CLR.Get_Action1("Btn_BrewStart"); }
-            set { il2cpp_CLR.Set_Action1("Btn_BrewStart", value); }
-        }
-        public Action<string> Btn_BrewHarvest
-        {
-            get { return il2cpp_CLR.Get_Action1("Btn_BrewHarvest"); }
-            set { il2cpp_CLR.Set_Action1("Btn_BrewHarvest", value); }
-        }
 
         #endregion
     }

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using ObservableCollections;
 using R3;
+using GameCore.Scripts;
 
 namespace GameCore.HotUpdate.ReduxUI;
 
