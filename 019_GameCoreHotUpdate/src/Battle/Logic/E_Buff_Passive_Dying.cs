@@ -7,6 +7,8 @@ public partial class E_Buff_Passive_Dying : BaseBtEffectHandMadeConfig
 {
     private static readonly nint NativeMethodInfoPtr_Build_Protected_Virtual_Void_0;
 
+    private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
     [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
     [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 437467, XrefRangeEnd = 437645, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public override unsafe void Build()
