@@ -28,7 +28,7 @@ namespace GameCore.HotUpdate.Battle.Show
                 {
                     // Object.Destroy is deferred to the end of the frame, so the bar object stays
                     // alive until then even though its entry is cleared below.
-                    Object.Destroy(bar.gameObject);
+                    Object.Destroy(bar.Binder.gameObject);
                 }
             }
             _planBars.Clear();
