@@ -30,6 +30,36 @@ namespace Tests.HotUpdate
             timer.StartGameTime();
             Assert.Equal((timer.LastHour - 1) * 60f, timer.CurrentTime);
         }
+
+        [Fact]
+        public void A_buff_state_stacks_and_stays_until_every_add_is_matched_by_a_delete()
+        {
+            var buffs = new BuffStateComponent();
+            buffs.DelState(BuffState.Starving);
+            Assert.False(buffs.IsStateExist(BuffState.Starving));
+            buffs.AddState(BuffState.Starving);
+            buffs.AddState(BuffState.Starving);
+            buffs.AddState(BuffState.Fever);
+            buffs.DelState(BuffState.Starving);
+            Assert.True(buffs.IsStateExist(BuffState.Starving));
+            buffs.DelState(BuffState.Starving);
+            Assert.False(buffs.IsStateExist(BuffState.Starving));
+            Assert.True(buffs.IsStateExist(BuffState.Fever));
+        }
+
+        [Fact]
+        public void A_bag_fills_up_to_its_burden_exactly_and_its_percent_truncates()
+        {
+            var bag = new BagStateComponent();
+            bag.Initialize(120, 10);
+            bag.UpdateBagWeight(37);
+            Assert.Equal(30, bag.GetBagPercent());
+            Assert.True(bag.CanAddWeight(83));
+            Assert.False(bag.CanAddWeight(84));
+            bag.Initialize(0, 10);
+            bag.UpdateBagWeight(5);
+            Assert.Equal(0, bag.GetBagPercent());
+        }
     }
 
     /// <summary>Job 21: the battle show's proxies reach the host with their arguments.</summary>

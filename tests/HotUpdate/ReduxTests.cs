@@ -31,5 +31,32 @@ namespace Tests.HotUpdate
             store.Dispatch(new Ac_ClearAddQueue());
             Assert.Null(store.GetState<State_UI_ViewQueue>().AddQueue);
         }
+
+        [Fact]
+        public void A_later_view_is_queued_after_the_first_a_null_one_not_at_all_and_the_state_before_keeps_its_queue()
+        {
+            var store = new ReduxStore();
+            store.SetState(new State_UI_ViewQueue());
+            store.Dispatch(new Ac_OpenUI { UIName = typeof(string) });
+            var afterFirst = store.GetState<State_UI_ViewQueue>();
+            store.Dispatch(new Ac_OpenUI { UIName = null });
+            store.Dispatch(new Ac_OpenUI { UIName = typeof(int) });
+            Assert.Equal(new[] { typeof(string), typeof(int) }, store.GetState<State_UI_ViewQueue>().AddQueue);
+            Assert.Equal(new[] { typeof(string) }, afterFirst.AddQueue);
+        }
+
+        [Fact]
+        public void Closing_queues_each_view_even_twice_skips_a_null_one_and_leaves_the_opens_alone()
+        {
+            var store = new ReduxStore();
+            store.SetState(new State_UI_ViewQueue());
+            store.Dispatch(new Ac_OpenUI { UIName = typeof(string) });
+            store.Dispatch(new Ac_CloseUI { UIName = typeof(int) });
+            store.Dispatch(new Ac_CloseUI { UIName = null });
+            store.Dispatch(new Ac_CloseUI { UIName = typeof(int) });
+            var now = store.GetState<State_UI_ViewQueue>();
+            Assert.Equal(new[] { typeof(int), typeof(int) }, now.DelQueue);
+            Assert.Equal(new[] { typeof(string) }, now.AddQueue);
+        }
     }
 }
