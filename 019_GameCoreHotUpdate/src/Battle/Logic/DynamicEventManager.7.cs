@@ -317,7 +317,7 @@ namespace GameCore.HotUpdate.Battle.Logic
 
 				set {
 					void* thisPtr = (void*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field((global::System.IntPtr) thisPtr, (nint) ((byte*) thisPtr + (int) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Config)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
+					global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field((global::System.IntPtr) thisPtr, (nint) ((byte*) thisPtr + (int) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Config)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 

@@ -52,8 +52,8 @@ public partial class ItemManager : BaseEntity
 			NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_RunDoorBoxEmptyCheck_d__135>.NativeClassPtr, "<>u__1");
 			// The method tokens are bound to this build of the assembly, the same as the helper
 			// methods above.
-			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_RunDoorBoxEmptyCheck_d__135>.NativeClassPtr, 100714547u);
-			NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_RunDoorBoxEmptyCheck_d__135>.NativeClassPtr, 100714548u);
+			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_RunDoorBoxEmptyCheck_d__135>.NativeClassPtr, 100714547);
+			NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_RunDoorBoxEmptyCheck_d__135>.NativeClassPtr, 100714548);
 		}
 
 		[CallerCount(0)]
