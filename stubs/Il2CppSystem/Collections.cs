@@ -210,8 +210,8 @@ namespace Il2CppSystem.Collections.Generic
         public bool TryGetValue(TKey key, out TValue value) => Items.TryGetValue(key, out value);
         public bool TryAdd(TKey key, TValue value) => Items.TryAdd(key, value);
         public void Clear() => Items.Clear();
-        public SCG.ICollection<TKey> Keys => Items.Keys;
-        public SCG.ICollection<TValue> Values => Items.Values;
+        public KeyCollection Keys => new(Items.Keys);
+        public ValueCollection Values => new(Items.Values);
 
         public SCG.IEnumerator<KeyValuePair<TKey, TValue>> GetEnumerator()
         {
@@ -226,10 +226,24 @@ namespace Il2CppSystem.Collections.Generic
             public Enumerator(IntPtr pointer) : base(pointer) { }
         }
 
-        /// <summary>The native Dictionary&lt;TKey, TValue&gt;.ValueCollection.</summary>
-        public sealed class ValueCollection : Object
+        /// <summary>The native Dictionary&lt;TKey, TValue&gt;.KeyCollection: its own native object holding the keys, so a cast to IEnumerable&lt;TKey&gt; still reads them.</summary>
+        public sealed class KeyCollection : Object, SCG.IEnumerable<TKey>
+        {
+            public KeyCollection(IntPtr pointer) : base(pointer) { }
+            internal KeyCollection(SCG.IEnumerable<TKey> keys) : base() => Contents.Of<SCG.List<TKey>>(Pointer).AddRange(keys);
+            public int Count => Contents.Of<SCG.List<TKey>>(Pointer).Count;
+            public SCG.IEnumerator<TKey> GetEnumerator() => Contents.Of<SCG.List<TKey>>(Pointer).GetEnumerator();
+            System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
+        }
+
+        /// <summary>The native Dictionary&lt;TKey, TValue&gt;.ValueCollection, holding the values as KeyCollection holds the keys.</summary>
+        public sealed class ValueCollection : Object, SCG.IEnumerable<TValue>
         {
             public ValueCollection(IntPtr pointer) : base(pointer) { }
+            internal ValueCollection(SCG.IEnumerable<TValue> values) : base() => Contents.Of<SCG.List<TValue>>(Pointer).AddRange(values);
+            public int Count => Contents.Of<SCG.List<TValue>>(Pointer).Count;
+            public SCG.IEnumerator<TValue> GetEnumerator() => Contents.Of<SCG.List<TValue>>(Pointer).GetEnumerator();
+            System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
 
             /// <summary>The native ValueCollection.Enumerator struct, as a boxed value.</summary>
             public class Enumerator : ValueType
