@@ -13,7 +13,7 @@ namespace GameCore.HotUpdate.ReduxUI
         /// history, seen keys, unlocked IDs and cache.
         /// </summary>
         [Aot.ReduxMain(main_name = "Data_Furniture", path = "MainCity.Data.furniture", index = 0, guid = "80F68298-7610-47E1-8D67-A95467517FEE")]
-        private static State_Data_Furniture RA_OnInit(Game.Ac_Furniture_OnInit ac, State_Data_Furniture state)
+        private static State_Data_Furniture RA_OnInit(Ac_Furniture_OnInit ac, State_Data_Furniture state)
         {
             // 确保所有家具系统所需的数据结构已初始化
             
@@ -37,7 +37,7 @@ namespace GameCore.HotUpdate.ReduxUI
         }
         
         [Aot.ReduxMain(main_name = "Data_Furniture", path = "MainCity.Data.furniture.FurnitureCache", index = 14, guid = "280BCF90-0E94-46BE-97F3-332CB530E77A")]
-        private static State_Data_Furniture RA_UpdateFurnitureCache(Game.Ac_Item_UpdateFurnitureCache ac, State_Data_Furniture state)
+        private static State_Data_Furniture RA_UpdateFurnitureCache(Ac_Item_UpdateFurnitureCache ac, State_Data_Furniture state)
         {
             // 更新家具快取
             state.FurnitureCache = ac.furnitureCache;
@@ -49,7 +49,7 @@ namespace GameCore.HotUpdate.ReduxUI
         }
         
         [Aot.ReduxMain(main_name = "Data_Furniture", path = "MainCity.Data.furniture.HandMadeRecord", index = 15, guid = "BA2F4152-CD81-4C69-8E58-ADFCFFE9D0A4")]
-        private static State_Data_Furniture RA_UpdateHandMadeRecord(Game.Ac_Furniture_UpdateHandMadeRecord ac, State_Data_Furniture state)
+        private static State_Data_Furniture RA_UpdateHandMadeRecord(Ac_Furniture_UpdateHandMadeRecord ac, State_Data_Furniture state)
         {
             // 更新手工制作记录
             state.HandMadeRecord = ac.record;
@@ -62,7 +62,7 @@ namespace GameCore.HotUpdate.ReduxUI
         /// pass every key seen so far.
         /// </summary>
         [Aot.ReduxMain(main_name = "Data_Furniture", path = "MainCity.Data.furniture.SeenRecipeKeys", index = 16, guid = "044B20B8-A0D0-4B70-B40D-A64C24E284D6")]
-        private static State_Data_Furniture RA_UpdateSeenRecipeKeys(Game.Ac_Furniture_UpdateSeenRecipeKeys ac, State_Data_Furniture state)
+        private static State_Data_Furniture RA_UpdateSeenRecipeKeys(Ac_Furniture_UpdateSeenRecipeKeys ac, State_Data_Furniture state)
         {
             // 更新已查看配方Key列表
             state.SeenRecipeKeys = ac.keys;
@@ -75,7 +75,7 @@ namespace GameCore.HotUpdate.ReduxUI
         /// fail and log an error.
         /// </summary>
         [Aot.ReduxMain(main_name = "Data_Furniture", path = "MainCity.Data.furniture.ProductionCraftUnlocked", index = 17, guid = "9F080C2A-4DAE-44C0-8ADF-810546EAE245")]
-        private static State_Data_Furniture RA_UpdateProductionCraftUnlocked(Game.Ac_Furniture_UpdateProductionCraftUnlocked ac, State_Data_Furniture state)
+        private static State_Data_Furniture RA_UpdateProductionCraftUnlocked(Ac_Furniture_UpdateProductionCraftUnlocked ac, State_Data_Furniture state)
         {
             // 更新生产路线解锁状态
             state.ProductionCraftUnlocked = ac.unlocked;
@@ -84,7 +84,7 @@ namespace GameCore.HotUpdate.ReduxUI
         }
 
         [Aot.ReduxMain(main_name = "Data_Furniture", path = "MainCity.Data.furniture.IsPowered", index = 18, guid = "cd40cb51-bbcf-4039-9350-a9df61bff524")]
-        private static State_Data_Furniture RA_UpdateIsPowered(Game.Ac_Furniture_UpdateIsPowered ac, State_Data_Furniture state)
+        private static State_Data_Furniture RA_UpdateIsPowered(Ac_Furniture_UpdateIsPowered ac, State_Data_Furniture state)
         {
             state.IsPowered = ac.isPowered;
             return state;

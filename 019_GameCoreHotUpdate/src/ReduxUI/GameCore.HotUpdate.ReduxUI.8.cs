@@ -62,7 +62,7 @@ namespace GameCore.HotUpdate.ReduxUI
             }
         }
 
-        public override global::GameCore.ReduxUI.ClickThroughMode ClickThrough
+        public override global::GameCore.HotUpdate.ReduxUI.ClickThroughMode ClickThrough
         {
             [Il2CppInterop.Common.Attributes.CallerCount(245)]
             [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeEnd = 82139, RefRangeStart = 81894, XrefRangeStart = 81894, XrefRangeEnd = 82139, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -75,7 +75,7 @@ namespace GameCore.HotUpdate.ReduxUI
                 // The enum is read as four bytes and cast. This holds only while
                 // ClickThroughMode's underlying type stays int-sized. An unknown native value is
                 // cast through unchanged, not rejected.
-                return (global::GameCore.ReduxUI.ClickThroughMode)(*(int*)(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__result)));
+                return (global::GameCore.HotUpdate.ReduxUI.ClickThroughMode)(*(int*)(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__result)));
             }
         }
 
@@ -165,7 +165,7 @@ namespace GameCore.HotUpdate.ReduxUI
 
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeStart = 322493, XrefRangeEnd = 322555, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public override void OnBindView(global::GameCore.ReduxUI.BaseReduxState arg, ref global::R3.DisposableBuilder builder)
+        public override void OnBindView(global::GameCore.HotUpdate.ReduxUI.BaseReduxState arg, ref global::R3.DisposableBuilder builder)
         {
             // Instance check first. arg itself may be null, because the plain conversion below
             // turns null into a zero pointer.
@@ -181,7 +181,7 @@ namespace GameCore.HotUpdate.ReduxUI
 
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeStart = 322555, XrefRangeEnd = 322579, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public override global::Il2CppSystem.Collections.Generic.List<string> GetMsg(global::GameCore.Network.Sign.WebJsonTools webJsonTools, string pageId)
+        public override global::Il2CppSystem.Collections.Generic.List<string> GetMsg(global::GameCore.HotUpdate.ReduxUI.WebJsonTools webJsonTools, string pageId)
         {
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // webJsonTools may be null and is then passed as a zero pointer. pageId is copied into

@@ -96,13 +96,13 @@ namespace GameCore.HotUpdate.ReduxUI
             }
         }
 
-        public static unsafe global::GameCore.HotUpdate.Web.State_Web_BuildTips _cachedState
+        public static unsafe global::GameCore.HotUpdate.ReduxUI.State_Web_BuildTips _cachedState
         {
             get
             {
                 IntPtr __gen_resultPtr;
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__cachedState, (void*) (&__gen_resultPtr));
-                global::GameCore.HotUpdate.Web.State_Web_BuildTips __result;
+                global::GameCore.HotUpdate.ReduxUI.State_Web_BuildTips __result;
                 // A zero pointer means the field holds no object and maps to null; otherwise the
                 // pool supplies the managed wrapper for that native object.
                 if (__gen_resultPtr == IntPtr.Zero)

@@ -3,7 +3,7 @@ using System;
 using Il2CppInterop.Runtime;
 
 namespace GameCore.HotUpdate.ReduxUI;
-public class Ac_OutSetting_KeyBindChanged : global::GameUI.Common.ReduxSystem.BaseReduxAction
+public class Ac_OutSetting_KeyBindChanged : global::GameCore.HotUpdate.ReduxUI.BaseReduxAction
 {
     static readonly IntPtr NativeFieldInfoPtr__ActionId_k__BackingField;
     static readonly IntPtr NativeFieldInfoPtr__ConflictText_k__BackingField;
@@ -120,7 +120,7 @@ public class Ac_OutSetting_KeyBindChanged : global::GameUI.Common.ReduxSystem.Ba
     }
 
 }
-public class Ac_OutSetting_Open : global::GameUI.Common.ReduxSystem.BaseReduxAction
+public class Ac_OutSetting_Open : global::GameCore.HotUpdate.ReduxUI.BaseReduxAction
 {
     static readonly IntPtr NativeFieldInfoPtr__GameModeKey_k__BackingField;
     static readonly IntPtr NativeMethodInfoPtr_get_GameModeKey_Public_get_GameMode_0;
@@ -171,7 +171,7 @@ public class Ac_OutSetting_Open : global::GameUI.Common.ReduxSystem.BaseReduxAct
     }
 
 }
-public class Ac_OutSetting_OpenSettings : global::GameUI.Common.ReduxSystem.BaseReduxAction
+public class Ac_OutSetting_OpenSettings : global::GameCore.HotUpdate.ReduxUI.BaseReduxAction
 {
     static readonly IntPtr NativeMethodInfoPtr_SendAction_Public_Static_Void_0;
     static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
@@ -197,7 +197,7 @@ public class Ac_OutSetting_OpenSettings : global::GameUI.Common.ReduxSystem.Base
 
     public Ac_OutSetting_OpenSettings(IntPtr pointer) : base(pointer) { }
 }
-public class Ac_OutSetting_QQ : global::GameUI.Common.ReduxSystem.BaseReduxAction
+public class Ac_OutSetting_QQ : global::GameCore.HotUpdate.ReduxUI.BaseReduxAction
 {
     static readonly IntPtr NativeMethodInfoPtr_SendAction_Public_Static_Void_0;
     static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
@@ -223,7 +223,7 @@ public class Ac_OutSetting_QQ : global::GameUI.Common.ReduxSystem.BaseReduxActio
 
     public Ac_OutSetting_QQ(IntPtr pointer) : base(pointer) { }
 }
-public class Ac_OutSetting_ResetKeys : global::GameUI.Common.ReduxSystem.BaseReduxAction
+public class Ac_OutSetting_ResetKeys : global::GameCore.HotUpdate.ReduxUI.BaseReduxAction
 {
     static readonly IntPtr NativeMethodInfoPtr_SendAction_Public_Static_Void_0;
     static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;

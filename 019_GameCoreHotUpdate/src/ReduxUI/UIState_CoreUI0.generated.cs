@@ -8,7 +8,7 @@ using ObservableCollections;
 using R3;
 using Cinemachine;
 using MemoryPack;
-using FinalAction0=BehaviorDesigner.Runtime.Tasks.Selector;using FinalAction2=BehaviorDesigner.Runtime.Tasks.Parallel;using FinalAction1=BehaviorDesigner.Runtime.Tasks.Sequence;using UnityEngine.Events;using QuickEye.UIToolkit;using Doozy.Runtime.Signals;using FinalAction4=BehaviorDesigner.Runtime.Tasks.UnityObjects.Material;using FinalAction3=BehaviorDesigner.Runtime.Tasks.UnityObjects.GameObject;using FYFY;using I2.Loc.SimpleJSON;using Vectrosity;using PhysicsExtensions;using Doozy.Runtime.UIManager;using Doozy.Runtime.UIManager.Components;using Doozy.Runtime.UIManager.Inputs;using Doozy.Runtime.UIManager.Animators;using Doozy.Runtime.UIManager.Containers;using Doozy.Runtime.UIManager.Input;using Doozy.Runtime.Common.Extensions;using DG.Tweening.Core;using DG.Tweening.Plugins.Options;using BansheeGz.BGDatabase.Demo;using BansheeGz.BGDatabase;using IngameDebugConsole.ReduxLogging;using GameCore;using Debug;using FinalAction5=System.Diagnostics.Debug;using ThirdPartyAssets;using ProjectDawn.Navigation;using ProjectDawn.Navigation.Hybrid;using DG.Tweening.Plugins.Core.PathCore;using DG.Tweening.Plugins;using UnityEngine.Rendering.Universal;using GameCore.HotUpdate;
+using UnityEngine.Events;using GameCore;using FinalAction5=System.Diagnostics.Debug;using ProjectDawn.Navigation;using UnityEngine.Rendering.Universal;using GameCore.HotUpdate;
 #pragma warning disable CS0105
 namespace GameCore.HotUpdate.ReduxUI {
 public partial class State_Web_CoreUI0 : BaseReduxState

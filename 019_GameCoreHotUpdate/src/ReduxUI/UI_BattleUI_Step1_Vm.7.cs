@@ -9,8 +9,6 @@ using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.EventSystems;
 
-using static GameCore.Scripts.UIExtension;
-using static GameCore.Scripts.UIHelper;
 using System.Diagnostics;
 using Debug = UnityEngine.Debug;
 

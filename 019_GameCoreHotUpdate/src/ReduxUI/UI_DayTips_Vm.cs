@@ -293,8 +293,8 @@ namespace GameCore.HotUpdate.ReduxUI
 			{
 				// Reads the backing field straight from native memory at the offset the runtime
 				// reports, without going through the property getter.
-				IntPtr field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UI_DayTips_Vm.NativeFieldInfoPtr__Text_Tips_k__BackingField));
-				IntPtr target = *(IntPtr*)field;
+				IntPtr @field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UI_DayTips_Vm.NativeFieldInfoPtr__Text_Tips_k__BackingField));
+				IntPtr target = *(IntPtr*)@field;
 				return (target == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Text>(target);
 			}
 			set
@@ -313,8 +313,8 @@ namespace GameCore.HotUpdate.ReduxUI
 			{
 				// Reads the director backing field directly at its native offset; zero maps to
 				// null.
-				IntPtr field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UI_DayTips_Vm.NativeFieldInfoPtr__Director_Story_k__BackingField));
-				IntPtr target = *(IntPtr*)field;
+				IntPtr @field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UI_DayTips_Vm.NativeFieldInfoPtr__Director_Story_k__BackingField));
+				IntPtr target = *(IntPtr*)@field;
 				return (target == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::UnityEngine.Playables.PlayableDirector>(target);
 			}
 			set
@@ -330,8 +330,8 @@ namespace GameCore.HotUpdate.ReduxUI
 			get
 			{
 				// Reads the root backing field directly at its native offset; zero maps to null.
-				IntPtr field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UI_DayTips_Vm.NativeFieldInfoPtr__Root_k__BackingField));
-				IntPtr target = *(IntPtr*)field;
+				IntPtr @field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UI_DayTips_Vm.NativeFieldInfoPtr__Root_k__BackingField));
+				IntPtr target = *(IntPtr*)@field;
 				return (target == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::UnityEngine.Transform>(target);
 			}
 			set
@@ -347,8 +347,8 @@ namespace GameCore.HotUpdate.ReduxUI
 			get
 			{
 				// Reads the rect backing field directly at its native offset; zero maps to null.
-				IntPtr field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UI_DayTips_Vm.NativeFieldInfoPtr__Rect_k__BackingField));
-				IntPtr target = *(IntPtr*)field;
+				IntPtr @field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UI_DayTips_Vm.NativeFieldInfoPtr__Rect_k__BackingField));
+				IntPtr target = *(IntPtr*)@field;
 				return (target == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::UnityEngine.RectTransform>(target);
 			}
 			set

@@ -9,5 +9,11 @@ namespace GameCore.HotUpdate.ReduxUI
         {
             return PrefabPath;
         }
+
+        /// <summary>
+        /// Design-side setup after the five message slots are bound; a part that implements it
+        /// runs, otherwise the call is dropped.
+        /// </summary>
+        partial void OnRegisterBinder_Design(GameCore.Scripts.UIViewBinder binder);
     }
 }

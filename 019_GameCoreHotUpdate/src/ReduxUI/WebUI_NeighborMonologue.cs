@@ -66,13 +66,13 @@ namespace GameCore.HotUpdate.ReduxUI
         /// <param name="webJsonTools"></param>
         /// <param name="pageId"></param>
         /// <returns></returns>
-        public override List<string>? GetMsg(WebJsonTools webJsonTools,string pageId)
+        public override Il2CppSystem.Collections.Generic.List<string> GetMsg(WebJsonTools webJsonTools,string pageId)
         {
             // Only page id "1" gets data; any other id returns null.
             switch (pageId)
             {
                 case "1":
-                    return new List<string>
+                    return new Il2CppSystem.Collections.Generic.List<string>
                     {
                         $"url(f?ctx=workshop%5CFloorMonologue)",
                     };

@@ -372,7 +372,7 @@ namespace GameCore.HotUpdate.ReduxUI
         public override unsafe Il2CppSystem.Collections.Generic.List<string> GetMsg(WebJsonTools webJsonTools, string pageId)
         {
             IntPtr* argsArray = stackalloc nint[2];
-            *argsArray = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)webJsonTools);
+            *argsArray = IL2CPP.Il2CppObjectBaseToPtr(webJsonTools);
             *(IntPtr*)((nuint)(nint)argsArray + (nuint)1U * (nuint)sizeof(nint)) = IL2CPP.ManagedStringToIl2Cpp(pageId);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, WebUI_RatCage.NativeMethodInfoPtr_GetMsg_Public_Virtual_List_1_String_WebJsonTools_String_0), this.Pointer, (void**)argsArray, out nint exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -2,7 +2,6 @@ using System;
 using Cysharp.Threading.Tasks;
 using Newtonsoft.Json;
 using ObservableCollections;
-using Logger = GameCore.Utils.Logger;
 using Random = System.Random;
 
 namespace GameCore.HotUpdate.ReduxUI;

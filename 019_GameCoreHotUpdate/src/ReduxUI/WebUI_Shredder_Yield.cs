@@ -154,7 +154,7 @@ namespace GameCore.HotUpdate.ReduxUI
                 // A managed null is passed as a native null pointer, so assigning null clears the
                 // icon rather than storing an empty string.
                 var __0 = value != null ? IL2CPP.ManagedStringToIl2Cpp(value) : IntPtr.Zero;
-                args[0] = __0;
+                args[0] = (void*)__0;
                 
                 var __4 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_icon_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -185,7 +185,7 @@ namespace GameCore.HotUpdate.ReduxUI
                 void** args = stackalloc void*[1];
                 
                 var __0 = value != null ? IL2CPP.ManagedStringToIl2Cpp(value) : IntPtr.Zero;
-                args[0] = __0;
+                args[0] = (void*)__0;
                 
                 var __4 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_name_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -11,6 +11,27 @@ namespace GameCore.HotUpdate.ReduxUI
 	{
 		public sealed partial class __c__DisplayClass31_0 : Il2CppSystem.Object
 		{
+			private static readonly nint NativeFieldInfoPtr___4__this;
+			private static readonly nint NativeFieldInfoPtr_state;
+			private static readonly nint NativeFieldInfoPtr_flush_BagItems;
+			private static readonly nint NativeFieldInfoPtr_flush_WorkbenchItems;
+			private static readonly nint NativeFieldInfoPtr_flush_CabinetTabs;
+			private static readonly nint NativeFieldInfoPtr_flush_RecipeList;
+
+			// The nested class is found by its native name under WebUI_ToolTable, and its fields by
+			// their native names, as the other display classes of this panel do.
+			static __c__DisplayClass31_0()
+			{
+				Il2CppClassPointerStore<__c__DisplayClass31_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<WebUI_ToolTable>.NativeClassPtr, "<>c__DisplayClass31_0");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass31_0>.NativeClassPtr);
+				NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass31_0>.NativeClassPtr, "<>4__this");
+				NativeFieldInfoPtr_state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass31_0>.NativeClassPtr, "state");
+				NativeFieldInfoPtr_flush_BagItems = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass31_0>.NativeClassPtr, "flush_BagItems");
+				NativeFieldInfoPtr_flush_WorkbenchItems = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass31_0>.NativeClassPtr, "flush_WorkbenchItems");
+				NativeFieldInfoPtr_flush_CabinetTabs = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass31_0>.NativeClassPtr, "flush_CabinetTabs");
+				NativeFieldInfoPtr_flush_RecipeList = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass31_0>.NativeClassPtr, "flush_RecipeList");
+			}
+
 			/// <summary>
 			/// Property backed by a native field: reads and writes go straight to the IL2CPP
 			/// object's memory, so the value lives on the native side and every managed wrapper

@@ -5,6 +5,21 @@ public partial class WebUI_ToolTable : GameCore.HotUpdate.ReduxUI.WebUIVm
 
     public sealed partial class __c__DisplayClass33_0 : Il2CppSystem.Object
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_msg;
+        private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__UpdateWorkbenchItems_b__0_Internal_Void_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__UpdateWorkbenchItems_b__1_Internal_Void_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__UpdateWorkbenchItems_b__2_Internal_Void_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__UpdateWorkbenchItems_b__3_Internal_Void_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__UpdateWorkbenchItems_b__4_Internal_Void_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__UpdateWorkbenchItems_b__5_Internal_Void_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__UpdateWorkbenchItems_b__6_Internal_Void_Int64_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__UpdateWorkbenchItems_b__7_Internal_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__UpdateWorkbenchItems_b__8_Internal_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__UpdateWorkbenchItems_b__9_Internal_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__UpdateWorkbenchItems_b__10_Internal_Void_Boolean_0;
+
         /// <summary>
         /// Allocates a fresh native object, then runs the native parameterless constructor on it. A
         /// native exception is rethrown as a managed exception once the call returns, so a failed
