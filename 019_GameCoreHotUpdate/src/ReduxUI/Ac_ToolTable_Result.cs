@@ -35,7 +35,7 @@ namespace GameCore.HotUpdate.ReduxUI
         {
             // The assembly, namespace and class names must match the native side exactly. Renaming
             // this class or its namespace without changing these strings breaks the lookup.
-            global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::GameCore.HotUpdate.ReduxUI.Ac_ToolTable_Result>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass(@"HotUpdate.dll"u8, @"GameCore.HotUpdate.ReduxUI"u8, @"Ac_ToolTable_Result"u8);
+            global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::GameCore.HotUpdate.ReduxUI.Ac_ToolTable_Result>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass(@"HotUpdate.dll", @"GameCore.HotUpdate.ReduxUI", @"Ac_ToolTable_Result");
             // Runs the native static initializer before any handle is used, so native static state
             // exists before the first property read or construction.
             global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::GameCore.HotUpdate.ReduxUI.Ac_ToolTable_Result>.NativeClassPtr);
@@ -129,7 +129,7 @@ namespace GameCore.HotUpdate.ReduxUI
         /// Read-only. The enum is copied out of the box by its memory layout, so the managed enum's
         /// underlying type must match the native one in size.
         /// </summary>
-        public unsafe global::GameCore.HotUpdate.ReduxUI.HandMadeState State
+        public unsafe global::GameCore.HotUpdate.HandMadeState State
         {
             [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
             get
@@ -138,7 +138,7 @@ namespace GameCore.HotUpdate.ReduxUI
                 global::System.IntPtr obj0;
                 var ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_State_Public_get_HandMadeState_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out obj0);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj0);
-                return *(global::GameCore.HotUpdate.ReduxUI.HandMadeState*) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ret);
+                return *(global::GameCore.HotUpdate.HandMadeState*) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ret);
             }
         }
 
@@ -208,7 +208,7 @@ namespace GameCore.HotUpdate.ReduxUI
         /// The returned wrapper is taken from the interop object pool, so repeated reads of the
         /// same native object can give the same managed instance.
         /// </summary>
-        public unsafe global::GameCore.HotUpdate.ReduxUI.CraftResultDetail Detail
+        public unsafe global::GameCore.HotUpdate.CraftResultDetail Detail
         {
             [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 508, RefRangeEnd = 528, XrefRangeStart = 508, XrefRangeEnd = 528, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             [global::Il2CppInterop.Common.Attributes.CallerCount(20)]
@@ -220,7 +220,7 @@ namespace GameCore.HotUpdate.ReduxUI
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj0);
                 // A native null becomes a managed null. Callers must check Detail before using it,
                 // even though nullable annotations do not mark it.
-                return ret == global::System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::GameCore.HotUpdate.ReduxUI.CraftResultDetail>(ret);
+                return ret == global::System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::GameCore.HotUpdate.CraftResultDetail>(ret);
             }
 
             [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 54598, RefRangeEnd = 54602, XrefRangeStart = 54598, XrefRangeEnd = 54602, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -275,10 +275,10 @@ namespace GameCore.HotUpdate.ReduxUI
         /// Enum fields are read and written in place, with the same size-match requirement as
         /// State.
         /// </summary>
-        public unsafe global::GameCore.HotUpdate.ReduxUI.HandMadeState _State_k__BackingField
+        public unsafe global::GameCore.HotUpdate.HandMadeState _State_k__BackingField
         {
-            get => *(global::GameCore.HotUpdate.ReduxUI.HandMadeState*) (((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__State_k__BackingField));
-            set => *(global::GameCore.HotUpdate.ReduxUI.HandMadeState*) (((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__State_k__BackingField)) = value;
+            get => *(global::GameCore.HotUpdate.HandMadeState*) (((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__State_k__BackingField));
+            set => *(global::GameCore.HotUpdate.HandMadeState*) (((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__State_k__BackingField)) = value;
         }
 
         public unsafe string _Context_k__BackingField
@@ -304,14 +304,14 @@ namespace GameCore.HotUpdate.ReduxUI
             }
         }
 
-        public unsafe global::GameCore.HotUpdate.ReduxUI.CraftResultDetail _Detail_k__BackingField
+        public unsafe global::GameCore.HotUpdate.CraftResultDetail _Detail_k__BackingField
         {
             get
             {
                 var ret = *(global::System.IntPtr*) (((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Detail_k__BackingField));
                 // Same null mapping and object pooling as the Detail getter, but read straight
                 // from the field.
-                return ret == global::System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::GameCore.HotUpdate.ReduxUI.CraftResultDetail>(ret);
+                return ret == global::System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::GameCore.HotUpdate.CraftResultDetail>(ret);
             }
 
             set

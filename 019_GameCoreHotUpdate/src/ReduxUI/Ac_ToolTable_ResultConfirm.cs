@@ -31,7 +31,7 @@ namespace GameCore.HotUpdate.ReduxUI
         /// </summary>
         static Ac_ToolTable_ResultConfirm()
         {
-            global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::GameCore.HotUpdate.ReduxUI.Ac_ToolTable_ResultConfirm>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass(@"HotUpdate.dll"u8, @"GameCore.HotUpdate.ReduxUI"u8, @"Ac_ToolTable_ResultConfirm"u8);
+            global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::GameCore.HotUpdate.ReduxUI.Ac_ToolTable_ResultConfirm>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass(@"HotUpdate.dll", @"GameCore.HotUpdate.ReduxUI", @"Ac_ToolTable_ResultConfirm");
             global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::GameCore.HotUpdate.ReduxUI.Ac_ToolTable_ResultConfirm>.NativeClassPtr);
             NativeMethodInfoPtr_SendAction_Public_Static_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::GameCore.HotUpdate.ReduxUI.Ac_ToolTable_ResultConfirm>.NativeClassPtr, 100_679_142);
             NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::GameCore.HotUpdate.ReduxUI.Ac_ToolTable_ResultConfirm>.NativeClassPtr, 100_679_143);

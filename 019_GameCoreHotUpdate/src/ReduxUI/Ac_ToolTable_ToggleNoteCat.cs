@@ -52,7 +52,8 @@ public class Ac_ToolTable_ToggleNoteCat : BaseReduxAction
 			IntPtr exc;
 			// The value is converted to a native string before the call; the single argument slot
 			// matches the setter's one string parameter.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_JsonData_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), new void*[1] { (void*)IL2CPP.ManagedStringToIl2Cpp(value) }, out exc);
+			void** args = stackalloc void*[1] { (void*)IL2CPP.ManagedStringToIl2Cpp(value) };
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_JsonData_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}

@@ -97,7 +97,7 @@ namespace GameCore.HotUpdate.ReduxUI
             }
             set {
                 IntPtr num = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                uint num3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Ac_VasePanel_Open.NativeFieldInfoPtr__Data_k__BackingField);
+                int num3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Ac_VasePanel_Open.NativeFieldInfoPtr__Data_k__BackingField);
                 // Reference fields must be stored through the GC write barrier so the native
                 // collector sees the new reference; a plain pointer write could let it be
                 // collected.

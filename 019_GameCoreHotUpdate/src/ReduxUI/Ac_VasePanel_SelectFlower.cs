@@ -70,7 +70,7 @@ namespace GameCore.HotUpdate.ReduxUI
             }
             set {
                 IntPtr num = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                uint num3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Ac_VasePanel_SelectFlower.NativeFieldInfoPtr__JsonData_k__BackingField);
+                int num3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Ac_VasePanel_SelectFlower.NativeFieldInfoPtr__JsonData_k__BackingField);
                 // The new native string is a managed reference, so it is stored through the write
                 // barrier.
                 Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)(void*)num + (int)num3), Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));

@@ -4,8 +4,6 @@ using Cysharp.Threading.Tasks;
 using GameCore;
 using GameCore.HotUpdate;
 using MemoryPack;
-using MemoryPack.GameFramework;
-using MemoryPack.Logic;
 using Newtonsoft.Json;
 using ProjectDawn.Navigation;
 using Unity.Mathematics;

@@ -5,15 +5,8 @@ using Il2CppInterop.Runtime.InteropTypes;
 using MemoryPack;
 using UnityEngine;
 using Newtonsoft.Json;
-using static GameCore.HotUpdate.ReduxUI.PlayMethodSelectStateConst;
-using static GameCore.HotUpdate.ReduxUI.GameMapSelectStateConst;
-using static GameCore.HotUpdate.ReduxUI.NewSubLevelSelectStateConst.Re;
-using static GameCore.HotUpdate.ReduxUI.NewSubLevelSelectStateConst;
 
-using static GameCore.HotUpdate.ReduxUI.VideoStateConst;
-using static GameCore.HotUpdate.ReduxUI.VideoUnlockUIStateConst;
 
-using static GameCore.HotUpdate.ReduxUI.Web_MainUIStateConst;
 using GameCore.HotUpdate;
 namespace GameCore.HotUpdate.ReduxUI
 {

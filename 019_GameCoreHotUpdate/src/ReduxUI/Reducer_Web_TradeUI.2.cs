@@ -8,6 +8,10 @@ namespace GameCore.HotUpdate.ReduxUI
     {
         public sealed partial class __c__DisplayClass7_0 : global::Il2CppSystem.Object
         {
+            // Handles that the static constructor sets and the members use; no piece declared them (ruling 13).
+            internal static readonly System.IntPtr NativeFieldInfoPtr_ac;
+            internal static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            internal static readonly System.IntPtr NativeMethodInfoPtr__RA_PickRoster_b__0_Internal_Boolean_RosterEntry_0;
             static __c__DisplayClass7_0()
             {
                 // The nested class is found through the outer type's pointer, so

@@ -4,6 +4,17 @@ namespace GameCore.HotUpdate.ReduxUI;
 
 public partial class Reducer_Web_TradeUI : BaseStateReducer
 {
+    // Handles that the members below use and no piece declared (ruling 13).
+    private static readonly System.IntPtr NativeFieldInfoPtr_DonateTargetVeteran;
+    private static readonly System.IntPtr NativeFieldInfoPtr_DonateTargetWarehouse;
+    private static readonly System.IntPtr NativeFieldInfoPtr_GIVE_CAT_MAX;
+    private static readonly System.IntPtr NativeFieldInfoPtr_SUPPLY_WARN_LEAD_DAYS;
+    private static readonly System.IntPtr NativeFieldInfoPtr__cookingQualityCache;
+    private static readonly System.IntPtr NativeMethodInfoPtr_RA_ClearUI_Private_Static_State_Web_TradeUI_Ac_ClearUI_State_Web_TradeUI_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Trigger_RA_ClearUI_Public_Static_Void_BaseReduxAction_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Trigger_RA_Deal_Public_Static_Void_BaseReduxAction_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Trigger_RA_Reset_Public_Static_Void_BaseReduxAction_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 276007, XrefRangeEnd = 276029, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public static unsafe void Trigger_RA_Deal(BaseReduxAction baseAction)

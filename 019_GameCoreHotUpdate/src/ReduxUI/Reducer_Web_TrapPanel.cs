@@ -152,7 +152,7 @@ public class Reducer_Web_TrapPanel : BaseStateReducer
         // State goes first and the open data second, matching the native signature.
         var args = stackalloc nint[2];
         args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)state);
-        args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)data);
+        args[1] = IL2CPP.Il2CppObjectBaseToPtr(data);
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FillPreyList_Private_Static_Void_State_Web_TrapPanel_TrapPanelOpenData_0, IntPtr.Zero, (void**)args, out var ___il2cpp_exception);
         // No return value is read, so the only outcome seen here is a possible rethrown native
         // exception.
@@ -165,7 +165,7 @@ public class Reducer_Web_TrapPanel : BaseStateReducer
     {
         var args = stackalloc nint[2];
         args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)state);
-        args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)data);
+        args[1] = IL2CPP.Il2CppObjectBaseToPtr(data);
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FillBaitList_Private_Static_Void_State_Web_TrapPanel_TrapPanelOpenData_0, IntPtr.Zero, (void**)args, out var ___il2cpp_exception);
         Il2CppException.RaiseExceptionIfNecessary(___il2cpp_exception);
     }

@@ -46,7 +46,7 @@ namespace GameCore.HotUpdate.ReduxUI
 			// The native argument block holds one pointer per parameter, in declared order: the
 			// action, then the state.
 			void** args = stackalloc void*[2];
-			*args = IL2CPP.Il2CppObjectBaseToPtr(ac);
+			*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(ac);
 			*(IntPtr*)((byte*)(void**)args + checked((nuint)1u * (nuint)unchecked((uint)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(state);
 			// The instance argument is IntPtr.Zero because the target is a static method.
 			IntPtr returnedPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RA_WebOpen_Private_Static_State_Web_WishFinished_Ac_WishFinished_WebOpen_State_Web_WishFinished_0, IntPtr.Zero, (void**)args, out exception);
@@ -67,7 +67,7 @@ namespace GameCore.HotUpdate.ReduxUI
 			// Same two-slot layout as RA_WebOpen. Swapping the slots would pass the state where
 			// the action is expected.
 			void** args = stackalloc void*[2];
-			*args = IL2CPP.Il2CppObjectBaseToPtr(ac);
+			*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(ac);
 			*(IntPtr*)((byte*)(void**)args + checked((nuint)1u * (nuint)unchecked((uint)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(state);
 			IntPtr returnedPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RA_WebClose_Private_Static_State_Web_WishFinished_Ac_WishFinished_WebClose_State_Web_WishFinished_0, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -82,7 +82,7 @@ namespace GameCore.HotUpdate.ReduxUI
 			// Same layout and null handling as the other reducers: the action in the first slot,
 			// the state in the second.
 			void** args = stackalloc void*[2];
-			*args = IL2CPP.Il2CppObjectBaseToPtr(ac);
+			*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(ac);
 			*(IntPtr*)((byte*)(void**)args + checked((nuint)1u * (nuint)unchecked((uint)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(state);
 			IntPtr returnedPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RA_ShowUI_Private_Static_State_Web_WishFinished_Ac_WishFinished_ShowUI_State_Web_WishFinished_0, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -98,7 +98,7 @@ namespace GameCore.HotUpdate.ReduxUI
 			// The single slot holds the action pointer. The native method returns void, so only
 			// the exception is checked.
 			void** args = stackalloc void*[1];
-			*args = IL2CPP.Il2CppObjectBaseToPtr(baseAction);
+			*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(baseAction);
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_WebOpen_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
@@ -110,7 +110,7 @@ namespace GameCore.HotUpdate.ReduxUI
 			IntPtr exception;
 			// One slot, as in Trigger_RA_WebOpen.
 			void** args = stackalloc void*[1];
-			*args = IL2CPP.Il2CppObjectBaseToPtr(baseAction);
+			*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(baseAction);
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_WebClose_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
@@ -122,7 +122,7 @@ namespace GameCore.HotUpdate.ReduxUI
 			IntPtr exception;
 			// One slot, as in Trigger_RA_WebOpen.
 			void** args = stackalloc void*[1];
-			*args = IL2CPP.Il2CppObjectBaseToPtr(baseAction);
+			*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(baseAction);
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_ShowUI_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
@@ -134,7 +134,7 @@ namespace GameCore.HotUpdate.ReduxUI
 			IntPtr exception;
 			// One slot, as in Trigger_RA_WebOpen.
 			void** args = stackalloc void*[1];
-			*args = IL2CPP.Il2CppObjectBaseToPtr(baseAction);
+			*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(baseAction);
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_RA_ClearUI_Public_Static_Void_BaseReduxAction_0, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
@@ -146,7 +146,7 @@ namespace GameCore.HotUpdate.ReduxUI
 			// The action type here is Ac_ClearUI rather than an Ac_WishFinished type, but the
 			// layout is unchanged: the action, then the state.
 			void** args = stackalloc void*[2];
-			*args = IL2CPP.Il2CppObjectBaseToPtr(ac);
+			*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(ac);
 			*(IntPtr*)((byte*)(void**)args + checked((nuint)1u * (nuint)unchecked((uint)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(state);
 			IntPtr returnedPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RA_ClearUI_Private_Static_State_Web_WishFinished_Ac_ClearUI_State_Web_WishFinished_0, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -2,6 +2,22 @@ namespace GameCore.HotUpdate.ReduxUI
 {
     public partial class State_UI_DynamicEventChose : BaseReduxState
     {
+        // Handles that the members below use and no piece declared (ruling 13).
+        private static readonly System.IntPtr NativeFieldInfoPtr__BtnBar0Active_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__BtnBar0Color_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__BtnBar0Context_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__BtnBar0FillAmount_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__BtnBar1Active_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__BtnBar1Color_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__BtnBar1Context_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__BtnBar1FillAmount_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__BtnBar2Active_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__BtnBar2Color_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__BtnBar2Context_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__BtnBar2FillAmount_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__BtnClick1Caller;
+        private static readonly System.IntPtr NativeFieldInfoPtr__BtnClick2Caller;
+        private static readonly System.IntPtr NativeFieldInfoPtr__IsGmAutoConfirm_k__BackingField;
         /// <summary>
         /// Each property reads and writes native memory directly, so its value lives only as long
         /// as the native object behind this wrapper.

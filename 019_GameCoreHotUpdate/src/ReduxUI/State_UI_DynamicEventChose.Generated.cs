@@ -16,6 +16,30 @@ namespace GameCore.HotUpdate.ReduxUI
 {
     public partial class State_UI_DynamicEventChose : BaseReduxState
     {
+        // Handles that the members below use and no piece declared (ruling 13).
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_CachedChoseIDs_Public_get_List_1_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_ContextText_Public_get_ReactiveProperty_1_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_CurrentEventId_Public_get_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_DefaultChoseID_Public_get_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_EventType_Public_get_DynamicEventType_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_IconSprite_Public_get_ReactiveProperty_1_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_InfoActive_Public_get_ReactiveProperty_1_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_InfoText_Public_get_ReactiveProperty_1_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_IsChoiceUI_Public_get_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_MainEventContextText_Public_get_ReactiveProperty_1_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_MainEventTagActive_Public_get_ReactiveProperty_1_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Mode_Public_get_DynamicEventChoseMode_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Tips0Active_Public_get_ReactiveProperty_1_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Tips0Text_Public_get_ReactiveProperty_1_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_CachedChoseIDs_Public_set_Void_List_1_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_ContextText_Public_set_Void_ReactiveProperty_1_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_IconSprite_Public_set_Void_ReactiveProperty_1_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_InfoActive_Public_set_Void_ReactiveProperty_1_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_InfoText_Public_set_Void_ReactiveProperty_1_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_MainEventContextText_Public_set_Void_ReactiveProperty_1_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_MainEventTagActive_Public_set_Void_ReactiveProperty_1_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_Tips0Active_Public_set_Void_ReactiveProperty_1_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_Tips0Text_Public_set_Void_ReactiveProperty_1_String_0;
         /// <summary>
         /// Reads whether the dialog offers a choice. Every call goes through the native runtime, so
         /// cache the value in a local variable when it is read in a loop.

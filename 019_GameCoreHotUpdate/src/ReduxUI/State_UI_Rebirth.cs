@@ -35,7 +35,7 @@ namespace GameCore.HotUpdate.ReduxUI
         private static readonly System.IntPtr NativeMethodInfoPtr_set_RebirthIndex_Public_set_Void_Int32_0;
         private static readonly System.IntPtr NativeFieldInfoPtr__Result_k__BackingField;
 
-        public unsafe GameCore.Define.BattleResult Result
+        public unsafe GameCore.HotUpdate.BattleResult Result
         {
             [Il2CppInterop.Common.Attributes.CallerCount(0)]
             get
@@ -46,7 +46,7 @@ namespace GameCore.HotUpdate.ReduxUI
                 // BattleResult is returned boxed like any value type. Reading it through a
                 // BattleResult pointer assumes the managed enum has the same size as the native
                 // one.
-                return *(GameCore.Define.BattleResult*)IL2CPP.il2cpp_object_unbox(((System.IntPtr)obj0));
+                return *(GameCore.HotUpdate.BattleResult*)IL2CPP.il2cpp_object_unbox(((System.IntPtr)obj0));
             }
         }
 
@@ -199,8 +199,8 @@ namespace GameCore.HotUpdate.ReduxUI
                 // The offset is measured from the object start, so it includes the native object
                 // header. It comes from the runtime rather than being fixed, and stays correct if
                 // the layout shifts.
-                System.IntPtr field = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__RebirthIndex_k__BackingField));
-                return *(int*)field;
+                System.IntPtr @field = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__RebirthIndex_k__BackingField));
+                return *(int*)@field;
             }
             set
             {
@@ -208,16 +208,16 @@ namespace GameCore.HotUpdate.ReduxUI
             }
         }
 
-        public unsafe GameCore.Define.BattleResult _Result_k__BackingField
+        public unsafe GameCore.HotUpdate.BattleResult _Result_k__BackingField
         {
             get
             {
-                System.IntPtr field = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Result_k__BackingField));
-                return *(GameCore.Define.BattleResult*)field;
+                System.IntPtr @field = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Result_k__BackingField));
+                return *(GameCore.HotUpdate.BattleResult*)@field;
             }
             set
             {
-                *(GameCore.Define.BattleResult*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Result_k__BackingField)) = value;
+                *(GameCore.HotUpdate.BattleResult*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Result_k__BackingField)) = value;
             }
         }
 
@@ -225,10 +225,10 @@ namespace GameCore.HotUpdate.ReduxUI
         {
             get
             {
-                System.IntPtr field = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__FileName_k__BackingField));
+                System.IntPtr @field = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__FileName_k__BackingField));
                 // Unlike FileName, this path does no zero check before converting the pointer it
                 // reads.
-                return IL2CPP.Il2CppStringToManaged(*(System.IntPtr*)field);
+                return IL2CPP.Il2CppStringToManaged(*(System.IntPtr*)@field);
             }
             set
             {
@@ -244,8 +244,8 @@ namespace GameCore.HotUpdate.ReduxUI
         {
             get
             {
-                System.IntPtr field = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Text_Tips_k__BackingField));
-                System.IntPtr value = *(System.IntPtr*)field;
+                System.IntPtr @field = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Text_Tips_k__BackingField));
+                System.IntPtr value = *(System.IntPtr*)@field;
                 return (value == System.IntPtr.Zero) ? null : Il2CppObjectPool.Get<R3.ReactiveProperty<string>>(value);
             }
             set
@@ -261,8 +261,8 @@ namespace GameCore.HotUpdate.ReduxUI
         {
             get
             {
-                System.IntPtr field = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Btn_ClickCaller));
-                System.IntPtr value = *(System.IntPtr*)field;
+                System.IntPtr @field = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Btn_ClickCaller));
+                System.IntPtr value = *(System.IntPtr*)@field;
                 return (value == System.IntPtr.Zero) ? null : Il2CppObjectPool.Get<UnityEngine.Events.UnityAction>(value);
             }
             set

@@ -2,7 +2,6 @@ using R3;
 using UnityEngine;
 using System.Runtime.CompilerServices;
 using Cysharp.Threading.Tasks;
-using static UnityEngine.EventSystems.EventTrigger;
 using ObservableCollections;
 
 namespace GameCore.HotUpdate.ReduxUI

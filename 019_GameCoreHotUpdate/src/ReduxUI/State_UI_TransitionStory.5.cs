@@ -16,6 +16,20 @@ namespace GameCore.HotUpdate.ReduxUI
     /// </summary>
     public partial class State_UI_TransitionStory : BaseReduxState
     {
+        // Handles that the members below use and no piece declared (ruling 13).
+        private static readonly System.IntPtr NativeFieldInfoPtr__BlackID_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__ConfigList_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__CurrentIndex_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__HasNotifiedBlackScreenClosed_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__HasOpenedBeliefSettle_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__HasTriggeredMinorRebirth_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__IsAutoCloseOnFinished_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__IsCanClose_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__IsCurrentTypingFinished_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__IsEndConfig_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__IsResourceHold_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__isCenter_k__BackingField;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         /// <summary>
         /// The parameterless constructor allocates a fresh native object first and wraps it. It
         /// then runs the native constructor on it, so the reactive properties are set up natively

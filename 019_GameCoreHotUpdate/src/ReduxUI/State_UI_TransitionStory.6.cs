@@ -10,6 +10,29 @@ namespace GameCore.HotUpdate.ReduxUI;
 
 public partial class State_UI_TransitionStory : BaseReduxState
 {
+	// Handles that the members below use and no piece declared (ruling 13).
+	private static readonly System.IntPtr NativeFieldInfoPtr__CachedBeliefStageValues_k__BackingField;
+	private static readonly System.IntPtr NativeFieldInfoPtr__CachedBeliefTotalValue_k__BackingField;
+	private static readonly System.IntPtr NativeFieldInfoPtr__CachedFileName_k__BackingField;
+	private static readonly System.IntPtr NativeFieldInfoPtr__CachedResult_k__BackingField;
+	private static readonly System.IntPtr NativeFieldInfoPtr__Cmd_PlayDayShow_k__BackingField;
+	private static readonly System.IntPtr NativeFieldInfoPtr__Cmd_SkipCenter_k__BackingField;
+	private static readonly System.IntPtr NativeFieldInfoPtr__FmodOwnerId_k__BackingField;
+	private static readonly System.IntPtr NativeFieldInfoPtr__Img_BgColor_k__BackingField;
+	private static readonly System.IntPtr NativeFieldInfoPtr__Img_BgSprite_k__BackingField;
+	private static readonly System.IntPtr NativeFieldInfoPtr__IsCenterActive_k__BackingField;
+	private static readonly System.IntPtr NativeFieldInfoPtr__IsDayShowActive_k__BackingField;
+	private static readonly System.IntPtr NativeFieldInfoPtr__IsDayShowFinished_k__BackingField;
+	private static readonly System.IntPtr NativeFieldInfoPtr__JumpMinutes_k__BackingField;
+	private static readonly System.IntPtr NativeFieldInfoPtr__OpenedAtUnscaled_k__BackingField;
+	private static readonly System.IntPtr NativeFieldInfoPtr__OverrideBackImg_k__BackingField;
+	private static readonly System.IntPtr NativeFieldInfoPtr__ShowDay_k__BackingField;
+	private static readonly System.IntPtr NativeFieldInfoPtr__Text_ContextButtom_k__BackingField;
+	private static readonly System.IntPtr NativeFieldInfoPtr__Text_ContextCenter_k__BackingField;
+	private static readonly System.IntPtr NativeFieldInfoPtr__Text_DayShow_k__BackingField;
+	private static readonly System.IntPtr NativeFieldInfoPtr__TravelPrefix_k__BackingField;
+	private static readonly System.IntPtr NativeFieldInfoPtr__TypingSpeedButtom_k__BackingField;
+	private static readonly System.IntPtr NativeFieldInfoPtr__TypingSpeedCenter_k__BackingField;
 	/// <summary>
 	/// Reads and writes go straight to native object memory at the field's runtime offset, so the
 	/// getter and setter touch the live value with no managed copy kept in between.

@@ -8,7 +8,6 @@ using UnityEngine;
 using UnityEngine.UI;
 using Debug = UnityEngine.Debug;
 using UObject = UnityEngine.Object;
-using STimer = GameCore.HotUpdate.STimer;
 namespace GameCore.HotUpdate.ReduxUI
 {
 	/// <summary>

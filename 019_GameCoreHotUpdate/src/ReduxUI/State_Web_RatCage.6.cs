@@ -49,57 +49,6 @@ public partial class State_Web_RatCage : BaseReduxState
         set => SetFieldObject(NativeFieldInfoPtr__StopReason_k__BackingField, value);
     }
 
-    /// <summary>
-    /// Button callbacks take a string argument; the shown lambda names it json.
-    /// </summary>
-    public Il2CppSystem.Action<string> _Btn_Close
-    {
-        get => GetFieldObject<Il2CppSystem.Action<string>>(NativeFieldInfoPtr__Btn_Close);
-        set => SetFieldObject(NativeFieldInfoPtr__Btn_Close, value);
-    }
-
-    public Il2CppSystem.Action<string> _Btn_FoodMove
-    {
-        get => GetFieldObject<Il2CppSystem.Action<string>>(NativeFieldInfoPtr__Btn_FoodMove);
-        set => SetFieldObject(NativeFieldInfoPtr__Btn_FoodMove, value);
-    }
-
-    public Il2CppSystem.Action<string> _Btn_MouseAdd
-    {
-        get => GetFieldObject<Il2CppSystem.Action<string>>(NativeFieldInfoPtr__Btn_MouseAdd);
-        set => SetFieldObject(NativeFieldInfoPtr__Btn_MouseAdd, value);
-    }
-
-    public Il2CppSystem.Action<string> _Btn_MouseReturn
-    {
-        get => GetFieldObject<Il2CppSystem.Action<string>>(NativeFieldInfoPtr__Btn_MouseReturn);
-        set => SetFieldObject(NativeFieldInfoPtr__Btn_MouseReturn, value);
-    }
-
-    public Il2CppSystem.Action<string> _Btn_MouseAddAll
-    {
-        get => GetFieldObject<Il2CppSystem.Action<string>>(NativeFieldInfoPtr__Btn_MouseAddAll);
-        set => SetFieldObject(NativeFieldInfoPtr__Btn_MouseAddAll, value);
-    }
-
-    public Il2CppSystem.Action<string> _Btn_FoodAddAll
-    {
-        get => GetFieldObject<Il2CppSystem.Action<string>>(NativeFieldInfoPtr__Btn_FoodAddAll);
-        set => SetFieldObject(NativeFieldInfoPtr__Btn_FoodAddAll, value);
-    }
-
-    public Il2CppSystem.Action<string> _Btn_SwitchBag
-    {
-        get => GetFieldObject<Il2CppSystem.Action<string>>(NativeFieldInfoPtr__Btn_SwitchBag);
-        set => SetFieldObject(NativeFieldInfoPtr__Btn_SwitchBag, value);
-    }
-
-    public Il2CppSystem.Action<string> _Btn_ItemClick
-    {
-        get => GetFieldObject<Il2CppSystem.Action<string>>(NativeFieldInfoPtr__Btn_ItemClick);
-        set => SetFieldObject(NativeFieldInfoPtr__Btn_ItemClick, value);
-    }
-
     private unsafe T GetFieldObject<T>(nint fieldInfo) where T : Il2CppObjectBase
     {
         // The field address is the native object pointer plus the runtime-reported field offset,
@@ -179,6 +128,10 @@ public partial class State_Web_RatCage : BaseReduxState
             NativeMethodInfoPtr__get_Btn_FoodAddAll_b__133_0_Internal_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100686920);
             NativeMethodInfoPtr__get_Btn_SwitchBag_b__137_0_Internal_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100686921);
             NativeMethodInfoPtr__get_Btn_ItemClick_b__141_0_Internal_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100686922);
+        }
+
+        public __c(IntPtr pointer) : base(pointer)
+        {
         }
 
         [CallerCount(5422)]

@@ -41,9 +41,9 @@ namespace GameCore.HotUpdate.ReduxUI
         /// <summary>背包拥有者 id</summary>
         public ReactiveProperty<long> BagOwnerId { get; set; }
         /// <summary>背包物品列表</summary>
-        public ObservableList<Data.Web.RatCage.Item> BagItems { get; set; }
+        public ObservableList<Data_Web_RatCage_Item> BagItems { get; set; }
         /// <summary>背包选项卡</summary>
-        public ObservableList<Data.Web.RatCage.BagTab> BagTabs { get; set; }
+        public ObservableList<Data_Web_RatCage_BagTab> BagTabs { get; set; }
         /// <summary>冻结状态</summary>
         public ReactiveProperty<bool> BagIsFreezing { get; set; }
         /// <summary>供电状态</summary>
@@ -55,7 +55,7 @@ namespace GameCore.HotUpdate.ReduxUI
         /// <summary>食料槽拥有者 id</summary>
         public ReactiveProperty<long> FoodOwnerId { get; set; }
         /// <summary>食料槽食物列表</summary>
-        public ObservableList<Data.Web.RatCage.Item> FoodItems { get; set; }
+        public ObservableList<Data_Web_RatCage_Item> FoodItems { get; set; }
         /// <summary>鼠笼鼠位数上限</summary>
         public ReactiveProperty<int> MouseSlotCount { get; set; }
         /// <summary>消耗进度</summary>
@@ -63,7 +63,7 @@ namespace GameCore.HotUpdate.ReduxUI
         /// <summary>发电机名</summary>
         public ReactiveProperty<string> GeneratorName { get; set; }
         /// <summary>鼠列表</summary>
-        public ObservableList<Data.Web.RatCage.Mouse> Mice { get; set; }
+        public ObservableList<Data_Web_RatCage_Mouse> Mice { get; set; }
         /// <summary>总发电量</summary>
         public ReactiveProperty<float> GenTotal { get; set; }
         /// <summary>单鼠功率</summary>

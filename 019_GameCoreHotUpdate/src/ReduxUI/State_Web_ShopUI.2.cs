@@ -25,8 +25,8 @@ namespace GameCore.HotUpdate.ReduxUI
         public long TrunkOwnerId { get; set; }
         public int TrunkCols { get; set; }
         public int TrunkRows { get; set; }
-        public List<Data.Item> TrunkItemDataList { get; set; }
-        public List<Data.ShopItem> ShopCache { get; set; }
+        public List<Data_Item> TrunkItemDataList { get; set; }
+        public List<Data_ShopItem> ShopCache { get; set; }
         /// <summary>
         /// A ReactiveProperty skips a set whose value equals the current one, so assigning an
         /// identical JSON string emits nothing to subscribers.

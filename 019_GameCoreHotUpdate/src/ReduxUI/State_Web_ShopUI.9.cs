@@ -5,6 +5,27 @@ namespace GameCore.HotUpdate.ReduxUI
 	{
 		public sealed partial class __c : Il2CppSystem.Object
 		{
+        // Handles that the members use and no piece declared (ruling 13).
+        internal static readonly System.IntPtr NativeFieldInfoPtr___9;
+        internal static readonly System.IntPtr NativeFieldInfoPtr___9__125_0;
+        internal static readonly System.IntPtr NativeFieldInfoPtr___9__129_0;
+        internal static readonly System.IntPtr NativeFieldInfoPtr___9__133_0;
+        internal static readonly System.IntPtr NativeFieldInfoPtr___9__137_0;
+        internal static readonly System.IntPtr NativeFieldInfoPtr___9__141_0;
+        internal static readonly System.IntPtr NativeFieldInfoPtr___9__145_0;
+        internal static readonly System.IntPtr NativeFieldInfoPtr___9__149_0;
+        internal static readonly System.IntPtr NativeFieldInfoPtr___9__153_0;
+        internal static readonly System.IntPtr NativeFieldInfoPtr___9__157_0;
+        internal static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        internal static readonly System.IntPtr NativeMethodInfoPtr__get_Btn_BuyShopItem_b__133_0_Internal_Void_String_0;
+        internal static readonly System.IntPtr NativeMethodInfoPtr__get_Btn_CancelBuy_b__141_0_Internal_Void_String_0;
+        internal static readonly System.IntPtr NativeMethodInfoPtr__get_Btn_Checkout_b__145_0_Internal_Void_String_0;
+        internal static readonly System.IntPtr NativeMethodInfoPtr__get_Btn_ClickBagItem_b__129_0_Internal_Void_String_0;
+        internal static readonly System.IntPtr NativeMethodInfoPtr__get_Btn_ClickShopItem_b__125_0_Internal_Void_String_0;
+        internal static readonly System.IntPtr NativeMethodInfoPtr__get_Btn_Close_b__157_0_Internal_Void_String_0;
+        internal static readonly System.IntPtr NativeMethodInfoPtr__get_Btn_DismissTrunkGuide_b__153_0_Internal_Void_String_0;
+        internal static readonly System.IntPtr NativeMethodInfoPtr__get_Btn_DragItem_b__137_0_Internal_Void_String_0;
+        internal static readonly System.IntPtr NativeMethodInfoPtr__get_Btn_SwitchTab_b__149_0_Internal_Void_String_0;
 			[global::Il2CppInterop.Common.Attributes.CallerCount(5422)]
 			[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 2240, RefRangeEnd = 7662, XrefRangeStart = 2240, XrefRangeEnd = 7662, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			public unsafe __c() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::GameCore.HotUpdate.ReduxUI.State_Web_ShopUI.__c>.NativeClassPtr))

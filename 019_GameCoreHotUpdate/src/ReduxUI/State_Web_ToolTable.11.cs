@@ -8,6 +8,29 @@ namespace GameCore.HotUpdate.ReduxUI;
 
 public partial class State_Web_ToolTable : BaseReduxState
 {
+	// Handles that the members below use and no piece declared (ruling 13).
+	private static readonly System.IntPtr NativeFieldInfoPtr__Btn_Close;
+	private static readonly System.IntPtr NativeFieldInfoPtr__Btn_Craft;
+	private static readonly System.IntPtr NativeFieldInfoPtr__Btn_CraftAgain;
+	private static readonly System.IntPtr NativeFieldInfoPtr__Btn_ItemClick;
+	private static readonly System.IntPtr NativeFieldInfoPtr__Btn_ItemHover;
+	private static readonly System.IntPtr NativeFieldInfoPtr__Btn_ItemMove;
+	private static readonly System.IntPtr NativeFieldInfoPtr__Btn_RecipeClick;
+	private static readonly System.IntPtr NativeFieldInfoPtr__Btn_ResultConfirm;
+	private static readonly System.IntPtr NativeFieldInfoPtr__Btn_SearchFocus;
+	private static readonly System.IntPtr NativeFieldInfoPtr__Btn_TabSwitch;
+	private static readonly System.IntPtr NativeFieldInfoPtr__Btn_ToggleNoteCat;
+	private static readonly System.IntPtr NativeFieldInfoPtr__CollapsedNoteCats_k__BackingField;
+	private static readonly System.IntPtr NativeFieldInfoPtr__IsSearchFocused_k__BackingField;
+	private static readonly System.IntPtr NativeFieldInfoPtr__PendingCraftAgain_k__BackingField;
+	private static readonly System.IntPtr NativeFieldInfoPtr__RecipeList_k__BackingField;
+	private static readonly System.IntPtr NativeFieldInfoPtr__RecipeShow_k__BackingField;
+	private static readonly System.IntPtr NativeFieldInfoPtr__ResultRecipeKey_k__BackingField;
+	private static readonly System.IntPtr NativeFieldInfoPtr__TipsAttrText_k__BackingField;
+	private static readonly System.IntPtr NativeFieldInfoPtr__TipsDescText_k__BackingField;
+	private static readonly System.IntPtr NativeFieldInfoPtr__TipsItemName_k__BackingField;
+	private static readonly System.IntPtr NativeFieldInfoPtr__TipsShow_k__BackingField;
+	private static readonly System.IntPtr NativeFieldInfoPtr__TipsTimeText_k__BackingField;
 	/// <summary>
 	/// Address of a native field: the object's pointer plus the field offset. Throws through
 	/// Il2CppObjectBaseToPtrNotNull if this wrapper has no native object.

@@ -40,21 +40,21 @@ namespace GameCore.HotUpdate.ReduxUI
         /// This is a plain List, so adding or removing items raises no change notification, unlike
         /// the ReactiveProperty members.
         /// </summary>
-        public System.Collections.Generic.List<Data.Item> ItemDataList { get; set; }
+        public System.Collections.Generic.List<Data_Item> ItemDataList { get; set; }
         
         public Int64 BagOwnerId { get; set; }
         
-        public System.Collections.Generic.List<GameCore.HotUpdate.ReduxUI.TradeContainerInfo> Containers { get; set; }
+        public System.Collections.Generic.List<GameCore.HotUpdate.TradeContainerInfo> Containers { get; set; }
         
-        public System.Collections.Generic.List<GameCore.HotUpdate.ReduxUI.ViewModel_Web_TradeUI.BagTabEntry> BagTabs { get; set; }
+        public System.Collections.Generic.List<State_Web_TradeUI.BagTabEntry> BagTabs { get; set; }
         
         /// <summary>
         /// Reading a missing key through the indexer throws KeyNotFoundException, so use
         /// TryGetValue when a tab may have no entry.
         /// </summary>
-        public System.Collections.Generic.Dictionary<System.Int64, System.Collections.Generic.List<Data.Item>> TabItems { get; set; }
+        public System.Collections.Generic.Dictionary<System.Int64, System.Collections.Generic.List<Data_Item>> TabItems { get; set; }
         
-        public System.Collections.Generic.List<Data.Item> HoldItemList { get; set; }
+        public System.Collections.Generic.List<Data_Item> HoldItemList { get; set; }
         
         public R3.ReactiveProperty<System.String> CpTag { get; set; }
         

@@ -18,6 +18,10 @@ public static partial class UIExtend
 	{
 		public sealed partial class __Image_SpriteWithAutoHide_b__0_d : Il2CppSystem.ValueType
 		{
+			// Handles that the members below use and no piece declared (ruling 13).
+			private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+			private static readonly System.IntPtr NativeFieldInfoPtr___u__1;
+			private static readonly System.IntPtr NativeFieldInfoPtr_x;
 			public unsafe UIExtend.__c__DisplayClass22_0 __4__this
 			{
 				get

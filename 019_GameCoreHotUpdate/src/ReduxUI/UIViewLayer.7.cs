@@ -72,6 +72,16 @@ public partial class UIViewLayer : Il2CppSystem.Object
 
 	public sealed partial class _OpenUI_d__117 : Il2CppSystem.ValueType
 	{
+		// Handles that the members use and no piece declared (ruling 13).
+		internal static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+		internal static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+		internal static readonly System.IntPtr NativeFieldInfoPtr___t__builder;
+		internal static readonly System.IntPtr NativeFieldInfoPtr___u__1;
+		internal static readonly System.IntPtr NativeFieldInfoPtr__path_5__2;
+		internal static readonly System.IntPtr NativeFieldInfoPtr_type;
+		internal static readonly System.IntPtr NativeFieldInfoPtr_vm;
+		internal static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+		internal static readonly System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
 		[Il2CppInterop.Common.Attributes.CallerCount(3)]
 		[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 294798, RefRangeEnd = 294801, XrefRangeStart = 294774, XrefRangeEnd = 294798, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void MoveNext()

@@ -2,11 +2,43 @@ using System;
 using Cysharp.Threading.Tasks;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
+using Vuplex.WebView;
 
 namespace GameCore.HotUpdate.ReduxUI
 {
     public partial class WebUILayer : Il2CppSystem.Object
     {
+        // The generic LoadPage<T>'s method handle, one a T, that LoadPage<T> uses and no piece declared (ruling 13).
+        internal static class MethodInfoStoreGeneric_LoadPage_Public_T_0<T>
+        {
+            internal static readonly System.IntPtr Pointer;
+        }
+
+        // Handles that the members use and no piece declared (ruling 13).
+        internal static readonly System.IntPtr NativeMethodInfoPtr_BroadcastToAllPages_Public_Void_String_String_0;
+        internal static readonly System.IntPtr NativeMethodInfoPtr_BuildLoadPageJson_Private_Static_String_String_WebUIVm_0;
+        internal static readonly System.IntPtr NativeMethodInfoPtr_ComputeTargetPixelDensity_Private_Single_0;
+        internal static readonly System.IntPtr NativeMethodInfoPtr_FlushMessageQueue_Private_Void_String_0;
+        internal static readonly System.IntPtr NativeMethodInfoPtr_GetCacheBuster_Private_Static_String_0;
+        internal static readonly System.IntPtr NativeMethodInfoPtr_GetTargetWebFrameRateForTier_Private_Static_UInt32_String_0;
+        internal static readonly System.IntPtr NativeMethodInfoPtr_HidePage_Public_Void_String_0;
+        internal static readonly System.IntPtr NativeMethodInfoPtr_Initialize_Public_UniTask_0;
+        internal static readonly System.IntPtr NativeMethodInfoPtr_IsPageActive_Public_Boolean_String_0;
+        internal static readonly System.IntPtr NativeMethodInfoPtr_IsWebFrameRateRestartPending_Public_Boolean_0;
+        internal static readonly System.IntPtr NativeMethodInfoPtr_LoadPage_Public_WebUIVm_Type_0;
+        internal static readonly System.IntPtr NativeMethodInfoPtr_OnMessageFromJS_Private_Void_Object_EventArgs_1_String_0;
+        internal static readonly System.IntPtr NativeMethodInfoPtr_PostOrQueueRootMessage_Private_Void_String_0;
+        internal static readonly System.IntPtr NativeMethodInfoPtr_RefreshPixelDensityDelayed_Private_UniTaskVoid_0;
+        internal static readonly System.IntPtr NativeMethodInfoPtr_RefreshPixelDensity_Public_Void_0;
+        internal static readonly System.IntPtr NativeMethodInfoPtr_ReloadIgnoreCache_Public_Void_0;
+        internal static readonly System.IntPtr NativeMethodInfoPtr_RemovePage_Public_Void_String_0;
+        internal static readonly System.IntPtr NativeMethodInfoPtr_RestoreLayer_Public_Void_0;
+        internal static readonly System.IntPtr NativeMethodInfoPtr_SendMessageToPage_Public_Void_String_0;
+        internal static readonly System.IntPtr NativeMethodInfoPtr_ShowPage_Public_Void_String_0;
+        internal static readonly System.IntPtr NativeMethodInfoPtr_get_IsInitFailed_Public_get_Boolean_0;
+        internal static readonly System.IntPtr NativeMethodInfoPtr_get_IsInitialized_Public_get_Boolean_0;
+        internal static readonly System.IntPtr NativeMethodInfoPtr_get_JsonTools_Private_get_WebJsonTools_0;
+        internal static readonly System.IntPtr NativeMethodInfoPtr_set_JsonTools_Private_set_Void_WebJsonTools_0;
         public unsafe bool IsPageActive(string uiKey)
         {
             // This throws if the wrapper no longer has a native object behind it, so calls on a

@@ -8,6 +8,10 @@ public partial class WebUI_Shredder : WebUIVm
 {
     public sealed partial class __c__DisplayClass28_0 : Il2CppSystem.Object
     {
+        // Handles that the members below use and no piece declared (ruling 13).
+        private static readonly nint NativeFieldInfoPtr_msg;
+        private static readonly nint NativeFieldInfoPtr___4__this;
+
         public unsafe WebUI_Shredder_Tab msg
         {
             get

@@ -14,6 +14,11 @@ public partial class WebUI_SurvivalLogs : WebUIVm
 {
     public sealed partial class __c__DisplayClass43_1 : Il2CppSystem.Object
     {
+        // Handles that the members below use and no piece declared (ruling 13).
+        private static readonly nint NativeFieldInfoPtr_msg;
+        private static readonly nint NativeFieldInfoPtr_field_Public___c__DisplayClass43_0_0;
+        private static readonly nint NativeMethodInfoPtr__UpdateSystemList_b__6_Internal_Void_String_0;
+
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 344061, XrefRangeEnd = 344064, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe void _UpdateSystemList_b__6(string v)

@@ -12,6 +12,9 @@ namespace GameCore.HotUpdate.ReduxUI
     {
         public sealed partial class __c__DisplayClass44_1 : Il2CppSystem.Object
         {
+        // Handles that the members below use and no piece declared (ruling 13).
+        private static readonly nint NativeFieldInfoPtr_field_Public___c__DisplayClass44_0_0;
+
             public unsafe WebUI_SurvivalLogs.__c__DisplayClass44_0 field_Public___c__DisplayClass44_0_0
             {
                 get

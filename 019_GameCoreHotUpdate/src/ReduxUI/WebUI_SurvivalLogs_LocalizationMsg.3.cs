@@ -10,7 +10,6 @@ using GameCore.HotUpdate;
 using Cysharp.Threading.Tasks;
 using UnityEngine.Events;
 using UnityEngine.EventSystems;
-using static DG.Tweening.DOTweenModuleUnityVersion;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
 namespace GameCore.HotUpdate.ReduxUI

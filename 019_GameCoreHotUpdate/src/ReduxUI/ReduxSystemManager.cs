@@ -1,0 +1,14 @@
+// The Redux system manager that the tool-table actions (Ac_ToolTable_ShowUI, _SearchFocus, _SwitchTab) send themselves through (ReduxSystemManager.SendAction(action)), which no file of the first commit holds;
+// written from its callers: each SendAction builds a new action and hands it over here, to be run at
+// once like any other action, so it goes to the game's store (ReduxStore.Dispatch).
+namespace GameCore.HotUpdate.ReduxUI
+{
+    public static class ReduxSystemManager
+    {
+        /// <summary>Sends the action to the game's store.</summary>
+        public static void SendAction(BaseReduxAction action)
+        {
+            ReduxStore.Dispatch(action);
+        }
+    }
+}

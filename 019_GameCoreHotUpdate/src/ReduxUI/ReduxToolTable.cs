@@ -1,0 +1,14 @@
+// The tool-table Redux entry that the tool-table actions (Ac_ToolTable_Close, _CraftAgain, _DismissCabinetGuide, _GetNew) send themselves through (ReduxToolTable.Dispatch(action)), which no file of the first commit holds;
+// written from its callers: each SendAction builds a new action and hands it over here, to be run at
+// once like any other action, so it goes to the game's store (ReduxStore.Dispatch).
+namespace GameCore.HotUpdate.ReduxUI
+{
+    public static class ReduxToolTable
+    {
+        /// <summary>Sends the action to the game's store.</summary>
+        public static void Dispatch(BaseReduxAction action)
+        {
+            ReduxStore.Dispatch(action);
+        }
+    }
+}
