@@ -8,7 +8,7 @@ namespace GameCore.HotUpdate.ReduxUI
     /// Managed wrapper for the native game-over action; every member forwards to the native runtime
     /// and holds no state of its own beyond the object pointer.
     /// </summary>
-    public class Ac_TVGame_GameOver : global::GameCore.DataFlow.Redux.BaseReduxAction
+    public class Ac_TVGame_GameOver : global::GameCore.HotUpdate.ReduxUI.BaseReduxAction
     {
         private static readonly global::System.IntPtr NativeFieldInfoPtr__JsonData_k__BackingField;
         private static readonly global::System.IntPtr NativeMethodInfoPtr_get_JsonData_Public_get_String_0;
@@ -130,7 +130,7 @@ namespace GameCore.HotUpdate.ReduxUI
     /// Managed wrapper for the native game-started action, built the same way as the game-over
     /// action with its own class and method handles.
     /// </summary>
-    public class Ac_TVGame_GameStarted : global::GameCore.DataFlow.Redux.BaseReduxAction
+    public class Ac_TVGame_GameStarted : global::GameCore.HotUpdate.ReduxUI.BaseReduxAction
     {
         private static readonly global::System.IntPtr NativeFieldInfoPtr__JsonData_k__BackingField;
         private static readonly global::System.IntPtr NativeMethodInfoPtr_get_JsonData_Public_get_String_0;
@@ -221,7 +221,7 @@ namespace GameCore.HotUpdate.ReduxUI
     /// Wrapper for the action that opens the TV minigame, carrying a furniture id, today's reward
     /// flag and leaderboard JSON.
     /// </summary>
-    public class Ac_TVGame_Open : global::GameCore.DataFlow.Redux.BaseReduxAction
+    public class Ac_TVGame_Open : global::GameCore.HotUpdate.ReduxUI.BaseReduxAction
     {
         private static readonly global::System.IntPtr NativeFieldInfoPtr__FurnitureId_k__BackingField;
         private static readonly global::System.IntPtr NativeFieldInfoPtr__RewardClaimedToday_k__BackingField;

@@ -47,7 +47,7 @@ namespace GameCore.HotUpdate.ReduxUI
             }
         }
 
-        public unsafe Il2CppSystem.Collections.Generic.List<GameCore.HotUpdate.Data_Item> itemList
+        public unsafe Il2CppSystem.Collections.Generic.List<GameCore.HotUpdate.ReduxUI.Data_Item> itemList
         {
             [CallerCount(226)]
             [CachedScanResults(RefRangeStart = 74, RefRangeEnd = 300, XrefRangeStart = 74, XrefRangeEnd = 300, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -59,7 +59,7 @@ namespace GameCore.HotUpdate.ReduxUI
                 nint ptr = result;
                 // A zero pointer means the runtime list is null, so null is returned rather than a
                 // wrapper around nothing.
-                return ptr == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<GameCore.HotUpdate.Data_Item>>(ptr);
+                return ptr == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<GameCore.HotUpdate.ReduxUI.Data_Item>>(ptr);
             }
             [CallerCount(8)]
             [CachedScanResults(RefRangeStart = 54587, RefRangeEnd = 54595, XrefRangeStart = 54587, XrefRangeEnd = 54595, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -118,13 +118,13 @@ namespace GameCore.HotUpdate.ReduxUI
             }
         }
 
-        public unsafe Il2CppSystem.Collections.Generic.List<GameCore.HotUpdate.Data_Item> _itemList_k__BackingField
+        public unsafe Il2CppSystem.Collections.Generic.List<GameCore.HotUpdate.ReduxUI.Data_Item> _itemList_k__BackingField
         {
             get
             {
                 // Reads the raw object pointer stored in the field; zero maps to null, otherwise
                 // the pooled wrapper for that pointer is returned.
-                return IL2CPP.Il2CppObjectBaseToPtrNotNull(this) is var ptr && (nint)((byte*)ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__itemList_k__BackingField)) is var ptr2 && *(nint*)ptr2 is var ptr3 ? (ptr3 == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<GameCore.HotUpdate.Data_Item>>(ptr3)) : null;
+                return IL2CPP.Il2CppObjectBaseToPtrNotNull(this) is var ptr && (nint)((byte*)ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__itemList_k__BackingField)) is var ptr2 && *(nint*)ptr2 is var ptr3 ? (ptr3 == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<GameCore.HotUpdate.ReduxUI.Data_Item>>(ptr3)) : null;
             }
             set
             {

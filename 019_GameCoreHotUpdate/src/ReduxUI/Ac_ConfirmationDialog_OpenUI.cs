@@ -5,7 +5,7 @@ namespace GameCore.HotUpdate.ReduxUI
     /// <summary>
     /// 确认对话框OpenUI交互动作
     /// </summary>
-    public class Ac_ConfirmationDialog_OpenUI : global::Dormetor.Unity.RezoomUI.DataStorage.BaseReduxAction
+    public class Ac_ConfirmationDialog_OpenUI : global::GameCore.HotUpdate.ReduxUI.BaseReduxAction
     {
         /// <summary>
         /// The field info pointers are resolved once in the static constructor. They stay fixed for
@@ -168,7 +168,7 @@ namespace GameCore.HotUpdate.ReduxUI
         /// <summary>
         /// 对话框类型
         /// </summary>
-        public unsafe global::GameCore.HotUpdate.ReduxUI.ConfirmationDialogType DialogType
+        public unsafe global::GameCore.HotUpdate.ConfirmationDialogType DialogType
         {
             // This property has only a getter. The dialog type can be written only through the
             // backing field accessor below.
@@ -183,7 +183,7 @@ namespace GameCore.HotUpdate.ReduxUI
                 // A value-type result comes back boxed, so it has to be unboxed before it is read.
                 // Reading the returned pointer directly would give an address, not the dialog
                 // type.
-                return *(global::GameCore.HotUpdate.ReduxUI.ConfirmationDialogType*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__result);
+                return *(global::GameCore.HotUpdate.ConfirmationDialogType*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__result);
             }
         }
 
@@ -347,21 +347,21 @@ namespace GameCore.HotUpdate.ReduxUI
             }
         }
 
-        public unsafe global::GameCore.HotUpdate.ReduxUI.ConfirmationDialogType _DialogType_k__BackingField
+        public unsafe global::GameCore.HotUpdate.ConfirmationDialogType _DialogType_k__BackingField
         {
             get
             {
                 // The dialog type is read in place as a value, with no unboxing, because field
                 // memory holds the raw value.
                 global::System.IntPtr @__this__instance = (global::System.IntPtr)((byte*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__DialogType_k__BackingField));
-                return *(global::GameCore.HotUpdate.ReduxUI.ConfirmationDialogType*)__this__instance;
+                return *(global::GameCore.HotUpdate.ConfirmationDialogType*)__this__instance;
             }
             set
             {
                 // The dialog type is a value, not a reference, so a direct store at the field
                 // offset is enough and no write barrier is involved.
                 global::System.IntPtr @__this__instance = (global::System.IntPtr)((byte*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__DialogType_k__BackingField));
-                *(global::GameCore.HotUpdate.ReduxUI.ConfirmationDialogType*)@__this__instance = value;
+                *(global::GameCore.HotUpdate.ConfirmationDialogType*)@__this__instance = value;
             }
         }
 

@@ -4,7 +4,7 @@ namespace GameCore.HotUpdate.ReduxUI
     /// Wraps the native action class that carries a map name; instances are views over a native
     /// object, and all state lives on the native side.
     /// </summary>
-    public class Ac_CoreUI1_ShowMapTitle : global::GameCore.Brinoto.BaseReduxAction
+    public class Ac_CoreUI1_ShowMapTitle : global::GameCore.HotUpdate.ReduxUI.BaseReduxAction
     {
         private static readonly global::System.IntPtr NativeFieldInfoPtr__MapName_k__BackingField;
         

@@ -3,7 +3,7 @@ namespace GameCore.HotUpdate.ReduxUI
     /// <summary>
     /// Wraps the native action that shows the plan guide; it carries no payload.
     /// </summary>
-    public class Ac_CoreUI1_ShowPlanGuide : global::GameCore.Brinoto.BaseReduxAction
+    public class Ac_CoreUI1_ShowPlanGuide : global::GameCore.HotUpdate.ReduxUI.BaseReduxAction
     {
         private static readonly global::System.IntPtr NativeMethodInfoPtr_SendAction_Public_Static_Void_0;
         

@@ -3,7 +3,7 @@ namespace GameCore.HotUpdate.ReduxUI
     /// <summary>
     /// Wraps the native action that shows the main interface; it carries no payload.
     /// </summary>
-    public class Ac_CoreUI1_ShowUI : global::GameCore.Brinoto.BaseReduxAction
+    public class Ac_CoreUI1_ShowUI : global::GameCore.HotUpdate.ReduxUI.BaseReduxAction
     {
         private static readonly global::System.IntPtr NativeMethodInfoPtr_SendAction_Public_Static_Void_0;
         

@@ -3,7 +3,7 @@ namespace GameCore.HotUpdate.ReduxUI
     /// <summary>
     /// Wraps the native action that carries an integer playback speed.
     /// </summary>
-    public class Ac_CoreUI1_SpeedChange : global::GameCore.Brinoto.BaseReduxAction
+    public class Ac_CoreUI1_SpeedChange : global::GameCore.HotUpdate.ReduxUI.BaseReduxAction
     {
         private static readonly global::System.IntPtr NativeFieldInfoPtr__Speed_k__BackingField;
         

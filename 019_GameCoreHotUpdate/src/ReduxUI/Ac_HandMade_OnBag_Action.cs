@@ -17,7 +17,7 @@ namespace GameCore.HotUpdate.ReduxUI
         /// </summary>
         public static void SendAction(long itemId,int bagId,Vector2 position)
         {
-            SendRawAction<Ac_HandMade_OnBagHover>(x =>
+            SendAction<Ac_HandMade_OnBagHover>(x =>
             {
                 x.ItemId = itemId;
                 x.BagId = bagId;
@@ -41,7 +41,7 @@ namespace GameCore.HotUpdate.ReduxUI
         /// </summary>
         public static void SendAction(long itemId,int bagId,Vector2 position)
         {
-            SendRawAction<Ac_HandMade_OnBagEndHover>(x =>
+            SendAction<Ac_HandMade_OnBagEndHover>(x =>
             {
                 x.ItemId = itemId;
                 x.BagId = bagId;

@@ -13,6 +13,27 @@ namespace GameCore.HotUpdate.ReduxUI;
 
 public partial class Data_BagView : BaseStateData
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr__Active_BagName_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Data_BagView>.NativeClassPtr, "_Active_BagName_k__BackingField");
+    private static readonly System.IntPtr NativeFieldInfoPtr__BagConfigId_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Data_BagView>.NativeClassPtr, "<BagConfigId>k__BackingField");
+    private static readonly System.IntPtr NativeFieldInfoPtr__BagSize_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Data_BagView>.NativeClassPtr, "<BagSize>k__BackingField");
+    private static readonly System.IntPtr NativeFieldInfoPtr__BagStartPos_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Data_BagView>.NativeClassPtr, "<BagStartPos>k__BackingField");
+    private static readonly System.IntPtr NativeFieldInfoPtr__BagState_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Data_BagView>.NativeClassPtr, "<BagState>k__BackingField");
+    private static readonly System.IntPtr NativeFieldInfoPtr__BagViewIgnore_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Data_BagView>.NativeClassPtr, "<BagViewIgnore>k__BackingField");
+    private static readonly System.IntPtr NativeFieldInfoPtr__BagViewSize_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Data_BagView>.NativeClassPtr, "<BagViewSize>k__BackingField");
+    private static readonly System.IntPtr NativeFieldInfoPtr__BagViewTarget_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Data_BagView>.NativeClassPtr, "<BagViewTarget>k__BackingField");
+    private static readonly System.IntPtr NativeFieldInfoPtr__ExtraBurden_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Data_BagView>.NativeClassPtr, "<ExtraBurden>k__BackingField");
+    private static readonly System.IntPtr NativeFieldInfoPtr__LayoutList_ItemRoot_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Data_BagView>.NativeClassPtr, "_LayoutList_ItemRoot_k__BackingField");
+    private static readonly System.IntPtr NativeFieldInfoPtr__MaskSize_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Data_BagView>.NativeClassPtr, "<MaskSize>k__BackingField");
+    private static readonly System.IntPtr NativeFieldInfoPtr__OwnerId_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Data_BagView>.NativeClassPtr, "<OwnerId>k__BackingField");
+    private static readonly System.IntPtr NativeFieldInfoPtr__PosRoot_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Data_BagView>.NativeClassPtr, "<PosRoot>k__BackingField");
+    private static readonly System.IntPtr NativeFieldInfoPtr__RectStartPos_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Data_BagView>.NativeClassPtr, "<RectStartPos>k__BackingField");
+    private static readonly System.IntPtr NativeFieldInfoPtr__ShowType_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Data_BagView>.NativeClassPtr, "<ShowType>k__BackingField");
+    private static readonly System.IntPtr NativeFieldInfoPtr__SlotIndex_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Data_BagView>.NativeClassPtr, "<SlotIndex>k__BackingField");
+    private static readonly System.IntPtr NativeFieldInfoPtr__Text_BagName_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Data_BagView>.NativeClassPtr, "_Text_BagName_k__BackingField");
+    private static readonly System.IntPtr NativeFieldInfoPtr__UICamera_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Data_BagView>.NativeClassPtr, "<UICamera>k__BackingField");
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnDestroy_Public_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Data_BagView>.NativeClassPtr, false, "OnDestroy", "Virtual_Void_0");
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Data_BagView>.NativeClassPtr, false, "_ctor", "Void_0");
+
 
 
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 199755, XrefRangeEnd = 199810, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -70,7 +70,7 @@ public partial class Data_BagView : BaseStateData
             }
             set
             {
-                IL2CPP.il2cpp_field_static_set_value(Data_BagView.__c.NativeFieldInfoPtr___9__185_0, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                IL2CPP.il2cpp_field_static_set_value(Data_BagView.__c.NativeFieldInfoPtr___9__185_0, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
         public static unsafe UnityEngine.Events.UnityAction __9__193_0
@@ -86,7 +86,7 @@ public partial class Data_BagView : BaseStateData
             }
             set
             {
-                IL2CPP.il2cpp_field_static_set_value(Data_BagView.__c.NativeFieldInfoPtr___9__193_0, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                IL2CPP.il2cpp_field_static_set_value(Data_BagView.__c.NativeFieldInfoPtr___9__193_0, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
         

@@ -247,6 +247,10 @@ namespace GameCore.HotUpdate.ReduxUI
         [Il2CppInterop.Common.Attributes.ObfuscatedName("GameCore.HotUpdate.ReduxUI.LogicAdapter+<>c")]
         public sealed partial class __c : Il2CppSystem.Object
         {
+            public __c(nint pointer) : base(pointer)
+            {
+            }
+
             /// <summary>
             /// Field handles for the nested "&lt;&gt;c" type, looked up once by native name in the
             /// static constructor. If a name lookup fails, the runtime returns a zero handle.

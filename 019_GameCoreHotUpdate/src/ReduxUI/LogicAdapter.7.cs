@@ -13,6 +13,22 @@ namespace GameCore.HotUpdate.ReduxUI
 	{
 		public sealed partial class _OnMoralePopText_d__259 : Il2CppSystem.ValueType
 		{
+			static _OnMoralePopText_d__259()
+			{
+				Il2CppClassPointerStore<LogicAdapter._OnMoralePopText_d__259>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<LogicAdapter>.NativeClassPtr, "<OnMoralePopText>d__259");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<LogicAdapter._OnMoralePopText_d__259>.NativeClassPtr);
+				LogicAdapter._OnMoralePopText_d__259.NativeFieldInfoPtr_text = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LogicAdapter._OnMoralePopText_d__259>.NativeClassPtr, "text");
+				LogicAdapter._OnMoralePopText_d__259.NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LogicAdapter._OnMoralePopText_d__259>.NativeClassPtr, "<>u__1");
+			}
+
+			public _OnMoralePopText_d__259(IntPtr pointer) : base(pointer)
+			{
+			}
+
+			private static readonly IntPtr NativeFieldInfoPtr_text;
+
+			private static readonly IntPtr NativeFieldInfoPtr___u__1;
+
 			/// <summary>
 			/// The morale text captured by the pop-up handler. Reads convert the native string to a
 			/// managed copy, so changing the returned string does not change the field.

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Collections.Immutable;
 using System.Linq;
 using UnityEngine;
-using Config = cfg.Config;
 
 namespace GameCore.HotUpdate.ReduxUI
 {
@@ -27,7 +26,7 @@ namespace GameCore.HotUpdate.ReduxUI
         private static readonly string ProgressKeyEndingKinds   = "kinds";
         private static readonly string ProgressKeyEndingPlayers = "players";
 
-        private static string ResolveProgressKey(Config.Config_Achievement cfg)
+        private static string ResolveProgressKey(Config_Achievement cfg)
         {
             // ── 角色层（章节解锁数）──────────────────────
             if (cfg.progressKey == cfg.ProgressKey_CharacterChapterRate) return $"lv_{cfg.SeriesId}";

@@ -14,6 +14,12 @@ public partial class Reducer_Web_BackpackUI : BaseStateReducer
     {
         public sealed partial class __RA_OpenUI_b__0_d : Il2CppSystem.ValueType
         {
+            private static readonly System.IntPtr NativeFieldInfoPtr___1__state = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__RA_OpenUI_b__0_d>.NativeClassPtr, "<>1__state");
+            private static readonly System.IntPtr NativeFieldInfoPtr___4__this = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__RA_OpenUI_b__0_d>.NativeClassPtr, "<>4__this");
+            private static readonly System.IntPtr NativeFieldInfoPtr___t__builder = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__RA_OpenUI_b__0_d>.NativeClassPtr, "<>t__builder");
+            private static readonly System.IntPtr NativeFieldInfoPtr___u__1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__RA_OpenUI_b__0_d>.NativeClassPtr, "<>u__1");
+            private static readonly System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__RA_OpenUI_b__0_d>.NativeClassPtr, false, "SetStateMachine", "Virtual_Final_New_Void_IAsyncStateMachine_0");
+
             public unsafe int __1__state
             {
                 get

@@ -7,6 +7,21 @@ namespace GameCore.HotUpdate.ReduxUI;
 
 public partial class Reducer_Web_MainUI : BaseStateReducer
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Reducer_Web_MainUI>.NativeClassPtr, false, ".ctor", "Void_0");
+    private static readonly System.IntPtr NativeFieldInfoPtr_StateComboSeparator = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Reducer_Web_MainUI>.NativeClassPtr, "StateComboSeparator");
+    private static readonly System.IntPtr NativeFieldInfoPtr_StateKind_Death = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Reducer_Web_MainUI>.NativeClassPtr, "StateKind_Death");
+    private static readonly System.IntPtr NativeFieldInfoPtr_StateKind_Ending = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Reducer_Web_MainUI>.NativeClassPtr, "StateKind_Ending");
+    private static readonly System.IntPtr NativeFieldInfoPtr_StateKind_Endless = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Reducer_Web_MainUI>.NativeClassPtr, "StateKind_Endless");
+    private static readonly System.IntPtr NativeMethodInfoPtr_RA_ClearUI_Private_Static_State_Web_MainUI_Ac_ClearUI_State_Web_MainUI_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Reducer_Web_MainUI>.NativeClassPtr, false, "RA_ClearUI", "Static_State_Web_MainUI_Ac_ClearUI_State_Web_MainUI_0");
+    private static readonly System.IntPtr NativeMethodInfoPtr_Trigger_RA_AnnouncementClose_Public_Static_Void_BaseReduxAction_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Reducer_Web_MainUI>.NativeClassPtr, false, "Trigger_RA_AnnouncementClose", "Static_Void_BaseReduxAction_0");
+    private static readonly System.IntPtr NativeMethodInfoPtr_Trigger_RA_Cart_Public_Static_Void_BaseReduxAction_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Reducer_Web_MainUI>.NativeClassPtr, false, "Trigger_RA_Cart", "Static_Void_BaseReduxAction_0");
+    private static readonly System.IntPtr NativeMethodInfoPtr_Trigger_RA_ClearUI_Public_Static_Void_BaseReduxAction_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Reducer_Web_MainUI>.NativeClassPtr, false, "Trigger_RA_ClearUI", "Static_Void_BaseReduxAction_0");
+    private static readonly System.IntPtr NativeMethodInfoPtr_Trigger_RA_CloseAchievement_Public_Static_Void_BaseReduxAction_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Reducer_Web_MainUI>.NativeClassPtr, false, "Trigger_RA_CloseAchievement", "Static_Void_BaseReduxAction_0");
+    private static readonly System.IntPtr NativeMethodInfoPtr_Trigger_RA_Discord_Public_Static_Void_BaseReduxAction_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Reducer_Web_MainUI>.NativeClassPtr, false, "Trigger_RA_Discord", "Static_Void_BaseReduxAction_0");
+    private static readonly System.IntPtr NativeMethodInfoPtr_Trigger_RA_Edit_Public_Static_Void_BaseReduxAction_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Reducer_Web_MainUI>.NativeClassPtr, false, "Trigger_RA_Edit", "Static_Void_BaseReduxAction_0");
+    private static readonly System.IntPtr NativeMethodInfoPtr_Trigger_RA_OpenAchievement_Public_Static_Void_BaseReduxAction_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Reducer_Web_MainUI>.NativeClassPtr, false, "Trigger_RA_OpenAchievement", "Static_Void_BaseReduxAction_0");
+    private static readonly System.IntPtr NativeMethodInfoPtr_Trigger_RA_QQ_Public_Static_Void_BaseReduxAction_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Reducer_Web_MainUI>.NativeClassPtr, false, "Trigger_RA_QQ", "Static_Void_BaseReduxAction_0");
+
     /// <summary>
     /// Static entry point for the cart action. It passes IntPtr.Zero as the instance because the
     /// target method is static. The other Trigger_RA_ wrappers follow the same pattern, each with

@@ -6,6 +6,15 @@ namespace GameCore.HotUpdate.ReduxUI
     {
         public partial class BackpackDragData : Il2CppSystem.Object
         {
+            private static readonly System.IntPtr NativeFieldInfoPtr_cursorCol;
+            private static readonly System.IntPtr NativeFieldInfoPtr_cursorRow;
+
+            static BackpackDragData()
+            {
+                NativeFieldInfoPtr_cursorCol = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BackpackDragData>.NativeClassPtr, "cursorCol");
+                NativeFieldInfoPtr_cursorRow = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BackpackDragData>.NativeClassPtr, "cursorRow");
+            }
+
             /// <summary>
             /// NativeFieldInfoPtr_cursorCol and NativeFieldInfoPtr_cursorRow are not declared in
             /// this part of the class; they must be declared and filled in elsewhere before these

@@ -14,7 +14,6 @@ using Color = UnityEngine.Color;
 using Il2CppSystem.Collections.Generic;
 using Il2CppInterop.Runtime.Attributes;
 
-using static Cinemachine.CinemachineNoiseProfile;
 namespace GameCore.HotUpdate.ReduxUI
 {
     public partial class State_Web_BackpackUI : BaseReduxState

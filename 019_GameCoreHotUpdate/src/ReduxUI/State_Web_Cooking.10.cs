@@ -7,6 +7,15 @@ namespace GameCore.HotUpdate.ReduxUI;
 
 public partial class State_Web_Cooking : BaseReduxState
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr__Btn_DismissCookGuide = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<State_Web_Cooking>.NativeClassPtr, "_Btn_DismissCookGuide");
+    private static readonly System.IntPtr NativeFieldInfoPtr__Btn_DismissFridgeGuide = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<State_Web_Cooking>.NativeClassPtr, "_Btn_DismissFridgeGuide");
+    private static readonly System.IntPtr NativeFieldInfoPtr__Btn_FuelAdd = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<State_Web_Cooking>.NativeClassPtr, "_Btn_FuelAdd");
+    private static readonly System.IntPtr NativeFieldInfoPtr__Btn_FuelReturn = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<State_Web_Cooking>.NativeClassPtr, "_Btn_FuelReturn");
+    private static readonly System.IntPtr NativeFieldInfoPtr__Btn_RecipeClick = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<State_Web_Cooking>.NativeClassPtr, "_Btn_RecipeClick");
+    private static readonly System.IntPtr NativeFieldInfoPtr__Btn_StartCook = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<State_Web_Cooking>.NativeClassPtr, "_Btn_StartCook");
+    private static readonly System.IntPtr NativeFieldInfoPtr__Btn_StopCook = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<State_Web_Cooking>.NativeClassPtr, "_Btn_StopCook");
+    private static readonly System.IntPtr NativeFieldInfoPtr__Btn_SwitchBag = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<State_Web_Cooking>.NativeClassPtr, "_Btn_SwitchBag");
+
     public unsafe Il2CppSystem.Action<string> _Btn_FuelAdd
     {
         get
@@ -136,6 +145,10 @@ public partial class State_Web_Cooking : BaseReduxState
     [ObfuscatedName("GameCore.HotUpdate.ReduxUI.State_Web_Cooking+<>c")]
     public sealed partial class __c : Il2CppSystem.Object
     {
+        public __c(nint pointer) : base(pointer)
+        {
+        }
+
         private static readonly nint NativeFieldInfoPtr___9;
 
         private static readonly nint NativeFieldInfoPtr___9__241_0;

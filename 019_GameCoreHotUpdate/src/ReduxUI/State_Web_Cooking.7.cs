@@ -8,6 +8,29 @@ namespace GameCore.HotUpdate.ReduxUI
 {
     public partial class State_Web_Cooking : BaseReduxState
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr__BagCols_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<State_Web_Cooking>.NativeClassPtr, "<BagCols>k__BackingField");
+        private static readonly System.IntPtr NativeFieldInfoPtr__BagMaxCols_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<State_Web_Cooking>.NativeClassPtr, "<BagMaxCols>k__BackingField");
+        private static readonly System.IntPtr NativeFieldInfoPtr__BagMaxRows_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<State_Web_Cooking>.NativeClassPtr, "<BagMaxRows>k__BackingField");
+        private static readonly System.IntPtr NativeFieldInfoPtr__BagOwnerId_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<State_Web_Cooking>.NativeClassPtr, "<BagOwnerId>k__BackingField");
+        private static readonly System.IntPtr NativeFieldInfoPtr__BagRows_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<State_Web_Cooking>.NativeClassPtr, "<BagRows>k__BackingField");
+        private static readonly System.IntPtr NativeFieldInfoPtr__CookFurnitureId_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<State_Web_Cooking>.NativeClassPtr, "<CookFurnitureId>k__BackingField");
+        private static readonly System.IntPtr NativeFieldInfoPtr__CookType_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<State_Web_Cooking>.NativeClassPtr, "<CookType>k__BackingField");
+        private static readonly System.IntPtr NativeFieldInfoPtr__CurrentFurnitureId_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<State_Web_Cooking>.NativeClassPtr, "<CurrentFurnitureId>k__BackingField");
+        private static readonly System.IntPtr NativeFieldInfoPtr__FuelRate_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<State_Web_Cooking>.NativeClassPtr, "<FuelRate>k__BackingField");
+        private static readonly System.IntPtr NativeFieldInfoPtr__FuelSlotCount_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<State_Web_Cooking>.NativeClassPtr, "<FuelSlotCount>k__BackingField");
+        private static readonly System.IntPtr NativeFieldInfoPtr__HotPotMode_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<State_Web_Cooking>.NativeClassPtr, "<HotPotMode>k__BackingField");
+        private static readonly System.IntPtr NativeFieldInfoPtr__HotPotPowered_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<State_Web_Cooking>.NativeClassPtr, "<HotPotPowered>k__BackingField");
+        private static readonly System.IntPtr NativeFieldInfoPtr__HotPotPreview_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<State_Web_Cooking>.NativeClassPtr, "<HotPotPreview>k__BackingField");
+        private static readonly System.IntPtr NativeFieldInfoPtr__HotPotRemain_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<State_Web_Cooking>.NativeClassPtr, "<HotPotRemain>k__BackingField");
+        private static readonly System.IntPtr NativeFieldInfoPtr__HotPotTotal_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<State_Web_Cooking>.NativeClassPtr, "<HotPotTotal>k__BackingField");
+        private static readonly System.IntPtr NativeFieldInfoPtr__MaxFoodCount_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<State_Web_Cooking>.NativeClassPtr, "<MaxFoodCount>k__BackingField");
+        private static readonly System.IntPtr NativeFieldInfoPtr__MaxSeasoningCount_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<State_Web_Cooking>.NativeClassPtr, "<MaxSeasoningCount>k__BackingField");
+        private static readonly System.IntPtr NativeFieldInfoPtr__PowerCost_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<State_Web_Cooking>.NativeClassPtr, "<PowerCost>k__BackingField");
+        private static readonly System.IntPtr NativeFieldInfoPtr__WorkbenchCols_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<State_Web_Cooking>.NativeClassPtr, "<WorkbenchCols>k__BackingField");
+        private static readonly System.IntPtr NativeFieldInfoPtr__WorkbenchName_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<State_Web_Cooking>.NativeClassPtr, "<WorkbenchName>k__BackingField");
+        private static readonly System.IntPtr NativeFieldInfoPtr__WorkbenchOwnerId_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<State_Web_Cooking>.NativeClassPtr, "<WorkbenchOwnerId>k__BackingField");
+        private static readonly System.IntPtr NativeFieldInfoPtr__WorkbenchRows_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<State_Web_Cooking>.NativeClassPtr, "<WorkbenchRows>k__BackingField");
+
         /// <summary>
         /// The wrapper is bound to an existing native object through its pointer. It never
         /// allocates the state itself.

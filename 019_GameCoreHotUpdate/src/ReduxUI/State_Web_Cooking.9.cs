@@ -1,14 +1,11 @@
 using System;
-using static GameCore.HotUpdate.UI.Behaviours.WebView.ReduxUI.ActionSender;
 using System.Collections.Generic;
 using UnityEngine;
 using Newtonsoft.Json;
 using MemoryPack;
-using MessagePackSerializeHelper = GameCore.HotUpdate.UI.Apis.MessagePackSerializeHelper;
 using Il2CppInterop.Runtime;
 using Cysharp.Threading.Tasks;
 using R3;
-using static GameCore.Network.Il2CppMessages;
 using ObservableCollections;
 namespace GameCore.HotUpdate.ReduxUI
 {

@@ -12,6 +12,16 @@ namespace GameCore.HotUpdate.ReduxUI;
 
 public partial class State_Web_Cooking : BaseReduxState
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<State_Web_Cooking>.NativeClassPtr, false, "_ctor", "Void_0");
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Btn_FuelAdd_Public_get_Action_1_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<State_Web_Cooking>.NativeClassPtr, false, "get_Btn_FuelAdd", "get_Action_1_String_0");
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Btn_ItemClick_Public_get_Action_1_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<State_Web_Cooking>.NativeClassPtr, false, "get_Btn_ItemClick", "get_Action_1_String_0");
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Btn_ItemHover_Public_get_Action_1_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<State_Web_Cooking>.NativeClassPtr, false, "get_Btn_ItemHover", "get_Action_1_String_0");
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Btn_ItemMove_Public_get_Action_1_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<State_Web_Cooking>.NativeClassPtr, false, "get_Btn_ItemMove", "get_Action_1_String_0");
+    private static readonly System.IntPtr NativeMethodInfoPtr_set_Btn_FuelAdd_Public_set_Void_Action_1_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<State_Web_Cooking>.NativeClassPtr, false, "set_Btn_FuelAdd", "set_Void_Action_1_String_0");
+    private static readonly System.IntPtr NativeMethodInfoPtr_set_Btn_ItemClick_Public_set_Void_Action_1_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<State_Web_Cooking>.NativeClassPtr, false, "set_Btn_ItemClick", "set_Void_Action_1_String_0");
+    private static readonly System.IntPtr NativeMethodInfoPtr_set_Btn_ItemHover_Public_set_Void_Action_1_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<State_Web_Cooking>.NativeClassPtr, false, "set_Btn_ItemHover", "set_Void_Action_1_String_0");
+    private static readonly System.IntPtr NativeMethodInfoPtr_set_Btn_ItemMove_Public_set_Void_Action_1_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<State_Web_Cooking>.NativeClassPtr, false, "set_Btn_ItemMove", "set_Void_Action_1_String_0");
+
 	public unsafe Il2CppSystem.Action<string>? Btn_ItemMove
 	{
 		[CallerCount(1)]
@@ -112,188 +122,6 @@ public partial class State_Web_Cooking : BaseReduxState
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Btn_FuelAdd_Public_set_Void_Action_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
-		}
-	}
-
-	public unsafe Il2CppSystem.Action<string>? Btn_FuelReturn
-	{
-		[CallerCount(1)]
-		[CachedScanResults(RefRangeStart = 208537L, RefRangeEnd = 208538L, XrefRangeStart = 208521L, XrefRangeEnd = 208537L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		get
-		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IntPtr exc = default(IntPtr);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Btn_FuelReturn_Public_get_Action_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr val = obj;
-			return (obj == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Action<string>>(val);
-		}
-		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 0L, XrefRangeEnd = 0L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		set
-		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IntPtr exc = default(IntPtr);
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Btn_FuelReturn_Public_set_Void_Action_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
-		}
-	}
-
-	public unsafe Il2CppSystem.Action<string>? Btn_StartCook
-	{
-		[CallerCount(1)]
-		[CachedScanResults(RefRangeStart = 208554L, RefRangeEnd = 208555L, XrefRangeStart = 208538L, XrefRangeEnd = 208554L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		get
-		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IntPtr exc = default(IntPtr);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Btn_StartCook_Public_get_Action_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr val = obj;
-			return (obj == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Action<string>>(val);
-		}
-		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 0L, XrefRangeEnd = 0L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		set
-		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IntPtr exc = default(IntPtr);
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Btn_StartCook_Public_set_Void_Action_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
-		}
-	}
-
-	public unsafe Il2CppSystem.Action<string>? Btn_StopCook
-	{
-		[CallerCount(1)]
-		[CachedScanResults(RefRangeStart = 208571L, RefRangeEnd = 208572L, XrefRangeStart = 208555L, XrefRangeEnd = 208571L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		get
-		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IntPtr exc = default(IntPtr);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Btn_StopCook_Public_get_Action_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr val = obj;
-			return (obj == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Action<string>>(val);
-		}
-		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 0L, XrefRangeEnd = 0L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		set
-		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IntPtr exc = default(IntPtr);
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Btn_StopCook_Public_set_Void_Action_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
-		}
-	}
-
-	public unsafe Il2CppSystem.Action<string>? Btn_RecipeClick
-	{
-		[CallerCount(1)]
-		[CachedScanResults(RefRangeStart = 208588L, RefRangeEnd = 208589L, XrefRangeStart = 208572L, XrefRangeEnd = 208588L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		get
-		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IntPtr exc = default(IntPtr);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Btn_RecipeClick_Public_get_Action_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr val = obj;
-			return (obj == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Action<string>>(val);
-		}
-		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 0L, XrefRangeEnd = 0L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		set
-		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IntPtr exc = default(IntPtr);
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Btn_RecipeClick_Public_set_Void_Action_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
-		}
-	}
-
-	public unsafe Il2CppSystem.Action<string>? Btn_SwitchBag
-	{
-		[CallerCount(1)]
-		[CachedScanResults(RefRangeStart = 208605L, RefRangeEnd = 208606L, XrefRangeStart = 208589L, XrefRangeEnd = 208605L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		get
-		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IntPtr exc = default(IntPtr);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Btn_SwitchBag_Public_get_Action_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr val = obj;
-			return (obj == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Action<string>>(val);
-		}
-		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 0L, XrefRangeEnd = 0L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		set
-		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IntPtr exc = default(IntPtr);
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Btn_SwitchBag_Public_set_Void_Action_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
-		}
-	}
-
-	public unsafe Il2CppSystem.Action<string>? Btn_DismissCookGuide
-	{
-		[CallerCount(1)]
-		[CachedScanResults(RefRangeStart = 208622L, RefRangeEnd = 208623L, XrefRangeStart = 208606L, XrefRangeEnd = 208622L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		get
-		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IntPtr exc = default(IntPtr);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Btn_DismissCookGuide_Public_get_Action_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr val = obj;
-			return (obj == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Action<string>>(val);
-		}
-		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 0L, XrefRangeEnd = 0L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		set
-		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IntPtr exc = default(IntPtr);
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Btn_DismissCookGuide_Public_set_Void_Action_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
-		}
-	}
-
-	public unsafe Il2CppSystem.Action<string>? Btn_DismissFridgeGuide
-	{
-		[CallerCount(1)]
-		[CachedScanResults(RefRangeStart = 208639L, RefRangeEnd = 208640L, XrefRangeStart = 208623L, XrefRangeEnd = 208639L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		get
-		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IntPtr exc = default(IntPtr);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Btn_DismissFridgeGuide_Public_get_Action_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr val = obj;
-			return (obj == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Action<string>>(val);
-		}
-		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 0L, XrefRangeEnd = 0L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		set
-		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IntPtr exc = default(IntPtr);
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Btn_DismissFridgeGuide_Public_set_Void_Action_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}

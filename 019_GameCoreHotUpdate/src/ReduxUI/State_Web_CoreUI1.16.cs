@@ -12,7 +12,7 @@ namespace GameCore.HotUpdate.ReduxUI
     public partial class State_Web_CoreUI1 : BaseReduxState
     {
         //撤离栏位
-        public ReactiveProperty<bool> WarehouseRescueShow { get; set; } = new ReactiveProperty<bool>(new());
+        public ReactiveProperty<bool> WarehouseRescueShow { get; set; } = new ReactiveProperty<bool>(false);
 
         /// <summary>
         /// Current evacuation slot count, paired with the maximum below; both start at 0.
@@ -27,14 +27,14 @@ namespace GameCore.HotUpdate.ReduxUI
         /// </summary>
         public Action<string> Btn_ReleasableBuffClick { get; set; } = _ => { };
 
-        public ReactiveProperty<bool> ExploreShow { get; set; }= new ReactiveProperty<bool>(new());
+        public ReactiveProperty<bool> ExploreShow { get; set; }= new ReactiveProperty<bool>(false);
 
         public ReactiveProperty<float> ExposureRatio { get; set; } = new ReactiveProperty<float>(new());
 
         public ReactiveProperty<int> ExposureAlarmLevel { get; set; } = new ReactiveProperty<int>(new());
-        public ReactiveProperty<bool> ShowExploreGuide { get; set; } = new ReactiveProperty<bool>(new());
+        public ReactiveProperty<bool> ShowExploreGuide { get; set; } = new ReactiveProperty<bool>(false);
 
-        public ReactiveProperty<bool> FlashlightOn { get; set; } = new ReactiveProperty<bool>(new());
+        public ReactiveProperty<bool> FlashlightOn { get; set; } = new ReactiveProperty<bool>(false);
 
         /// <summary>
         /// Starts empty rather than null, so subscribers reading the title never receive null.

@@ -11,7 +11,6 @@ using Cinemachine;
 using GameCore.HotUpdate;
 using MemoryPack;
 using MemoryPack.Formatters;
-using MemoryPack.Resolvers;
 
 namespace GameCore.HotUpdate.ReduxUI
 {

@@ -15,6 +15,20 @@ namespace GameCore.HotUpdate.ReduxUI;
 
 public partial class State_Web_CoreUI1 : BaseReduxState
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr__ControlGuideShow_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<State_Web_CoreUI1>.NativeClassPtr, "<ControlGuideShow>k__BackingField");
+    private static readonly System.IntPtr NativeFieldInfoPtr__GuideList_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<State_Web_CoreUI1>.NativeClassPtr, "<GuideList>k__BackingField");
+    private static readonly System.IntPtr NativeFieldInfoPtr__GuideShow_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<State_Web_CoreUI1>.NativeClassPtr, "<GuideShow>k__BackingField");
+    private static readonly System.IntPtr NativeFieldInfoPtr__NeighborRescueCurrent_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<State_Web_CoreUI1>.NativeClassPtr, "<NeighborRescueCurrent>k__BackingField");
+    private static readonly System.IntPtr NativeFieldInfoPtr__NeighborRescueMax_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<State_Web_CoreUI1>.NativeClassPtr, "<NeighborRescueMax>k__BackingField");
+    private static readonly System.IntPtr NativeFieldInfoPtr__NeighborRescuePerDay_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<State_Web_CoreUI1>.NativeClassPtr, "<NeighborRescuePerDay>k__BackingField");
+    private static readonly System.IntPtr NativeFieldInfoPtr__NeighborRescueRemainingDays_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<State_Web_CoreUI1>.NativeClassPtr, "<NeighborRescueRemainingDays>k__BackingField");
+    private static readonly System.IntPtr NativeFieldInfoPtr__NeighborRescueShow_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<State_Web_CoreUI1>.NativeClassPtr, "<NeighborRescueShow>k__BackingField");
+    private static readonly System.IntPtr NativeFieldInfoPtr__NeighborRescueTierName_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<State_Web_CoreUI1>.NativeClassPtr, "<NeighborRescueTierName>k__BackingField");
+    private static readonly System.IntPtr NativeFieldInfoPtr__NeighborRescueTier_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<State_Web_CoreUI1>.NativeClassPtr, "<NeighborRescueTier>k__BackingField");
+    private static readonly System.IntPtr NativeFieldInfoPtr__PlanGuideSeq_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<State_Web_CoreUI1>.NativeClassPtr, "<PlanGuideSeq>k__BackingField");
+    private static readonly System.IntPtr NativeFieldInfoPtr__ReleasableBuffContainerActive_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<State_Web_CoreUI1>.NativeClassPtr, "<ReleasableBuffContainerActive>k__BackingField");
+    private static readonly System.IntPtr NativeFieldInfoPtr__ReleasableBuffs_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<State_Web_CoreUI1>.NativeClassPtr, "<ReleasableBuffs>k__BackingField");
+
 
 
 

@@ -3,7 +3,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using System;
 using System.Linq;
-using static Vuplex.WebView.WebPlatformBinding;
 
 
 namespace GameCore.HotUpdate.ReduxUI

@@ -1,5 +1,4 @@
 using R3;
-using static GameCore.HotUpdate.ReduxUI.GeneratedData_MainUI;
 
 namespace GameCore.HotUpdate.ReduxUI {
     public partial class State_Web_MainUI : BaseReduxState {

@@ -24,6 +24,20 @@ namespace GameCore.HotUpdate.ReduxUI;
 
 public partial class State_Web_MainUI : BaseReduxState
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr__ContinueSummary_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<State_Web_MainUI>.NativeClassPtr, "<ContinueSummary>k__BackingField");
+    private static readonly System.IntPtr NativeFieldInfoPtr__EndlessJustUnlocked_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<State_Web_MainUI>.NativeClassPtr, "<EndlessJustUnlocked>k__BackingField");
+    private static readonly System.IntPtr NativeFieldInfoPtr__EndlessUnlocked_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<State_Web_MainUI>.NativeClassPtr, "<EndlessUnlocked>k__BackingField");
+    private static readonly System.IntPtr NativeFieldInfoPtr__FlavorText_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<State_Web_MainUI>.NativeClassPtr, "<FlavorText>k__BackingField");
+    private static readonly System.IntPtr NativeFieldInfoPtr__HasLegacySaveNotice_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<State_Web_MainUI>.NativeClassPtr, "<HasLegacySaveNotice>k__BackingField");
+    private static readonly System.IntPtr NativeFieldInfoPtr__IsConfirmShow_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<State_Web_MainUI>.NativeClassPtr, "<IsConfirmShow>k__BackingField");
+    private static readonly System.IntPtr NativeFieldInfoPtr__IsDemoTwo_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<State_Web_MainUI>.NativeClassPtr, "<IsDemoTwo>k__BackingField");
+    private static readonly System.IntPtr NativeFieldInfoPtr__IsGameSaveShow_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<State_Web_MainUI>.NativeClassPtr, "<IsGameSaveShow>k__BackingField");
+    private static readonly System.IntPtr NativeFieldInfoPtr__ListView_Save_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<State_Web_MainUI>.NativeClassPtr, "_ListView_Save_k__BackingField");
+    private static readonly System.IntPtr NativeFieldInfoPtr__ShowContinue_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<State_Web_MainUI>.NativeClassPtr, "<ShowContinue>k__BackingField");
+    private static readonly System.IntPtr NativeFieldInfoPtr__ShowReadSave_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<State_Web_MainUI>.NativeClassPtr, "<ShowReadSave>k__BackingField");
+    private static readonly System.IntPtr NativeFieldInfoPtr__Version_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<State_Web_MainUI>.NativeClassPtr, "<Version>k__BackingField");
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<State_Web_MainUI>.NativeClassPtr, false, "_ctor", "Void_0");
+
 	/// <summary>
 	/// Visibility flag for the save panel, held as a reactive property so bound views update when
 	/// its value changes.

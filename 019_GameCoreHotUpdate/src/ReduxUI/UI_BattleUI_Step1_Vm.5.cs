@@ -11,69 +11,45 @@ namespace GameCore.HotUpdate.ReduxUI
         /// constructor. Every property must pass its own handle; swapping two of them would
         /// silently read or write a different element.
         /// </summary>
-        private static readonly System.IntPtr NativeMethodInfoPtr_get_Obj_Guide_Public_get_GameObject_0;
 
         /// <summary>
         /// The setter handle is separate from the getter handle. The native setter takes one object
         /// argument, so this handle must be used with a one-slot argument array.
         /// </summary>
-        private static readonly System.IntPtr NativeMethodInfoPtr_set_Obj_Guide_Public_set_Void_GameObject_0;
 
-        private static readonly System.IntPtr NativeMethodInfoPtr_get_Obj_Explore_Public_get_GameObject_0;
 
-        private static readonly System.IntPtr NativeMethodInfoPtr_set_Obj_Explore_Public_set_Void_GameObject_0;
 
         /// <summary>
         /// The tooltip container is typed RectTransform rather than GameObject. The native getter
         /// returns that component, and the pool wraps it as that type.
         /// </summary>
-        private static readonly System.IntPtr NativeMethodInfoPtr_get_Rect_AttrTips_Public_get_RectTransform_0;
 
-        private static readonly System.IntPtr NativeMethodInfoPtr_set_Rect_AttrTips_Public_set_Void_RectTransform_0;
 
-        private static readonly System.IntPtr NativeMethodInfoPtr_get_Img_CameraTouch_Public_get_Image_0;
 
-        private static readonly System.IntPtr NativeMethodInfoPtr_set_Img_CameraTouch_Public_set_Void_Image_0;
 
-        private static readonly System.IntPtr NativeMethodInfoPtr_get_Img_CameraMode_Public_get_Image_0;
 
-        private static readonly System.IntPtr NativeMethodInfoPtr_set_Img_CameraMode_Public_set_Void_Image_0;
 
         /// <summary>
         /// StoryImage is a game type, not a Unity UI type. Its wrapper comes from the same object
         /// pool as the Unity types.
         /// </summary>
-        private static readonly System.IntPtr NativeMethodInfoPtr_get_StoryImg_ExploreValue_Public_get_StoryImage_0;
 
-        private static readonly System.IntPtr NativeMethodInfoPtr_set_StoryImg_ExploreValue_Public_set_Void_StoryImage_0;
 
-        private static readonly System.IntPtr NativeMethodInfoPtr_get_Text_AttrTipName_Public_get_Text_0;
 
-        private static readonly System.IntPtr NativeMethodInfoPtr_set_Text_AttrTipName_Public_set_Void_Text_0;
 
-        private static readonly System.IntPtr NativeMethodInfoPtr_get_Text_AttrTipValue_Public_get_Text_0;
 
-        private static readonly System.IntPtr NativeMethodInfoPtr_set_Text_AttrTipValue_Public_set_Void_Text_0;
 
-        private static readonly System.IntPtr NativeMethodInfoPtr_get_Text_AttrTipContext_Public_get_Text_0;
 
-        private static readonly System.IntPtr NativeMethodInfoPtr_set_Text_AttrTipContext_Public_set_Void_Text_0;
 
-        private static readonly System.IntPtr NativeMethodInfoPtr_get_Text_TimeText_Public_get_Text_0;
 
-        private static readonly System.IntPtr NativeMethodInfoPtr_set_Text_TimeText_Public_set_Void_Text_0;
 
-        private static readonly System.IntPtr NativeMethodInfoPtr_get_Text_DayNumber_Public_get_Text_0;
 
-        private static readonly System.IntPtr NativeMethodInfoPtr_set_Text_DayNumber_Public_set_Void_Text_0;
 
         /// <summary>
         /// This is the last pair of handles. The properties below use them in the same order as
         /// they are declared here.
         /// </summary>
-        private static readonly System.IntPtr NativeMethodInfoPtr_get_Text_ZombieSiegeName_Public_get_Text_0;
 
-        private static readonly System.IntPtr NativeMethodInfoPtr_set_Text_ZombieSiegeName_Public_set_Void_Text_0;
 
         /// <summary>
         ///  GameObject

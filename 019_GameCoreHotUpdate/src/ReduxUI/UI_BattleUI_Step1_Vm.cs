@@ -494,6 +494,20 @@ public partial class UI_BattleUI_Step1_Vm : UIVm
 	/// </summary>
 	private static readonly nint NativeMethodInfoPtr_get_layer_Public_Virtual_get_Layer_0;
 
+	/// <summary>The UI layer this view model reports, read through the native virtual getter (its handle above).</summary>
+	public override unsafe GameCore.Scripts.Layer layer
+	{
+		get
+		{
+			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr exc = default(IntPtr);
+			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_layer_Public_Virtual_get_Layer_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+			return *(GameCore.Scripts.Layer*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
+		}
+	}
+
+
 	/// <summary>
 	/// OnRegisterBinder is protected and takes a UIViewBinder, so only the class or types derived
 	/// from it can reach it by name.

@@ -7,6 +7,13 @@ namespace GameCore.HotUpdate.ReduxUI
 {
     public partial class WebUI_Codex_LocalMsg : BaseWebUIMsg
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_MsgKey = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<WebUI_Codex_LocalMsg>.NativeClassPtr, "MsgKey");
+        private static readonly System.IntPtr NativeFieldInfoPtr__statMaterial_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<WebUI_Codex_LocalMsg>.NativeClassPtr, "<statMaterial>k__BackingField");
+        private static readonly System.IntPtr NativeFieldInfoPtr__statPerfect_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<WebUI_Codex_LocalMsg>.NativeClassPtr, "<statPerfect>k__BackingField");
+        private static readonly System.IntPtr NativeFieldInfoPtr__statRecipeLevel_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<WebUI_Codex_LocalMsg>.NativeClassPtr, "<statRecipeLevel>k__BackingField");
+        private static readonly System.IntPtr NativeFieldInfoPtr__statSeedRate_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<WebUI_Codex_LocalMsg>.NativeClassPtr, "<statSeedRate>k__BackingField");
+        private static readonly System.IntPtr NativeFieldInfoPtr__statSuccess_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<WebUI_Codex_LocalMsg>.NativeClassPtr, "<statSuccess>k__BackingField");
+
         /// <summary>
         /// Reads and writes the native backing field directly, with no property logic. The other
         /// stat properties below work the same way.

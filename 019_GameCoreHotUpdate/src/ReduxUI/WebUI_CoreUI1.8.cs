@@ -325,6 +325,11 @@ public partial class WebUI_CoreUI1 : WebUIVm
         /// </summary>
         [CallerCount(5422)]
         [CachedScanResults(RefRangeStart = 2240, RefRangeEnd = 7662, XrefRangeStart = 2240, XrefRangeEnd = 7662, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        public __c__DisplayClass169_0(IntPtr pointer)
+            : base(pointer)
+        {
+        }
+
         public unsafe __c__DisplayClass169_0()
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<WebUI_CoreUI1.__c__DisplayClass169_0>.NativeClassPtr))
         {

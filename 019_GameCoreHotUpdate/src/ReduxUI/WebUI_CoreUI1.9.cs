@@ -7,6 +7,19 @@ namespace GameCore.HotUpdate.ReduxUI;
 public partial class WebUI_CoreUI1 : WebUIVm {
     public sealed partial class __c__DisplayClass172_0 : Il2CppSystem.Object
     {
+            private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+            static __c__DisplayClass172_0()
+            {
+                Il2CppClassPointerStore<WebUI_CoreUI1.__c__DisplayClass172_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<WebUI_CoreUI1>.NativeClassPtr, "<>c__DisplayClass172_0");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<WebUI_CoreUI1.__c__DisplayClass172_0>.NativeClassPtr);
+                NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WebUI_CoreUI1.__c__DisplayClass172_0>.NativeClassPtr, "<>4__this");
+            }
+
+            public __c__DisplayClass172_0(IntPtr pointer) : base(pointer)
+            {
+            }
+
             public unsafe WebUI_CoreUI1 __4__this
             {
                 get

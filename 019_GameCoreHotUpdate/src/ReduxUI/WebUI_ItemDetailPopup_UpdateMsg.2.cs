@@ -9,6 +9,59 @@ namespace GameCore.HotUpdate.ReduxUI;
 
 public partial class WebUI_ItemDetailPopup_UpdateMsg : BaseWebUIMsg
 {
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_attributeText_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_coldResist_Public_get_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_description_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_energy_Public_get_Single_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_growthTime_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_hasShelfLife_Public_get_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_health_Public_get_Single_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_isExpired_Public_get_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_itemDescription_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_life_Public_get_Single_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_lightReq_Public_get_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_mood_Public_get_Single_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_plantSize_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_satiety_Public_get_Single_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_shelfLifeColor_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_shelfLifeText_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_showFoodTag2_Public_get_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_tipsText_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_useCountText_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_attributeText_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_burnValue_Public_set_Void_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_coldResist_Public_set_Void_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_description_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_energy_Public_set_Void_Single_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_fertilizerSpeedRate_Public_set_Void_Single_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_growthTime_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_hasShelfLife_Public_set_Void_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_health_Public_set_Void_Single_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_isExpired_Public_set_Void_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_itemDescription_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_life_Public_set_Void_Single_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_lightReq_Public_set_Void_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_mood_Public_set_Void_Single_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_plantSize_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_polluted_Public_set_Void_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_satiety_Public_set_Void_Single_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_shelfLifeChilled_Public_set_Void_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_shelfLifeColor_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_shelfLifeDays_Public_set_Void_Single_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_shelfLifePercent_Public_set_Void_Single_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_shelfLifeText_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_showCategory_Public_set_Void_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_showFoodTag1_Public_set_Void_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_showFoodTag2_Public_set_Void_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_showOriginalPrice_Public_set_Void_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_showSubCategory_Public_set_Void_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_sizeLength_Public_set_Void_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_sizeWidth_Public_set_Void_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_tipsText_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_trapCaptureCost_Public_set_Void_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_trapDurability_Public_set_Void_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_useCountText_Public_set_Void_String_0;
+
 	/// <summary>
 	/// Runs once, before any other static member of this wrapper is touched, so every pointer below
 	/// is set before a getter, setter or constructor can call into the runtime. If a lookup here

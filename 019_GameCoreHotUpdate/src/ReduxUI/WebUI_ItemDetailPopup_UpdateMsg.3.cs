@@ -8,6 +8,33 @@ namespace GameCore.HotUpdate.ReduxUI
 {
     public partial class WebUI_ItemDetailPopup_UpdateMsg : BaseWebUIMsg
     {
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_category_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_foodTag1_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_foodTag2_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_iconUrl_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_itemType_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_name_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_originalPrice_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_price_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_showCategory_Public_get_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_showFoodTag1_Public_get_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_showOriginalPrice_Public_get_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_showSubCategory_Public_get_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_sizeLength_Public_get_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_sizeWidth_Public_get_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_subCategory_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_weight_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_category_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_foodTag1_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_foodTag2_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_iconUrl_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_itemType_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_name_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_originalPrice_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_price_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_subCategory_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_weight_Public_set_Void_String_0;
+
         /// <summary>
         /// Wraps the native item detail message. Every member forwards to the matching native
         /// getter or setter through the runtime, so no value is cached on the managed side. Each

@@ -2,6 +2,35 @@ namespace GameCore.HotUpdate.ReduxUI
 {
     public partial class WebUI_ItemDetailPopup_UpdateMsg : BaseWebUIMsg
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr__iconUrl_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__itemType_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__name_k__BackingField;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetMsgKey_Public_Virtual_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_burnValue_Public_get_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_fertilizerSpeedRate_Public_get_Single_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_polluted_Public_get_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_seedGainNames_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_shelfLifeChilled_Public_get_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_shelfLifeDays_Public_get_Single_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_shelfLifeLabel_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_shelfLifePercent_Public_get_Single_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_shelfLifePhase_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_shelfLifeUnit_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_shelfLifeValue_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_trapCaptureCost_Public_get_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_trapCaptureInterval_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_trapDurability_Public_get_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_trapPreyNames_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_seedGainNames_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_shelfLifeLabel_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_shelfLifePhase_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_shelfLifeUnit_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_shelfLifeValue_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_trapCaptureInterval_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_trapPreyNames_Public_set_Void_String_0;
+
         /// <summary>
         /// shelfLifePhase can be both read and written through native accessor methods. Each read
         /// makes a new managed string, so comparing by reference between reads will not work.

@@ -5,6 +5,35 @@ using Il2CppInterop.Runtime;
 
 namespace GameCore.HotUpdate.ReduxUI {
     public partial class WebUI_ItemDetailPopup_UpdateMsg : BaseWebUIMsg {
+        private static readonly System.IntPtr NativeFieldInfoPtr__attributeText_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__category_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__coldResist_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__energy_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__foodTag1_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__foodTag2_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__health_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__isExpired_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__life_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__lightReq_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__mood_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__originalPrice_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__plantSize_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__price_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__satiety_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__shelfLifeColor_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__shelfLifeText_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__showCategory_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__showFoodTag1_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__showFoodTag2_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__showOriginalPrice_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__showSubCategory_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__sizeLength_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__sizeWidth_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__subCategory_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__tipsText_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__useCountText_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__weight_k__BackingField;
+
         
         /// <summary>
         /// Reads and writes go straight to the object's native memory at the field offset the

@@ -6,6 +6,27 @@ namespace GameCore.HotUpdate.ReduxUI
 {
     public partial class WebUI_ItemDetailPopup_UpdateMsg : BaseWebUIMsg
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_MsgKey;
+        private static readonly System.IntPtr NativeFieldInfoPtr__burnValue_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__description_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__fertilizerSpeedRate_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__growthTime_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__hasShelfLife_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__itemDescription_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__polluted_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__seedGainNames_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__shelfLifeChilled_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__shelfLifeDays_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__shelfLifeLabel_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__shelfLifePercent_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__shelfLifePhase_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__shelfLifeUnit_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__shelfLifeValue_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__trapCaptureCost_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__trapCaptureInterval_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__trapDurability_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__trapPreyNames_k__BackingField;
+
         /// <summary>
         /// Each property reads or writes the field inside the native IL2CPP object. The offset
         /// comes from the runtime's field info on every access, so changes to the native class
