@@ -1,5 +1,6 @@
 // Stand-in for the Unity engine's selectable controls (UnityEngine.UI): Selectable and the button,
-// slider and input field built on it. A button keeps its onClick event.
+// slider and input field built on it. A button keeps its onClick event; a slider keeps its
+// onValueChanged event.
 using System;
 using Il2CppInterop.Runtime;
 using UnityEngine.Events;
@@ -59,6 +60,22 @@ namespace UnityEngine.UI
 
         public Slider(IntPtr pointer) : base(pointer) { }
         public Slider() : base() { }
+
+        SliderEvent onValueChangedValue;
+
+        /// <summary>The event a slider raises with its new value.</summary>
+        public class SliderEvent : UnityEvent<float>
+        {
+            public SliderEvent(IntPtr pointer) : base(pointer) { }
+            public SliderEvent() : base() { }
+        }
+
+        /// <summary>The value-changed event; made on first use, so a slider always has one until another is set.</summary>
+        public SliderEvent onValueChanged
+        {
+            get => onValueChangedValue ??= new SliderEvent();
+            set => onValueChangedValue = value;
+        }
     }
 
     public class InputField : Selectable
