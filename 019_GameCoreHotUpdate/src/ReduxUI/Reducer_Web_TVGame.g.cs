@@ -126,7 +126,7 @@ namespace GameCore.HotUpdate.ReduxUI
 
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 278856, XrefRangeEnd = 278878, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public static void Trigger_RA_Open(GameCore.ReduxUI.BaseReduxAction baseAction)
+        public static void Trigger_RA_Open(GameCore.HotUpdate.ReduxUI.BaseReduxAction baseAction)
         {
             nint* il2cpp_args = stackalloc nint[1];
             il2cpp_args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)baseAction);
@@ -136,7 +136,7 @@ namespace GameCore.HotUpdate.ReduxUI
 
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 278878, XrefRangeEnd = 278899, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public static void Trigger_RA_ShowUI(GameCore.ReduxUI.BaseReduxAction baseAction)
+        public static void Trigger_RA_ShowUI(GameCore.HotUpdate.ReduxUI.BaseReduxAction baseAction)
         {
             nint* il2cpp_args = stackalloc nint[1];
             il2cpp_args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)baseAction);
@@ -146,7 +146,7 @@ namespace GameCore.HotUpdate.ReduxUI
 
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 278899, XrefRangeEnd = 278942, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public static void Trigger_RA_Close(GameCore.ReduxUI.BaseReduxAction baseAction)
+        public static void Trigger_RA_Close(GameCore.HotUpdate.ReduxUI.BaseReduxAction baseAction)
         {
             nint* il2cpp_args = stackalloc nint[1];
             il2cpp_args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)baseAction);
@@ -156,7 +156,7 @@ namespace GameCore.HotUpdate.ReduxUI
 
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 278942, XrefRangeEnd = 278973, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public static void Trigger_RA_GameOver(GameCore.ReduxUI.BaseReduxAction baseAction)
+        public static void Trigger_RA_GameOver(GameCore.HotUpdate.ReduxUI.BaseReduxAction baseAction)
         {
             nint* il2cpp_args = stackalloc nint[1];
             il2cpp_args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)baseAction);
@@ -166,7 +166,7 @@ namespace GameCore.HotUpdate.ReduxUI
 
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 278973, XrefRangeEnd = 279001, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public static void Trigger_RA_GameStarted(GameCore.ReduxUI.BaseReduxAction baseAction)
+        public static void Trigger_RA_GameStarted(GameCore.HotUpdate.ReduxUI.BaseReduxAction baseAction)
         {
             nint* il2cpp_args = stackalloc nint[1];
             il2cpp_args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)baseAction);
@@ -176,7 +176,7 @@ namespace GameCore.HotUpdate.ReduxUI
 
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 279001, XrefRangeEnd = 279023, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public static void Trigger_RA_RewardResult(GameCore.ReduxUI.BaseReduxAction baseAction)
+        public static void Trigger_RA_RewardResult(GameCore.HotUpdate.ReduxUI.BaseReduxAction baseAction)
         {
             nint* il2cpp_args = stackalloc nint[1];
             il2cpp_args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)baseAction);
@@ -186,7 +186,7 @@ namespace GameCore.HotUpdate.ReduxUI
 
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 279023, XrefRangeEnd = 279058, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public static void Trigger_RA_ClearUI(GameCore.ReduxUI.BaseReduxAction baseAction)
+        public static void Trigger_RA_ClearUI(GameCore.HotUpdate.ReduxUI.BaseReduxAction baseAction)
         {
             nint* il2cpp_args = stackalloc nint[1];
             il2cpp_args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)baseAction);

@@ -9,12 +9,6 @@ namespace GameCore.HotUpdate.ReduxUI
 {
 	public partial class UI_BattleUI_Step1_Vm : UIVm
 	{
-		/// <summary>
-		/// Each accessor calls through a native method handle held in a static field, so every read
-		/// and write of these properties crosses into the IL2CPP runtime rather than touching a
-		/// managed field.
-		/// </summary>
-		private static readonly IntPtr NativeMethodInfoPtr_get_Btn_Bag_Public_get_Button_0;
 
 		/// <summary>
 		/// Bag button on the native screen object. Reading it can give null when the native field
@@ -61,14 +55,6 @@ namespace GameCore.HotUpdate.ReduxUI
 		}
 
 		/// <summary>
-		/// Handle for the native setter. It is kept separate from the getter handle, so both must
-		/// be resolved for the property to be fully usable.
-		/// </summary>
-		private static readonly IntPtr NativeMethodInfoPtr_set_Btn_Bag_Public_set_Void_Button_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_get_Btn_OpenWishTips_Public_get_Button_0;
-
-		/// <summary>
 		/// Button that opens the wish tips. Null on read means the native side holds no button.
 		/// </summary>
 		public unsafe UnityEngine.UI.Button Btn_OpenWishTips
@@ -99,10 +85,6 @@ namespace GameCore.HotUpdate.ReduxUI
 			}
 		}
 
-		private static readonly IntPtr NativeMethodInfoPtr_set_Btn_OpenWishTips_Public_set_Void_Button_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_get_Btn_ExploreBack_Public_get_Button_0;
-
 		/// <summary>
 		/// Button for going back from exploring. It follows the same null and exception rules as
 		/// the other button properties.
@@ -131,10 +113,6 @@ namespace GameCore.HotUpdate.ReduxUI
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 		}
-
-		private static readonly IntPtr NativeMethodInfoPtr_set_Btn_ExploreBack_Public_set_Void_Button_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_get_ListView_Events_Public_get_ListViewControl_0;
 
 		/// <summary>
 		/// Event list control. Read it once and keep the result when touching it many times in a
@@ -167,10 +145,6 @@ namespace GameCore.HotUpdate.ReduxUI
 			}
 		}
 
-		private static readonly IntPtr NativeMethodInfoPtr_set_ListView_Events_Public_set_Void_ListViewControl_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_get_LayoutList_ActionList_Public_get_LayoutListControl_0;
-
 		/// <summary>
 		/// Layout list that holds the action entries.
 		/// </summary>
@@ -201,10 +175,6 @@ namespace GameCore.HotUpdate.ReduxUI
 			}
 		}
 
-		private static readonly IntPtr NativeMethodInfoPtr_set_LayoutList_ActionList_Public_set_Void_LayoutListControl_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_get_LayoutList_EventStates_Public_get_LayoutListControl_0;
-
 		/// <summary>
 		/// Layout list that holds the event states.
 		/// </summary>
@@ -231,10 +201,6 @@ namespace GameCore.HotUpdate.ReduxUI
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 		}
-
-		private static readonly IntPtr NativeMethodInfoPtr_set_LayoutList_EventStates_Public_set_Void_LayoutListControl_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_get_LayoutList_ReleasableBuff_Public_get_LayoutListControl_0;
 
 		/// <summary>
 		/// Layout list for the releasable buffs.
@@ -264,10 +230,6 @@ namespace GameCore.HotUpdate.ReduxUI
 			}
 		}
 
-		private static readonly IntPtr NativeMethodInfoPtr_set_LayoutList_ReleasableBuff_Public_set_Void_LayoutListControl_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_get_LayoutList_GuideList_Public_get_LayoutListControl_0;
-
 		/// <summary>
 		/// Layout list for the guide entries.
 		/// </summary>
@@ -295,10 +257,6 @@ namespace GameCore.HotUpdate.ReduxUI
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 		}
-
-		private static readonly IntPtr NativeMethodInfoPtr_set_LayoutList_GuideList_Public_set_Void_LayoutListControl_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_get_Director_Guide_Public_get_PlayableDirector_0;
 
 		/// <summary>
 		/// Director that plays the guide animation. Check it for null before calling Play or Stop
@@ -329,10 +287,6 @@ namespace GameCore.HotUpdate.ReduxUI
 			}
 		}
 
-		private static readonly IntPtr NativeMethodInfoPtr_set_Director_Guide_Public_set_Void_PlayableDirector_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_get_BellTimeTick_Pointer_Public_get_BellTimeTick_0;
-
 		/// <summary>
 		/// Bell timer component. Each read goes through the native getter rather than a cached
 		/// field.
@@ -362,10 +316,6 @@ namespace GameCore.HotUpdate.ReduxUI
 			}
 		}
 
-		private static readonly IntPtr NativeMethodInfoPtr_set_BellTimeTick_Pointer_Public_set_Void_BellTimeTick_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_get_BellTimeText_Wish_Public_get_BellTimeText_0;
-
 		/// <summary>
 		/// Text component for the wish shown with the bell timer.
 		/// </summary>
@@ -393,10 +343,6 @@ namespace GameCore.HotUpdate.ReduxUI
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 		}
-
-		private static readonly IntPtr NativeMethodInfoPtr_set_BellTimeText_Wish_Public_set_Void_BellTimeText_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_get_LocalText_Index0_Public_get_LocalText_0;
 
 		/// <summary>
 		/// The only localized label this screen exposes.
@@ -428,6 +374,5 @@ namespace GameCore.HotUpdate.ReduxUI
 			}
 		}
 
-		private static readonly IntPtr NativeMethodInfoPtr_set_LocalText_Index0_Public_set_Void_LocalText_0;
 	}
 }

@@ -232,6 +232,20 @@ public partial class UI_StateMask_Vm : UIVm
 	}
 
 	/// <summary>
+	/// The overlay's display layer, read from the native override through its handle.
+	/// </summary>
+	public unsafe override global::GameCore.Scripts.Layer layer
+	{
+		get
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_layer_Public_Virtual_get_Layer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr ex);
+			Il2CppException.RaiseExceptionIfNecessary(ex);
+			return *(global::GameCore.Scripts.Layer*)IL2CPP.il2cpp_object_unbox(intPtr);
+		}
+	}
+
+	/// <summary>
 	/// Every handle below is static readonly and is assigned only in the static constructor above.
 	/// All instances share one set, and none can change after type initialization. The field
 	/// handles are declared in the same order as they are resolved.

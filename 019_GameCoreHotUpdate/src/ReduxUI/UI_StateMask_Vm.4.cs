@@ -54,7 +54,7 @@ public partial class UI_StateMask_Vm : UIVm
             // pointer slot on the stack. It lives only until this accessor returns, and the
             // runtime reads it during the synchronous invoke, so no heap pinning is needed.
             void** vcall = stackalloc void*[1];
-            *vcall = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+            *(IntPtr*)vcall = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
             // A null value goes through the non-throwing conversion and arrives as a zero pointer,
             // so assigning null clears the native field instead of throwing. Only the receiver has
             // to be non-null.
@@ -93,7 +93,7 @@ public partial class UI_StateMask_Vm : UIVm
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(UI_StateMask_Vm)this);
             IntPtr exc;
             void** vcall = stackalloc void*[1];
-            *vcall = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+            *(IntPtr*)vcall = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
             IL2CPP.il2cpp_runtime_invoke(UI_StateMask_Vm.NativeMethodInfoPtr_set_Img_Exhausted_Public_set_Void_Image_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(UI_StateMask_Vm)this), vcall, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -123,7 +123,7 @@ public partial class UI_StateMask_Vm : UIVm
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(UI_StateMask_Vm)this);
             IntPtr exc;
             void** vcall = stackalloc void*[1];
-            *vcall = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+            *(IntPtr*)vcall = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
             IL2CPP.il2cpp_runtime_invoke(UI_StateMask_Vm.NativeMethodInfoPtr_set_Img_Exhausted01_Public_set_Void_Image_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(UI_StateMask_Vm)this), vcall, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -152,7 +152,7 @@ public partial class UI_StateMask_Vm : UIVm
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(UI_StateMask_Vm)this);
             IntPtr exc;
             void** vcall = stackalloc void*[1];
-            *vcall = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+            *(IntPtr*)vcall = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
             IL2CPP.il2cpp_runtime_invoke(UI_StateMask_Vm.NativeMethodInfoPtr_set_Img_Exhausted02_Public_set_Void_Image_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(UI_StateMask_Vm)this), vcall, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -181,7 +181,7 @@ public partial class UI_StateMask_Vm : UIVm
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(UI_StateMask_Vm)this);
             IntPtr exc;
             void** vcall = stackalloc void*[1];
-            *vcall = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+            *(IntPtr*)vcall = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
             IL2CPP.il2cpp_runtime_invoke(UI_StateMask_Vm.NativeMethodInfoPtr_set_Img_Exhausted03_Public_set_Void_Image_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(UI_StateMask_Vm)this), vcall, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -213,7 +213,7 @@ public partial class UI_StateMask_Vm : UIVm
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(UI_StateMask_Vm)this);
             IntPtr exc;
             void** vcall = stackalloc void*[1];
-            *vcall = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+            *(IntPtr*)vcall = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
             // The setter pointer must match the getter of the same property, or a write and the
             // next read would target different native fields.
             IL2CPP.il2cpp_runtime_invoke(UI_StateMask_Vm.NativeMethodInfoPtr_set_Img_NearDeath_Public_set_Void_Image_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(UI_StateMask_Vm)this), vcall, out exc);
@@ -244,7 +244,7 @@ public partial class UI_StateMask_Vm : UIVm
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(UI_StateMask_Vm)this);
             IntPtr exc;
             void** vcall = stackalloc void*[1];
-            *vcall = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+            *(IntPtr*)vcall = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
             IL2CPP.il2cpp_runtime_invoke(UI_StateMask_Vm.NativeMethodInfoPtr_set_Img_NearDeath01_Public_set_Void_Image_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(UI_StateMask_Vm)this), vcall, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -273,7 +273,7 @@ public partial class UI_StateMask_Vm : UIVm
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(UI_StateMask_Vm)this);
             IntPtr exc;
             void** vcall = stackalloc void*[1];
-            *vcall = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+            *(IntPtr*)vcall = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
             IL2CPP.il2cpp_runtime_invoke(UI_StateMask_Vm.NativeMethodInfoPtr_set_Img_NearDeath02_Public_set_Void_Image_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(UI_StateMask_Vm)this), vcall, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -304,7 +304,7 @@ public partial class UI_StateMask_Vm : UIVm
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(UI_StateMask_Vm)this);
             IntPtr exc;
             void** vcall = stackalloc void*[1];
-            *vcall = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+            *(IntPtr*)vcall = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
             IL2CPP.il2cpp_runtime_invoke(UI_StateMask_Vm.NativeMethodInfoPtr_set_Img_NearDeath03_Public_set_Void_Image_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(UI_StateMask_Vm)this), vcall, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -334,7 +334,7 @@ public partial class UI_StateMask_Vm : UIVm
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(UI_StateMask_Vm)this);
             IntPtr exc;
             void** vcall = stackalloc void*[1];
-            *vcall = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+            *(IntPtr*)vcall = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
             // The value pointer in the slot is read during this invoke only, so the argument block
             // must stay in scope until the call returns.
             IL2CPP.il2cpp_runtime_invoke(UI_StateMask_Vm.NativeMethodInfoPtr_set_Img_Illusion_Public_set_Void_Image_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(UI_StateMask_Vm)this), vcall, out exc);
@@ -365,7 +365,7 @@ public partial class UI_StateMask_Vm : UIVm
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(UI_StateMask_Vm)this);
             IntPtr exc;
             void** vcall = stackalloc void*[1];
-            *vcall = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+            *(IntPtr*)vcall = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
             IL2CPP.il2cpp_runtime_invoke(UI_StateMask_Vm.NativeMethodInfoPtr_set_Img_Illusion01_Public_set_Void_Image_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(UI_StateMask_Vm)this), vcall, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -396,7 +396,7 @@ public partial class UI_StateMask_Vm : UIVm
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(UI_StateMask_Vm)this);
             IntPtr exc;
             void** vcall = stackalloc void*[1];
-            *vcall = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+            *(IntPtr*)vcall = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
             // Any native exception from the setter is raised again after the call, so the caller
             // sees the error instead of a silently failed write.
             IL2CPP.il2cpp_runtime_invoke(UI_StateMask_Vm.NativeMethodInfoPtr_set_Img_Illusion02_Public_set_Void_Image_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(UI_StateMask_Vm)this), vcall, out exc);
