@@ -6,7 +6,7 @@ using Il2CppInterop.Runtime.Injection;
 
 namespace GameCore.HotUpdate.ReduxUI
 {
-    public class BaseStateReducer : Il2CppSystem.Object
+    public partial class BaseStateReducer : Il2CppSystem.Object
     {
         private static readonly nint NativeMethodInfoPtr_GetCountDownTotalSeconds_Protected_Static_Int32_State_Data_WorldState_0;
         private static readonly nint NativeMethodInfoPtr_get_ListSeparator_Protected_Static_get_String_0;

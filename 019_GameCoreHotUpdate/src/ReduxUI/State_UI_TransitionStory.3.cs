@@ -12,29 +12,6 @@ namespace GameCore.HotUpdate.ReduxUI
 {
     public partial class State_UI_TransitionStory : BaseReduxState
     {
-        public unsafe System.Int32 CurrentIndex
-        {
-            [CallerCount(0)]
-            get
-            {
-                // This converts the wrapper to its native pointer and throws if that pointer is
-                // gone, so no invoke is attempted on a dead object.
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-                nint exceptionPtr;
-                // The native getter takes no parameters, so a null argument array is passed
-                // instead of an empty one.
-                nint* noArgs = null;
-                // The boxed result from the runtime is reinterpreted in place, so this getter
-                // depends on the native method returning a boxed int and never null.
-                nint resultPtr = IL2CPP.il2cpp_runtime_invoke(State_UI_TransitionStory.NativeMethodInfoPtr_get_CurrentIndex_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) noArgs, out exceptionPtr);
-                // A native exception is reported through the out pointer and rethrown here as a
-                // managed exception; the unbox below runs only when no exception came back.
-                Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-                // The value is copied out of the boxed object immediately, so later changes on the
-                // native side do not show up in the returned int.
-                return *(int*) IL2CPP.il2cpp_object_unbox(resultPtr);
-            }
-        }
 
         public unsafe System.Boolean isCenter
         {
@@ -252,52 +229,6 @@ namespace GameCore.HotUpdate.ReduxUI
             }
         }
 
-        /// <summary>
-        /// 缓存每个阶段的信念值 .
-        /// </summary>
-        public unsafe Il2CppStructArray<System.Int32>? CachedBeliefStageValues
-        {
-            [CallerCount(134)]
-            [CachedScanResults(RefRangeStart = 528, RefRangeEnd = 662, XrefRangeStart = 528, XrefRangeEnd = 662, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-            get
-            {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-                nint exceptionPtr;
-                nint* noArgs = null;
-                // The array comes back as a native int array. Reads and writes through the
-                // returned wrapper act on the cached stage values directly.
-                nint resultPtr = IL2CPP.il2cpp_runtime_invoke(State_UI_TransitionStory.NativeMethodInfoPtr_get_CachedBeliefStageValues_Public_get_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) noArgs, out exceptionPtr);
-                Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-                Il2CppStructArray<System.Int32>? result;
-                if (resultPtr == 0)
-                {
-                    result = null;
-                }
-                else
-                {
-                    // Wrappers come from the pool, so repeated reads of an unchanged array are
-                    // expected to give the same managed wrapper.
-                    result = Il2CppObjectPool.Get<Il2CppStructArray<System.Int32>>(resultPtr);
-                }
-
-                return result;
-            }
-
-            [CallerCount(3)]
-            [CachedScanResults(RefRangeStart = 54633, RefRangeEnd = 54636, XrefRangeStart = 54633, XrefRangeEnd = 54636, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-            set
-            {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-                nint exceptionPtr;
-                nint* args = stackalloc nint[1];
-                // Passing null stores a zero pointer, and later reads of this property then return
-                // null through the check above.
-                args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value);
-                nint resultPtr = IL2CPP.il2cpp_runtime_invoke(State_UI_TransitionStory.NativeMethodInfoPtr_set_CachedBeliefStageValues_Public_set_Void_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exceptionPtr);
-                Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-            }
-        }
-
         public unsafe BattleResult CachedResult
         {
             [CallerCount(7)]
@@ -346,39 +277,6 @@ namespace GameCore.HotUpdate.ReduxUI
             }
         }
 
-        public unsafe System.Int64 FmodOwnerId
-        {
-            [CallerCount(5)]
-            [CachedScanResults(RefRangeStart = 853, RefRangeEnd = 858, XrefRangeStart = 853, XrefRangeEnd = 858, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-            get
-            {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-                nint exceptionPtr;
-                nint* noArgs = null;
-                nint resultPtr = IL2CPP.il2cpp_runtime_invoke(State_UI_TransitionStory.NativeMethodInfoPtr_get_FmodOwnerId_Public_get_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) noArgs, out exceptionPtr);
-                Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-                // The owner id is a 64-bit value and has to be read through a long pointer;
-                // reading it as an int would drop the upper half.
-                return *(long*) IL2CPP.il2cpp_object_unbox(resultPtr);
-            }
-        }
-
-        public unsafe System.Single OpenedAtUnscaled
-        {
-            [CallerCount(0)]
-            get
-            {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-                nint exceptionPtr;
-                nint* noArgs = null;
-                nint resultPtr = IL2CPP.il2cpp_runtime_invoke(State_UI_TransitionStory.NativeMethodInfoPtr_get_OpenedAtUnscaled_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) noArgs, out exceptionPtr);
-                Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-                // The time is read as a 32-bit float exactly as the runtime boxed it, with no
-                // conversion applied.
-                return *(float*) IL2CPP.il2cpp_object_unbox(resultPtr);
-            }
-        }
-
         /// <summary>
         /// 记录在哪一天显示的转场故事 .
         /// </summary>
@@ -414,23 +312,6 @@ namespace GameCore.HotUpdate.ReduxUI
         }
 
         /// <summary>
-        /// 直接跳过时间 .
-        /// </summary>
-        public unsafe System.Int32 JumpMinutes
-        {
-            [CallerCount(0)]
-            get
-            {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-                nint exceptionPtr;
-                nint* noArgs = null;
-                nint resultPtr = IL2CPP.il2cpp_runtime_invoke(State_UI_TransitionStory.NativeMethodInfoPtr_get_JumpMinutes_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) noArgs, out exceptionPtr);
-                Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-                return *(int*) IL2CPP.il2cpp_object_unbox(resultPtr);
-            }
-        }
-
-        /// <summary>
         /// 强制转换剧情的背景图.
         /// </summary>
         public unsafe System.String? OverrideBackImg
@@ -457,38 +338,6 @@ namespace GameCore.HotUpdate.ReduxUI
                 // all rather than an empty one.
                 args[0] = IL2CPP.ManagedStringToIl2Cpp(value);
                 nint resultPtr = IL2CPP.il2cpp_runtime_invoke(State_UI_TransitionStory.NativeMethodInfoPtr_set_OverrideBackImg_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exceptionPtr);
-                Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-            }
-        }
-
-        /// <summary>
-        /// 转场时的临时标签，用于让剧情知道当前故事属于哪个类型的转场 .
-        /// </summary>
-        public unsafe System.String? TravelPrefix
-        {
-            [CallerCount(2)]
-            [CachedScanResults(RefRangeStart = 662, RefRangeEnd = 664, XrefRangeStart = 662, XrefRangeEnd = 664, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-            get
-            {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-                nint exceptionPtr;
-                nint* noArgs = null;
-                nint resultPtr = IL2CPP.il2cpp_runtime_invoke(State_UI_TransitionStory.NativeMethodInfoPtr_get_TravelPrefix_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) noArgs, out exceptionPtr);
-                Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-                return IL2CPP.Il2CppStringToManaged(resultPtr);
-            }
-
-            [CallerCount(0)]
-            [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-            set
-            {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-                nint exceptionPtr;
-                nint* args = stackalloc nint[1];
-                // As with the other string setters, each assignment allocates a fresh native
-                // string, and the native setter decides whether null is accepted.
-                args[0] = IL2CPP.ManagedStringToIl2Cpp(value);
-                nint resultPtr = IL2CPP.il2cpp_runtime_invoke(State_UI_TransitionStory.NativeMethodInfoPtr_set_TravelPrefix_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exceptionPtr);
                 Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             }
         }

@@ -9,53 +9,6 @@ namespace GameCore.HotUpdate.ReduxUI;
 
 public partial class State_Web_MainUI : BaseReduxState
 {
-	/// <summary>
-	/// Each property here wraps one native getter/setter pair; the managed object holds no copy of
-	/// the value, so every read and write crosses into the IL2CPP runtime and sees the current
-	/// native state.
-	/// </summary>
-	public unsafe ReactiveProperty<bool> IsGameSaveShow
-	{
-		[CallerCount(226)]
-		[CachedScanResults(RefRangeStart = 74, RefRangeEnd = 300, XrefRangeStart = 74, XrefRangeEnd = 300, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		get
-		{
-			// This first call exists only for its check: it throws at once if this wrapper has no
-			// native object behind it, before any native method is invoked.
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr exc = default(IntPtr);
-			IntPtr* parms = null;
-			// The getter takes no arguments, so a null argument array is passed; the native
-			// exception slot comes back through exc.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsGameSaveShow_Public_get_ReactiveProperty_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, out exc);
-			// A native exception is turned into a managed one here, before the return value is
-			// read, so a failed call never yields a half-valid pointer.
-			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr2 = intPtr;
-			// A zero pointer means the native field is unset and maps to null; callers must handle
-			// null before subscribing or reading Value. A non-zero pointer is wrapped through the
-			// object pool rather than by constructing a new wrapper each time.
-			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ReactiveProperty<bool>>(intPtr2);
-		}
-		[CallerCount(8)]
-		[CachedScanResults(RefRangeStart = 54587, RefRangeEnd = 54595, XrefRangeStart = 54587, XrefRangeEnd = 54595, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		set
-		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr exc = default(IntPtr);
-			// One pointer-sized slot on the stack is enough because the setter takes exactly one
-			// argument; it lives only for this call, so the native side must not keep the address
-			// of the slot.
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			// Unlike the instance pointer, the value goes through the non-throwing conversion, so
-			// assigning null is passed on as a zero pointer and clears the native field.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_IsGameSaveShow_Public_set_Void_ReactiveProperty_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
-			// A native failure on assignment surfaces here as a managed exception; the field may
-			// be left unchanged in that case.
-			Il2CppException.RaiseExceptionIfNecessary(exc);
-		}
-	}
 
 	/// <summary>
 	/// The list itself is the native collection; observers of the save list attach to it, so

@@ -7,25 +7,6 @@ namespace GameCore.HotUpdate.ReduxUI;
 
 public partial class WebUI_CoreUI1_LocalizationMsg : BaseWebUIMsg
 {
-	/// <summary>
-	/// Resets the native instance so the same message object can be reused instead of being built
-	/// again.
-	/// </summary>
-	[CallerCount(4)]
-	[CachedScanResults(RefRangeStart = 305112, RefRangeEnd = 305116, XrefRangeStart = 305112, XrefRangeEnd = 305116, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe override void OnReset()
-	{
-		// Checks that the wrapper still points at a native object before the lookup below
-		// dereferences it, so an empty pointer is rejected here rather than inside the runtime.
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-		// The method is looked up on the native object's own class rather than called directly, so
-		// an override in a native subclass runs instead of this entry. Any native exception comes
-		// back through exc instead of unwinding through managed frames.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out var exc);
-		// Turns a captured native exception into a managed one. With no exception this returns and
-		// the reset is complete.
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
 
 	/// <summary>
 	/// Allocates a fresh native object of this class first, then runs its native constructor on it.

@@ -244,24 +244,4 @@ public partial class WebUI_CoreUI1_LocalizationMsg : BaseWebUIMsg
 			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nuint)(uint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(WebUI_CoreUI1_LocalizationMsg.NativeFieldInfoPtr__btNoteBasement_k__BackingField)), Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
-
-	/// <summary>
-	/// Static key shared by all instances, hiding the base class member of the same name. It is
-	/// read from the native static field, not from any instance.
-	/// </summary>
-	public new static unsafe string MsgKey
-	{
-		get
-		{
-			// The native call writes the string pointer into this local, so it must start at zero.
-			nint num = default(nint);
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_MsgKey, &num);
-			return IL2CPP.Il2CppStringToManaged(num);
-		}
-		set
-		{
-			// Replaces the key for every instance at once, because the field is static.
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_MsgKey, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
-		}
-	}
 }

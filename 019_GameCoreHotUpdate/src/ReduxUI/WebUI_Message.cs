@@ -1,16 +1,5 @@
+using System;
 namespace GameCore.HotUpdate.ReduxUI;
-
-/// <summary>
-/// Base for every message exchanged with the web page; the default key is empty, so subclasses
-/// override GetMsgKey to be routed.
-/// </summary>
-public class BaseWebUIMsg
-{
-    public virtual string? GetMsgKey() => string.Empty;
-    public virtual void OnReset()
-    {
-    }
-}
 
 public interface IWebPanelHandle
 {
