@@ -17,6 +17,34 @@ namespace GameCore.HotUpdate.ReduxUI
     {
         public partial class DimData : Il2CppSystem.Object
         {
+            private static readonly System.IntPtr NativeFieldInfoPtr_Key;
+            private static readonly System.IntPtr NativeFieldInfoPtr_Icon;
+            private static readonly System.IntPtr NativeFieldInfoPtr_Name;
+            private static readonly System.IntPtr NativeFieldInfoPtr_En;
+            private static readonly System.IntPtr NativeFieldInfoPtr_Rank;
+            private static readonly System.IntPtr NativeFieldInfoPtr_Raw;
+            private static readonly System.IntPtr NativeFieldInfoPtr_Pct;
+            private static readonly System.IntPtr NativeFieldInfoPtr_Rows;
+
+            public DimData(nint pointer) : base(pointer)
+            {
+            }
+            /// <summary>
+            /// Resolves the nested class and its fields by name, as RowData does.
+            /// </summary>
+            static DimData()
+            {
+                Il2CppInterop.Runtime.Il2CppClassPointerStore<DimData>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<DossierScoring>.NativeClassPtr, "DimData");
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<DimData>.NativeClassPtr);
+                DimData.NativeFieldInfoPtr_Key = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DimData>.NativeClassPtr, "Key");
+                DimData.NativeFieldInfoPtr_Icon = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DimData>.NativeClassPtr, "Icon");
+                DimData.NativeFieldInfoPtr_Name = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DimData>.NativeClassPtr, "Name");
+                DimData.NativeFieldInfoPtr_En = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DimData>.NativeClassPtr, "En");
+                DimData.NativeFieldInfoPtr_Rank = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DimData>.NativeClassPtr, "Rank");
+                DimData.NativeFieldInfoPtr_Raw = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DimData>.NativeClassPtr, "Raw");
+                DimData.NativeFieldInfoPtr_Pct = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DimData>.NativeClassPtr, "Pct");
+                DimData.NativeFieldInfoPtr_Rows = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DimData>.NativeClassPtr, "Rows");
+            }
             /// <summary>
             /// Every accessor looks up the field offset on each call and adds it to the native
             /// object address. The NotNull conversion throws if this wrapper has no native object.
@@ -309,7 +337,7 @@ namespace GameCore.HotUpdate.ReduxUI
                 set
                 {
                     System.IntPtr obj_ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(obj_ptr, (System.IntPtr)((byte*)obj_ptr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Ctx.NativeFieldInfoPtr_Prof)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(obj_ptr, (System.IntPtr)((byte*)obj_ptr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Ctx.NativeFieldInfoPtr_Prof)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 

@@ -6,6 +6,64 @@ namespace GameCore.HotUpdate.ReduxUI {
     {
         public sealed partial class __c : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeMethodInfoPtr___cctor_b__34_10_Internal_Boolean_Ctx_0;
+            private static readonly IntPtr NativeMethodInfoPtr___cctor_b__34_11_Internal_Boolean_Ctx_0;
+            private static readonly IntPtr NativeMethodInfoPtr___cctor_b__34_12_Internal_Boolean_Ctx_0;
+            private static readonly IntPtr NativeMethodInfoPtr___cctor_b__34_13_Internal_Boolean_Ctx_0;
+            private static readonly IntPtr NativeMethodInfoPtr___cctor_b__34_14_Internal_Boolean_Ctx_0;
+            private static readonly IntPtr NativeMethodInfoPtr___cctor_b__34_15_Internal_Boolean_Ctx_0;
+            private static readonly IntPtr NativeMethodInfoPtr___cctor_b__34_16_Internal_Boolean_Ctx_0;
+            private static readonly IntPtr NativeMethodInfoPtr___cctor_b__34_17_Internal_Boolean_Ctx_0;
+            private static readonly IntPtr NativeMethodInfoPtr___cctor_b__34_18_Internal_Boolean_Ctx_0;
+            private static readonly IntPtr NativeMethodInfoPtr___cctor_b__34_19_Internal_Boolean_Ctx_0;
+            private static readonly IntPtr NativeMethodInfoPtr___cctor_b__34_20_Internal_Boolean_Ctx_0;
+            private static readonly IntPtr NativeMethodInfoPtr___cctor_b__34_21_Internal_Boolean_Ctx_0;
+            private static readonly IntPtr NativeMethodInfoPtr___cctor_b__34_22_Internal_Boolean_Ctx_0;
+            private static readonly IntPtr NativeMethodInfoPtr___cctor_b__34_23_Internal_Boolean_Ctx_0;
+            private static readonly IntPtr NativeMethodInfoPtr___cctor_b__34_24_Internal_Boolean_Ctx_0;
+            private static readonly IntPtr NativeMethodInfoPtr___cctor_b__34_25_Internal_Boolean_Ctx_0;
+            private static readonly IntPtr NativeMethodInfoPtr___cctor_b__34_26_Internal_Boolean_Ctx_0;
+            private static readonly IntPtr NativeMethodInfoPtr___cctor_b__34_27_Internal_Boolean_Ctx_0;
+            private static readonly IntPtr NativeMethodInfoPtr___cctor_b__34_28_Internal_Boolean_Ctx_0;
+            private static readonly IntPtr NativeMethodInfoPtr___cctor_b__34_29_Internal_Boolean_Ctx_0;
+            private static readonly IntPtr NativeMethodInfoPtr___cctor_b__34_30_Internal_Boolean_Ctx_0;
+            private static readonly IntPtr NativeMethodInfoPtr___cctor_b__34_31_Internal_Boolean_Ctx_0;
+
+            public __c(IntPtr pointer) : base(pointer)
+            {
+            }
+
+            /// <summary>
+            /// Resolves the static-lambda class of DossierScoring and the checks 10 to 31 by name.
+            /// </summary>
+            static __c()
+            {
+                Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<DossierScoring>.NativeClassPtr, "<>c");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c>.NativeClassPtr);
+                NativeMethodInfoPtr___cctor_b__34_10_Internal_Boolean_Ctx_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<.cctor>b__34_10", "System.Boolean", "GameCore.HotUpdate.ReduxUI.DossierScoring.Ctx");
+                NativeMethodInfoPtr___cctor_b__34_11_Internal_Boolean_Ctx_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<.cctor>b__34_11", "System.Boolean", "GameCore.HotUpdate.ReduxUI.DossierScoring.Ctx");
+                NativeMethodInfoPtr___cctor_b__34_12_Internal_Boolean_Ctx_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<.cctor>b__34_12", "System.Boolean", "GameCore.HotUpdate.ReduxUI.DossierScoring.Ctx");
+                NativeMethodInfoPtr___cctor_b__34_13_Internal_Boolean_Ctx_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<.cctor>b__34_13", "System.Boolean", "GameCore.HotUpdate.ReduxUI.DossierScoring.Ctx");
+                NativeMethodInfoPtr___cctor_b__34_14_Internal_Boolean_Ctx_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<.cctor>b__34_14", "System.Boolean", "GameCore.HotUpdate.ReduxUI.DossierScoring.Ctx");
+                NativeMethodInfoPtr___cctor_b__34_15_Internal_Boolean_Ctx_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<.cctor>b__34_15", "System.Boolean", "GameCore.HotUpdate.ReduxUI.DossierScoring.Ctx");
+                NativeMethodInfoPtr___cctor_b__34_16_Internal_Boolean_Ctx_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<.cctor>b__34_16", "System.Boolean", "GameCore.HotUpdate.ReduxUI.DossierScoring.Ctx");
+                NativeMethodInfoPtr___cctor_b__34_17_Internal_Boolean_Ctx_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<.cctor>b__34_17", "System.Boolean", "GameCore.HotUpdate.ReduxUI.DossierScoring.Ctx");
+                NativeMethodInfoPtr___cctor_b__34_18_Internal_Boolean_Ctx_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<.cctor>b__34_18", "System.Boolean", "GameCore.HotUpdate.ReduxUI.DossierScoring.Ctx");
+                NativeMethodInfoPtr___cctor_b__34_19_Internal_Boolean_Ctx_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<.cctor>b__34_19", "System.Boolean", "GameCore.HotUpdate.ReduxUI.DossierScoring.Ctx");
+                NativeMethodInfoPtr___cctor_b__34_20_Internal_Boolean_Ctx_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<.cctor>b__34_20", "System.Boolean", "GameCore.HotUpdate.ReduxUI.DossierScoring.Ctx");
+                NativeMethodInfoPtr___cctor_b__34_21_Internal_Boolean_Ctx_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<.cctor>b__34_21", "System.Boolean", "GameCore.HotUpdate.ReduxUI.DossierScoring.Ctx");
+                NativeMethodInfoPtr___cctor_b__34_22_Internal_Boolean_Ctx_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<.cctor>b__34_22", "System.Boolean", "GameCore.HotUpdate.ReduxUI.DossierScoring.Ctx");
+                NativeMethodInfoPtr___cctor_b__34_23_Internal_Boolean_Ctx_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<.cctor>b__34_23", "System.Boolean", "GameCore.HotUpdate.ReduxUI.DossierScoring.Ctx");
+                NativeMethodInfoPtr___cctor_b__34_24_Internal_Boolean_Ctx_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<.cctor>b__34_24", "System.Boolean", "GameCore.HotUpdate.ReduxUI.DossierScoring.Ctx");
+                NativeMethodInfoPtr___cctor_b__34_25_Internal_Boolean_Ctx_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<.cctor>b__34_25", "System.Boolean", "GameCore.HotUpdate.ReduxUI.DossierScoring.Ctx");
+                NativeMethodInfoPtr___cctor_b__34_26_Internal_Boolean_Ctx_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<.cctor>b__34_26", "System.Boolean", "GameCore.HotUpdate.ReduxUI.DossierScoring.Ctx");
+                NativeMethodInfoPtr___cctor_b__34_27_Internal_Boolean_Ctx_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<.cctor>b__34_27", "System.Boolean", "GameCore.HotUpdate.ReduxUI.DossierScoring.Ctx");
+                NativeMethodInfoPtr___cctor_b__34_28_Internal_Boolean_Ctx_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<.cctor>b__34_28", "System.Boolean", "GameCore.HotUpdate.ReduxUI.DossierScoring.Ctx");
+                NativeMethodInfoPtr___cctor_b__34_29_Internal_Boolean_Ctx_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<.cctor>b__34_29", "System.Boolean", "GameCore.HotUpdate.ReduxUI.DossierScoring.Ctx");
+                NativeMethodInfoPtr___cctor_b__34_30_Internal_Boolean_Ctx_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<.cctor>b__34_30", "System.Boolean", "GameCore.HotUpdate.ReduxUI.DossierScoring.Ctx");
+                NativeMethodInfoPtr___cctor_b__34_31_Internal_Boolean_Ctx_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<.cctor>b__34_31", "System.Boolean", "GameCore.HotUpdate.ReduxUI.DossierScoring.Ctx");
+            }
+
             /// <summary>
             /// Forwards check 10 on a scoring context to the native runtime and returns its yes/no
             /// result. Native errors surface as exceptions, and none are swallowed.

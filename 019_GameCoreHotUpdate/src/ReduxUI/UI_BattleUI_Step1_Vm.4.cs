@@ -13,5 +13,12 @@ namespace GameCore.HotUpdate.ReduxUI
         /// one by level needs an explicit mapping.
         /// </summary>
         public UnityEngine.GameObject Obj_PoorAppetite00 { get; set; }
+
+        /// <summary>
+        /// Wraps an existing native view model; the UI_BattleUI_Step1 proxy builds its base from it.
+        /// </summary>
+        public UI_BattleUI_Step1_Vm(System.IntPtr pointer) : base(pointer)
+        {
+        }
     }
 }

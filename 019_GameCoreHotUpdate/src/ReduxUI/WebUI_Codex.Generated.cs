@@ -236,7 +236,7 @@ public class WebUI_Codex : WebUIVm
         {
             global::System.IntPtr intPtr = default(global::System.IntPtr);
             // One slot, holding the single event argument.
-            void** ptr = stackalloc void*[1];
+            global::System.IntPtr* ptr = stackalloc global::System.IntPtr[1];
             *ptr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(p));
             // Invoked directly rather than through a virtual lookup, because closure lambdas are
             // not virtual.
@@ -259,7 +259,7 @@ public class WebUI_Codex : WebUIVm
         public unsafe void _OnBindView_b__7(global::ObservableCollections.CollectionReplaceEvent<global::GameCore.HotUpdate.ReduxUI.Data_Codex_Entry> p)
         {
             global::System.IntPtr intPtr = default(global::System.IntPtr);
-            void** ptr = stackalloc void*[1];
+            global::System.IntPtr* ptr = stackalloc global::System.IntPtr[1];
             *ptr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(p));
             global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnBindView_b__7_Internal_Void_CollectionReplaceEvent_1_Data_Codex_Entry_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -280,7 +280,7 @@ public class WebUI_Codex : WebUIVm
         public unsafe void _OnBindView_b__10(global::ObservableCollections.CollectionReplaceEvent<global::GameCore.HotUpdate.ReduxUI.Data_Codex_Milestone> p)
         {
             global::System.IntPtr intPtr = default(global::System.IntPtr);
-            void** ptr = stackalloc void*[1];
+            global::System.IntPtr* ptr = stackalloc global::System.IntPtr[1];
             *ptr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(p));
             global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnBindView_b__10_Internal_Void_CollectionReplaceEvent_1_Data_Codex_Milestone_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -474,7 +474,7 @@ public class WebUI_Codex : WebUIVm
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             global::System.IntPtr intPtr;
             // A single slot, holding the new value's native pointer.
-            void** ptr = stackalloc void*[1];
+            global::System.IntPtr* ptr = stackalloc global::System.IntPtr[1];
             *ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
             IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set__LocalMsg_Public_set_Void_WebUI_Codex_LocalMsg_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -511,7 +511,7 @@ public class WebUI_Codex : WebUIVm
         {
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             global::System.IntPtr intPtr;
-            void** ptr = stackalloc void*[1];
+            global::System.IntPtr* ptr = stackalloc global::System.IntPtr[1];
             *ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
             IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set__TabMsg_Public_set_Void_WebUI_Codex_TabMsg_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -548,7 +548,7 @@ public class WebUI_Codex : WebUIVm
         {
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             global::System.IntPtr intPtr;
-            void** ptr = stackalloc void*[1];
+            global::System.IntPtr* ptr = stackalloc global::System.IntPtr[1];
             *ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
             IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set__GridMsg_Public_set_Void_WebUI_Codex_GridMsg_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -586,7 +586,7 @@ public class WebUI_Codex : WebUIVm
         {
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             global::System.IntPtr intPtr;
-            void** ptr = stackalloc void*[1];
+            global::System.IntPtr* ptr = stackalloc global::System.IntPtr[1];
             *ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
             IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set__MilestoneMsg_Public_set_Void_WebUI_Codex_MilestoneMsg_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -623,7 +623,7 @@ public class WebUI_Codex : WebUIVm
         {
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             global::System.IntPtr intPtr;
-            void** ptr = stackalloc void*[1];
+            global::System.IntPtr* ptr = stackalloc global::System.IntPtr[1];
             *ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
             IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set__SelectionMsg_Public_set_Void_WebUI_Codex_SelectionMsg_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -647,7 +647,7 @@ public class WebUI_Codex : WebUIVm
     public static unsafe string TakeConstantTextOrEmpty([In] string key)
     {
         global::System.IntPtr intPtr;
-        void** ptr = stackalloc void*[1];
+        global::System.IntPtr* ptr = stackalloc global::System.IntPtr[1];
         *ptr = global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(key);
         IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TakeConstantTextOrEmpty_Private_Static_String_String_0, (nint)0, (void**)ptr, out intPtr);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -663,7 +663,7 @@ public class WebUI_Codex : WebUIVm
         global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         global::System.IntPtr intPtr;
         // Two slots: the state object and the builder.
-        void** ptr = stackalloc void*[2];
+        global::System.IntPtr* ptr = stackalloc global::System.IntPtr[2];
         *ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(arg);
         // The builder is a struct passed by ref, so a pointer to its unboxed data is passed
         // instead of an object reference.
@@ -683,7 +683,7 @@ public class WebUI_Codex : WebUIVm
     {
         global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         global::System.IntPtr intPtr;
-        void** ptr = stackalloc void*[1];
+        global::System.IntPtr* ptr = stackalloc global::System.IntPtr[1];
         *ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(sources);
         global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateTabList_Private_Void_ObservableList_1_Data_Codex_Tab_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -699,7 +699,7 @@ public class WebUI_Codex : WebUIVm
     {
         global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         global::System.IntPtr intPtr;
-        void** ptr = stackalloc void*[1];
+        global::System.IntPtr* ptr = stackalloc global::System.IntPtr[1];
         *ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(sources);
         global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateEntryList_Private_Void_ObservableList_1_Data_Codex_Entry_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -714,7 +714,7 @@ public class WebUI_Codex : WebUIVm
     {
         global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         global::System.IntPtr intPtr;
-        void** ptr = stackalloc void*[1];
+        global::System.IntPtr* ptr = stackalloc global::System.IntPtr[1];
         *ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(sources);
         global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateMilestoneList_Private_Void_ObservableList_1_Data_Codex_Milestone_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -726,7 +726,7 @@ public class WebUI_Codex : WebUIVm
     {
         global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         global::System.IntPtr intPtr;
-        void** ptr = stackalloc void*[2];
+        global::System.IntPtr* ptr = stackalloc global::System.IntPtr[2];
         *ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(webJsonTools);
         // The page id is passed as a native string in the second argument slot.
         ptr[1] = global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(pageId);
@@ -979,7 +979,7 @@ public class WebUI_Codex : WebUIVm
         public unsafe void _UpdateTabList_b__2([In] string v)
         {
             global::System.IntPtr intPtr = default(global::System.IntPtr);
-            void** ptr = stackalloc void*[1];
+            global::System.IntPtr* ptr = stackalloc global::System.IntPtr[1];
             *ptr = global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(v);
             global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateTabList_b__2_Internal_Void_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -1135,7 +1135,7 @@ public class WebUI_Codex : WebUIVm
         public unsafe void _UpdateEntryList_b__4([In] string v)
         {
             global::System.IntPtr intPtr = default(global::System.IntPtr);
-            void** ptr = stackalloc void*[1];
+            global::System.IntPtr* ptr = stackalloc global::System.IntPtr[1];
             *ptr = global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(v);
             global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateEntryList_b__4_Internal_Void_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -1146,7 +1146,7 @@ public class WebUI_Codex : WebUIVm
         public unsafe void _UpdateEntryList_b__5([In] string v)
         {
             global::System.IntPtr intPtr = default(global::System.IntPtr);
-            void** ptr = stackalloc void*[1];
+            global::System.IntPtr* ptr = stackalloc global::System.IntPtr[1];
             *ptr = global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(v);
             global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateEntryList_b__5_Internal_Void_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -1157,7 +1157,7 @@ public class WebUI_Codex : WebUIVm
         public unsafe void _UpdateEntryList_b__6([In] string v)
         {
             global::System.IntPtr intPtr = default(global::System.IntPtr);
-            void** ptr = stackalloc void*[1];
+            global::System.IntPtr* ptr = stackalloc global::System.IntPtr[1];
             *ptr = global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(v);
             global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateEntryList_b__6_Internal_Void_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -1168,7 +1168,7 @@ public class WebUI_Codex : WebUIVm
         public unsafe void _UpdateEntryList_b__7([In] string v)
         {
             global::System.IntPtr intPtr = default(global::System.IntPtr);
-            void** ptr = stackalloc void*[1];
+            global::System.IntPtr* ptr = stackalloc global::System.IntPtr[1];
             *ptr = global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(v);
             global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateEntryList_b__7_Internal_Void_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -1179,7 +1179,7 @@ public class WebUI_Codex : WebUIVm
         public unsafe void _UpdateEntryList_b__8([In] string v)
         {
             global::System.IntPtr intPtr = default(global::System.IntPtr);
-            void** ptr = stackalloc void*[1];
+            global::System.IntPtr* ptr = stackalloc global::System.IntPtr[1];
             *ptr = global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(v);
             global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateEntryList_b__8_Internal_Void_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -1190,7 +1190,7 @@ public class WebUI_Codex : WebUIVm
         public unsafe void _UpdateEntryList_b__9([In] string v)
         {
             global::System.IntPtr intPtr = default(global::System.IntPtr);
-            void** ptr = stackalloc void*[1];
+            global::System.IntPtr* ptr = stackalloc global::System.IntPtr[1];
             *ptr = global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(v);
             global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateEntryList_b__9_Internal_Void_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -1201,7 +1201,7 @@ public class WebUI_Codex : WebUIVm
         public unsafe void _UpdateEntryList_b__10([In] string v)
         {
             global::System.IntPtr intPtr = default(global::System.IntPtr);
-            void** ptr = stackalloc void*[1];
+            global::System.IntPtr* ptr = stackalloc global::System.IntPtr[1];
             *ptr = global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(v);
             global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateEntryList_b__10_Internal_Void_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -1212,7 +1212,7 @@ public class WebUI_Codex : WebUIVm
         public unsafe void _UpdateEntryList_b__11([In] string v)
         {
             global::System.IntPtr intPtr = default(global::System.IntPtr);
-            void** ptr = stackalloc void*[1];
+            global::System.IntPtr* ptr = stackalloc global::System.IntPtr[1];
             *ptr = global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(v);
             global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateEntryList_b__11_Internal_Void_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -1335,7 +1335,7 @@ public class WebUI_Codex : WebUIVm
         public unsafe void _UpdateMilestoneList_b__3([In] string v)
         {
             global::System.IntPtr intPtr = default(global::System.IntPtr);
-            void** ptr = stackalloc void*[1];
+            global::System.IntPtr* ptr = stackalloc global::System.IntPtr[1];
             *ptr = global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(v);
             global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateMilestoneList_b__3_Internal_Void_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -1346,7 +1346,7 @@ public class WebUI_Codex : WebUIVm
         public unsafe void _UpdateMilestoneList_b__4([In] string v)
         {
             global::System.IntPtr intPtr = default(global::System.IntPtr);
-            void** ptr = stackalloc void*[1];
+            global::System.IntPtr* ptr = stackalloc global::System.IntPtr[1];
             *ptr = global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(v);
             global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateMilestoneList_b__4_Internal_Void_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -1357,7 +1357,7 @@ public class WebUI_Codex : WebUIVm
         public unsafe void _UpdateMilestoneList_b__5([In] string v)
         {
             global::System.IntPtr intPtr = default(global::System.IntPtr);
-            void** ptr = stackalloc void*[1];
+            global::System.IntPtr* ptr = stackalloc global::System.IntPtr[1];
             *ptr = global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(v);
             global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateMilestoneList_b__5_Internal_Void_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);

@@ -233,6 +233,24 @@ namespace GameCore.HotUpdate.ReduxUI
         public sealed partial class __c__DisplayClass164_0 : global::Il2CppSystem.Object
         {
             /// <summary>
+            /// Resolves the appetite-slot closure class, its fields and its callbacks by name, as
+            /// the other closure classes do by token.
+            /// </summary>
+            static __c__DisplayClass164_0()
+            {
+                Il2CppClassPointerStore<GameCore.HotUpdate.ReduxUI.WebUI_CoreUI1.__c__DisplayClass164_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<GameCore.HotUpdate.ReduxUI.WebUI_CoreUI1>.NativeClassPtr, "<>c__DisplayClass164_0");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GameCore.HotUpdate.ReduxUI.WebUI_CoreUI1.__c__DisplayClass164_0>.NativeClassPtr);
+                NativeFieldInfoPtr_msg = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameCore.HotUpdate.ReduxUI.WebUI_CoreUI1.__c__DisplayClass164_0>.NativeClassPtr, "msg");
+                NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameCore.HotUpdate.ReduxUI.WebUI_CoreUI1.__c__DisplayClass164_0>.NativeClassPtr, "<>4__this");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameCore.HotUpdate.ReduxUI.WebUI_CoreUI1.__c__DisplayClass164_0>.NativeClassPtr, false, ".ctor", "System.Void");
+                NativeMethodInfoPtr__UpdatePoorAppetiteSlots_b__1_Internal_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameCore.HotUpdate.ReduxUI.WebUI_CoreUI1.__c__DisplayClass164_0>.NativeClassPtr, false, "<UpdatePoorAppetiteSlots>b__1", "System.Void", "System.String");
+                NativeMethodInfoPtr__UpdatePoorAppetiteSlots_b__2_Internal_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameCore.HotUpdate.ReduxUI.WebUI_CoreUI1.__c__DisplayClass164_0>.NativeClassPtr, false, "<UpdatePoorAppetiteSlots>b__2", "System.Void", "System.String");
+                NativeMethodInfoPtr__UpdatePoorAppetiteSlots_b__3_Internal_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameCore.HotUpdate.ReduxUI.WebUI_CoreUI1.__c__DisplayClass164_0>.NativeClassPtr, false, "<UpdatePoorAppetiteSlots>b__3", "System.Void", "System.String");
+                NativeMethodInfoPtr__UpdatePoorAppetiteSlots_b__4_Internal_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameCore.HotUpdate.ReduxUI.WebUI_CoreUI1.__c__DisplayClass164_0>.NativeClassPtr, false, "<UpdatePoorAppetiteSlots>b__4", "System.Void", "System.String");
+                NativeMethodInfoPtr__UpdatePoorAppetiteSlots_b__5_Internal_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameCore.HotUpdate.ReduxUI.WebUI_CoreUI1.__c__DisplayClass164_0>.NativeClassPtr, false, "<UpdatePoorAppetiteSlots>b__5", "System.Void", "System.String");
+            }
+
+            /// <summary>
             /// Same native field access as the other closure classes, typed to the appetite item.
             /// </summary>
             public unsafe global::GameCore.HotUpdate.ReduxUI.WebUI_CoreUI1_PoorAppetiteItem msg
@@ -345,6 +363,22 @@ namespace GameCore.HotUpdate.ReduxUI
                 : base(pointer)
             {
             }
+
+            private static readonly IntPtr NativeFieldInfoPtr_msg;
+
+            private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr__UpdatePoorAppetiteSlots_b__1_Internal_Void_String_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr__UpdatePoorAppetiteSlots_b__2_Internal_Void_String_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr__UpdatePoorAppetiteSlots_b__3_Internal_Void_String_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr__UpdatePoorAppetiteSlots_b__4_Internal_Void_String_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr__UpdatePoorAppetiteSlots_b__5_Internal_Void_String_0;
         }
     }
 }

@@ -15,7 +15,7 @@ namespace GameCore.HotUpdate.ReduxUI
     /// </summary>
     public class WebUI_CoreUI1_EventTipItem : BaseWebItemMsg
     {
-        public override int Index { get; }
+        public override int Index { get; set; }
         public int eventConfigId { get; }
         public string tagText { get; set; }
         public string eventText { get; set; }
