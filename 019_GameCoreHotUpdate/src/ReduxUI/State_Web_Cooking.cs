@@ -7,7 +7,6 @@ using R3;
 namespace GameCore.HotUpdate.ReduxUI;
 
 [SerializeStateProperties]
-[MemoryPackable]
 public partial class State_Web_Cooking : BaseReduxState
 {
     /// <summary>
@@ -178,36 +177,4 @@ public partial class State_Web_Cooking : BaseReduxState
     [SerializeStateProperty(true)]
     [AutoPropertyChanged]
     private Action<string> _Btn_ItemHover;
-
-    [SerializeStateProperty(true)]
-    [AutoPropertyChanged]
-    private Action<string> _Btn_FuelAdd;
-
-    [SerializeStateProperty(true)]
-    [AutoPropertyChanged]
-    private Action<string> _Btn_FuelReturn;
-
-    [SerializeStateProperty(true)]
-    [AutoPropertyChanged]
-    private Action<string> _Btn_StartCook;
-
-    [SerializeStateProperty(true)]
-    [AutoPropertyChanged]
-    private Action<string> _Btn_StopCook;
-
-    [SerializeStateProperty(true)]
-    [AutoPropertyChanged]
-    private Action<string> _Btn_RecipeClick;
-
-    [SerializeStateProperty(true)]
-    [AutoPropertyChanged]
-    private Action<string> _Btn_SwitchBag;
-
-    [SerializeStateProperty(true)]
-    [AutoPropertyChanged]
-    private Action<string> _Btn_DismissCookGuide;
-
-    [SerializeStateProperty(true)]
-    [AutoPropertyChanged]
-    private Action<string> _Btn_DismissFridgeGuide;
 }

@@ -450,7 +450,7 @@ namespace GameCore.HotUpdate.ReduxUI {
         }
         
         [Inject]
-        public Action<string> Select_Resolution {
+        public Il2CppSystem.Action<string> Select_Resolution {
             get {
                 return _Select_Resolution;
             }
@@ -460,7 +460,7 @@ namespace GameCore.HotUpdate.ReduxUI {
         }
         
         [Inject]
-        public Action<string> Select_GraphicsQuality {
+        public Il2CppSystem.Action<string> Select_GraphicsQuality {
             get {
                 return _Select_GraphicsQuality;
             }
@@ -470,7 +470,7 @@ namespace GameCore.HotUpdate.ReduxUI {
         }
         
         [Inject]
-        public Action<string> Select_FrameRate {
+        public Il2CppSystem.Action<string> Select_FrameRate {
             get {
                 return _Select_FrameRate;
             }
@@ -480,7 +480,7 @@ namespace GameCore.HotUpdate.ReduxUI {
         }
         
         [Inject]
-        public Action<string> Select_FrameRateWarnOptOut {
+        public Il2CppSystem.Action<string> Select_FrameRateWarnOptOut {
             get {
                 return _Select_FrameRateWarnOptOut;
             }
@@ -490,7 +490,7 @@ namespace GameCore.HotUpdate.ReduxUI {
         }
         
         [Inject]
-        public Action<string> Select_PauseRenderFreeze {
+        public Il2CppSystem.Action<string> Select_PauseRenderFreeze {
             get {
                 return _Select_PauseRenderFreeze;
             }

@@ -299,30 +299,5 @@ namespace GameCore.HotUpdate.ReduxUI
             }
         }
 
-        /// <summary>
-        /// This static is stored in the class's native static storage, not in any instance, so
-        /// every message of this type shares one key.
-        /// </summary>
-        public static unsafe string MsgKey
-        {
-            get
-            {
-                // The getter writes the field's pointer-sized value straight into this local, and
-                // the local's address is passed to the runtime as the destination.
-                IntPtr num;
-                // The static getter copies the stored string pointer into num. num is only turned
-                // into a managed string after this call has filled it.
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_MsgKey, (void*)(&num));
-                return IL2CPP.Il2CppStringToManaged(num);
-            }
-            set
-            {
-                // The setter passes the converted native string pointer itself as the source
-                // buffer, so the runtime reads the field's bytes from that address. No write
-                // barrier is applied here, unlike the instance string setters.
-                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_MsgKey, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
-            }
-        }
-
     }
 }
