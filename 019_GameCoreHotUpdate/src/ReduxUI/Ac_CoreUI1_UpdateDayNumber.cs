@@ -14,7 +14,7 @@ namespace GameCore.HotUpdate.ReduxUI
             // The action carries no day value; receivers must read the current day from state
             // themselves.
             var action = new Ac_CoreUI1_UpdateDayNumber();
-            GameApp.Dispatch(action);
+            ReduxStore.Dispatch(action);
         }
     }
 }

@@ -20,7 +20,7 @@ namespace GameCore.HotUpdate.ReduxUI
         /// </summary>
         public static void SendAction()
         {
-            GameEntry.Redux.Dispatch(new Ac_DataStatistics_RequestData());
+            ReduxStore.Current.Dispatch(new Ac_DataStatistics_RequestData());
         }
     }
 }

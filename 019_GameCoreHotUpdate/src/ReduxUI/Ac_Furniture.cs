@@ -30,7 +30,7 @@ namespace GameCore.HotUpdate.ReduxUI
 
             // The list is stored by reference, not copied, so a caller that changes it after
             // dispatch also changes what the action holds.
-            var se = GamePlay.Instance.Store;
+            var se = ReduxStore.Current;
             se.Dispatch(ac);
         }
     }
@@ -53,7 +53,7 @@ namespace GameCore.HotUpdate.ReduxUI
             var ac = new Ac_Furniture_UpdateProductionCraftUnlocked();
             ac.CraftUnlockedIds = CraftUnlockedIds;
 
-            var se = GamePlay.Instance.Store;
+            var se = ReduxStore.Current;
             se.Dispatch(ac);
         }
     }

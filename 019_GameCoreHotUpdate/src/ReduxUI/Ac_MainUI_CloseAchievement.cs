@@ -16,7 +16,7 @@ namespace GameCore.HotUpdate.ReduxUI
     {
         public static void SendAction()
         {
-            GameEntry.Redux.Dispatch(new Ac_MainUI_CloseAchievement());
+            ReduxStore.Current.Dispatch(new Ac_MainUI_CloseAchievement());
         }
     }
 }

@@ -15,7 +15,7 @@ namespace GameCore.HotUpdate.ReduxUI
     {
         public static void SendAction()
         {
-            GameEntry.Redux.Dispatch(new Ac_MainUI_CloseSave());
+            ReduxStore.Current.Dispatch(new Ac_MainUI_CloseSave());
         }
     }
 }

@@ -18,7 +18,7 @@ namespace GameCore.HotUpdate.ReduxUI
         /// </summary>
         public static  void SendAction()
         {
-            EditorStoreInstance.Instance.Dispatch(new Ac_OutSetting_Codex());
+            ReduxStore.Current.Dispatch(new Ac_OutSetting_Codex());
         }
     }
 }

@@ -21,7 +21,7 @@ namespace GameCore.HotUpdate.ReduxUI
             // A fresh action per call, so handlers never see a reused object.
             var action = new Ac_Player_UpdateRefreshCost();
             action.RefreshCost = refreshCost;
-            NoticeHelper.Dispatch(action);
+            ReduxStore.Dispatch(action);
         }
     }
 }

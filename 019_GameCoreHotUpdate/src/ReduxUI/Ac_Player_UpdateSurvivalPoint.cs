@@ -25,7 +25,7 @@ namespace GameCore.HotUpdate.ReduxUI
             var action = new Ac_Player_UpdateSurvivalPoint();
             action.SurvivalPoint = survivalPoint;
             action.TotalPoints = totalPoints;
-            NoticeHelper.Dispatch(action);
+            ReduxStore.Dispatch(action);
         }
     }
 }

@@ -23,7 +23,7 @@ namespace GameCore.HotUpdate.ReduxUI
         {
             var action = new Ac_Player_UpdateTotalSeconds();
             action.TotalSeconds = totalSeconds;
-            NoticeHelper.Dispatch(action);
+            ReduxStore.Dispatch(action);
         }
     }
 }

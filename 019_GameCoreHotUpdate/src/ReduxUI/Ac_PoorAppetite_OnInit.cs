@@ -16,7 +16,7 @@ namespace GameCore.HotUpdate.ReduxUI
         public static new void SendAction()
         {
             var action = new Ac_PoorAppetite_OnInit();
-            NoticeHelper.Dispatch(action);
+            ReduxStore.Dispatch(action);
         }
     }
 }

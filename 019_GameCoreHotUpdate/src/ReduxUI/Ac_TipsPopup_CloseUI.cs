@@ -24,7 +24,7 @@ namespace GameCore.HotUpdate.ReduxUI
         /// </summary>
         public static void SendAction()
         {
-            Redux.SendAction(new Ac_TipsPopup_CloseUI());
+            ReduxStore.Dispatch(new Ac_TipsPopup_CloseUI());
         }
     }
 }

@@ -29,7 +29,7 @@ namespace GameCore.HotUpdate.ReduxUI
         /// </summary>
         public static void SendAction(AwakeTipsType tipsType)
         {
-            Redux.SendAction(new Ac_TipsPopup_OpenAwake { TipsType = tipsType });
+            ReduxStore.Dispatch(new Ac_TipsPopup_OpenAwake { TipsType = tipsType });
         }
     }
 }

@@ -28,7 +28,7 @@ namespace GameCore.HotUpdate.ReduxUI
         /// </summary>
         public static void SendAction(int day)
         {
-            Redux.SendAction(new Ac_TipsPopup_OpenDay { Day = day });
+            ReduxStore.Dispatch(new Ac_TipsPopup_OpenDay { Day = day });
         }
     }
 }

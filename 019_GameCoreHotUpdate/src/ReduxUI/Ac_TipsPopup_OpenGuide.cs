@@ -23,7 +23,7 @@ namespace GameCore.HotUpdate.ReduxUI
         /// </summary>
         public static void SendAction()
         {
-            Redux.SendAction(new Ac_TipsPopup_OpenGuide());
+            ReduxStore.Dispatch(new Ac_TipsPopup_OpenGuide());
         }
     }
 }

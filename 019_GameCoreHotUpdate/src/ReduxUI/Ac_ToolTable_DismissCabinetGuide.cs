@@ -14,7 +14,7 @@ namespace GameCore.HotUpdate.ReduxUI
 		public static void SendAction()
 		{
 			var action = new Ac_ToolTable_DismissCabinetGuide();
-			ReduxToolTable.Dispatch(action);
+			ReduxStore.Dispatch(action);
 		}
     }
 }

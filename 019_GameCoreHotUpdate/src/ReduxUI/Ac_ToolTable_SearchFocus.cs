@@ -17,7 +17,7 @@ namespace GameCore.HotUpdate.ReduxUI
         {
             var act = new Ac_ToolTable_SearchFocus();
             act.JsonData = JsonData;
-            ReduxSystemManager.SendAction(act);
+            ReduxStore.Dispatch(act);
         }
     }
 }

@@ -12,7 +12,7 @@ namespace GameCore.HotUpdate.ReduxUI
             // Carries no payload; the action type alone tells the store to open the tool panel,
             // and each call sends a new instance.
             var act = new Ac_ToolTable_ShowUI();
-            ReduxSystemManager.SendAction(act);
+            ReduxStore.Dispatch(act);
         }
     }
 }

@@ -36,7 +36,7 @@ namespace GameCore.HotUpdate.ReduxUI
             ac_TriggerUI_Open.FurnitureConfigId = furnitureConfigId;
             ac_TriggerUI_Open.FurnitureActionPos = furnitureActionPos;
             ac_TriggerUI_Open.FurnitureActionRotation = furnitureActionRotation;
-            DataUpdater.Update(ac_TriggerUI_Open);
+            ReduxStore.Dispatch(ac_TriggerUI_Open);
         }
 
     }
@@ -49,7 +49,7 @@ namespace GameCore.HotUpdate.ReduxUI
         public static void SendAction()
         {
             Ac_TriggerUI_ShowUI ac_TriggerUI_ShowUI = new Ac_TriggerUI_ShowUI();
-            DataUpdater.Update(ac_TriggerUI_ShowUI);
+            ReduxStore.Dispatch(ac_TriggerUI_ShowUI);
         }
 
     }
@@ -61,7 +61,7 @@ namespace GameCore.HotUpdate.ReduxUI
         public static void SendAction()
         {
             Ac_TVGame_Close ac_TVGame_Close = new Ac_TVGame_Close();
-            DataUpdater.Update(ac_TVGame_Close);
+            ReduxStore.Dispatch(ac_TVGame_Close);
         }
     }
 

@@ -16,7 +16,7 @@ public class Ac_PawnShop_Open : BaseReduxAction
 
     public static void SendAction(Il2CppSystem.Collections.Generic.List<PawnFurnitureData> FurnitureList)
     {
-        ReduxController.SendAction(new Ac_PawnShop_Open
+        ReduxStore.Dispatch(new Ac_PawnShop_Open
         {
             FurnitureList = FurnitureList
         });
@@ -31,7 +31,7 @@ public class Ac_PawnShop_Close : BaseReduxAction
     public static void SendAction()
     {
         // Carries no data; the action type alone signals closing.
-        ReduxController.SendAction(new Ac_PawnShop_Close());
+        ReduxStore.Dispatch(new Ac_PawnShop_Close());
     }
 }
 
@@ -56,7 +56,7 @@ public class Ac_PawnShop_PawnBatch : BaseReduxAction
     /// </summary>
     public static void SendAction(Il2CppSystem.Collections.Generic.List<long> InstanceIds)
     {
-        ReduxController.SendAction(new Ac_PawnShop_PawnBatch
+        ReduxStore.Dispatch(new Ac_PawnShop_PawnBatch
         {
             InstanceIds = InstanceIds
         });
