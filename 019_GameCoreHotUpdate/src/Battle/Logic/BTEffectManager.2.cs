@@ -28,5 +28,14 @@ namespace GameCore.HotUpdate.Battle.Logic
         {
         }
 
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+        static BTEffectManager()
+        {
+            Il2CppClassPointerStore<BTEffectManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("HotUpdate.dll", "GameCore.HotUpdate.Battle.Logic", "BTEffectManager");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BTEffectManager>.NativeClassPtr);
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BTEffectManager>.NativeClassPtr, false, ".ctor", "System.Void");
+        }
+
     }
 }

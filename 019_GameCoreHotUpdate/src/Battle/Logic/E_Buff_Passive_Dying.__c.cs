@@ -406,6 +406,4 @@ public partial class E_Buff_Passive_Dying
             NativeMethodInfoPtr__Build_b__0_9_Internal_Void_AE_AddAttackerBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100711719);
         }
     }
-
-    private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 }

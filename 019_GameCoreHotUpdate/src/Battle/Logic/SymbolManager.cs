@@ -20,16 +20,21 @@ namespace GameCore.HotUpdate.Battle.Logic
             return this.SymbolMap.ContainsKey(symbolName);
         }
 
+        public void SetSymbol(string symbolName, bool value)
+        {
+            this.SymbolMap[symbolName] = value;
+        }
+
         public void SaveGame(GameSaveData gameSave)
         {
-            // A fresh list replaces any earlier one, and only flags that are on are stored, so off
+            // A fresh map replaces any earlier one, and only flags that are on are stored, so off
             // flags leave no trace in the save.
-            gameSave.SymbolList = new Il2CppSystem.Collections.Generic.List<string>();
+            gameSave.SymbolData = new SymbolSave { SymbolMap = new Il2CppSystem.Collections.Generic.Dictionary<string, bool>() };
             foreach (var keyValuePair in this.SymbolMap)
             {
                 if (keyValuePair.Value)
                 {
-                    gameSave.SymbolList.Add(keyValuePair.Key);
+                    gameSave.SymbolData.SymbolMap.Add(keyValuePair.Key, true);
                 }
             }
         }
@@ -37,7 +42,7 @@ namespace GameCore.HotUpdate.Battle.Logic
         public void LoadGame(GameSaveData gameSave)
         {
             // Loading only switches flags on; flags already on stay on.
-            foreach (string symbolName in gameSave.SymbolList)
+            foreach (string symbolName in gameSave.SymbolData.SymbolMap.Keys)
             {
                 this.SetSymbol(symbolName, true);
             }
