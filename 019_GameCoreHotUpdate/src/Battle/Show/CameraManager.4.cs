@@ -40,7 +40,7 @@ public partial class CameraManager : BaseEntity
     /// </summary>
     public int _pendingFurnitureSlotType { get; }
 
-    public bool _isPlanModeActive { get; }
+    public bool _isPlanModeActive { get; private set; }
 
 
 
