@@ -13,7 +13,7 @@ namespace GameCore.HotUpdate
         /// <summary>
         /// æ•¸å€¼åˆ†å±¤ç­‰ç´š
         /// </summary>
-        public ChecklistTier Tier { get; set; } = ChecklistTier.Normal;
+        public ChecklistTier Tier { get; set; } = ChecklistTier.Adequate;
 
         /// <summary>
         /// ç•¶å‰ç¶­åº¦å¯¦éš›æ•¸å€¼

@@ -12,7 +12,7 @@ namespace GameCore.HotUpdate
     /// Newtonsoft converter whose members all forward to the matching method of the native
     /// IgnoreGenericTypeConverter in HotUpdate.dll.
     /// </summary>
-    public class IgnoreGenericTypeConverter : JsonConverter
+    public class IgnoreGenericTypeConverter : Il2CppSystem.Object
     {
 
         // WriteJson
@@ -20,7 +20,7 @@ namespace GameCore.HotUpdate
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 81893, XrefRangeEnd = 81894, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public override unsafe void WriteJson(global::Newtonsoft.Json.JsonWriter writer, Il2CppSystem.Object value, global::Newtonsoft.Json.JsonSerializer serializer)
+        public unsafe void WriteJson(global::Newtonsoft.Json.JsonWriter writer, Il2CppSystem.Object value, global::Newtonsoft.Json.JsonSerializer serializer)
         {
             // Throws before any native work if this wrapper holds no native object.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -44,7 +44,7 @@ namespace GameCore.HotUpdate
 
         [CallerCount(245)]
         [CachedScanResults(RefRangeStart = 81894, RefRangeEnd = 82139, XrefRangeStart = 81894, XrefRangeEnd = 81894, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public override unsafe Il2CppSystem.Object ReadJson(global::Newtonsoft.Json.JsonReader reader, Il2CppSystem.Type objectType, Il2CppSystem.Object existingValue, global::Newtonsoft.Json.JsonSerializer serializer)
+        public unsafe Il2CppSystem.Object ReadJson(global::Newtonsoft.Json.JsonReader reader, Il2CppSystem.Type objectType, Il2CppSystem.Object existingValue, global::Newtonsoft.Json.JsonSerializer serializer)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
@@ -67,7 +67,7 @@ namespace GameCore.HotUpdate
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 82139, XrefRangeEnd = 82206, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public override unsafe bool CanConvert(Il2CppSystem.Type objectType)
+        public unsafe bool CanConvert(Il2CppSystem.Type objectType)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
@@ -82,7 +82,7 @@ namespace GameCore.HotUpdate
         // CanRead
         private static readonly IntPtr NativeMethodInfoPtr_get_CanRead_Public_Virtual_get_Boolean_0;
 
-        public override unsafe bool CanRead
+        public unsafe bool CanRead
         {
             [CallerCount(23)]
             [CachedScanResults(RefRangeStart = 82206, RefRangeEnd = 82229, XrefRangeStart = 82206, XrefRangeEnd = 82206, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -100,7 +100,7 @@ namespace GameCore.HotUpdate
         // CanWrite
         private static readonly IntPtr NativeMethodInfoPtr_get_CanWrite_Public_Virtual_get_Boolean_0;
 
-        public override unsafe bool CanWrite
+        public unsafe bool CanWrite
         {
             [CallerCount(23)]
             [CachedScanResults(RefRangeStart = 82206, RefRangeEnd = 82229, XrefRangeStart = 82206, XrefRangeEnd = 82229, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
