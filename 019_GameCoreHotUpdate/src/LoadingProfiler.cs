@@ -4,6 +4,7 @@ using System.Diagnostics;
 using System.Text;
 using Il2CppInterop.Runtime;
 using UnityEngine;
+using UnityEngine.Profiling;
 using Debug = UnityEngine.Debug;
 
 namespace GameCore.HotUpdate
@@ -306,6 +307,24 @@ namespace GameCore.HotUpdate
             foreach (var c in f.Children)
             {
                 CollectAll(c, bucket);
+            }
+        }
+
+        /// <summary>
+        /// Append a frame and its descendants to the markdown trace as a nested list, one level of
+        /// indent a nesting level; frames deeper than maxDepth are left out.
+        /// </summary>
+        private static void WriteFrameMarkdown(StringBuilder sb, Frame f, int level, int maxDepth)
+        {
+            if (level > maxDepth)
+            {
+                return;
+            }
+
+            sb.Append(' ', level * 2).Append("- ").Append(f.Name).Append(' ').Append(f.ElapsedMs).AppendLine("ms");
+            foreach (var c in f.Children)
+            {
+                WriteFrameMarkdown(sb, c, level + 1, maxDepth);
             }
         }
     }
