@@ -28,7 +28,7 @@ namespace GameCore.HotUpdate.ReduxUI
             ac.FromOwnerId = fromOwner;
             ac.ToOwnerId = toOwner;
             ac.BagPos = pos;
-            Redux.Main.NetDispatch(ac,false);
+            ReduxStore.Dispatch(ac);
         }
     }
 }

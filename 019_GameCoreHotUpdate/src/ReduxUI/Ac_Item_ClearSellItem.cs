@@ -15,7 +15,7 @@ namespace GameCore.HotUpdate.ReduxUI
         {
             var ac = new Ac_Item_ClearSellItem();
             ac.BuyerId = id;
-            Redux.Main.NetDispatch(ac,false);
+            ReduxStore.Dispatch(ac);
         }
     }
 }

@@ -24,7 +24,7 @@ namespace GameCore.HotUpdate.ReduxUI
         /// </summary>
         public static void SendAction(long itemId, bool isSuccess, string failMessage = null)
         {
-            UnifiedStoreFactory.Dispatch(new Ac_BackpackUI_QuickUseResult
+            ReduxStore.Dispatch(new Ac_BackpackUI_QuickUseResult
             {
                 ItemId = itemId,
                 IsSuccess = isSuccess,
@@ -46,7 +46,7 @@ namespace GameCore.HotUpdate.ReduxUI
         /// </summary>
         public static void SendAction(long itemId)
         {
-            UnifiedStoreFactory.Dispatch(new Ac_BackpackUI_QuickTransferItem
+            ReduxStore.Dispatch(new Ac_BackpackUI_QuickTransferItem
             {
                 ItemId = itemId
             });

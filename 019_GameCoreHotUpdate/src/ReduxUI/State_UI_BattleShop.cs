@@ -195,10 +195,10 @@ namespace GameCore.HotUpdate.ReduxUI
 		/// The result is a raw object pointer, which is turned into a wrapper, or null when the
 		/// native getter returns null.
 		/// </summary>
-		private unsafe T InvokeObjectGetter<T>(nint method) where T : Il2CppObjectBase
+		private unsafe T InvokeObjectGetter<T>(nint method) where T : class
 			=> WrapPointer<T>(InvokeNative(method, null));
 
-		private unsafe void InvokeObjectSetter(nint method, Il2CppObjectBase value)
+		private unsafe void InvokeObjectSetter(nint method, object value)
 		{
 			// The runtime expects an array of argument pointers. For a reference argument, that
 			// slot holds the object pointer itself, and a null value becomes 0, which sets the
@@ -208,7 +208,7 @@ namespace GameCore.HotUpdate.ReduxUI
 			InvokeNative(method, (void**)args);
 		}
 
-		private static T WrapPointer<T>(nint ptr) where T : Il2CppObjectBase
+		private static T WrapPointer<T>(nint ptr) where T : class
 			=> ptr == 0 ? null : Il2CppObjectPool.Get<T>(ptr);
 
 		/// <summary>
@@ -221,10 +221,10 @@ namespace GameCore.HotUpdate.ReduxUI
 		/// <summary>
 		/// Reads the reference stored in the field; a stored null comes back as null.
 		/// </summary>
-		private unsafe T GetObjectField<T>(nint field) where T : Il2CppObjectBase
+		private unsafe T GetObjectField<T>(nint field) where T : class
 			=> WrapPointer<T>(*(nint*)FieldAddress(field));
 
-		private unsafe void SetObjectField(nint field, Il2CppObjectBase value)
+		private unsafe void SetObjectField(nint field, object value)
 		{
 			nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Reference fields must be written through the GC write barrier so the collector sees

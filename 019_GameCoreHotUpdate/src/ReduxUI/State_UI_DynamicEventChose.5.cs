@@ -122,7 +122,7 @@ namespace GameCore.HotUpdate.ReduxUI
             return (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(fieldInfo));
         }
 
-        private unsafe T ReadObjectField<T>(nint fieldInfo) where T : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
+        private unsafe T ReadObjectField<T>(nint fieldInfo) where T : class
         {
             nint objectPointer = *(nint*)FieldAddress(fieldInfo);
             // A zero native pointer means the field is unset; it maps to null instead of asking
@@ -137,7 +137,7 @@ namespace GameCore.HotUpdate.ReduxUI
             return Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<T>(objectPointer);
         }
 
-        private unsafe void WriteObjectField(nint fieldInfo, Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase value)
+        private unsafe void WriteObjectField(nint fieldInfo, object value)
         {
             // A null value becomes a zero pointer, which clears the native field.
             WriteReference(fieldInfo, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));

@@ -37,7 +37,7 @@ namespace GameCore.HotUpdate.ReduxUI
         /// which matches no branch; an empty M returns before any state changes. Malformed JSON
         /// throws from JObject.Parse.
         /// </summary>
-        public Action<string> Btn_ItemMove => _Btn_ItemMove ??= (json) =>
+        public Action<string> Btn_ItemMove => _Btn_ItemMove ??= new Action<string>((json) =>
         {
             string material_guid = "";
             string from = "";
@@ -135,12 +135,12 @@ namespace GameCore.HotUpdate.ReduxUI
             // Runs on every path that reaches the end, including unmatched F/T pairs that changed
             // nothing. Early returns skip the refresh.
             Owner.Service.UI.RefreshWeb();
-        };
+        });
 
         /// <summary>
         /// 普通背包，点击物品之后的处理
         /// </summary>
-        public Action<string> Btn_ItemClick => _Btn_ItemClick ??= (json) =>
+        public Action<string> Btn_ItemClick => _Btn_ItemClick ??= new Action<string>((json) =>
         {
             string material_guid = "";
             string from = "";
@@ -209,12 +209,12 @@ namespace GameCore.HotUpdate.ReduxUI
             }
 
             Owner.Service.UI.RefreshWeb();
-        };
+        });
 
         /// <summary>
         /// 点击切换背包
         /// </summary>
-        public Action<string> Btn_SwitchBag => _Btn_SwitchBag ??= (json) =>
+        public Action<string> Btn_SwitchBag => _Btn_SwitchBag ??= new Action<string>((json) =>
         {
             string type = "";
             JToken token = JObject.Parse(json);
@@ -231,23 +231,23 @@ namespace GameCore.HotUpdate.ReduxUI
             };
 
             Owner.Service.Web_Brew.SwitchBag(to);
-        };
+        });
 
-        public Action<string> Btn_BrewStart => _Btn_BrewStart ??= (json) =>
+        public Action<string> Btn_BrewStart => _Btn_BrewStart ??= new Action<string>((json) =>
         {
             // Ignored while a timeline is playing, so start and harvest cannot run during a
             // cutscene sequence.
             if (Owner.Service.Game.IsPlayingTimeline) return;
 
             Owner.Service.Brew.StartBrew();
-        };
+        });
 
-        public Action<string> Btn_BrewHarvest => _Btn_BrewHarvest ??= (json) =>
+        public Action<string> Btn_BrewHarvest => _Btn_BrewHarvest ??= new Action<string>((json) =>
         {
             if (Owner.Service.Game.IsPlayingTimeline) return;
 
             Owner.Service.Brew.StopBrew();
-        };
+        });
 
 
         #endregion

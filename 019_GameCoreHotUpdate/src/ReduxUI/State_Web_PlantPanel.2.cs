@@ -27,6 +27,15 @@ public partial class State_Web_PlantPanel : BaseReduxState
     /// in the same way.
     /// </summary>
     public ObservableList<Data_Web_PlantPanel_Seed> Seeds { get; set; }
+
+    /// <summary>
+    /// The properties below add no logic over these fields. Any of them may hold null, so invoke
+    /// them with a null check.
+    /// </summary>
+    private Action<string> _Btn_SelectSeed;
+    private Action<string> _Btn_SelectFert;
+    private Action<string> _Btn_StartPlant;
+
     public Action<string> Btn_SelectSeed { get => _Btn_SelectSeed; set => _Btn_SelectSeed = value; }
     public Action<string> Btn_SelectFert { get => _Btn_SelectFert; set => _Btn_SelectFert = value; }
     public Action<string> Btn_StartPlant { get => _Btn_StartPlant; set => _Btn_StartPlant = value; }

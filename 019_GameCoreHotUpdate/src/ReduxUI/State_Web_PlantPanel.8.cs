@@ -45,8 +45,5 @@ namespace GameCore.HotUpdate.ReduxUI
         /// IL2CPP-side delegates.
         /// </summary>
         public Il2CppSystem.Action<string> _Btn_Close { get; set; }
-        public Il2CppSystem.Action<string> _Btn_SelectSeed { get; set; }
-        public Il2CppSystem.Action<string> _Btn_SelectFert { get; set; }
-        public Il2CppSystem.Action<string> _Btn_StartPlant { get; set; }
     }
 }

@@ -1,4 +1,4 @@
-using WebUI_Cooking_LocalizationMsg = GameCore.HotUpdate.ReduxUI.WebUI_Cooking.LocalizationMsg;
+using WebUI_Cooking_LocalizationMsg = GameCore.HotUpdate.ReduxUI.WebUI_Cooking_LocalizationMsg;
 
 namespace GameCore.HotUpdate.ReduxUI
 {

@@ -21,6 +21,12 @@ namespace GameCore.HotUpdate.ReduxUI
         public WebUI_MusicPanel_StateMsg _StateMsg { get; set; }
         public WebUI_MusicPanel_LocalizationMsg _LocalizationMsg { get; set; }
 
+        /// <summary>
+        /// What the panel holds while it shows, disposed with its binding; nothing here sets it, so
+        /// it stays null until assigned.
+        /// </summary>
+        public System.IDisposable OnShow { get; set; }
+
         public override void InitLocalText()
         {
         }
