@@ -108,7 +108,7 @@ namespace GameCore.Scripts
             _blockCheckResults.Clear();
             EventSystem.current.RaycastAll(_blockCheckPointerData, _blockCheckResults);
             // 检查是否有被射线击中且UI阻挡，并且不是我们自己的对象
-            if (EventSystem.current.IsPointerOverGameObject())
+            if (_blockCheckResults.Count > 0)
             {
                 // 2. 如果射线检测命中了UI，我们必须仔细确认这个命中对象是否是那个被禁用的
                 // 如果命中的不是我们想检查的对象，那么如果它是被阻挡的，就禁止操作
