@@ -71,7 +71,7 @@ namespace GameCore.Scripts
 						this.AddVert(vector, uvs[1].x, uvs[1].y, vh, simpleVert);
 						this.AddVert(vector2, uvs[2].x, uvs[2].y, vh, simpleVert);
 					}
-					vh.AddTriangle(j * num2 + num2 * (this.TriangleNum / 4) * i + 0, j * num2 + num2 * (this.TriangleNum / 4) * i + 1, j * num2 + num2 * (this.TriangleNum / 4) * i + 2);
+					vh.AddTriangle(vh.currentVertCount - 3, vh.currentVertCount - 2, vh.currentVertCount - 1);
 				}
 				list.Add((num2 * (this.TriangleNum / 4) - 2 + num2 * (this.TriangleNum / 4) * i) % (num2 * (this.TriangleNum / 4) * 4));
 				list.Add(((2 + num2 * (this.TriangleNum / 4) * i) / num2 + this.TriangleNum) * 3);
@@ -117,7 +117,7 @@ namespace GameCore.Scripts
 					this.AddVert(vector3, uvs[1].x, uvs[1].y, vh, simpleVert);
 					this.AddVert(vector4, uvs[2].x, uvs[2].y, vh, simpleVert);
 				}
-				vh.AddTriangle(list[k] + this.TriangleNum, list[k] + this.TriangleNum + 1, list[k] + this.TriangleNum + 2);
+				vh.AddTriangle(vh.currentVertCount - 3, vh.currentVertCount - 2, vh.currentVertCount - 1);
 			}
 		}
 
