@@ -36,16 +36,16 @@ public sealed class BlobAssetReference<T> : Il2CppSystem.ValueType where T : new
 
 	private static readonly nint NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0;
 
-	private sealed class MethodInfoStoreGeneric_TryRead_Public_Static_Boolean_U_Int32_byref_BlobAssetReference_1_T_0
+	private sealed class MethodInfoStoreGeneric_TryRead_Public_Static_Boolean_U_Int32_byref_BlobAssetReference_1_T_0<U>
 	{
 		internal static readonly nint Pointer;
 
 		static MethodInfoStoreGeneric_TryRead_Public_Static_Boolean_U_Int32_byref_BlobAssetReference_1_T_0()
 		{
-			// The generic TryRead handle can only be invoked once it is closed over T. It is built
+			// The generic TryRead handle can only be invoked once it is closed over U. It is built
 			// through reflection and turned back into a method handle the first time Pointer is
 			// read.
-			Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(BlobAssetReference<T>.NativeMethodInfoPtr_TryRead_Public_Static_Boolean_U_Int32_byref_BlobAssetReference_1_T_0, Il2CppClassPointerStore<BlobAssetReference<T>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppType.TypeFromPointer(Il2CppClassPointerStore<T>.NativeClassPtr) }))));
+			Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(BlobAssetReference<T>.NativeMethodInfoPtr_TryRead_Public_Static_Boolean_U_Int32_byref_BlobAssetReference_1_T_0, Il2CppClassPointerStore<BlobAssetReference<T>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppType.TypeFromPointer(Il2CppClassPointerStore<U>.NativeClassPtr) }))));
 		}
 	}
 
