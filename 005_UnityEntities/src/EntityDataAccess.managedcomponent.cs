@@ -55,7 +55,10 @@ namespace Unity.Entities
                 return;
             
             if(srcIndex == 0)
+            {
                 dataAccess.m_ManagedComponentStore.ForceSetManagedComponentIndex(dstEntity, componentType.TypeIndex, 0);
+                dataAccess.RemoveReference(dstIndex);
+            }
             else if(dstIndex == 0)
                 dataAccess.m_ManagedComponentStore.ForceSetManagedComponentIndex(dstEntity, componentType.TypeIndex, srcIndex);
             else
@@ -64,10 +67,12 @@ namespace Unity.Entities
                 // at an index being released.
                 dataAccess.m_ManagedComponentStore.ForceSetManagedComponentIndex(dstEntity, componentType.TypeIndex, 0);
                 dataAccess.RemoveReference(dstIndex);
-                // The source keeps one more reference while both entities hold it; the source slot
-                // is zeroed below, leaving the destination as owner.
+                // The source keeps one more reference while both entities hold it and drops it once
+                // the destination has the index; the source slot is zeroed below, leaving the
+                // destination as owner.
                 dataAccess.TryRetainReference(srcIndex , 1);
                 dataAccess.m_ManagedComponentStore.ForceSetManagedComponentIndex(dstEntity, componentType.TypeIndex, srcIndex);
+                dataAccess.RemoveReference(srcIndex);
             }
 
             // Runs on every path that gets here, so the source never keeps the index after a move.
