@@ -149,7 +149,7 @@ namespace Unity.Entities
             /// <summary>
             /// Expensively calculated by calling UnsafeUtility.IsZeroSized.
             /// </summary>
-            public bool IsZeroSized => 0 != (Category & TypeCategory.ZeroSizeInChunk);
+            public bool IsZeroSized => SizeInChunk == 0;
 
         /// <summary>
         /// Expensively calculated by checking for any BlobAssetReference fields including in all child types.
