@@ -230,6 +230,13 @@ public class ManagedObjectEqual : IPropertyBagVisitor, IListPropertyBagVisitor, 
                 return;
             }
 
+            // A container already on the current path must pair with the same rhs instance.
+            if (lhsValue is not ValueType && m_References.TryGetValue(lhsValue, out var mappedRhs))
+            {
+                m_Equals = ReferenceEquals(mappedRhs, rhsValue);
+                return;
+            }
+
             if (lhsValue.GetType() != rhsValue.GetType())
             {
                 m_Equals = false;
