@@ -435,16 +435,16 @@ public struct EntityQueryBuilder
         NativeMethodInfoPtr__ctor_Internal_Void_AllocatorHandle_ptr_ComponentType_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EntityQueryBuilder>.NativeClassPtr, 100664937);
         NativeMethodInfoPtr_WithOptions_Public_EntityQueryBuilder_EntityQueryOptions_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EntityQueryBuilder>.NativeClassPtr, 100664938);
         NativeMethodInfoPtr_WithAll_Public_EntityQueryBuilder_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EntityQueryBuilder>.NativeClassPtr, 100664939);
-        NativeMethodInfoPtr_WithAll_Public_EntityQueryBuilder_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EntityQueryBuilder>.NativeClassPtr, 100664940);
-        NativeMethodInfoPtr_WithAll_Public_EntityQueryBuilder_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EntityQueryBuilder>.NativeClassPtr, 100664941);
+        NativeMethodInfoPtr_WithAll_Public_EntityQueryBuilder_1 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EntityQueryBuilder>.NativeClassPtr, 100664940);
+        NativeMethodInfoPtr_WithAll_Public_EntityQueryBuilder_2 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EntityQueryBuilder>.NativeClassPtr, 100664941);
         NativeMethodInfoPtr_WithAllRW_Public_EntityQueryBuilder_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EntityQueryBuilder>.NativeClassPtr, 100664942);
-        NativeMethodInfoPtr_WithAllRW_Public_EntityQueryBuilder_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EntityQueryBuilder>.NativeClassPtr, 100664943);
+        NativeMethodInfoPtr_WithAllRW_Public_EntityQueryBuilder_1 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EntityQueryBuilder>.NativeClassPtr, 100664943);
         NativeMethodInfoPtr_WithAll_Internal_EntityQueryBuilder_ptr_ComponentType_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EntityQueryBuilder>.NativeClassPtr, 100664944);
         NativeMethodInfoPtr_WithAny_Public_EntityQueryBuilder_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EntityQueryBuilder>.NativeClassPtr, 100664945);
-        NativeMethodInfoPtr_WithAny_Public_EntityQueryBuilder_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EntityQueryBuilder>.NativeClassPtr, 100664946);
+        NativeMethodInfoPtr_WithAny_Public_EntityQueryBuilder_1 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EntityQueryBuilder>.NativeClassPtr, 100664946);
         NativeMethodInfoPtr_WithAny_Internal_EntityQueryBuilder_ptr_ComponentType_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EntityQueryBuilder>.NativeClassPtr, 100664947);
         NativeMethodInfoPtr_WithNone_Public_EntityQueryBuilder_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EntityQueryBuilder>.NativeClassPtr, 100664948);
-        NativeMethodInfoPtr_WithNone_Public_EntityQueryBuilder_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EntityQueryBuilder>.NativeClassPtr, 100664949);
+        NativeMethodInfoPtr_WithNone_Public_EntityQueryBuilder_1 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EntityQueryBuilder>.NativeClassPtr, 100664949);
         NativeMethodInfoPtr_WithNone_Internal_EntityQueryBuilder_ptr_ComponentType_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EntityQueryBuilder>.NativeClassPtr, 100664950);
         NativeMethodInfoPtr_WithDisabled_Internal_EntityQueryBuilder_ptr_ComponentType_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EntityQueryBuilder>.NativeClassPtr, 100664951);
         NativeMethodInfoPtr_WithAbsent_Internal_EntityQueryBuilder_ptr_ComponentType_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EntityQueryBuilder>.NativeClassPtr, 100664952);
@@ -478,7 +478,7 @@ public struct EntityQueryBuilder
     /// </summary>
     private sealed class MethodInfoStoreGeneric_WithAll_Public_EntityQueryBuilder_0<T1, T2>
     {
-        internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_WithAll_Public_EntityQueryBuilder_0, Il2CppClassPointerStore<EntityQueryBuilder>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]{Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T2>.NativeClassPtr))}))));
+        internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_WithAll_Public_EntityQueryBuilder_1, Il2CppClassPointerStore<EntityQueryBuilder>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]{Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T2>.NativeClassPtr))}))));
     }
     
     /// <summary>
@@ -486,7 +486,7 @@ public struct EntityQueryBuilder
     /// </summary>
     private sealed class MethodInfoStoreGeneric_WithAll_Public_EntityQueryBuilder_0<T1, T2, T3>
     {
-        internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_WithAll_Public_EntityQueryBuilder_0, Il2CppClassPointerStore<EntityQueryBuilder>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]{Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T2>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T3>.NativeClassPtr))}))));
+        internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_WithAll_Public_EntityQueryBuilder_2, Il2CppClassPointerStore<EntityQueryBuilder>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]{Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T2>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T3>.NativeClassPtr))}))));
     }
     
     /// <summary>
@@ -499,7 +499,7 @@ public struct EntityQueryBuilder
     
     private sealed class MethodInfoStoreGeneric_WithAllRW_Public_EntityQueryBuilder_0<T1, T2>
     {
-        internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_WithAllRW_Public_EntityQueryBuilder_0, Il2CppClassPointerStore<EntityQueryBuilder>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]{Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T2>.NativeClassPtr))}))));
+        internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_WithAllRW_Public_EntityQueryBuilder_1, Il2CppClassPointerStore<EntityQueryBuilder>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]{Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T2>.NativeClassPtr))}))));
     }
     
     /// <summary>
@@ -512,7 +512,7 @@ public struct EntityQueryBuilder
     
     private sealed class MethodInfoStoreGeneric_WithAny_Public_EntityQueryBuilder_0<T1, T2>
     {
-        internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_WithAny_Public_EntityQueryBuilder_0, Il2CppClassPointerStore<EntityQueryBuilder>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]{Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T2>.NativeClassPtr))}))));
+        internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_WithAny_Public_EntityQueryBuilder_1, Il2CppClassPointerStore<EntityQueryBuilder>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]{Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T2>.NativeClassPtr))}))));
     }
     
     /// <summary>
@@ -525,6 +525,6 @@ public struct EntityQueryBuilder
     
     private sealed class MethodInfoStoreGeneric_WithNone_Public_EntityQueryBuilder_0<T1, T2>
     {
-        internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_WithNone_Public_EntityQueryBuilder_0, Il2CppClassPointerStore<EntityQueryBuilder>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]{Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T2>.NativeClassPtr))}))));
+        internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_WithNone_Public_EntityQueryBuilder_1, Il2CppClassPointerStore<EntityQueryBuilder>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]{Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T2>.NativeClassPtr))}))));
     }
 }
