@@ -16,6 +16,12 @@ namespace Unity.Entities
     {
         private static readonly IntPtr NativeMethodInfoPtr_GetOrCreateSystem_Public_Static_SystemHandle_World_0;
 
+        static WorldExtensions()
+        {
+            IntPtr classPtr = IL2CPP.GetIl2CppClass("Unity.Entities.dll", "Unity.Entities", "WorldExtensions");
+            NativeMethodInfoPtr_GetOrCreateSystem_Public_Static_SystemHandle_World_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "GetOrCreateSystem", "Unity.Entities.SystemHandle", "Unity.Entities.World");
+        }
+
         [CallerCount(1)]
         [CachedScanResults(RefRangeStart = 1092810, RefRangeEnd = 1092811, XrefRangeStart = 1092800, XrefRangeEnd = 1092810, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public static unsafe SystemHandle GetOrCreateSystem<T>(this World self) where T : new()
@@ -36,7 +42,7 @@ namespace Unity.Entities
         /// </summary>
         private sealed class MethodInfoStoreGeneric_GetOrCreateSystem_Public_Static_SystemHandle_World_0<T>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(WorldExtensions.NativeMethodInfoPtr_GetOrCreateSystem_Public_Static_SystemHandle_World_0, IntPtr.Zero)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
         }
     }
 }
