@@ -144,6 +144,9 @@ namespace Unity.Entities
                 if (version % 32 == l2Index)
                     m_FreeBits |= 1UL << (int) versionOffset;
 
+                // Moving the slot's version on makes handles taken before this call stop resolving.
+                IncVersion(ref m_Level1->Version[l1Index]);
+
                 // Clearing the type hash makes GetTypeHashNoCheck return 0 for this slot until it
                 // is allocated again.
                 var typePtr = &m_Level1->TypeHash[l1Index];
