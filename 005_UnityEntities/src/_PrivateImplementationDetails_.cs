@@ -80,7 +80,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     /// been set first.
     /// </summary>
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=32")]
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 32)]
     public struct StaticArrayInitTypeSize32
     {
         static StaticArrayInitTypeSize32()
@@ -90,7 +90,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     }
 
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=255")]
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 255)]
     public struct StaticArrayInitTypeSize255
     {
         static StaticArrayInitTypeSize255()
