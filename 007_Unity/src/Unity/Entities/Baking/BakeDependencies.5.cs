@@ -48,6 +48,7 @@ namespace Unity.Entities.Baking
         public struct NonStructuralChangedAssetsJob : IJobParallelFor
         {
 
+            [ReadOnly]
             public NativeList<int>                              changedAssets;
 
             public UnsafeParallelMultiHashMap<int, int>         reversePropertyChangeDependency;
