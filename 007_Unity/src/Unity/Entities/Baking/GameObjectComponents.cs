@@ -214,6 +214,17 @@ namespace Unity.Entities.Baking
 
         public void Dispose()
         {
+            if (!_GameObjectComponentMetaData.IsCreated)
+                return;
+
+            var lists = _GameObjectComponentMetaData.GetValueArray(Allocator.Temp);
+            for (int i = 0; i < lists.Length; ++i)
+            {
+                var list = lists[i];
+                list.Dispose();
+            }
+            lists.Dispose();
+            _GameObjectComponentMetaData.Dispose();
         }
     }
 }
