@@ -26,13 +26,13 @@ namespace Unity.Properties
             IListPropertyAccept<TList>.NativeMethodInfoPtr_Accept_Public_Abstract_Virtual_New_Void_IListPropertyVisitor_Property_2_TContainer_TList_byref_TContainer_byref_TList_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<IListPropertyAccept<TList>>.NativeClassPtr, 100663624);
         }
 
-        private sealed class MethodInfoStoreGeneric_Accept_Public_Abstract_Virtual_New_Void_IListPropertyVisitor_Property_2_TContainer_TList_byref_TContainer_byref_TList_0
+        private sealed class MethodInfoStoreGeneric_Accept_Public_Abstract_Virtual_New_Void_IListPropertyVisitor_Property_2_TContainer_TList_byref_TContainer_byref_TList_0<TContainer>
         {
             /// <summary>
-            /// Goes from the native method to a reflection object, closes it over TList, and back
+            /// Goes from the native method to a reflection object, closes it over TContainer, and back
             /// to a native method pointer.
             /// </summary>
-            internal static nint Pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(IListPropertyAccept<TList>.NativeMethodInfoPtr_Accept_Public_Abstract_Virtual_New_Void_IListPropertyVisitor_Property_2_TContainer_TList_byref_TContainer_byref_TList_0, Il2CppInterop.Runtime.Il2CppClassPointerStore<IListPropertyAccept<TList>>.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<TList>.NativeClassPtr)) }))));
+            internal static nint Pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(IListPropertyAccept<TList>.NativeMethodInfoPtr_Accept_Public_Abstract_Virtual_New_Void_IListPropertyVisitor_Property_2_TContainer_TList_byref_TContainer_byref_TList_0, Il2CppInterop.Runtime.Il2CppClassPointerStore<IListPropertyAccept<TList>>.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<TContainer>.NativeClassPtr)) }))));
         }
     }
 }
