@@ -28,13 +28,13 @@ namespace Unity.Properties
             ISetPropertyAccept<TSet>.NativeMethodInfoPtr_Accept_Public_Abstract_Virtual_New_Void_ISetPropertyVisitor_Property_2_TContainer_TSet_byref_TContainer_byref_TSet_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ISetPropertyAccept<TSet>>.NativeClassPtr, 100663625);
         }
 
-        private sealed class MethodInfoStoreGeneric_Accept_Public_Abstract_Virtual_New_Void_ISetPropertyVisitor_Property_2_TContainer_TSet_byref_TContainer_byref_TSet_0
+        private sealed class MethodInfoStoreGeneric_Accept_Public_Abstract_Virtual_New_Void_ISetPropertyVisitor_Property_2_TContainer_TSet_byref_TContainer_byref_TSet_0<TContainer>
         {
             /// <summary>
-            /// The closed method pointer is computed once per TSet when this nested class
+            /// The closed method pointer is computed once per TSet and TContainer when this nested class
             /// initializes, then reused.
             /// </summary>
-            internal static nint Pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(ISetPropertyAccept<TSet>.NativeMethodInfoPtr_Accept_Public_Abstract_Virtual_New_Void_ISetPropertyVisitor_Property_2_TContainer_TSet_byref_TContainer_byref_TSet_0, Il2CppInterop.Runtime.Il2CppClassPointerStore<ISetPropertyAccept<TSet>>.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<TSet>.NativeClassPtr)) }))));
+            internal static nint Pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(ISetPropertyAccept<TSet>.NativeMethodInfoPtr_Accept_Public_Abstract_Virtual_New_Void_ISetPropertyVisitor_Property_2_TContainer_TSet_byref_TContainer_byref_TSet_0, Il2CppInterop.Runtime.Il2CppClassPointerStore<ISetPropertyAccept<TSet>>.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<TContainer>.NativeClassPtr)) }))));
         }
     }
 }
