@@ -112,7 +112,7 @@ namespace UnityEngine
         public void Pause([DefaultParameterValue(true)] bool withChildren) => Pause_Injected(this.Pointer, withChildren);
 
         /// <summary>
-        /// StopEmittingAndClear is the default behaviour here and in both shorter Stop overloads.
+        /// StopEmittingAndClear is the default behaviour here; both shorter Stop overloads use StopEmitting.
         /// </summary>
         public void Stop(
           [DefaultParameterValue(true)] bool withChildren,
@@ -122,11 +122,11 @@ namespace UnityEngine
         }
 
         /// <summary>
-        /// Uses StopEmittingAndClear, matching the default of the full overload.
+        /// Uses StopEmitting, matching the engine's default behaviour.
         /// </summary>
-        public void Stop([DefaultParameterValue(true)] bool withChildren) => Stop_Injected(Pointer, withChildren, ParticleSystemStopBehavior.StopEmittingAndClear);
+        public void Stop([DefaultParameterValue(true)] bool withChildren) => Stop_Injected(Pointer, withChildren, ParticleSystemStopBehavior.StopEmitting);
 
-        public void Stop() => Stop_Injected(Pointer, true, ParticleSystemStopBehavior.StopEmittingAndClear);
+        public void Stop() => Stop_Injected(Pointer, true, ParticleSystemStopBehavior.StopEmitting);
 
         /// <summary>
         /// The result comes straight from the engine. No state is cached on the managed side, so
