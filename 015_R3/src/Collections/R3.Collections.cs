@@ -176,15 +176,15 @@ namespace R3.Collections
         }
 
         /// <summary>
-        /// Holds the generic ForEach method instantiated with T as its one type argument. It is
+        /// Holds the generic ForEach method instantiated with TState as its one type argument. It is
         /// built the first time this nested type's static field is touched, not in the outer static
         /// constructor.
         /// </summary>
-        private sealed class MethodInfoStoreGeneric_ForEach_Public_Void_TState_Action_2_T_TState_0
+        private sealed class MethodInfoStoreGeneric_ForEach_Public_Void_TState_Action_2_T_TState_0<TState>
         {
             internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_ForEach_Public_Void_TState_Action_2_T_TState_0, Il2CppClassPointerStore<LiveList<T>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
             {
-            Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+            Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TState>.NativeClassPtr))
             }))));
         }
 
