@@ -38,9 +38,8 @@ internal sealed class CreateFrom<T>(Func<CancellationToken, IAsyncEnumerable<T>>
         }
         catch (Exception ex)
         {
-            // Errors, including cancellation after unsubscribe, go to OnErrorResume, so
-            // OnCompleted is never sent on failure.
-            observer.OnErrorResume(ex);
+            // Errors, including cancellation after unsubscribe, complete the stream with a failure result.
+            observer.OnCompleted(Result.Failure(ex is Il2CppInterop.Runtime.Il2CppException native ? new Il2CppSystem.Exception(native.Il2CppExceptionPointer) : new Il2CppSystem.Exception()));
         }
     }
 }
