@@ -78,7 +78,7 @@ namespace R3
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint* args = stackalloc nint[1];
             *args = IL2CPP.ManagedStringToIl2Cpp(propertyName);
-            nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IBindableReactiveProperty<TClass>.MethodInfoStoreGeneric_EnableValidation_Public_Abstract_Virtual_New_IBindableReactiveProperty_1_T_String_0.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+            nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoStoreGeneric_EnableValidation_Public_Abstract_Virtual_New_IBindableReactiveProperty_1_T_String_0<TClass>.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return num != 0 ? Il2CppObjectPool.Get<IBindableReactiveProperty<T>>(num) : null;
         }
@@ -138,7 +138,7 @@ namespace R3
         /// Holds the pointer for one closed generic instance, so the reflection round-trip is not
         /// repeated on every call.
         /// </summary>
-        private sealed class MethodInfoStoreGeneric_EnableValidation_Public_Abstract_Virtual_New_IBindableReactiveProperty_1_T_String_0
+        private sealed class MethodInfoStoreGeneric_EnableValidation_Public_Abstract_Virtual_New_IBindableReactiveProperty_1_T_String_0<TClass>
         {
             internal static nint Pointer;
 
@@ -147,7 +147,7 @@ namespace R3
                 // A generic method needs its own closed instance: the open method is turned into a
                 // reflection object, closed with MakeGenericMethod, and turned back into a native
                 // pointer. This runs once per closing type, on first use.
-                Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_EnableValidation_Public_Abstract_Virtual_New_IBindableReactiveProperty_1_T_String_0, Il2CppClassPointerStore<IBindableReactiveProperty<T>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+                Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_EnableValidation_Public_Abstract_Virtual_New_IBindableReactiveProperty_1_T_String_0, Il2CppClassPointerStore<IBindableReactiveProperty<T>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TClass>.NativeClassPtr)) }))));
             }
         }
     }
