@@ -76,7 +76,7 @@ public readonly struct Notification<T>
         {
             NotificationKind.OnNext => $"OnNext({value})",
             NotificationKind.OnErrorResume => $"OnErrorResume({errorOrResultFailure!.Message})",
-            NotificationKind.OnErrorResult => $"OnErrorResult({errorOrResultFailure!.Message})",
+            NotificationKind.OnErrorResult => errorOrResultFailure == null ? "OnErrorResult(Success)" : $"OnErrorResult({errorOrResultFailure.Message})",
             NotificationKind.OnCompleted => $"OnCompleted()",
             _ => throw new InvalidOperationException("Unreachable")
         };
