@@ -49,9 +49,9 @@ namespace R3
             }
             catch (Exception ex)
             {
-                // Synchronous throws from the factory also land here, and OnErrorResume reports
-                // them without completing the stream.
-                observer.OnErrorResume(ex);
+                // Synchronous throws from the factory also land here, and they complete the
+                // stream with a failure.
+                observer.OnCompleted(Result.Failure(ex is Il2CppInterop.Runtime.Il2CppException native ? new Il2CppSystem.Exception(native.Il2CppExceptionPointer) : new Il2CppSystem.Exception()));
             }
         }
     }
