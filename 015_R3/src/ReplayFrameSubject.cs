@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
+using System.Threading;
 using R3.Collections;
 using R3.Internal;
 
@@ -32,7 +33,8 @@ public sealed partial class ReplayFrameSubject<T> : Observable<T>
 
         public override void Dispose()
         {
-            var p = parent;
+            var p = Interlocked.Exchange(ref parent, null!);
+            if (p == null) return;
             // Removes this listener from the parent's list by the key stored at subscribe time, so
             // removeKey must be set before Dispose runs.
             p.list.Remove(removeKey);
