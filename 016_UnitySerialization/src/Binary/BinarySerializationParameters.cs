@@ -6,9 +6,8 @@ namespace Unity.Serialization.Binary
 {
     /// <summary>
     /// A struct, so `default` leaves SerializedType, UserDefinedAdapters and State null and every
-    /// flag false. No constructor is declared here, so DisableRootAdapters, RequiresThreadSafety
-    /// and DisableSerializedReferences stay false: root adapters are created, references are
-    /// allowed and adapters are not shared. Copies of this struct share the same adapter list and
+    /// flag false: root adapters are created, references are allowed and adapters are not shared
+    /// until a flag is set. Copies of this struct share the same adapter list and
     /// State objects, so changes through one copy show in the other.
     /// </summary>
     public struct BinarySerializationParameters
@@ -36,7 +35,7 @@ namespace Unity.Serialization.Binary
         /// serialization adapters created. To opt out of this developers can set the DisableRootAdapters
         /// flag to true.
         /// </summary>
-        public bool DisableRootAdapters { get; }
+        public bool DisableRootAdapters { get; set; }
 
         /// <summary>
         /// A list of user defined adapters to register before object serialization.
@@ -47,12 +46,12 @@ namespace Unity.Serialization.Binary
         /// If true thread safety will be enforced by sharing serialization adapters
         /// across threads. 
         /// </summary>
-        public bool RequiresThreadSafety { get; }
+        public bool RequiresThreadSafety { get; set; }
 
         /// <summary>
         /// If true the serialized data cannot contain references (shared or cyclical dependencies).
         /// </summary>
-        public bool DisableSerializedReferences { get; }
+        public bool DisableSerializedReferences { get; set; }
 
         /// <summary>
         /// Caches state and memory that can be reused across serialization instances.
