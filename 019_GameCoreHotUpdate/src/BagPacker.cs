@@ -80,9 +80,8 @@ namespace GameCore.HotUpdate
             {
                 for (int y = position.y; y < position.y + itemSize.y; y++)
                 {
-                    // Only the upper bounds are tested, so a position with negative coordinates is
-                    // not rejected here.
-                    if (x >= bagSize.x || y >= bagSize.y)
+                    // Cells outside the bag on either side are rejected.
+                    if (x < 0 || y < 0 || x >= bagSize.x || y >= bagSize.y)
                         return false;
 
                     // An item that already sits in existingItems overlaps itself, so it must be
