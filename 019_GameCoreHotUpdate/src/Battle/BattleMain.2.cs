@@ -91,14 +91,15 @@ namespace GameCore.HotUpdate.Battle {
         public static bool IsBenignStoryTailWait() {
             unsafe {
                 nint ptr;
-                // The boxed bool is read before the exception check. If the native call threw, the
-                // returned pointer may be zero, so this order only holds while the call succeeds.
-                bool result = *(bool*)((IntPtr)IL2CPP.il2cpp_object_unbox((IntPtr)IL2CPP.il2cpp_runtime_invoke(
+                // The exception check runs before the boxed bool is read. If the native call threw,
+                // the returned pointer may be zero, so it is only unboxed after the call succeeds.
+                nint returned = IL2CPP.il2cpp_runtime_invoke(
                     BattleMain.NativeMethodInfoPtr_IsBenignStoryTailWait_Public_Static_Boolean_0, IntPtr.Zero,
-                    (void**)null, out ptr)));
+                    (void**)null, out ptr);
                 // This check must stay right after the invoke. Without it a native failure would
                 // surface as a bad read rather than as a managed exception.
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
+                bool result = *(bool*)IL2CPP.il2cpp_object_unbox(returned);
                 return result;
             }
         }
@@ -137,12 +138,13 @@ namespace GameCore.HotUpdate.Battle {
         public static int GetAgentCountSafe() {
             unsafe {
                 nint ptr;
-                // This is the same unbox-then-check order as IsBenignStoryTailWait: the count is
-                // read from the boxed Int32 before any pending exception is raised.
-                int result = *(int*)((IntPtr)IL2CPP.il2cpp_object_unbox((IntPtr)IL2CPP.il2cpp_runtime_invoke(
+                // This is the same check-then-unbox order as IsBenignStoryTailWait: any pending
+                // exception is raised before the count is read from the boxed Int32.
+                nint returned = IL2CPP.il2cpp_runtime_invoke(
                     BattleMain.NativeMethodInfoPtr_GetAgentCountSafe_Private_Static_Int32_0, IntPtr.Zero,
-                    (void**)null, out ptr)));
+                    (void**)null, out ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
+                int result = *(int*)IL2CPP.il2cpp_object_unbox(returned);
                 return result;
             }
         }
