@@ -111,6 +111,7 @@ namespace GameCore.HotUpdate.Battle
             }
 
             this.gameMode = gameMode;
+            gameSave = gameSave ?? Instance.gameSave;
             this.gameSave = gameSave;
             this.isMainEnter = isMainEnter;
             // 缓存退出目的场景
