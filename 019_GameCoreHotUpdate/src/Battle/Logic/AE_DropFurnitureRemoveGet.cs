@@ -6,7 +6,7 @@ namespace GameCore.HotUpdate.Battle.Logic
 {
     public class AE_DropFurnitureRemoveGet : BtNode
     {
-        public bool Run(EffectBtArgs args)
+        public override bool Run(EffectBtArgs args)
         {
             var furnitureConfig = ConfigManager.Instance.GetConfig<Config_Furniture>(args.EffectDef.ParamInt2);
             var actionConfig = ConfigManager.Instance.GetConfig<Config_Action>(args.EffectDef.ParamInt1);
