@@ -75,9 +75,13 @@ public class AE_OpenBrewPanel : BtNode
             }
             else
             {
+                if (list == null)
+                {
+                    list = new List<CookingFridgeInfo>();
+                }
                 foreach (List<CookingFridgeInfo> fridgeList in allCookingFridgeInfoLists)
                 {
-                    // Throws if the cooking module returned null but fridge lists exist.
+                    // Appends each fridge's list into the combined list.
                     list.AddRange(fridgeList);
                 }
                 result = list;
