@@ -2,7 +2,7 @@ namespace GameCore.HotUpdate.Battle.Logic;
 
 public class AE_TestSleep : BtNode
 {
-    public virtual bool Run(EffectBtArgs args)
+    public override bool Run(EffectBtArgs args)
     {
         var chara = args.Chara;
         if (chara.BehaviorMgr == null)
