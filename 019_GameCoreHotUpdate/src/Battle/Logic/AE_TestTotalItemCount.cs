@@ -11,11 +11,11 @@ public class AE_TestTotalItemCount : BtNode
     public bool Result;
 
     /// <summary>
-    /// These fields are static, so every instance of this node shares one cached total and one
-    /// timer, whichever unit runs it.
+    /// These fields belong to this node instance, so each instance keeps its own cached total and
+    /// timer.
     /// </summary>
-    static int _cachedTotal;
-    static int _lastCalcSeconds = -1;
+    int _cachedTotal;
+    int _lastCalcSeconds = -1;
     static readonly int ThrottleSeconds = 30;
 
     public override bool Run(EffectBtArgs args)
