@@ -40,8 +40,21 @@ namespace GameCore.HotUpdate.Battle.Logic {
 
         public void DelState(AgentState state) {
             StateDict.Remove(state);
-            // Throws if this removal leaves StateDict empty.
-            agentState = StateDict.Last().Key;
+            // Re-add the remaining states in order so no freed slot is reused by a later Add.
+            var remaining = new System.Collections.Generic.List<(AgentState, int)>();
+            foreach (var entry in StateDict) {
+                remaining.Add((entry.Key, entry.Value));
+            }
+
+            StateDict.Clear();
+            foreach (var entry in remaining) {
+                StateDict.Add(entry.Item1, entry.Item2);
+            }
+
+            // agentState is left as it was if this removal leaves StateDict empty.
+            if (StateDict.Count > 0) {
+                agentState = StateDict.Last().Key;
+            }
         }
 
         public bool IsStateExit(AgentState state) {
