@@ -317,7 +317,7 @@ namespace GameCore.HotUpdate.Battle.Logic
 
             () => new BaseBtEffectHandMadeConfig("bzbmc_tfz", "bzbmc048", "41_1_0627")
                 .SetHandler(LYBTHandMadeSkillHandler.WaHsZsD1HandMadeHandler),
-            () => new BaseBtEffectHandMadeConfig("bzbmc_tfz", null, nameContains: "_4")
+            () => new BaseBtEffectHandMadeConfig("bzbmc_tfz", "bzbmc048", nameContains: "_4")
                 .SetHandler(LYBTHandMadeSkillHandler.WaHsZsD4HandMadeHandler),
 
             () => new BaseBtEffectHandMadeConfig("bzbmc_tfz", "bzbmc049", "41_w1_0627")
@@ -329,7 +329,7 @@ namespace GameCore.HotUpdate.Battle.Logic
 
             () => new BaseBtEffectHandMadeConfig("bzbmc_tfz", "bzbmc050", "41_1_0627")
                 .SetHandler(LYBTHandMadeSkillHandler.QyzssjkldD1HandMadeHandler),
-            () => new BaseBtEffectHandMadeConfig("bzbmc_tfz", null, "41_d_0627")
+            () => new BaseBtEffectHandMadeConfig("bzbmc_tfz", "bzbmc050", "41_d_0627")
                 .SetHandler(LYBTHandMadeSkillHandler.QyzssjkldDHandMadeHandler),
 
             () => new BaseBtEffectHandMadeConfig("bzbmc_tfz", "bzbmc051", "41_a_0627")
