@@ -560,7 +560,7 @@ namespace GameCore.HotUpdate.Battle.Logic
                     int buffNumber = kv.Value;
                     bool isPass = false;
                     if (buffNumber <= 0) continue;
-                    if (passive && !isPass) { return; }
+                    if (passive && isPass) { continue; }
                     // Example: a bonus of 3 with multiplier 1 gives a weight of 3. Exit takes the
                     // same 3 away, so entry and exit must read the same table row with the same
                     // multiplier.
@@ -628,7 +628,7 @@ namespace GameCore.HotUpdate.Battle.Logic
                 {
                     int buffNumber = kv.Value;
                     bool isPass = false;
-                    if (passive && buffNumber <= 0) { return; }
+                    if (passive && buffNumber <= 0) { continue; }
                     if (buffNumber <= 0) continue;
                     int weight = buffNumber * multiplier;
                     try
