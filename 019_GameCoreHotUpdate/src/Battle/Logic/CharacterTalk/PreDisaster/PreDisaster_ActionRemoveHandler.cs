@@ -33,7 +33,7 @@ namespace GameCore.HotUpdate.Battle.Logic.CharacterTalk.PreDisaster
             if (ConfigProvider.ConfigContainer != null)
             {
                 // If the container is null, candidateConfigs keeps its earlier value, which may be
-                // null; ProcessActionRemove then iterates it without a null check.
+                // null; ProcessActionRemove then returns without matching.
                 candidateConfigs = FilterConfigsByProbability(ConfigProvider.ConfigContainer.ThinkOpenActions);
             }
             DDebug.Log($"执行政变行动：候选对白数量: {(candidateConfigs != null ? candidateConfigs.Count : 0)}");
@@ -43,6 +43,10 @@ namespace GameCore.HotUpdate.Battle.Logic.CharacterTalk.PreDisaster
         {
             // candidateConfigs holds at most one entry after loading, so the random pick below
             // only ever chooses among zero or one config.
+            if (candidateConfigs == null)
+            {
+                return;
+            }
             var matchedConfigs = FilterConfigsByActionId(candidateConfigs, actionId);
             
             if (matchedConfigs.Count > 0)
