@@ -163,9 +163,11 @@ namespace GameCore.HotUpdate.Battle.Logic
                 if (index > priority) highPriorityIndexes.Add(index);
             }
             // 遍历清除高优先级队列中该角色的对话任务
-            foreach (int index in highPriorityIndexes)
+            foreach (var oldTask in characterTalkQueues[characterId].Where(t => t.TaskPriority > priority).ToList())
             {
-                characterTalkQueues[characterId].Clear();
+                characterTalkQueues[characterId].Remove(oldTask);
+                if (currentMode.SaveData.allTalkQueues.TryGetValue(characterId, out var savedQueue)) savedQueue.Remove(oldTask);
+                if (oldTask.Entity != null) GameObject.Destroy(oldTask.Entity.gameObject);
             }
 
             // 2. 获得该优先级对应的对话队列
@@ -282,9 +284,8 @@ namespace GameCore.HotUpdate.Battle.Logic
                     leadingQueue.Clear();
                 }
             }
-            // The validity passed here is an absolute time 10 seconds ahead. For example, with
-            // currentTime 50 it becomes 60, or Time.time plus 10 when useSystemTime is set.
-            EnqueueTalk(currentSaveData.LeadingRoleData.Id, leadingRoleText,priority, useSystemTime ? Time.time +10 : currentSaveData.currentTime+10);
+            // The validity passed here is a duration of 10 seconds.
+            EnqueueTalk(currentSaveData.LeadingRoleData.Id, leadingRoleText,priority, 10f);
         }
 
         // 立即显示对话（用于特殊场景，如剧情强制对话）
