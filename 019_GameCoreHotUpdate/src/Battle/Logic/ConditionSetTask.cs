@@ -56,7 +56,7 @@ namespace GameCore.HotUpdate.Battle.Logic
             // A null config is passed as a zero pointer; how the native side handles it is not
             // checked here.
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(config);
-            nint result = InvokeNative(MethodIsValid, args);
+            nint result = InvokeNative(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), MethodIsValid), args);
             // The native return is a boxed bool, so it is unboxed and read directly; a null result
             // would fault here.
             return *(bool*)IL2CPP.il2cpp_object_unbox(result);
