@@ -282,7 +282,7 @@ namespace GameCore.HotUpdate.Battle.Logic
             AddResults(dynamicEventConfig, config);
 
             //判断上面两个是否添加了内容决定是否需要创建任务队列
-            if (dynamicEventConfig.DynamicTasks.Count <= 0)
+            if (dynamicEventConfig.DynamicConditions.Count <= 0 && dynamicEventConfig.DynamicResults.Count <= 0)
             {
                 return;
             }
