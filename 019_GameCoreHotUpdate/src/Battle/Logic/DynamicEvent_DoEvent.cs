@@ -119,6 +119,13 @@ namespace GameCore.HotUpdate.Battle.Logic
                     else
                     {
                         node.NodeTransform = UObject.Instantiate(child_config.NodePrefab, parent_).transform;
+                        if (changeLayer)
+                        {
+                            foreach (Transform QQ in node.NodeTransform.GetAllChild())
+                            {
+                                QQ.gameObject.layer = _lay;
+                            }
+                        }
                         
                         node.NodeTransform.position = new Vector3(child_config.x,child_config.y,child_config.z);
                         node.NodeTransform.rotation = Quaternion.Euler(new Vector3(child_config.pitch, child_config.yaw, child_config.roll));
