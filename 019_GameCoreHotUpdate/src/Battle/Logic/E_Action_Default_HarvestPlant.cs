@@ -49,7 +49,7 @@ namespace GameCore.HotUpdate.Battle.Logic
             }, (ref BehaviorTree input) =>
             {
                 // The interrupt path resets the device state and fires Params[5] with a zero
-                // offset, but never removes HarvestPlant from the creature.
+                // offset, then removes HarvestPlant from the creature.
                 if (input.TryGetMemory<int>(BehaviorKeyName.TargetId, out var targetId))
                 {
                     AreaDeviceComponent.DeviceHandleState(int.Parse(rootConfig.Params[0])
@@ -61,6 +61,10 @@ namespace GameCore.HotUpdate.Battle.Logic
                             , triggerConfigId = int.Parse(rootConfig.Params[5])});
                 }
                 Debug.Log($"E_Action_Default_HarvestPlant Interrupt {input.UID}");
+                var creatureEntity = input.GetActorMemory<ICreatureEntity>(BehaviorKeyName.Creature);
+                if (creatureEntity == null) return;
+                
+                AIAgentHelper.DelAgentState(creatureEntity, AgentState.HarvestPlant);
             });
         }
         
