@@ -16,9 +16,8 @@ public class E_Buff_Multitask : BaseBtEffectHandMadeConfig
     /// </summary>
     public override void Build()
     {
-        // The loop registers every action below five times, so each handler runs five times per
-        // event.
-        for (int i = 0; i < 5; i++)
+        // The loop registers every action below once, so each handler runs once per event.
+        for (int i = 0; i < 1; i++)
         {
             
             AddActions(OnEvent.EntryTimeline, x => AE_BuffAdd5Attr("AttrBtBeConsumedUP",x.World.TimeSinceStart));
