@@ -51,6 +51,7 @@ namespace GameCore.HotUpdate.Battle.Logic
             NextEvent = default;
             EnterEvent = default;
             IgnoreBreak = false;
+            WaitForBreak = false;
         }
     }
 }
