@@ -442,6 +442,7 @@ namespace GameCore.HotUpdate.Battle.Logic
             var deductionRecord = new Il2CppSystem.Collections.Generic.Dictionary<int, int>();
             
             float expScaleFactor = 1.0f;
+            int powerRewardConsumed = 0;
 
             // --- 阶段 1: 基础实力结算 (Power) ---
             int p = _startItemSnapshot.ContainsKey(cfg.power_item) ? _startItemSnapshot[cfg.power_item] : 0;
@@ -472,6 +473,7 @@ namespace GameCore.HotUpdate.Battle.Logic
                         // The grant is the smallest of the daily quota left, the boosted reward
                         // and the current stability.
                         int gained = Math.Min(remainingEarn, Math.Min(effectiveReward, outputStability));
+                        powerRewardConsumed = gained;
 
                         // 执行扣除
                         var consumeResult = gameSave.ConsumeItem(
@@ -504,7 +506,7 @@ namespace GameCore.HotUpdate.Battle.Logic
                         totalExp += (int)(itemDiff * baseItem.exp * expScaleFactor);
                     }
 
-                    var resCfg = CfgMgr.GetReward(baseItem.rewardServeId);
+                    var resCfg = baseItem != null ? CfgMgr.GetReward(baseItem.rewardServeId) : null;
                     if (resCfg != null)
                     {
                         int rank = baseItem.getItemRank;
@@ -524,7 +526,7 @@ namespace GameCore.HotUpdate.Battle.Logic
                     }
                     
                     // 追踪现存物品自然增加/减少量,扣除
-                    int normalDeduct = itemDiff * baseItem.shardDepositCount;
+                    int normalDeduct = baseItem != null ? itemDiff * baseItem.shardDepositCount : 0;
                     if (normalDeduct > 0)
                     {
                         gameSave.AddToDictionary(itemId, -normalDeduct, deductionRecord);
@@ -576,7 +578,7 @@ namespace GameCore.HotUpdate.Battle.Logic
                         }
                         
                         // 追踪现存物品自然增加/减少量,扣除
-                        int normalDeduct = itemDiff * item.shardDepositCount;
+                        int normalDeduct = item != null ? itemDiff * item.shardDepositCount : 0;
                         if (normalDeduct > 0)
                         {
                             gameSave.AddToDictionary(itemId, -normalDeduct, deductionRecord);
@@ -662,8 +664,9 @@ namespace GameCore.HotUpdate.Battle.Logic
                     {
                         // The consumption is capped again by the stock actually held of the reward
                         // item.
-                        gained = Math.Min(remainingEarn, Math.Min(gained, gameSave.ReadItemByPropId(cfg.power_item_reward)));
-                        gameSave.ConsumeItem(cfg.power_item_reward, gained, default, default, default, deductionRecord);
+                        gained = Math.Max(0, Math.Min(remainingEarn, Math.Min(gained - powerRewardConsumed, gameSave.ReadItemByPropId(cfg.power_item_reward))));
+                        if (gained > 0)
+                            gameSave.ConsumeItem(cfg.power_item_reward, gained, default, default, default, deductionRecord);
                     }
                     else
                     {
