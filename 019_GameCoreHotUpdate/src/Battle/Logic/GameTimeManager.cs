@@ -343,7 +343,7 @@ namespace GameCore.HotUpdate.Battle.Logic
                 if (IsSlowGearActive)
                 {
                     // 挂机慢速以自身倍率作为当前目标，不套用减速档全局系数。
-                    BattleTimeScale = IdleSlowTargetScale;
+                    BattleTimeScale = IsClockFrozen ? PauseTimeScale : IdleSlowTargetScale;
                 }
                 else if (!IsClockFrozen)
                 {
