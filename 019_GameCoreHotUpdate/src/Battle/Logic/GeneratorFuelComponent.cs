@@ -114,7 +114,9 @@ namespace GameCore.HotUpdate.Battle.Logic
 
         public GeneratorFuelSlot RemoveFuel(int slotIndex)
         {
-            return FuelSlots[slotIndex];
+            GeneratorFuelSlot removed = FuelSlots[slotIndex];
+            FuelSlots[slotIndex] = new GeneratorFuelSlot();
+            return removed;
         }
 
         #region 状态属性
@@ -178,8 +180,8 @@ namespace GameCore.HotUpdate.Battle.Logic
 
         public virtual void LoadGame(AgentSave agentSave, Dictionary<long, long> mapSearcher)
         {
-            // After loading, the list holds only the saved fuel slots, in saved order. Its count
-            // can be lower than MaxFuelSlots, which limits the indexes AddFuel accepts.
+            // After loading, the list holds the saved fuel slots, in saved order, followed by empty
+            // slots up to MaxFuelSlots.
             FuelSlots.Clear();
 
             if (agentSave.GeneratorFuelSlots != null)
@@ -192,6 +194,11 @@ namespace GameCore.HotUpdate.Battle.Logic
                     slot.BurnValue = fuelSave.BurnValue;
                     FuelSlots.Add(slot);
                 }
+            }
+
+            while (FuelSlots.Count < MaxFuelSlots)
+            {
+                FuelSlots.Add(new GeneratorFuelSlot());
             }
         }
 
