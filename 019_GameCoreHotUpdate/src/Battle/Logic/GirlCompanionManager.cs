@@ -124,7 +124,7 @@ namespace GameCore.HotUpdate.Battle.Logic
         {
             Config.NeighborRescue cfg = GetActiveRescueConfig();
             if (cfg == null) return 0;
-            return GetProgressMax();
+            return progress;
         }
 
         private int GetProgressMax()
