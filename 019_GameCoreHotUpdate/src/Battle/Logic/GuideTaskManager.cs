@@ -87,6 +87,10 @@ public class GuideTaskManager : BaseEntity
         _recordedActionIds.Clear();
         _recordedItemIds.Clear();
         _recordedFurnitureConfigIds.Clear();
+        foreach (var listener in _activeListeners.Values)
+        {
+            listener.Disable();
+        }
         _activeListeners.Clear();
         foreach (Config_Guide config in groupConfigs)
         {
@@ -100,7 +104,7 @@ public class GuideTaskManager : BaseEntity
         _startingGroup = false;
 
         // 如果启动后没有产生任何进度，则认为该组已经满足，直接完成该组并推进到下一组
-        if (_completedTasks.Count <= 0)
+        if (_activeListeners.Count <= 0)
         {
             if (_currentPriorityGuideId == 0)
             {
