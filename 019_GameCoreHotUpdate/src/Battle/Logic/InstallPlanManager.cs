@@ -81,10 +81,10 @@ namespace GameCore.HotUpdate.Battle.Logic
         /// </summary>
         private void OnSetPendingMoveFurniture(long id)
         {
-            // This releases from the install map, unlike the other move entry. Bag and node fields
+            // This releases from the move map, like the other move entry. Bag and node fields
             // are left as they are, so a pending bag install stays in force and still wins in
             // OnSelectBuildingPos.
-            BattleTargetLock.RevokePendingReservationForEntity(PendingInstallTargets, id);
+            BattleTargetLock.RevokePendingReservationForEntity(PendingMoveTargets, id);
             PendingMoveFurnitureId = id;
         }
 
