@@ -15,6 +15,13 @@ namespace GameCore.HotUpdate.Battle.Logic
     {
         private static readonly nint NativeMethodInfoPtr_ToDto_Public_Static_ItemDataDto_ItemData_0;
 
+        static ItemDataExtensions()
+        {
+            nint nativeClass = IL2CPP.GetIl2CppClass("HotUpdate.dll", "GameCore.HotUpdate.Battle.Logic", "ItemDataExtensions");
+            IL2CPP.il2cpp_runtime_class_init(nativeClass);
+            NativeMethodInfoPtr_ToDto_Public_Static_ItemDataDto_ItemData_0 = IL2CPP.GetIl2CppMethod(nativeClass, false, "ToDto", "GameCore.HotUpdate.ItemDataDto", "GameCore.HotUpdate.Battle.Logic.ItemData");
+        }
+
         // Methods
 
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(38)]
