@@ -381,15 +381,15 @@ namespace GameCore.HotUpdate.Battle.Logic
         /// </summary>
         private static string GetModleForStage(int stage, Config_Plant plantConfig)
         {
-            // Model fields are mapped in reverse order of stage: stage 3 uses StrStageModle1 and
-            // stage 0 uses StrStageModle4. Stage 4 and any unknown stage also fall back to
-            // StrStageModle4.
+            // Model fields follow the stage order: stage 1 uses StrStageModle1 and stage 3 uses
+            // StrStageModle3; stage 0 uses StrStageModle1. Stage 4 and any unknown stage fall back
+            // to StrStageModle4.
             return stage switch
             {
-                3 => plantConfig.StrStageModle1,
+                1 => plantConfig.StrStageModle1,
                 2 => plantConfig.StrStageModle2,
-                1 => plantConfig.StrStageModle3,
-                0 => plantConfig.StrStageModle4,
+                3 => plantConfig.StrStageModle3,
+                0 => plantConfig.StrStageModle1,
                 _ => plantConfig.StrStageModle4
             };
         }
