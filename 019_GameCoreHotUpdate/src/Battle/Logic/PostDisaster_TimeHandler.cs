@@ -23,6 +23,7 @@ namespace GameCore.HotUpdate.Battle.Logic
 
         public override void Initialize(Il2CppSystem.Action<Int64, string> onTalkTriggered)
         {
+            base.Initialize(onTalkTriggered);
             var wDC = GameDataModels.Instance.GetDataModel<WorldDataModel>();
             string roleId = wDC.NpcTriggerData.time_handler_roleId;
             // 获取领队角色的InstanceId
@@ -55,6 +56,7 @@ namespace GameCore.HotUpdate.Battle.Logic
         public void LoadAndSortConfigs()
         {
             sortedConfigs = new List<Config_ThinkTime>();
+            nextConfigIndex = 0;
             var playerData = GameDataModels.Instance.GetDataModel<PlayerDataModel>();
             foreach (var kvp in GameConfigs.Instance.ConfigThinkTimes)
             {
@@ -162,7 +164,7 @@ namespace GameCore.HotUpdate.Battle.Logic
                 var content = GenerateTalkText(config);
 
                 // 3. 互斥检查（等待当前对话结束）
-                if (CurrentlyTriggeredRoleId != 0) break;  // 等待下次检查
+                if (CurrentlyTriggeredRoleId != 0) { nextConfigIndex--; break; }  // 等待下次检查
                 // Records the trigger time. SkipExpiredConfigs and GetConfigTriggerTime both
                 // measure from this value.
                 m_LastTriggerSeconds = currentSeconds;
