@@ -98,10 +98,9 @@ namespace GameCore.HotUpdate.Battle.Logic
                     bool matchSlot = f.HasComponent<ParentOccupiedSlotComp>() && 
                                      f.GetComponent<ParentOccupiedSlotComp>().OccupiedSlotName == binding.SlotName;
 
-                    // Any one match removes the piece: same prefab path, same required tag, or
-                    // same slot name, so one locked binding can also take out pieces placed by
-                    // other bindings that share its tag or path.
-                    if (matchPath || matchTag || matchSlot)
+                    // A piece is removed only when it carries this binding's required tag and also
+                    // matches its prefab path or slot name, so pieces placed by other bindings stay.
+                    if (matchTag && (matchPath || matchSlot))
                     {
                         // Clean up visual if present
                         if (f.HasComponent<FurnitureVisualModelComp>())
