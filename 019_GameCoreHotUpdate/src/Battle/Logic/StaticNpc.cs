@@ -104,8 +104,8 @@ namespace GameCore.HotUpdate.Battle.Logic
             {
                 NpcDialogueConfig npcDialogueConfig = NpcDialogueConfig.GetData(npcData.OptionIds[2]);
 
-                // Loop indexes npcData.OptionIds with the index of the other config, so
-                // npcData.OptionIds must be at least as long as that list.
+                // Loop walks the option list of the other config and collects the qualifying
+                // child ids from that list.
                 for (int i = 0; i < npcDialogueConfig.OptionIds.Count; i++)
                 {
                     int id = npcDialogueConfig.OptionIds[i];
@@ -113,7 +113,7 @@ namespace GameCore.HotUpdate.Battle.Logic
                     // Only child configs with more than one option count as manager NPCs.
                     if (_npcDialogueConfig.OptionIds.Count > 1)
                     {
-                        managerNPCs.Add(npcData.OptionIds[i]);
+                        managerNPCs.Add(id);
                         Log.Info($"【管理NPC】：{GuidanceNpcId} 分配时选项钩子{optionId}");
                     }
                 }
