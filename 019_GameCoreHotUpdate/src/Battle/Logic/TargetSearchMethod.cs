@@ -153,9 +153,8 @@ namespace GameCore.HotUpdate.Battle.Logic
         /// </summary>
         public static long LinkFunction_RandomToilet(BaseAgent owner, GoalsArgs goalsArgs)
         {
-            // This uses the same Restroom filter as LinkFunction_RandomSleep, so both draw from
-            // the same pool of furniture.
-            return FindRandomFurniture(owner, e => EFurnitureFuncId.Restroom == e.furnitureConfig.FurnitureFuncId);
+            // The filter keeps only furniture whose config FurnitureFuncId matches ToiletFurnitureFuncId.
+            return FindRandomFurniture(owner, e => ToiletFurnitureFuncId == (int)e.furnitureConfig.FurnitureFuncId);
         }
     }
 }
