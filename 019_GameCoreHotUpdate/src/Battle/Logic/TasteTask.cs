@@ -35,17 +35,22 @@ namespace GameCore.HotUpdate.Battle.Logic
 
             var save = e.Save;
             save.IntArrays ??= new System.Collections.Generic.List<int>();
+            bool isNewSlot = save.IntArrays.Count <= ProgressKey;
             // Pad with zeros so index ProgressKey exists before it is read or written.
             while (save.IntArrays.Count <= ProgressKey)
             {
                 save.IntArrays.Add(0);
             }
 
-            // A zero slot means counting has not started, so it is seeded with the full count.
+            // A newly created slot means counting has not started, so it is seeded with the full count.
             // With a count of 3, successive calls leave 2, 1, then 0.
-            if (save.IntArrays[ProgressKey] == 0)
+            if (isNewSlot)
             {
                 save.IntArrays[ProgressKey] = _requiredCount;
+            }
+            else if (save.IntArrays[ProgressKey] == 0)
+            {
+                return false;
             }
 
             save.IntArrays[ProgressKey]--;
