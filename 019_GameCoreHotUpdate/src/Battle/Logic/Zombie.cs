@@ -196,7 +196,7 @@ namespace GameCore.HotUpdate.Battle.Logic
                 if (isAnchorAssigned)
                 {
                     targetInfo.IsStandOccupyingPositionsCanAssign = false;
-                    targetInfo.StandPos = candidate;
+                    targetInfo.StandPos = rmPos.Value;
                 }
 
                 // On success the stand wait restarts from zero and the retry count rises by one;
