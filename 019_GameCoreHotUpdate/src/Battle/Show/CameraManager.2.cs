@@ -118,10 +118,9 @@ namespace GameCore.HotUpdate.Battle.Show
         Vector3 subCameraInitPos { get; set; }
 
         /// <summary>
-        /// This compares the stored jump time with JUMP_MAP_MIN_PROTECTION directly; it is not a
-        /// time elapsed since the jump.
+        /// This is true while the time elapsed since the jump is below JUMP_MAP_MIN_PROTECTION.
         /// </summary>
-        public bool GetIsInJumpMapProtection() => lastJumpMapTime > JUMP_MAP_MIN_PROTECTION;
+        public bool GetIsInJumpMapProtection() => Time.time - lastJumpMapTime < JUMP_MAP_MIN_PROTECTION;
 
         /// <summary>
         /// 获取当前相机模式
@@ -204,14 +203,11 @@ namespace GameCore.HotUpdate.Battle.Show
 
             if (cameraMode == CameraMode.Home || cameraMode == CameraMode.Free)
             {
-                if (floor != 0)
+                // When the requested floor is already current, the floor change is skipped, but
+                // the camera activation and priority code at the end still runs.
+                if (floor != 0 && floor != DataHub.UsePlayer.CurrentFloor)
                 {
-                    // When the requested floor is already current, the method returns here, before
-                    // the camera activation and priority code at the end, so the active virtual
-                    // camera and the peek loop flag are left unchanged even though cameraMode was
-                    // just reassigned.
-                    if (floor == DataHub.UsePlayer.CurrentFloor)
-                        return; DataHub.UsePlayer.CurrentFloor = floor;
+                    DataHub.UsePlayer.CurrentFloor = floor;
 
                     GlobalEventManager.TriggerEvent("OnSwitchFloor", floor);
                     // Floor height comes from the floor and the cached mapConfigId, so JumpMap has
@@ -268,6 +264,8 @@ namespace GameCore.HotUpdate.Battle.Show
             {
                 if (_freezeRevealHooked) { RenderPipelineManager.beginCameraRendering -= OnFreezeRevealRender; _freezeRevealHooked = false; }
                 if (_freezeRT != null) { _freezeRT.Release(); _freezeRT = null; }
+                _freezeRevealBlending = false;
+                if (_freezeImage != null) _freezeImage.enabled = false;
             }
         }
 
@@ -699,7 +697,7 @@ namespace GameCore.HotUpdate.Battle.Show
             var pitchRot = Quaternion.AngleAxis(_deadRotFrom.eulerAngles.x, yawRot * Vector3.right);
             _deadRotTo = pitchRot * yawRot;
 
-            var offset = pitchRot * Vector3.forward * _deadFocusZoomDistance * DeadZoomDistanceRatio;
+            var offset = _deadRotTo * Vector3.forward * _deadFocusZoomDistance * DeadZoomDistanceRatio;
             _deadZoomTo = position + offset;
         }
 
