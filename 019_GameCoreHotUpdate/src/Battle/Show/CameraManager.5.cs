@@ -127,8 +127,8 @@ namespace GameCore.HotUpdate.Battle.Show
         }
 
         /// <summary>
-        /// Builds a three-octave profile whose amplitudes and frequencies are all zero; the visible
-        /// sway comes only from the component's gain values, not from this profile.
+        /// Builds a three-octave profile whose amplitudes and frequencies are all one; the visible
+        /// sway is set by the component's gain values, which scale this profile.
         /// </summary>
         private NoiseSettings BuildIdleNoiseProfile()
         {
@@ -142,15 +142,15 @@ namespace GameCore.HotUpdate.Battle.Show
             {
                 profile.PositionNoise[i] = new NoiseSettings.TransformNoiseParams
                 {
-                    X = new NoiseSettings.TransformNoiseParams.BaseParams { Amplitude = 0f, Frequency = 0f },
-                    Y = new NoiseSettings.TransformNoiseParams.BaseParams { Amplitude = 0f, Frequency = 0f },
-                    Z = new NoiseSettings.TransformNoiseParams.BaseParams { Amplitude = 0f, Frequency = 0f }
+                    X = new NoiseSettings.TransformNoiseParams.BaseParams { Amplitude = 1f, Frequency = 1f },
+                    Y = new NoiseSettings.TransformNoiseParams.BaseParams { Amplitude = 1f, Frequency = 1f },
+                    Z = new NoiseSettings.TransformNoiseParams.BaseParams { Amplitude = 1f, Frequency = 1f }
                 };
                 profile.OrientationNoise[i] = new NoiseSettings.TransformNoiseParams
                 {
-                    X = new NoiseSettings.TransformNoiseParams.BaseParams { Amplitude = 0f, Frequency = 0f },
-                    Y = new NoiseSettings.TransformNoiseParams.BaseParams { Amplitude = 0f, Frequency = 0f },
-                    Z = new NoiseSettings.TransformNoiseParams.BaseParams { Amplitude = 0f, Frequency = 0f }
+                    X = new NoiseSettings.TransformNoiseParams.BaseParams { Amplitude = 1f, Frequency = 1f },
+                    Y = new NoiseSettings.TransformNoiseParams.BaseParams { Amplitude = 1f, Frequency = 1f },
+                    Z = new NoiseSettings.TransformNoiseParams.BaseParams { Amplitude = 1f, Frequency = 1f }
                 };
             }
 
