@@ -30,8 +30,12 @@ namespace GameCore.HotUpdate.Battle.Show
             // 但那里只 return value，不改半透明状态；只有相机操作才走这条 RebuildFollowOffset。
             RTSCameraController.Instance.OnPositionChanged += RebuildFollowOffset;
             // Each slope step turns the showcased building by 45 degrees around Y. For example,
-            // val 2 gives 90 degrees. This reads MapManager.ShowcaseBuilding without a null check.
-            RTSCameraController.Instance.CameraSlopeChanged += (val) => MapManager.ShowcaseBuilding.SetOrientation = Quaternion.Euler(0f, val * 45f, 0f);
+            // val 2 gives 90 degrees. Nothing is turned when no building is showcased.
+            RTSCameraController.Instance.CameraSlopeChanged += (val) =>
+            {
+                var showcase = MapManager.ShowcaseBuilding;
+                if (showcase != null) showcase.SetOrientation = Quaternion.Euler(0f, val * 45f, 0f);
+            };
 
         }
 
@@ -185,6 +189,8 @@ namespace GameCore.HotUpdate.Battle.Show
 
         #region Freeze-Reveal Screenshot
 
+        private bool _freezeReadbackPending;
+
         /// <summary>暂停时冻结渲染，保持上一帧画面。</summary>
         private void FreezeRenderForPause()
         {
@@ -253,6 +259,7 @@ namespace GameCore.HotUpdate.Battle.Show
             StopFreezeRevealBlend();
             // StopFreezeRevealBlend keeps the screenshot, so it can be reused by the next reveal.
             // Only this method drops it.
+            if (_freezeShot != null) UnityEngine.Object.Destroy(_freezeShot);
             _freezeShot = null;
         }
 
@@ -282,21 +289,23 @@ namespace GameCore.HotUpdate.Battle.Show
             {
                 _freezeCapturing = true;
             }
-            else if (!_freezeReady)
+            else if (_freezeReadbackPending)
             {
                 // Previous readback is still pending. Do not flood the async
                 // readback queue; UI tick will try again on the next frame.
                 return false;
             }
 
+            _freezeReadbackPending = true;
             _freezeReady = false;
             LogDebug($"[CameraManager] Start switch-view freeze readback: {renderRt.name}, size={renderRt.width}x{renderRt.height}");
 
-            // Only one readback is in flight at a time: _freezeCapturing stays true and
-            // _freezeReady false until this callback runs, so later calls return early. On error
+            // Only one readback is in flight at a time: _freezeReadbackPending stays true
+            // until this callback runs, so later calls return early. On error
             // the flag is cleared, and the next tick may request again.
             AsyncGPUReadback.Request(renderRt, 0, TextureFormat.RGBA32, (req) =>
             {
+                _freezeReadbackPending = false;
                 if (req.hasError)
                 {
                     LogDebug("[CameraManager] AsyncGPUReadback 请求中有错误");
