@@ -19,6 +19,8 @@ namespace GameCore.HotUpdate.Battle.Show
 
         private GameObject offestObj { set; get; }
 
+        private GameObject insObj { set; get; }
+
         private Animator aniCtrl { set; get; }
 
         private UnityEngine.UI.Text Text_Input { set; get; }
@@ -47,6 +49,7 @@ namespace GameCore.HotUpdate.Battle.Show
             
             // The prefab must have its first child carrying the Animator, with a Text somewhere
             // beneath it.
+            insObj = ins.transform.gameObject;
             offestObj=ins.transform.GetChild(0).gameObject;
             aniCtrl = ins.transform.GetChild(0).GetComponent<Animator>();
             Text_Input = offestObj.GetComponentInChildren<Text>();
@@ -56,7 +59,7 @@ namespace GameCore.HotUpdate.Battle.Show
         public override void OnCloseUI()
         {
 
-            ClothingInsHitNumPool.Despawn(offestObj);
+            ClothingInsHitNumPool.Despawn(insObj);
         }
         public override HitTextType GetHitTextType()
         {
