@@ -75,15 +75,8 @@ namespace GameCore.HotUpdate.Battle.Show
 
         public void HideHp()
         {
-            // m_target is dereferenced without a check, so this must only run once a target has
-            // been assigned.
-            GameFlowBase linkPath = m_target.m_linkPath;
-            // linkPath may be null. In that case the call returns without changing anything.
-            if (linkPath != null)
-            {
-                // Moves the linked flow object to the origin of its own space.
-                linkPath.SetPosition(Vector3.zero);
-            }
+            // Hides the HP text of this head bar; the target and its linked flow object are left untouched.
+            Text_HpText.gameObject.SetActive(false);
         }
     }
 }
