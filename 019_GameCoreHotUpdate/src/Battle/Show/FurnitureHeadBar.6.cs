@@ -184,6 +184,9 @@ namespace GameCore.HotUpdate.Battle.Show
             if (string.IsNullOrWhiteSpace(context))
                 return;
 
+            _talkCloseTween?.Kill();
+            _talkCloseTween = null;
+
             _talkRoot.SetVisible(true);
             // The fade is reset to zero before fading in, so a bubble already visible starts again
             // from transparent.
@@ -196,6 +199,8 @@ namespace GameCore.HotUpdate.Battle.Show
             // A new talk always hides the close button; the button is shown elsewhere.
             SetTalkCloseButtonVisible(false);
         }
+
+        private Tween _talkCloseTween;
 
         /// <summary>
         /// 关闭右边小气泡。
@@ -212,8 +217,9 @@ namespace GameCore.HotUpdate.Battle.Show
                 return;
 
             // Visibility and the close button are reset only when the 0.3 s fade ends; a ShowTalk
-            // during the fade can be hidden by this callback.
-            _talkRoot.UIFadeTo(0f, 1, 0.3f).OnComplete(() =>
+            // during the fade kills this tween before its callback runs.
+            _talkCloseTween?.Kill();
+            _talkCloseTween = _talkRoot.UIFadeTo(0f, 1, 0.3f).OnComplete(() =>
             {
                 _talkRoot.SetVisible(false);
                 SetTalkCloseButtonVisible(false);
