@@ -137,6 +137,7 @@ namespace GameCore.HotUpdate.Battle.Show
         {
             var tsfx = transform;
             var targetNode = tsfx.Find(nodeName);
+            if (targetNode == null) targetNode = FurnitureRoot.transform.Find(nodeName);
             if (targetNode == null)
             {
                 // When the node is not found, the prefab is created under FurnitureRoot and named
