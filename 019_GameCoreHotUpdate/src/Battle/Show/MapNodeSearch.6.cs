@@ -65,9 +65,9 @@ namespace GameCore.HotUpdate.Battle.Show
             // A newer hold bumps _holdSeq, so this stale timer returns without touching the newer
             // hold's state.
             if (seq != _holdSeq) return;
-            // The hold is only cleared here if the building's name is in _readyBuildingNames when
-            // the timeout ends.
-            if (!_readyBuildingNames.Contains(buildingName)) return;
+            // The hold is cleared here when the timeout ends, whether or not the building's name
+            // is in _readyBuildingNames.
+            if (!_readyBuildingNames.Contains(buildingName)) Debug.LogWarning($"Building hold timed out before ready: {buildingName}");
             _holdActive = false;
         }
 
