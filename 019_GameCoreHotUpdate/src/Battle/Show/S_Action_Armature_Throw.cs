@@ -15,9 +15,10 @@ namespace GameCore.HotUpdate.Battle.Show
 
             {
                 AS_LookAtActor ac = new AS_LookAtActor();
-                // Reads mCommand1 without a null check, unlike the next action, so a missing first
-                // command throws here.
-                ac._wantLookPos = BaseBtCommandConfig.mCommand1.DMirrorHandMadeConfig.att_vec3.D1;
+                // Leaves the look position unset when the first command is missing, like the next
+                // action.
+                if(BaseBtCommandConfig.mCommand1 != null)
+                    ac._wantLookPos = BaseBtCommandConfig.mCommand1.DMirrorHandMadeConfig.att_vec3.D1;
                 actions.Add(ac);
             }
 
@@ -48,7 +49,8 @@ namespace GameCore.HotUpdate.Battle.Show
             
             {
                 AS_PlaySkill ac = new AS_PlaySkill();
-                ac._skillViewId = BaseBtCommandConfig.mCommand1.DMirrorHandMadeConfig.att_str.D1;
+                if(BaseBtCommandConfig.mCommand1 != null)
+                    ac._skillViewId = BaseBtCommandConfig.mCommand1.DMirrorHandMadeConfig.att_str.D1;
                 actions.Add(ac);
             }
             
