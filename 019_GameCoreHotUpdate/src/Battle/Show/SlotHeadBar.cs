@@ -112,6 +112,9 @@ namespace GameCore.HotUpdate.Battle.Show
             Text_SlotType.text = UILanguageHelper.GetTextFor("Team", "Team.Cue") + " " + isMain;
             Text_Status.text = statusText;
 
+            Img_Background.color = isOccupied ? ColorBgOccupied : ColorBgFree;
+            Img_Line.gameObject.SetActive(isOccupied);
+
             RectTransform rect = Img_Background.GetComponent<RectTransform>();
 
             // 先把矩形的基准设为最左侧（锚点和轴心都设置为0）
