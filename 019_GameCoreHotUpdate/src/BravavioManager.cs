@@ -77,7 +77,7 @@ public class BravavioManager : BaseSingleton<BravavioManager>
 	}
 
 	/// <summary>
-	/// Exposed as int because the native field is read and written as 4 bytes; zero and nonzero are
+	/// Exposed as int, while the native field is a one-byte boolean read and written as 1 byte; zero and nonzero are
 	/// the only distinctions the name suggests.
 	/// </summary>
 	public unsafe int _isFamilyShared
@@ -85,14 +85,14 @@ public class BravavioManager : BaseSingleton<BravavioManager>
 		get
 		{
 			nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__isFamilyShared);
-			return *(int*)fieldPtr;
+			return *(byte*)fieldPtr;
 		}
 		set
 		{
-			// The flag is a plain int with no object reference, so a direct 4-byte store is used
+			// The flag is a plain one-byte boolean with no object reference, so a direct 1-byte store is used
 			// without a write barrier.
 			nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__isFamilyShared);
-			*(int*)fieldPtr = value;
+			*(byte*)fieldPtr = (byte)(value != 0 ? 1 : 0);
 		}
 	}
 
