@@ -55,7 +55,7 @@ namespace GameCore.HotUpdate
 				value = new global::GameCore.HotUpdate.Config_Item();
 			}
 
-			reader.ReadPackable(value);
+			reader.ReadPackable(ref value);
 		}
 	}
 }
