@@ -21,7 +21,11 @@ namespace GameCore.HotUpdate
 
         public async UniTask OnInitLocalTxt()
         {
-            byte[] data = UnityEngine.Windows.File.ReadAllBytes(Application.streamingAssetsPath + "/Config/Files/translate.txt");
+            string path = Application.streamingAssetsPath + "/Config/Files/translate.txt";
+            if (!path.Contains("://")) path = "file://" + path;
+            using var req = UnityWebRequest.Get(path);
+            await req.SendWebRequest();
+            byte[] data = req.downloadHandler.data;
             string strtxt = Encoding.UTF8.GetString(data);
             transInfos.Clear();
             // Lines are split on "\n" only, so with "\r\n" endings the text keeps a trailing "\r".
