@@ -21,6 +21,7 @@ namespace GameCore.HotUpdate
         static Config_ChecklistDimension()
         {
             Il2CppInterop.Runtime.Il2CppClassPointerStore<Config_ChecklistDimension>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("HotUpdate.dll", "GameCore.HotUpdate", "Config_ChecklistDimension");
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<Config_ChecklistDimension>.NativeClassPtr);
             NativeFieldInfoPtr__ID_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Config_ChecklistDimension>.NativeClassPtr, "<ID>k__BackingField");
             NativeFieldInfoPtr__CategoryId_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Config_ChecklistDimension>.NativeClassPtr, "<CategoryId>k__BackingField");
             NativeFieldInfoPtr__DimensionKey_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Config_ChecklistDimension>.NativeClassPtr, "<DimensionKey>k__BackingField");
