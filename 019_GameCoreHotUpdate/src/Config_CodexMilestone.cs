@@ -56,6 +56,7 @@ namespace GameCore.HotUpdate {
             // Stored before any instance is created, because the constructors allocate through
             // this class pointer.
             Il2CppClassPointerStore<Config_CodexMilestone>.NativeClassPtr = classPtr;
+            IL2CPP.il2cpp_runtime_class_init(classPtr);
             // Backing fields are found by their compiler-generated names; renaming a property in
             // the native assembly breaks the lookup and leaves the pointer zero.
             NativeFieldInfoPtr__ID_k__BackingField = IL2CPP.GetIl2CppField(classPtr, "<ID>k__BackingField");
