@@ -70,6 +70,8 @@ namespace GameCore.HotUpdate
             // below is made against it. If HotUpdate.dll or the type is not loaded, all later
             // lookups depend on a missing class.
             Il2CppClassPointerStore<global::GameCore.HotUpdate.Config_EnvArea>.NativeClassPtr = IL2CPP.GetIl2CppClass("HotUpdate.dll", "GameCore.HotUpdate", "Config_EnvArea");
+            // Runs the native type's static initialization before any method on it is invoked.
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<global::GameCore.HotUpdate.Config_EnvArea>.NativeClassPtr);
             NativeFieldInfoPtr__ID_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::GameCore.HotUpdate.Config_EnvArea>.NativeClassPtr, "<ID>k__BackingField");
             NativeFieldInfoPtr__Name_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::GameCore.HotUpdate.Config_EnvArea>.NativeClassPtr, "<Name>k__BackingField");
             NativeFieldInfoPtr__Name_Local_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::GameCore.HotUpdate.Config_EnvArea>.NativeClassPtr, "<Name_Local>k__BackingField");
