@@ -7,7 +7,7 @@ namespace GameCore.HotUpdate {
     /// told apart from a field left unset. GetAchievemenet, MoneyAdd, RandomGroupId,
     /// RandomGroupCount and similar fields hold one value each rather than lists.
     /// </summary>
-    public class Config_RewardSet
+    public partial class Config_RewardSet
     {
         ///<note>stri</note>
         public List<string> AddTag { get; set; }
