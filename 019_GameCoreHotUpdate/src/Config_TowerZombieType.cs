@@ -96,6 +96,7 @@ namespace GameCore.HotUpdate
         public static void Deserialize(ref MemoryPackReader reader, scoped ref Config_TowerZombieType value)
             {
             //这里是为了Il2Cpp与强裁剪的Aot部分相协调
+            if (value == null) value = new Config_TowerZombieType();
             reader.ReadUnmanaged(out value._ID_k__BackingField, out value._HP_k__BackingField, out value._Attack_k__BackingField, out value._MoveSpeed_k__BackingField, out value._AttackSlots_k__BackingField, out value._AttackInterval_k__BackingField, out value._AttackRange_k__BackingField);
 
             // Overwrites the list created by the constructor with whatever the stream holds, so
