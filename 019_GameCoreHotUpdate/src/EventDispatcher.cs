@@ -114,10 +114,9 @@ public partial class EventDispatcher : BaseSingleton<EventDispatcher>
     
     public void RegisterNotify_Instance(long notifyId,EnumNotify notifyType,  Action action)    
     {   
-        // Duplicate check matches owner and delegate only, not notifyType. The same action under a
-        // second type for this owner is not registered. Delegate == compares target and method, so
+        // Duplicate check matches owner, notifyType and delegate. Delegate == compares target and method, so
         // a new lambda instance with no captures may still count as equal.
-        var 存在_ = events.Any(e=>e.notifyId == notifyId&&e.action == (Delegate)action);
+        var 存在_ = events.Any(e=>e.notifyId == notifyId&&e.notifyType == (int)notifyType&&e.action == (Delegate)action);
         
         var 未存在 = !存在_;
         
@@ -129,7 +128,7 @@ public partial class EventDispatcher : BaseSingleton<EventDispatcher>
     
     public void RegisterNotify_Instance<T1>(long notifyId,EnumNotify notifyType,  Action<T1> action)    
     {
-        var 存在_ = events.Any(e=>e.notifyId == notifyId&&e.action == (Delegate)action);
+        var 存在_ = events.Any(e=>e.notifyId == notifyId&&e.notifyType == (int)notifyType&&e.action == (Delegate)action);
         
         var 未存在 = !存在_;
         
@@ -142,7 +141,7 @@ public partial class EventDispatcher : BaseSingleton<EventDispatcher>
     
     public void RegisterNotify_Instance<T1,T2>(long notifyId,EnumNotify notifyType,  Action<T1,T2> action)    
     {
-        var 存在_ = events.Any(e=>e.notifyId == notifyId&&e.action == (Delegate)action);
+        var 存在_ = events.Any(e=>e.notifyId == notifyId&&e.notifyType == (int)notifyType&&e.action == (Delegate)action);
         
         var 未存在 = !存在_;
         
@@ -155,7 +154,7 @@ public partial class EventDispatcher : BaseSingleton<EventDispatcher>
 
     public void RegisterNotify_Instance<T1,T2,T3>(long notifyId,EnumNotify notifyType,  Action<T1,T2,T3> action)    
     {
-        var 存在_ = events.Any(e=>e.notifyId == notifyId&&e.action == (Delegate)action);
+        var 存在_ = events.Any(e=>e.notifyId == notifyId&&e.notifyType == (int)notifyType&&e.action == (Delegate)action);
         
         var 未存在 = !存在_;
         
@@ -168,7 +167,7 @@ public partial class EventDispatcher : BaseSingleton<EventDispatcher>
 
     public void RegisterNotify_Instance<T1,T2,T3,T4>(long notifyId,EnumNotify notifyType,  Action<T1,T2,T3,T4> action)    
     {   
-        var 存在_ = events.Any(e=>e.notifyId == notifyId&&e.action == (Delegate)action);
+        var 存在_ = events.Any(e=>e.notifyId == notifyId&&e.notifyType == (int)notifyType&&e.action == (Delegate)action);
         
         var 未存在 = !存在_;
         
@@ -181,7 +180,7 @@ public partial class EventDispatcher : BaseSingleton<EventDispatcher>
 
     public void RegisterNotify_Instance<T1,T2,T3,T4,T5>(long notifyId,EnumNotify notifyType,  Action<T1,T2,T3,T4,T5> action)    
     {
-        var 存在_ = events.Any(e=>e.notifyId == notifyId&&e.action == (Delegate)action);
+        var 存在_ = events.Any(e=>e.notifyId == notifyId&&e.notifyType == (int)notifyType&&e.action == (Delegate)action);
         
         var 未存在 = !存在_;
         
@@ -194,7 +193,7 @@ public partial class EventDispatcher : BaseSingleton<EventDispatcher>
     
     public void RegisterNotify_Instance<T1,T2,T3,T4,T5,T6>(long notifyId,EnumNotify notifyType,  Action<T1,T2,T3,T4,T5,T6> action)    
     {
-        var 存在_ = events.Any(e=>e.notifyId == notifyId&&e.action == (Delegate)action);
+        var 存在_ = events.Any(e=>e.notifyId == notifyId&&e.notifyType == (int)notifyType&&e.action == (Delegate)action);
         
         var 未存在 = !存在_;
         
@@ -207,7 +206,7 @@ public partial class EventDispatcher : BaseSingleton<EventDispatcher>
 
     public void RegisterNotify_Instance<T1,T2,T3,T4,T5,T6,T7>(long notifyId,EnumNotify notifyType,  Action<T1,T2,T3,T4,T5,T6,T7> action)    
     {
-        var 存在_ = events.Any(e=>e.notifyId == notifyId&&e.action == (Delegate)action);
+        var 存在_ = events.Any(e=>e.notifyId == notifyId&&e.notifyType == (int)notifyType&&e.action == (Delegate)action);
         
         var 未存在 = !存在_;
         
@@ -220,7 +219,7 @@ public partial class EventDispatcher : BaseSingleton<EventDispatcher>
 
     public void RegisterNotify_Instance<T1,T2,T3,T4,T5,T6,T7,T8>(long notifyId,EnumNotify notifyType,  Action<T1,T2,T3,T4,T5,T6,T7,T8> action)    
     {
-        var 存在_ = events.Any(e=>e.notifyId == notifyId&&e.action == (Delegate)action);
+        var 存在_ = events.Any(e=>e.notifyId == notifyId&&e.notifyType == (int)notifyType&&e.action == (Delegate)action);
         
         var 未存在 = !存在_;
         
@@ -273,10 +272,10 @@ public partial class EventDispatcher : BaseSingleton<EventDispatcher>
             {
                 if (src.Value == EventSourceType.Global)
                 {
-                    if (src.Key != (EnumNotify)eventType)
+                    if (src.Key != (EnumNotify)eventType && events.Any(e => e.notifyId == notifyId && e.notifyType == (int)src.Key && e.action.Target is UnityEngine.Object t && t == null))
                     {
                         // This call removes registrations. It deletes every Event for this owner
-                        // and type, not just dead ones.
+                        // and type once any of them has a destroyed target.
                         GetActionByKey(notifyId,(int)src.Key);
                     }
                 }
@@ -445,6 +444,7 @@ public partial class EventDispatcher : BaseSingleton<EventDispatcher>
         foreach (var id in notifyIds)
         {
             RemoveDeadGlobalEvent(evT,id);
+            GetActionByKey(id, evT);
         }
         
         InvalidateSnapshot(evT);
