@@ -153,6 +153,18 @@ namespace GameCore.HotUpdate
                 mergeData.DungeonHistoryDataCDList.Clear();
                 mergeData.StrategyHistoryDataCDList.Clear();
                 mergeData.StreamHistoryDataCDList.Clear();
+                var dungeonCDList = DungeonHistoryDataManager.Instance()?.CDList;
+                if (dungeonCDList != null)
+                    foreach (var item in dungeonCDList)
+                        mergeData.DungeonHistoryDataCDList.Add(item);
+                var strategyCDList = StrategyHistoryDataManager.Instance()?.CDList;
+                if (strategyCDList != null)
+                    foreach (var item in strategyCDList)
+                        mergeData.StrategyHistoryDataCDList.Add(item);
+                var streamCDList = StreamHistoryDataManager.Instance()?.CDList;
+                if (streamCDList != null)
+                    foreach (var item in streamCDList)
+                        mergeData.StreamHistoryDataCDList.Add(item);
             #if SERVER
             Debug.Log($"[{GetType().Name}] === DEBUG: GetInitMergeSaveData ===");
             Debug.Log($"[{GetType().Name}] mergeData.StreamHistoryDataCDList count: {mergeData.StreamHistoryDataCDList.Count}");
