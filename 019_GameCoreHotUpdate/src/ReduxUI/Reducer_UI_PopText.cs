@@ -49,7 +49,7 @@ namespace GameCore.HotUpdate.ReduxUI
             // from this call and not from the end of the slide-in. The banner moves in from 0 to
             // 0.3s, holds, and moves out from 4.0s to 4.3s. Only its completion dispatches
             // Ac_PopText_OnFinished.
-            state.text_Tip.rectTransform.DOAnchorPosX(-500, 0.3f).SetDelay(4.0f)
+            state.moveTweener = state.text_Tip.rectTransform.DOAnchorPosX(-500, 0.3f).SetDelay(4.0f)
                 .OnComplete(() => { ac.dispatcher.Trigger(new Ac_PopText_OnFinished()); }).Play();
             AudioManager.PlaySound(AudioConfig.Notice);
             return state;
