@@ -50,9 +50,10 @@ namespace GameCore.HotUpdate.ReduxUI
             ReduxUISystem.TriggerCommonUIAction<State_UI_RunningTips>(baseAction, async () =>
                 {
                     // Each take from TriggerChannelPool is matched by a Put below, so only one
-                    // queued update runs at a time. If the awaited dispatch throws, Put is never
-                    // reached and later triggers wait forever.
+                    // queued update runs at a time. Put runs in a finally, so the channel is
+                    // returned even if the awaited dispatch throws.
                     await baseAction.TriggerChannelPool.TakeAsync();
+                    try {
 
                     var action = (Ac_RunningTips_OpenUI)baseAction;
                 
@@ -61,7 +62,7 @@ namespace GameCore.HotUpdate.ReduxUI
                     // The channel is held for 10 frames after the dispatch, which spaces out
                     // back-to-back open requests.
                     await UniTask.DelayFrame(10);
-                    baseAction.TriggerChannelPool.Put();
+                    } finally { baseAction.TriggerChannelPool.Put(); }
                     
                 }
             );
@@ -73,6 +74,7 @@ namespace GameCore.HotUpdate.ReduxUI
                 {
                     // Same take/put pairing as the open trigger, here with a single frame of hold.
                     await baseAction.TriggerChannelPool.TakeAsync();
+                    try {
 
                     // The cast throws InvalidCastException unless the action passed in is an
                     // Ac_RunningTips_ShowUI.
@@ -81,7 +83,7 @@ namespace GameCore.HotUpdate.ReduxUI
                     //显示UI
                     await action.DispatchAsync(new Ac_RunningTips_ShowUI());
                     await UniTask.DelayFrame(1);//等一帧打开的UI才会刷新
-                    baseAction.TriggerChannelPool.Put();
+                    } finally { baseAction.TriggerChannelPool.Put(); }
                     
                 }
             );
