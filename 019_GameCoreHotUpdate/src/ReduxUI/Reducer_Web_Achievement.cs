@@ -93,6 +93,7 @@ namespace GameCore.HotUpdate.ReduxUI
 
             var achievements = Managers.Local.StaticData.AchievementTable.List.Where(h => h.IsPro == 1).ToList();
             var achievements2 = Managers.Local.StaticData.AchievementTable.List.Where(h => h.IsPro == 2).ToList();
+            state.Entries.Clear();
             if (pi == null)
             {
                 for (int i = 0; i < 4; i++)
@@ -154,6 +155,7 @@ namespace GameCore.HotUpdate.ReduxUI
 
                     Data_Achievement data;
                     var achievementId = 0;
+                    if (current >= 0 && current < achievementList.Count) { achievementId = current == achievementList.Count - 1 ? current - 1 : current; }
                     for (int j = 0; j < achievementList.Count; j++)
                     {
                         var achievementInfo = achievementList[j];
