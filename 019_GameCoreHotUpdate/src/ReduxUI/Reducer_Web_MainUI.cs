@@ -206,11 +206,10 @@ namespace GameCore.HotUpdate.ReduxUI
             list.Sort((GameScripts.HotUpdate.ReduxUI.Page.Web.Save.Data.Stru_Save a, GameScripts.HotUpdate.ReduxUI.Page.Web.Save.Data.Stru_Save b) =>
                 string.Compare(b.SaveTime, a.SaveTime, StringComparison.Ordinal));
 
-            // The selection is looked up by file name in the sorted raw list before filtering. If
-            // the same save survives filtering, it keeps its selection even though its index in
-            // FullList may be different. Example: with raw [A, B, C] and SelectedSaveIndex 1, if A
-            // is dropped then B becomes FullList index 0.
-            int selectedListIndex = Mathf.Clamp(state.SelectedSaveIndex, 0, list.Count - 1);
+            // SelectedSaveIndex counts playable saves, so it is mapped onto the sorted raw list
+            // and the selection is then looked up by file name before filtering. Example: with raw
+            // [A, B, C] where A is dropped, SelectedSaveIndex 1 maps to C.
+            int selectedListIndex = Reducer_Web_MainUI.RawIndexOfPlayable(list, state.SelectedSaveIndex);
             string selectedHistoryName = list[selectedListIndex].FileName;
             bool foundSelected = false;
 
@@ -266,6 +265,26 @@ namespace GameCore.HotUpdate.ReduxUI
             }
 
             return Mathf.Clamp(state.SelectedSaveIndex, 0, fullListCount - 1);
+        }
+
+        private static int RawIndexOfPlayable(List<GameScripts.HotUpdate.ReduxUI.Page.Web.Save.Data.Stru_Save> list, int filteredIndex)
+        {
+            int playable = -1;
+            int last = 0;
+            for (int i = 0; i < list.Count; i++)
+            {
+                if (!string.IsNullOrWhiteSpace(list[i].SaveData)
+                    && list[i].SaveData.TryParse(out GameScripts.HotUpdate.ReduxUI.Page.Web.Save.Data.GameSaveData testData)
+                    && testData != null
+                    && (!string.IsNullOrWhiteSpace(testData.TurnTimeRecord) || testData.Turn > 0))
+                {
+                    playable++;
+                    last = i;
+                    if (playable >= filteredIndex)
+                        return i;
+                }
+            }
+            return playable >= 0 ? last : 0;
         }
 
         [ReduxActionMethod]
