@@ -4,6 +4,7 @@ using System;
 using System.Globalization;
 using Cysharp.Threading.Tasks;
 using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
 using ProjectDawn.Navigation;
 using UnityEngine;
 using UnityEngine.Rendering;
@@ -31,6 +32,7 @@ public class Reducer_Web_Minimap : BaseStateReducer
             fomJsonData = LoadVisitedJson(sceneName),
             minimapUIModel = state.minimapUIModel with
             {
+                IsOpen = true,
                 limitWorldBounds = mapData.limitWorldBounds,
                 splitCols = mapData.splitCols,
                 visitedRows = mapData.visitedRows,
@@ -105,7 +107,7 @@ public class Reducer_Web_Minimap : BaseStateReducer
 
         // Row and column come from the fog point and the map data; a point outside the grid gives
         // an index that fails the bounds check below, so no cell is written.
-        var row = (int)Math.Floor((state.minimapUIModel.limitWorldBounds.yMin + y) -
+        var row = (int)Math.Floor((y - state.minimapUIModel.limitWorldBounds.yMin) +
                                   state.minimapUIModel.activeRows * state.minimapUIModel.splitRows *
                                   state.minimapUIModel.splitRows + state.minimapUIModel.worldOffset.y);
 
@@ -128,6 +130,7 @@ public class Reducer_Web_Minimap : BaseStateReducer
         string updated;
         {
             var fogStr = state.fomJsonData;
+            if (fogStr.StartsWith("{")) fogStr = JObject.Parse(fogStr).Value<string>("data") ?? String.Empty;
             var fogData = fogStr.ToCharArray();
             // A missing save or one whose length does not match rows times cols is replaced by an
             // all-'0' grid of the right size. A stale layout starts over rather than risk writing
@@ -180,7 +183,7 @@ public class Reducer_Web_Minimap : BaseStateReducer
             await UniTask.SwitchToMainThread();
         });
 
-        return state;
+        return state with { fomJsonData = updated };
     }
 
     // -------------------- 7. 刷新实体深度 --------------------
