@@ -48,8 +48,13 @@ namespace GameCore.HotUpdate.ReduxUI
 
         public static State_Web_PlantPanel RA_Close(Ac_PlantPanel_Close ac, State_Web_PlantPanel state)
         {
-            // Returns a clone without setting any field here; a null state stays null.
-            return state?.Clone().As<State_Web_PlantPanel>();
+            // Returns a clone with IsOpen cleared; a null state stays null.
+            var copy = state?.Clone().As<State_Web_PlantPanel>();
+            if (copy != null)
+            {
+                copy.IsOpen = false;
+            }
+            return copy;
         }
 
         public static State_Web_PlantPanel RA_SelectSeed(Ac_PlantPanel_SelectSeed ac, State_Web_PlantPanel state)
