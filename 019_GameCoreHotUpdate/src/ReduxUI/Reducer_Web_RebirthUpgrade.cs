@@ -307,7 +307,7 @@ namespace GameCore.HotUpdate.ReduxUI
         {
             ReduxStoreManager.Dispatch(baseAction, x =>
             {
-                Ac_RebirthUpgrade_AbilityClick ac = new Ac_RebirthUpgrade_AbilityClick();
+                Ac_RebirthUpgrade_AbilityClick ac = baseAction as Ac_RebirthUpgrade_AbilityClick ?? new Ac_RebirthUpgrade_AbilityClick();
                 return RA_AbilityClick(ac, x.ScreenUI.Web_RebirthUpgrade);
             });
         }
@@ -320,7 +320,7 @@ namespace GameCore.HotUpdate.ReduxUI
                 viewMgr.Data_Player != null &&
                 viewMgr.Data_Talent != null)
             {
-                Ac_RebirthUpgrade_AbilityUpdate ac = new Ac_RebirthUpgrade_AbilityUpdate();
+                Ac_RebirthUpgrade_AbilityUpdate ac = baseAction as Ac_RebirthUpgrade_AbilityUpdate ?? new Ac_RebirthUpgrade_AbilityUpdate();
                 RA_AbilityUpdate(ac, viewMgr.Web_RebirthUpgrade, viewMgr.Data_Talent, viewMgr.Data_Player);
             }
         }
