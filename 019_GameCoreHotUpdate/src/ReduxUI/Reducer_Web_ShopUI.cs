@@ -153,8 +153,10 @@ public class Reducer_Web_ShopUI : BaseStateReducer
     {
         if (baseAction is Ac_ShopUI_Close ac && BaseStateReducer.GetStateById(100870, baseAction) is State_Web_ShopUI state)
         {
-            new sMessageHandleUtility(state);
-            RA_Close(ac, state);
+            using (new sMessageHandleUtility(state))
+            {
+                RA_Close(ac, state);
+            }
         }
     }
 
