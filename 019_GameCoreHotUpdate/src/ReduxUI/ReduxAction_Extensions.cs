@@ -23,6 +23,7 @@ namespace GameCore.HotUpdate.ReduxUI
         [CallerCount(687)]
         public Ac_FreeBuildMenu_Install() : base(ClassInjector.DerivedConstructorPointer<Ac_FreeBuildMenu_Install>())
         {
+            ClassInjector.DerivedConstructorBody(this);
         }
 
         public Ac_FreeBuildMenu_Install(IntPtr pointer) : base(pointer)
@@ -65,6 +66,7 @@ namespace GameCore.HotUpdate.ReduxUI
         [CallerCount(687)]
         public Ac_FreeBuildMenu_Open() : base(ClassInjector.DerivedConstructorPointer<Ac_FreeBuildMenu_Open>())
         {
+            ClassInjector.DerivedConstructorBody(this);
         }
 
         /// <summary>
@@ -86,6 +88,7 @@ namespace GameCore.HotUpdate.ReduxUI
         [CallerCount(687)]
         public Ac_FreeBuildMenu_Remove() : base(ClassInjector.DerivedConstructorPointer<Ac_FreeBuildMenu_Remove>())
         {
+            ClassInjector.DerivedConstructorBody(this);
         }
 
         public Ac_FreeBuildMenu_Remove(IntPtr pointer) : base(pointer)
@@ -109,6 +112,7 @@ namespace GameCore.HotUpdate.ReduxUI
         [CallerCount(687)]
         public Ac_FreeBuildMenu_ShowUI() : base(ClassInjector.DerivedConstructorPointer<Ac_FreeBuildMenu_ShowUI>())
         {
+            ClassInjector.DerivedConstructorBody(this);
         }
 
         public Ac_FreeBuildMenu_ShowUI(IntPtr pointer) : base(pointer)
