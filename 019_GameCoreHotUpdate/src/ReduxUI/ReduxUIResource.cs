@@ -28,9 +28,9 @@ namespace GameCore.HotUpdate.ReduxUI
         public string LoadJson(string path)
         {
             var uriPath = new Uri("Assets/" + path + ".json", UriKind.Relative).ToString();
-            // Reading Task.Result blocks until the load completes; if the key is missing or the
+            // WaitForCompletion blocks until the load completes; if the key is missing or the
             // load fails, the fault surfaces here as an exception instead of a null.
-            return Addressables.LoadAssetAsync<UnityEngine.TextAsset>(uriPath).Task.Result.text;
+            return Addressables.LoadAssetAsync<UnityEngine.TextAsset>(uriPath).WaitForCompletion().text;
         }
         public string LoadJsonByResources(string path)
         {
@@ -39,14 +39,14 @@ namespace GameCore.HotUpdate.ReduxUI
         public Material LoadMaterial(string path)
         {
             var uriPath = new Uri("Assets/" + path + ".mat", UriKind.Relative).ToString();
-            return Addressables.LoadAssetAsync<UnityEngine.Material>(uriPath).Task.Result;
+            return Addressables.LoadAssetAsync<UnityEngine.Material>(uriPath).WaitForCompletion();
         }
         public Il2CppStructArray<byte> LoadBytes(string path)
         {
             var uriPath = new Uri("Assets/" + path, UriKind.Relative).ToString();
             // Unlike LoadJson, no extension is appended, so the path must include the file's own
             // extension.
-            return Addressables.LoadAssetAsync<UnityEngine.TextAsset>(uriPath).Task.Result.bytes;
+            return Addressables.LoadAssetAsync<UnityEngine.TextAsset>(uriPath).WaitForCompletion().bytes;
         }
 
         public async UniTask<GameObject> LoadAgentModel(int id, GameObject root)
@@ -74,7 +74,7 @@ namespace GameCore.HotUpdate.ReduxUI
 		{
 			var uriPath = new Uri("Assets/" + path + ".prefab", UriKind.Relative).ToString();
 
-			return Addressables.LoadAssetAsync<GameObject>(uriPath).Task.Result;
+			return Addressables.LoadAssetAsync<GameObject>(uriPath).WaitForCompletion();
 		}
 
         /// <summary>
@@ -82,7 +82,7 @@ namespace GameCore.HotUpdate.ReduxUI
         /// </summary>
         public Sprite LoadSprite(string path) {
             var uriPath = new Uri("Assets/" + path, UriKind.Relative).ToString();
-            return Addressables.LoadAssetAsync<Sprite>(uriPath).Task.Result;
+            return Addressables.LoadAssetAsync<Sprite>(uriPath).WaitForCompletion();
 		}
 
 		public override void OnDestroy()
