@@ -163,7 +163,7 @@ public static class State_Extensions_Item
             newOwnerData.AddItemByData(item);
         }
 
-        newOwnerData.RemoveAllItems();
+        oldData.RemoveAllItems();
     }
 
     public static float GetBagBurden(this State_Data_Item state, long roleId)
