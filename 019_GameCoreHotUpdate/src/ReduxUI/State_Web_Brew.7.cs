@@ -125,9 +125,9 @@ namespace GameCore.HotUpdate.ReduxUI
                     Owner.Service.Web_Brew.Materials_Element_P2.Remove(material_guid);
                 } else if (to == "RootBag")
                 {
-                    // Adds back using the stored value, not M, and reads it before Remove deletes
+                    // Adds back using M, the material guid that keys the slot entry, then removes
                     // the entry.
-                    Owner.Service.Game.PlayerBag.AddCommand(Owner.Service.Web_Brew.Materials_Element_P2[material_guid], 1);
+                    Owner.Service.Game.PlayerBag.AddCommand(material_guid, 1);
                     Owner.Service.Web_Brew.Materials_Element_P2.Remove(material_guid);
                 }
             }
