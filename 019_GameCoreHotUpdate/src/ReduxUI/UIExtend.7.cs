@@ -18,12 +18,11 @@ namespace GameCore.HotUpdate.ReduxUI
         /// <param name="path"></param>
         public static IDisposable Image_Sprite(this UnityEngine.UI.Image draw, ReactiveProperty<string> path)
         {
-            // Loads run without ordering, so an older load finishing late can overwrite a newer
-            // image.
-            return path.Subscribe(async x =>
+            // Loads run one after another, so the newest path's image is always applied last.
+            return path.SubscribeAwait(async (x, ct) =>
             {
                 await draw.LoadSpriteAsync(x);
-            });
+            }, AwaitOperation.Sequential);
         }
 
         /// <summary>
