@@ -60,6 +60,8 @@ namespace GameCore.HotUpdate.ReduxUI
         public void CloseUI()
         {
             // Binder is set only by Init, so Init must run before CloseUI.
+            iDisposable?.Dispose();
+            iDisposable = null;
             UIManager.Instance.DestroyUI(Binder.Config);
         }
 
@@ -77,6 +79,8 @@ namespace GameCore.HotUpdate.ReduxUI
 
         public void StartBinding(BaseReduxState state)
         {
+            iDisposable?.Dispose();
+            iDisposable = null;
             var builder = Disposable.CreateBuilder();
             // The builder goes in by ref because DisposableBuilder is a struct, and a copy would
             // lose the subscriptions an override adds.
