@@ -21,7 +21,7 @@ public class UI_GameResult : UI_GameResult_Vm
 		this.chestValue.text = state.chestCount.ToString();
 		this.goldValue.text = "x " + state.gold;
 		AchievementUnlockSlotHorizontal[] array = this.ms_Collection_Collection.m_Array;
-		for (int i = 0; i < state.achievements.Count; i++)
+		for (int i = 0; i < state.achievements.Count && i < array.Length; i++)
 		{
 			array[i].unlockName.text = "name";
 			array[i].unlockDescribe.text = state.achievements[i].ToString();
