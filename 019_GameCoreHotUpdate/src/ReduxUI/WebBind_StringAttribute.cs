@@ -9,10 +9,9 @@ using UnityEngine;
 namespace GameCore.HotUpdate.ReduxUI;
 
 /// <summary>
-/// Derives from the Il2Cpp attribute type, not System.Attribute, so the mark lives on the game
-/// runtime's side of the interop boundary.
+/// Derives from System.Attribute, so the mark can be applied to members and found by reflection.
 /// </summary>
-public class WebBind_StringAttribute : Il2CppSystem.Attribute
+public class WebBind_StringAttribute : System.Attribute
 {
     public string PropertyName { get; set; }
     public string TargetName { get; set; }
