@@ -465,7 +465,8 @@ public partial class WebUILayer
             {
                 // 构建带缓存破坏参数的 URL
                 var cacheBuster = GetCacheBuster();
-                var url = string.Format(URL_ROOT_TEMPLATE, StaminaServerManager.Port);
+                var urlLoad = string.IsNullOrEmpty(htmlRootPath) ? RedirectHelper.ViteCdn : URL_ROOT_TEMPLATE;
+                var url = string.Format(urlLoad, StaminaServerManager.Port);
                 url = RedirectHelper.BuildCacheBusterUrl(url, cacheBuster);
                 
                 // 直接重新加载 URL（WebView 已存在）
