@@ -24,12 +24,13 @@ namespace GameCore.HotUpdate.ReduxUI
         }
 
         /// <summary>
-        /// Only calls the base reset; entryList is not cleared, so a reused message keeps its
+        /// Calls the base reset and drops entryList, so a reused message starts without
         /// previous entries.
         /// </summary>
         public override void OnReset()
         {
             base.OnReset();
+            entryList = null;
         }
     }
 }
