@@ -54,6 +54,16 @@ public class WebUI_CoreUI0_WeightBuffMsg : BaseWebUIMsg
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
+		[CallerCount(0)]
+		set
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr exc = default(IntPtr);
+			IntPtr* ptr = stackalloc IntPtr[1];
+			*ptr = (nint)(&value);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_buffActive_Public_set_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
 	}
 
 	public unsafe string buffName
