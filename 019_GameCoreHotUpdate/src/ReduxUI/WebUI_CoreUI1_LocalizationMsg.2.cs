@@ -374,6 +374,18 @@ namespace GameCore.HotUpdate.ReduxUI
             cameraWasdText    = "/ WASD";
             cameraSpaceText   = "/ 空格";
             cameraAltText     = "· Alt";
+            endlessCalmText          = string.Empty;
+            endlessWarnText          = string.Empty;
+            coldWarnText             = string.Empty;
+            endlessActiveText        = string.Empty;
+            endlessRetreatTempText   = string.Empty;
+            endlessRetreatText       = string.Empty;
+            endlessNoneText          = string.Empty;
+            endlessPhaseFmtText      = string.Empty;
+            endlessDayFmtText        = string.Empty;
+            endlessNextPhaseFmtText  = string.Empty;
+            endlessRemainDayFmtText  = string.Empty;
+            endlessRemainHourFmtText = string.Empty;
             planGuideText     = "[规划] chip"; 
             
             boomBodyText      = "先查弹药和能源，再回基地布置";
@@ -466,6 +478,10 @@ namespace GameCore.HotUpdate.ReduxUI
             useLabelIdle = "待机（未注能）";
             
             speedPauseText = "暂停：已手动停步";
+            phoneText = string.Empty;
+            neighborRescueDays = string.Empty;
+            neighborRescueProgressLabel = string.Empty;
+            plantProcessPrefix = string.Empty;
             
             neighborRescueLabel = "邻居蒙难 · 802";
             
