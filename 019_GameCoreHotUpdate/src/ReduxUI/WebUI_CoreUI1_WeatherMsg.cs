@@ -33,11 +33,11 @@ public class WebUI_CoreUI1_WeatherMsg:BaseWebUIMsg
     public static new string MsgKey;
 
     /// <summary>
-    /// Delegates entirely to the base implementation.
+    /// Returns this class's own static MsgKey.
     /// </summary>
     public override string GetMsgKey()
     {
-        return base.GetMsgKey();
+        return MsgKey;
     }
 
     /// <summary>
