@@ -110,14 +110,13 @@ namespace GameCore.HotUpdate.ReduxUI
                 // element, so any single replacement is enough to bring the count up to date.
                 System.Action flush_MapList = () =>
                 {
-                    // The sum depends on the current map mode. In OutDoor mode the outdoor list
-                    // and all three indoor lists are summed. In every other mode only the outdoor
-                    // list is counted.
-                    if (state.MapInfo_State.Value == EMapType.OutDoor)
+                    // The sum depends on the current map mode. In InDoor mode all three indoor
+                    // lists are summed. In every other mode only the outdoor list is counted.
+                    if (state.MapInfo_State.Value == EMapType.InDoor)
                     {
-                        // Entries with Index -1 or below are left out. For example, 3 valid
-                        // outdoor points plus 2, 0 and 1 valid indoor points give 6.
-                        int temp_0 = state.OutDoorMapList.Where(x => x.Index > -1).Count() + state.IndoorMapList_00.Where(x => x.Index > -1).Count() + state.IndoorMapList_01.Where(x => x.Index > -1).Count() + state.IndoorMapList_02.Where(x => x.Index > -1).Count();
+                        // Entries with Index -1 or below are left out. For example, 2, 0 and 1
+                        // valid indoor points give 3.
+                        int temp_0 = state.IndoorMapList_00.Where(x => x.Index > -1).Count() + state.IndoorMapList_01.Where(x => x.Index > -1).Count() + state.IndoorMapList_02.Where(x => x.Index > -1).Count();
                         // The page is notified only when the total changes. A replacement that
                         // swaps one valid point for another sends nothing.
                         if (_MapListMsg.MapList_Count != temp_0)
@@ -131,7 +130,7 @@ namespace GameCore.HotUpdate.ReduxUI
                     }
                     else
                     {
-                        // Outside OutDoor mode the indoor lists are not counted, even when they
+                        // Outside InDoor mode the indoor lists are not counted, even when they
                         // hold valid points.
                         int temp_1 = state.OutDoorMapList.Where(x => x.Index > -1).Count();
                         if (_MapListMsg.MapList_Count != temp_1)
