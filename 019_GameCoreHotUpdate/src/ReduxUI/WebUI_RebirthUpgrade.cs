@@ -250,6 +250,8 @@ namespace GameCore.HotUpdate.ReduxUI
                 if (string.IsNullOrWhiteSpace(msg._Msg)) throw new System.Exception("状态显示发生错误List存在为空的_Msg");
             }
             
+            CefSharpView?.ExecuteScriptAsync($"_Data.RebirthUpgrade.PreparationInfo.PreparationInfoList = {sources.ToJson()};");
+
             // The tip title and text are set the same way here and in UpdateSurvivalList, so
             // whichever list is processed last sets the final tip.
             Tip_Title_Cover?.Invoke(LocManager.Localize("UIi_WebUI_RebirthUpgrade_Tip_Title"));
@@ -269,6 +271,7 @@ namespace GameCore.HotUpdate.ReduxUI
             }
             Tip_Title_Cover?.Invoke(LocManager.Localize("UIi_WebUI_RebirthUpgrade_Tip_Title"));
             Tip_Msg_Cover?.Invoke(LocManager.Localize("UIi_WebUI_RebirthUpgrade_Tip_Msg"));
+            CefSharpView?.ExecuteScriptAsync($"_Data.RebirthUpgrade.SurvivalBonus.SurvivalBonusList = {sources.ToJson()};");
         }
 
 
