@@ -107,7 +107,6 @@ namespace GameCore.HotUpdate.ReduxUI
                 tipWindow.TxtContentBinding.BackgroundColor = new Color(0, 0, 0, 0);
                 tipWindow.TxtContentBinding.Alignment = TextAnchor.UpperLeft;
         
-                FogMasterDll.GetUIMgr().OpenViewVm(s=> s._LocalizationMsg = tipWindow._LocalizationMsg);
                 
                 tipWindow.BtnYes.OnPointerClick = () =>
                 {
