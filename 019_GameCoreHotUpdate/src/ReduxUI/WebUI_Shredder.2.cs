@@ -37,6 +37,7 @@ namespace GameCore.HotUpdate.ReduxUI
         public override void OnBindView(BaseReduxState arg, ref DisposableBuilder builder)
         {
             base.OnBindView(arg, ref builder);
+            Disposable.Create(() => __listSubscriptions.Clear()).AddTo(ref builder);
 
             // The "as" cast yields null for any state that is not State_Game, and the first member
             // access then throws.
@@ -51,8 +52,8 @@ namespace GameCore.HotUpdate.ReduxUI
                 // one in the same method, so it runs first.
                 __BagMsg.Files = new ObservableList<string>();
 
-                state.bag.playerState.SubscribeWithState(arg, (value, arg) => { __BagMsg.Money.money = 0; });
-                state.bag.playerState.SubscribeWithState(arg, (value, arg) => { __BagMsg.Money.cash = 0; });
+                state.bag.playerState.SubscribeWithState(arg, (value, arg) => { __BagMsg.Money.money = 0; }).AddTo(ref builder);
+                state.bag.playerState.SubscribeWithState(arg, (value, arg) => { __BagMsg.Money.cash = 0; }).AddTo(ref builder);
 
                 state.webUI.hacking_model.CurrentTemp.SubscribeWithState(arg, (value, arg) =>
                 {
@@ -62,45 +63,45 @@ namespace GameCore.HotUpdate.ReduxUI
                     __BagMsg.LiquidPush = 0;
                     __BagMsg.Overload = false;
                     __BagMsg.Cooling = false;
-                });
-                state.webUI.hacking_model.CurrentMemory.SubscribeWithState(arg, (value, arg) => { __BagMsg.IsDisturb = false; });
-                state.webUI.hacking_model.CurrentProgress.SubscribeWithState(arg, (value, arg) => { __BagMsg.ConnectionStability = 0; });
-                state.webUI.hacking_model.CurrentSignalLoss.SubscribeWithState(arg, (value, arg) => { __BagMsg.SignalStrength = 0; });
+                }).AddTo(ref builder);
+                state.webUI.hacking_model.CurrentMemory.SubscribeWithState(arg, (value, arg) => { __BagMsg.IsDisturb = false; }).AddTo(ref builder);
+                state.webUI.hacking_model.CurrentProgress.SubscribeWithState(arg, (value, arg) => { __BagMsg.ConnectionStability = 0; }).AddTo(ref builder);
+                state.webUI.hacking_model.CurrentSignalLoss.SubscribeWithState(arg, (value, arg) => { __BagMsg.SignalStrength = 0; }).AddTo(ref builder);
 
-                // Each time the cart source emits a list, the mirror is cleared and a new
+                // Each time the cart source emits a list, the mirror is refilled from it and a new
                 // per-change subscription is made, and earlier ones are not disposed here.
                 state.webUI.shredder.CartItems.SubscribeWithState(arg, (value, arg) =>
                 {
-                    __BagMsg.Cart.Items = new ObservableList<Data_Web_Shredder_Item>();
+                    __BagMsg.Cart.Items = new ObservableList<Data_Web_Shredder_Item>((ObservableList<Data_Web_Shredder_Item>)value);
                     // The cast assumes the source emits an ObservableList; any other list type
                     // throws InvalidCastException.
                     UpdateCartItems((ObservableList<Data_Web_Shredder_Item>)value);
-                });
+                }).AddTo(ref builder);
                 state.webUI.shredder.CartTabs.SubscribeWithState(arg, (value, arg) =>
                 {
-                    __BagMsg.Cart.Tabs = new ObservableList<Data_Web_Shredder_Tab>();
+                    __BagMsg.Cart.Tabs = new ObservableList<Data_Web_Shredder_Tab>((ObservableList<Data_Web_Shredder_Tab>)value);
                     UpdateCartTabs((ObservableList<Data_Web_Shredder_Tab>)value);
-                });
+                }).AddTo(ref builder);
                 state.webUI.shredder.HopperItems.SubscribeWithState(arg, (value, arg) =>
                 {
-                    __BagMsg.Hopper.Items = new ObservableList<Data_Web_Shredder_Item>();
+                    __BagMsg.Hopper.Items = new ObservableList<Data_Web_Shredder_Item>((ObservableList<Data_Web_Shredder_Item>)value);
                     UpdateHopperItems((ObservableList<Data_Web_Shredder_Item>)value);
-                });
+                }).AddTo(ref builder);
                 state.webUI.shredder.TrayItems.SubscribeWithState(arg, (value, arg) =>
                 {
-                    __BagMsg.Tray.Items = new ObservableList<Data_Web_Shredder_Item>();
+                    __BagMsg.Tray.Items = new ObservableList<Data_Web_Shredder_Item>((ObservableList<Data_Web_Shredder_Item>)value);
                     UpdateTrayItems((ObservableList<Data_Web_Shredder_Item>)value);
-                });
+                }).AddTo(ref builder);
                 state.webUI.shredder.Yields.SubscribeWithState(arg, (value, arg) =>
                 {
-                    __BagMsg.Yields = new ObservableList<Data_Web_Shredder_Yield>();
+                    __BagMsg.Yields = new ObservableList<Data_Web_Shredder_Yield>((ObservableList<Data_Web_Shredder_Yield>)value);
                     UpdateYields((ObservableList<Data_Web_Shredder_Yield>)value);
-                });
+                }).AddTo(ref builder);
                 state.webUI.shredder.Queue.SubscribeWithState(arg, (value, arg) =>
                 {
-                    __BagMsg.Queue = new ObservableList<Data_Web_Shredder_QueueItem>();
+                    __BagMsg.Queue = new ObservableList<Data_Web_Shredder_QueueItem>((ObservableList<Data_Web_Shredder_QueueItem>)value);
                     UpdateQueue((ObservableList<Data_Web_Shredder_QueueItem>)value);
-                });
+                }).AddTo(ref builder);
             }
 
 
@@ -126,7 +127,7 @@ namespace GameCore.HotUpdate.ReduxUI
                         );
                     }
                 }
-            });
+            }).AddTo(ref builder);
             state.webUI.hacking_model.CurrentMemory.SubscribeWithState(arg, (value, arg) =>
             {
                 var cp = CallPageScope();
@@ -156,7 +157,7 @@ namespace GameCore.HotUpdate.ReduxUI
                     // and it stays attached until onDehack fires.
                     value.onDehack += flush;
                 }
-            });
+            }).AddTo(ref builder);
             state.webUI.hacking_model.CurrentTemp.SubscribeWithState(arg, (value, arg) =>
             {
                 var cp = CallPageScope();
@@ -185,7 +186,7 @@ namespace GameCore.HotUpdate.ReduxUI
 
                     value.onDehack += flush;
                 }
-            });
+            }).AddTo(ref builder);
             state.webUI.hacking_model.CurrentSignalLoss.SubscribeWithState(arg, (value, arg) =>
             {
                 var cp = CallPageScope();
@@ -200,7 +201,7 @@ namespace GameCore.HotUpdate.ReduxUI
                         webView.js.Post(Key("BagMsg"), i => __BagMsg.WriteToJsonString(i));
                     }
                 }
-            });
+            }).AddTo(ref builder);
             state.webUI.shredder.Queue.SubscribeWithState(arg, (value, arg) =>
             {
                 var cp = CallPageScope();
@@ -234,7 +235,7 @@ namespace GameCore.HotUpdate.ReduxUI
                         }
                     }
                 }
-            });
+            }).AddTo(ref builder);
         }
 
         private void UpdateCartItems(ObservableList<Data_Web_Shredder_Item> sources)
@@ -263,7 +264,7 @@ namespace GameCore.HotUpdate.ReduxUI
                         webView.js.Post(Key("BagMsg"), i => __BagMsg.WriteToJsonString(i));
                     }
                 }
-            );
+            ).AddTo(__listSubscriptions);
         }
 
         private void UpdateCartTabs(ObservableList<Data_Web_Shredder_Tab> sources)
@@ -287,7 +288,7 @@ namespace GameCore.HotUpdate.ReduxUI
                         webView.js.Post(Key("BagMsg"), i => __BagMsg.WriteToJsonString(i));
                     }
                 }
-            );
+            ).AddTo(__listSubscriptions);
         }
 
         private void UpdateHopperItems(ObservableList<Data_Web_Shredder_Item> sources)
@@ -311,7 +312,7 @@ namespace GameCore.HotUpdate.ReduxUI
                         webView.js.Post(Key("BagMsg"), i => __BagMsg.WriteToJsonString(i));
                     }
                 }
-            );
+            ).AddTo(__listSubscriptions);
         }
 
         private void UpdateTrayItems(ObservableList<Data_Web_Shredder_Item> sources)
@@ -335,7 +336,7 @@ namespace GameCore.HotUpdate.ReduxUI
                         webView.js.Post(Key("BagMsg"), i => __BagMsg.WriteToJsonString(i));
                     }
                 }
-            );
+            ).AddTo(__listSubscriptions);
         }
 
         private void UpdateYields(ObservableList<Data_Web_Shredder_Yield> sources)
@@ -359,7 +360,7 @@ namespace GameCore.HotUpdate.ReduxUI
                         webView.js.Post(Key("BagMsg"), i => __BagMsg.WriteToJsonString(i));
                     }
                 }
-            );
+            ).AddTo(__listSubscriptions);
         }
         
         private void UpdateQueue(ObservableList<Data_Web_Shredder_QueueItem> sources)
@@ -386,7 +387,7 @@ namespace GameCore.HotUpdate.ReduxUI
                         webView.js.Post(Key("BagMsg"), i => __BagMsg.WriteToJsonString(i));
                     }
                 }
-            );
+            ).AddTo(__listSubscriptions);
         }
 
         /// <summary>
@@ -424,6 +425,8 @@ namespace GameCore.HotUpdate.ReduxUI
         public WebUI_Shredder_TickMsg __TickMsg { get; set; }
 
         public WebUI_Shredder_LocalizationMsg __LocalizationMsg { get; set; }
+
+        private readonly CompositeDisposable __listSubscriptions = new CompositeDisposable();
 
         #endregion
     }
