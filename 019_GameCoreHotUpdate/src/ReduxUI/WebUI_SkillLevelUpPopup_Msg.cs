@@ -31,12 +31,12 @@ namespace GameCore.HotUpdate.ReduxUI
         /// <summary>
         /// 升级前等级
         /// </summary>
-        public int oldLevel { get; } = 0;
+        public int oldLevel { get; set; } = 0;
 
         /// <summary>
         /// 升级后等级
         /// </summary>
-        public int newLevel { get; } = 0;
+        public int newLevel { get; set; } = 0;
 
         /// <summary>
         /// 解锁能力描述（如"前进速度 2→3"）
@@ -46,12 +46,12 @@ namespace GameCore.HotUpdate.ReduxUI
         /// <summary>
         /// 技能系统ID
         /// </summary>
-        public int systemId { get; } = 0;
+        public int systemId { get; set; } = 0;
 
         /// <summary>
         /// 最大等级
         /// </summary>
-        public int maxLevel { get; } = 0;
+        public int maxLevel { get; set; } = 0;
 
         /// <summary>
         /// Returns the shared static MsgKey, so every instance reports the same key, and
