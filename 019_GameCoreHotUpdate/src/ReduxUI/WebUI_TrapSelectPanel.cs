@@ -45,7 +45,7 @@ namespace GameCore.HotUpdate.ReduxUI
             {
                 _HeaderMsg.NotifyModifyVisiable("SelectHide", !v);
                 _HeaderMsg.NotifyModifyVisiable("JudgmentComplete", v);
-                _SelectionMsg.NotifyModifyVisiable("Hide", !v);
+                _SelectionMsg.NotifyModifyVisiable("Hide", v);
             }, ref builder);
         }
 
@@ -90,9 +90,9 @@ namespace GameCore.HotUpdate.ReduxUI
                     case WebUI_TrapSelectPanel_ItemMsg.ItemType.Item1Messages:
                         {
                             baseShowObj = GetItem(_ItemMsg);
-                            // The three labels are indexed 0 to 2 from a lookup on one key, so
-                            // that key must return at least three lines.
-                            var texts = _ItemMsg.GetMsg("Item111Messages");
+                            // One key per label; texts[0] to texts[2] follow the order of the
+                            // keys.
+                            var texts = _ItemMsg.GetMsg("Item111Messages", "Item112Messages", "Item113Messages");
                             _ItemMsg.Item111Messages.Text = texts[0];
                             _ItemMsg.Item112Messages.Text = texts[1];
                             _ItemMsg.Item113Messages.Text = texts[2];
