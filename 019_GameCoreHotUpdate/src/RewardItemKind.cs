@@ -7,5 +7,5 @@ public abstract class RewardItemKind
 {
 	public static readonly int Normal;
 
-	public static readonly int Bumper;
+	public static readonly int Bumper = 1;
 }
