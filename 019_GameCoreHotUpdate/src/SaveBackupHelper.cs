@@ -24,7 +24,7 @@ namespace GameCore.HotUpdate
         public static List<C2S_BackupsList.BackupBrief> ListBackups()
         {
             List<C2S_BackupsList.BackupBrief> list = new List<C2S_BackupsList.BackupBrief>();
-            // Any failure, including one bad file failing to deserialize, ends the scan and
+            // A bad file that fails to deserialize is skipped; any other failure ends the scan and
             // returns only the briefs gathered so far.
             try
             {
@@ -38,8 +38,15 @@ namespace GameCore.HotUpdate
                     int num = text.IndexOf('_');
                     if (num >= 0)
                     {
-                        C2S_BackupsList.BackupBrief brief = ParseBriefFromFile(files[i], text);
-                        list.Add(brief);
+                        try
+                        {
+                            C2S_BackupsList.BackupBrief brief = ParseBriefFromFile(files[i], text);
+                            list.Add(brief);
+                        }
+                        catch (Exception fileEx)
+                        {
+                            Debug.LogWarning(string.Concat("[Backup] Skipped unreadable backup ", files[i], ": ", fileEx.Message));
+                        }
                     }
                 }
             }
