@@ -32,7 +32,7 @@ namespace GameCore.HotUpdate
         public List<BasketScheduledReturn> BasketPendingReturns { get; set; }
 
         /// <summary>正常算账通过的救援订单数（跨天累计）。</summary>
-        public int NeighborRescueProgress { get; }
+        public int NeighborRescueProgress { get; set; }
 
         /// <summary>当天滚出的偏好大类（跨天持久化）。</summary>
         public List<int> NeighborTodayWishCategories { get; set; }
@@ -44,6 +44,6 @@ namespace GameCore.HotUpdate
         public List<string> NeighborAffinityOnceFlags { get; set; }
 
         /// <summary>上次滚今日偏好的"天 index"。</summary>
-        public int NeighborLastRollDay { get; }
+        public int NeighborLastRollDay { get; set; }
     }
 }
