@@ -14,7 +14,7 @@ namespace GameCore.HotUpdate
         /// </summary>
         public static List<int> _shopSequence = new();
 
-        public static readonly float _preDisasterStartTime;
+        public static float _preDisasterStartTime;
 
         /// <summary>
         /// 訪問回数
@@ -52,8 +52,9 @@ namespace GameCore.HotUpdate
         /// </summary>
         public static void Reset()
         {
-            // Only the sequence is cleared. _preDisasterStartTime is left untouched.
+            // The sequence is cleared and _preDisasterStartTime is set to the current time.
             _shopSequence.Clear();
+            _preDisasterStartTime = Time.time;
         }
     }
 }
