@@ -47,6 +47,7 @@ public class SentryUserFeedback : MonoBehaviour {
         // where Send was pressed.
         yield return new WaitForEndOfFrame();
         _feedbackForm.SetActive(false);
+        _openFeedbackButton.SetActive(true);
 
         ResetFormInputs();
     }
