@@ -17,8 +17,10 @@ namespace ObservableCollections
                 System.IntPtr* param = stackalloc System.IntPtr[2];
                 param[0] = IL2CPP.Il2CppObjectBaseToPtr(source);
                 // CancellationToken is a native value type passed by unboxed data, so a null token
-                // throws here even though null is the default.
-                param[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
+                // is passed as a default (zeroed) token, CancellationToken.None.
+                param[1] = cancellationToken == null
+                    ? IL2CPP.il2cpp_object_unbox(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Threading.CancellationToken>.NativeClassPtr))
+                    : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
                 // The per-T pointer is read from a generic holder class, so each closed T keeps
                 // its own method pointer; it has to be assigned before this call, since nothing
                 // shown assigns it.
