@@ -26,7 +26,9 @@ public class ITransport : Il2CppObjectBase
         IntPtr ex;
         void** ptr = stackalloc void*[2];
         *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)envelope);
-        *(IntPtr*)(ptr + 1) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
+        *(IntPtr*)(ptr + 1) = cancellationToken == null
+            ? IL2CPP.il2cpp_object_unbox(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Threading.CancellationToken>.NativeClassPtr))
+            : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
         // Virtual lookup on this object picks the concrete transport's implementation of the
         // interface slot.
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), ITransport.NativeMethodInfoPtr_SendEnvelopeAsync_Public_Abstract_Virtual_New_Task_Envelope_CancellationToken_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
