@@ -22,8 +22,11 @@ public static class SentryExceptionExtensions
         pointer[1] = IL2CPP.ManagedStringToIl2Cpp(type);
         pointer[2] = IL2CPP.ManagedStringToIl2Cpp(description);
         // Nullable<bool> is a value type, so its unboxed data is passed.
-        pointer[3] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(handled));
-        pointer[4] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(terminal));
+        // An omitted value is passed as zeroed data, which the native side reads as having no value.
+        System.IntPtr* empty = stackalloc System.IntPtr[1];
+        *empty = IntPtr.Zero;
+        pointer[3] = handled != null ? IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(handled)) : (System.IntPtr)empty;
+        pointer[4] = terminal != null ? IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(terminal)) : (System.IntPtr)empty;
         IL2CPP.il2cpp_runtime_invoke(SentryExceptionExtensions.NativeMethodInfoPtr_SetSentryMechanism_Public_Static_Void_Exception_String_String_Nullable_1_Boolean_Nullable_1_Boolean_0, IntPtr.Zero, (void**)pointer, out obj);
         // Nothing is returned, so a native exception reported in obj is the only outcome to
         // surface.
