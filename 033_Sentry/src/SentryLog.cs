@@ -51,12 +51,12 @@ public sealed class SentryLog : Il2CppSystem.Object
     /// <summary>
     /// The log template string for dynamic values in the log message.
     /// </summary>
-    public string? Template { get; }
+    public string? Template { get; init; }
 
     /// <summary>
     /// The log attributes for dynamic values in the log message.
     /// </summary>
-    public ImmutableArray<KeyValuePair<string, object>> Parameters { get; }
+    public ImmutableArray<KeyValuePair<string, object>> Parameters { get; init; }
 
     /// <summary>
     /// Associates the log to a parent span.
@@ -73,9 +73,8 @@ public sealed class SentryLog : Il2CppSystem.Object
         // These attributes should not be overridden.
         if (key is Sdk.Name or Sdk.Version or "sentry.release")
         {
-            // Silently ignoring these keys means the first call sets them and later calls cannot
-            // replace them; SetDefaultAttributes relies on this only when _attributes starts
-            // without them, because SetAttribute itself refuses to write them too.
+            // Silently ignoring these keys means callers cannot replace them; only
+            // SetDefaultAttributes sets them, writing _attributes directly.
             return;
         }
         // The dictionary is allocated lazily, so a log with no attributes costs no allocation and
@@ -92,13 +91,14 @@ public sealed class SentryLog : Il2CppSystem.Object
     internal void SetDefaultAttributes(SentryOptions options, SdkVersion sdk)
     {
         // Setting required parameters.
-        SetAttribute(Sdk.Name, sdk.Name);
-        SetAttribute(Sdk.Version, sdk.Version);
+        _attributes ??= [];
+        _attributes[Sdk.Name] = new SentryAttribute(sdk.Name);
+        _attributes[Sdk.Version] = new SentryAttribute(sdk.Version);
 
         if (options.Release is not null)
         {
             // Release is optional; without it no "sentry.release" attribute is added.
-            SetAttribute("sentry.release", options.Release);
+            _attributes["sentry.release"] = new SentryAttribute(options.Release);
         }
     }
 
