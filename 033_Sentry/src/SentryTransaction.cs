@@ -247,8 +247,8 @@ public partial class SentryTransaction : IEventLike
             throw new ArgumentNullException(nameof(tracer));
         }
 
-        // These writes go into the trace context of the fresh SentryContexts created by the field
-        // initializer.
+        // The tracer's contexts are taken first, so these writes go into its trace context.
+        Contexts = tracer.Contexts;
         TraceId = tracer.TraceId;
         ParentSpanId = tracer.ParentSpanId;
         SpanId = tracer.SpanId;
@@ -265,6 +265,8 @@ public partial class SentryTransaction : IEventLike
             : tracer.DynamicSamplingContext;
 
         User = tracer.User;
+        _breadcrumbs = tracer.Breadcrumbs.ToList();
+        _measurements = tracer.Measurements.ToDictionary(p => p.Key, p => p.Value);
         // Tags are copied into a new dictionary, so later SetTag calls on this transaction do not
         // change the tracer's tags.
         _tags = tracer.Tags.ToDictionary(p => p.Key, p => (string?)p.Value);
@@ -516,6 +518,17 @@ public partial class SentryTransaction : IEventLike
             }
 
             writer.WriteEndArray();
+        }
+
+        if (_measurements is { Count: > 0 } measurements)
+        {
+            writer.WriteStartObject("measurements");
+            foreach (var m in measurements)
+            {
+                writer.WritePropertyName(m.Key);
+                m.Value.WriteTo(writer, logger);
+            }
+            writer.WriteEndObject();
         }
 
         // Only set elsewhere; FromJson does not read it back, so it is lost on a round trip.
