@@ -87,7 +87,7 @@ namespace FXTools
             if (!doAnim) { RestorePose(); return; }
 
             // Time base (unscaled so pausing rain FX doesn't freeze potion)
-            float dt = Application.isPlaying ? Time.deltaTime : 0.016f;
+            float dt = Application.isPlaying ? Time.unscaledDeltaTime : 0.016f;
             Tick(dt, Now());
         }
         private void Tick(float dt, float t)
