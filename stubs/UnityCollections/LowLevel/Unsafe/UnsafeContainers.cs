@@ -5,7 +5,8 @@
 // hold them by value, point at them, and read them out of a boxed native object (a proxy reads a field
 // of these types with `new X(boxedObject)`, which copies the value out of the box; a copy shares the
 // native storage the value points at). The code reads only these values, never their contents, except
-// UnsafeParallelHashMap<K,V>'s lookups (ContainsKey, TryGetValue, the indexer), which read its storage.
+// UnsafeParallelHashMap<K,V>'s lookups (ContainsKey, TryGetValue, the indexer, GetValueArray), which
+// read its storage, and its Dispose, which frees it.
 using System;
 using System.Runtime.InteropServices;
 using Il2CppInterop.Runtime;
@@ -84,6 +85,33 @@ namespace Unity.Collections.LowLevel.Unsafe
                     return item;
                 throw new ArgumentException($"Key: {key} is not present in the UnsafeParallelHashMap.");
             }
+        }
+
+        public bool IsCreated => m_Buffer != null;
+
+        /// <summary>The values of all entries, bucket by bucket, in a new array.</summary>
+        public NativeArray<TValue> GetValueArray(Allocator allocator)
+        {
+            var data = m_Buffer;
+            var entries = new System.Collections.Generic.List<int>();
+            if (data != null && data->buckets != null)
+                for (int bucket = 0; bucket <= data->bucketCapacityMask; bucket++)
+                    for (var entry = ((int*)data->buckets)[bucket]; entry >= 0 && entry < data->keyCapacity; entry = ((int*)data->next)[entry])
+                        entries.Add(entry);
+            var values = new NativeArray<TValue>(entries.Count, allocator);
+            for (int i = 0; i < entries.Count; i++)
+                values[i] = System.Runtime.CompilerServices.Unsafe.Read<TValue>(data->values + (long)entries[i] * System.Runtime.CompilerServices.Unsafe.SizeOf<TValue>());
+            return values;
+        }
+
+        /// <summary>Frees the storage as the native map lays it out (one block from `values` on, which
+        /// holds keys, chains and buckets too, then the storage header); the map then reads as not created.</summary>
+        public void Dispose()
+        {
+            if (m_Buffer == null) return;
+            AllocatorMemory.Free((IntPtr)m_Buffer->values);
+            AllocatorMemory.Free((IntPtr)m_Buffer);
+            m_Buffer = null;
         }
 
         /// <summary>Reads the storage in place: the bucket of the key's hash holds the first entry, each
