@@ -32,9 +32,9 @@ namespace Unity.Properties
         /// A separate class, so the closed method is resolved when it initializes rather than in
         /// the outer static constructor.
         /// </summary>
-        private sealed class MethodInfoStoreGeneric_Accept_Public_Abstract_Virtual_New_Void_IDictionaryPropertyVisitor_Property_2_TContainer_TDictionary_byref_TContainer_byref_TDictionary_0
+        private sealed class MethodInfoStoreGeneric_Accept_Public_Abstract_Virtual_New_Void_IDictionaryPropertyVisitor_Property_2_TContainer_TDictionary_byref_TContainer_byref_TDictionary_0<TContainer>
         {
-            internal static nint Pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(IDictionaryPropertyAccept<TDictionary>.NativeMethodInfoPtr_Accept_Public_Abstract_Virtual_New_Void_IDictionaryPropertyVisitor_Property_2_TContainer_TDictionary_byref_TContainer_byref_TDictionary_0, Il2CppInterop.Runtime.Il2CppClassPointerStore<IDictionaryPropertyAccept<TDictionary>>.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<TDictionary>.NativeClassPtr)) }))));
+            internal static nint Pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(IDictionaryPropertyAccept<TDictionary>.NativeMethodInfoPtr_Accept_Public_Abstract_Virtual_New_Void_IDictionaryPropertyVisitor_Property_2_TContainer_TDictionary_byref_TContainer_byref_TDictionary_0, Il2CppInterop.Runtime.Il2CppClassPointerStore<IDictionaryPropertyAccept<TDictionary>>.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<TContainer>.NativeClassPtr)) }))));
         }
     }
 }
