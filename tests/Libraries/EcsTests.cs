@@ -20,6 +20,15 @@ namespace Tests.Libraries
         }
 
         [Fact]
+        public void Getting_or_creating_a_system_asks_the_host_with_the_world()
+        {
+            var world = new World(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<World>.NativeClassPtr));
+            world.GetOrCreateSystem<SceneSystem>();
+            var call = Il2CppHost.Calls.Last(c => c.MethodName == "GetOrCreateSystem");
+            Assert.Equal(world.Pointer, call.Args[0]);
+        }
+
+        [Fact]
         public void Companion_references_are_compared_by_the_host()
         {
             var first = new CompanionReference();
