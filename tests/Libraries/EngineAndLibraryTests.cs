@@ -31,6 +31,16 @@ namespace Tests.Libraries
         }
 
         [Fact]
+        public void Particle_system_stop_without_a_behaviour_only_stops_emitting()
+        {
+            var particles = new GameObject("Smoke").AddComponent<ParticleSystem>();
+            particles.Stop();
+            Assert.Equal((int)ParticleSystemStopBehavior.StopEmitting, Il2CppHost.Calls.Last(c => c.Instance == particles.Pointer).Arg<int>(1));
+            particles.Stop(false);
+            Assert.Equal((int)ParticleSystemStopBehavior.StopEmitting, Il2CppHost.Calls.Last(c => c.Instance == particles.Pointer).Arg<int>(1));
+        }
+
+        [Fact]
         public void Immutable_list_factory_asks_the_host_for_a_list()
         {
             Il2CppHost.ClearCalls();
