@@ -147,11 +147,14 @@ namespace Sentry
         };
     }
 
-    /// <summary>A running transaction: its name, ids, timing, tags and spans, as set.</summary>
+    /// <summary>A running transaction: its name, ids, timing, contexts, tags, breadcrumbs, measurements
+    /// and spans, as set.</summary>
     public class ITransactionTracer : Il2CppSystem.Object
     {
         readonly Dictionary<string, string> tags = new();
         readonly List<SpanTracer> spans = new();
+        readonly List<Breadcrumb> breadcrumbs = new();
+        readonly Dictionary<string, Measurement> measurements = new();
 
         public ITransactionTracer(IntPtr pointer) : base(pointer) { }
 
@@ -198,11 +201,21 @@ namespace Sentry
 
         internal ITransactionProfiler TransactionProfiler { get; set; }
 
+        public SentryContexts Contexts { get; set; } = new();
+
         public IReadOnlyDictionary<string, string> Tags => tags;
+
+        public IReadOnlyCollection<Breadcrumb> Breadcrumbs => breadcrumbs;
+
+        public IReadOnlyDictionary<string, Measurement> Measurements => measurements;
 
         public IReadOnlyCollection<SpanTracer> Spans => spans;
 
         public void SetTag(string key, string value) => tags[key] = value;
+
+        public void AddBreadcrumb(Breadcrumb breadcrumb) => breadcrumbs.Add(breadcrumb);
+
+        public void SetMeasurement(string name, Measurement measurement) => measurements[name] = measurement;
 
         /// <summary>Starts a child span of this transaction.</summary>
         public SpanTracer StartChild(string operation)
