@@ -70,8 +70,8 @@ public static partial class PolyfillExtensions
         System.IntPtr* pointer = stackalloc System.IntPtr[2];
         *pointer = IL2CPP.Il2CppObjectBaseToPtr(target);
         // CancellationToken is a value type, so the invoke call takes a pointer to its unboxed
-        // data rather than to the boxed object.
-        pointer[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
+        // data rather than to the boxed object; an omitted token goes as a default (zeroed) one.
+        pointer[1] = IL2CPP.il2cpp_object_unbox(cancellationToken == null ? IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::Il2CppSystem.Threading.CancellationToken>.NativeClassPtr) : IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
         // The instance argument is zero because the target is a static method.
         System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(PolyfillExtensions.NativeMethodInfoPtr_ReadAsStreamAsync_Public_Static_Task_1_Stream_HttpContent_CancellationToken_0, IntPtr.Zero, (void**)pointer, out obj);
         // A native exception is reported through obj rather than thrown, so it must be rethrown
@@ -93,7 +93,7 @@ public static partial class PolyfillExtensions
         System.IntPtr obj;
         System.IntPtr* pointer = stackalloc System.IntPtr[2];
         *pointer = IL2CPP.Il2CppObjectBaseToPtr(target);
-        pointer[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
+        pointer[1] = IL2CPP.il2cpp_object_unbox(cancellationToken == null ? IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::Il2CppSystem.Threading.CancellationToken>.NativeClassPtr) : IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
         System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(PolyfillExtensions.NativeMethodInfoPtr_ReadAsStringAsync_Public_Static_Task_1_String_HttpContent_CancellationToken_0, IntPtr.Zero, (void**)pointer, out obj);
         Il2CppException.RaiseExceptionIfNecessary(obj);
         IntPtr obj2 = ptr;
@@ -112,7 +112,7 @@ public static partial class PolyfillExtensions
         *pointer = IL2CPP.Il2CppObjectBaseToPtr(target);
         // Memory<byte> is a struct, so it is passed unboxed, just like the token.
         pointer[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(buffer));
-        pointer[2] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
+        pointer[2] = IL2CPP.il2cpp_object_unbox(cancellationToken == null ? IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::Il2CppSystem.Threading.CancellationToken>.NativeClassPtr) : IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
         System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(PolyfillExtensions.NativeMethodInfoPtr_ReadAsync_Public_Static_ValueTask_1_Int32_Stream_Memory_1_Byte_CancellationToken_0, IntPtr.Zero, (void**)pointer, out obj);
         Il2CppException.RaiseExceptionIfNecessary(obj);
         IntPtr ptr = result;
@@ -133,7 +133,7 @@ public static partial class PolyfillExtensions
         *pointer = IL2CPP.Il2CppObjectBaseToPtr(target);
         // Destination is a reference type and goes in as the object pointer itself, not unboxed.
         pointer[1] = IL2CPP.Il2CppObjectBaseToPtr(destination);
-        pointer[2] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
+        pointer[2] = IL2CPP.il2cpp_object_unbox(cancellationToken == null ? IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::Il2CppSystem.Threading.CancellationToken>.NativeClassPtr) : IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
         System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(PolyfillExtensions.NativeMethodInfoPtr_CopyToAsync_Public_Static_Task_Stream_Stream_CancellationToken_0, IntPtr.Zero, (void**)pointer, out obj);
         Il2CppException.RaiseExceptionIfNecessary(obj);
         IntPtr obj2 = ptr;
@@ -151,7 +151,7 @@ public static partial class PolyfillExtensions
         System.IntPtr obj;
         System.IntPtr* pointer = stackalloc System.IntPtr[2];
         *pointer = IL2CPP.Il2CppObjectBaseToPtr(content);
-        pointer[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
+        pointer[1] = IL2CPP.il2cpp_object_unbox(cancellationToken == null ? IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::Il2CppSystem.Threading.CancellationToken>.NativeClassPtr) : IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
         System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(PolyfillExtensions.NativeMethodInfoPtr_ReadAsStream_Public_Static_Stream_HttpContent_CancellationToken_0, IntPtr.Zero, (void**)pointer, out obj);
         Il2CppException.RaiseExceptionIfNecessary(obj);
         IntPtr obj2 = ptr;
