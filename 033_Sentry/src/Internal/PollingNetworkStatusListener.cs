@@ -137,10 +137,9 @@ namespace Sentry.Internal
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint intPtr;
             // The token is passed by pointer to its unboxed payload, because the native method
-            // takes CancellationToken as a value type; a null wrapper therefore throws here rather
-            // than meaning "no token".
+            // takes CancellationToken as a value type; an omitted (null) token goes as a default one.
             nint* ptr = stackalloc nint[1];
-            *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
+            *ptr = IL2CPP.il2cpp_object_unbox(cancellationToken == null ? IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CancellationToken>.NativeClassPtr) : IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
             nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WaitForNetworkOnlineAsync_Public_Virtual_Final_New_Task_CancellationToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             nint intPtr2 = obj;
