@@ -207,14 +207,13 @@ namespace Sentry
 			IntPtr* ptr = stackalloc IntPtr[7];
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(operation);
 			// The native constructor takes each nullable argument by pointer to its unboxed value,
-			// so a null wrapper here throws rather than meaning "no value"; callers that omit an
-			// optional nullable argument hit that path.
-			ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(spanId));
-			ptr[2] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(parentSpanId));
-			ptr[3] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(traceId));
+			// so an omitted (null) argument goes as a zeroed one, which has no value.
+			ptr[1] = IL2CPP.il2cpp_object_unbox(spanId == null ? IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<SpanId>>.NativeClassPtr) : IL2CPP.Il2CppObjectBaseToPtrNotNull(spanId));
+			ptr[2] = IL2CPP.il2cpp_object_unbox(parentSpanId == null ? IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<SpanId>>.NativeClassPtr) : IL2CPP.Il2CppObjectBaseToPtrNotNull(parentSpanId));
+			ptr[3] = IL2CPP.il2cpp_object_unbox(traceId == null ? IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<SentryId>>.NativeClassPtr) : IL2CPP.Il2CppObjectBaseToPtrNotNull(traceId));
 			ptr[4] = IL2CPP.ManagedStringToIl2Cpp(description);
-			ptr[5] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(status));
-			ptr[6] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(isSampled));
+			ptr[5] = IL2CPP.il2cpp_object_unbox(status == null ? IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<SpanStatus>>.NativeClassPtr) : IL2CPP.Il2CppObjectBaseToPtrNotNull(status));
+			ptr[6] = IL2CPP.il2cpp_object_unbox(isSampled == null ? IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<bool>>.NativeClassPtr) : IL2CPP.Il2CppObjectBaseToPtrNotNull(isSampled));
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_Nullable_1_SpanId_Nullable_1_SpanId_Nullable_1_SentryId_String_Nullable_1_SpanStatus_Nullable_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
