@@ -256,7 +256,7 @@ namespace Sentry
             *(IntPtr*)((nuint)ptr + (nuint)2u * (nuint)sizeof(IntPtr)) = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(name);
             *(IntPtr*)((nuint)ptr + (nuint)3u * (nuint)sizeof(IntPtr)) = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(replayId);
             *(IntPtr*)((nuint)ptr + (nuint)4u * (nuint)sizeof(IntPtr)) = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(url);
-            *(IntPtr*)((nuint)ptr + (nuint)5u * (nuint)sizeof(IntPtr)) = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(associatedEventId));
+            *(IntPtr*)((nuint)ptr + (nuint)5u * (nuint)sizeof(IntPtr)) = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(associatedEventId == null ? Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Nullable<SentryId>>.NativeClassPtr) : Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(associatedEventId));
             IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_String_String_String_String_Nullable_1_SentryId_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
