@@ -1,6 +1,9 @@
+using System;
 using System.Linq;
+using System.Threading.Tasks;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using ObservableCollections;
 using Xunit;
 
 namespace Tests.Libraries
@@ -20,6 +23,28 @@ namespace Tests.Libraries
             var call = Il2CppHost.LastCall;
             var handed = new Il2CppReferenceArray<Il2CppSystem.IDisposable>(call.Args[0]);
             Assert.Equal(new[] { a.Pointer, b.Pointer }, handed.Select(d => d.Pointer).ToArray());
+        }
+
+        sealed class CompletionObserver : R3.Observer<R3.Unit>
+        {
+            public bool Completed;
+            public override void OnCompletedCore(R3.Result result) => Completed = true;
+        }
+
+        [Fact]
+        public void A_failing_async_operation_completes_its_stream()
+        {
+            var observer = new CompletionObserver();
+            new R3.FromAsync(_ => ValueTask.FromException(new InvalidOperationException("offline")), false).Subscribe(observer);
+            Assert.True(observer.Completed);
+        }
+
+        [Fact]
+        public void Observing_replacements_without_a_token_reaches_the_host()
+        {
+            var list = new ObservableCollections.IObservableCollection<int>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ObservableCollections.IObservableCollection<int>>.NativeClassPtr));
+            list.ObserveReplace();
+            Assert.Equal(list.Pointer, Il2CppHost.LastCall.Args[0]);
         }
 
         [Fact]
