@@ -1,6 +1,7 @@
 using System.IO;
 using System.Text.Json;
 using Sentry;
+using Sentry.Protocol;
 using Xunit;
 
 namespace Tests.Sentry
@@ -21,6 +22,25 @@ namespace Tests.Sentry
             Assert.Equal("1.0.0", back.Release);
             Assert.Equal(SentryLevel.Warning, back.Level);
             Assert.Equal("en", back.Tags["Language"]);
+        }
+
+        [Fact]
+        public void A_transaction_keeps_its_tracers_data_breadcrumbs_and_measurements()
+        {
+            var tracer = new TransactionTracer("Load", "scene.load");
+            tracer.Contexts.Trace.SetData("scene", "Main");
+            tracer.AddBreadcrumb(new Breadcrumb("loaded", "default"));
+            tracer.SetMeasurement("fps", new Measurement(60, "none"));
+            tracer.Finish();
+
+            var transaction = new SentryTransaction(tracer);
+            var stream = new MemoryStream();
+            using (var writer = new Utf8JsonWriter(stream)) transaction.WriteTo(writer, null);
+            var back = SentryTransaction.FromJson(JsonDocument.Parse(stream.ToArray()).RootElement);
+
+            Assert.Equal("Main", transaction.Data["scene"]);
+            Assert.Equal("loaded", Assert.Single(transaction.Breadcrumbs).Message);
+            Assert.Equal(60d, System.Convert.ToDouble(back.Measurements["fps"].Value));
         }
 
         [Fact]
