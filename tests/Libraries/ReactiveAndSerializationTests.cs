@@ -40,6 +40,16 @@ namespace Tests.Libraries
         }
 
         [Fact]
+        public void Disposing_a_replay_subscription_twice_frees_its_slot_once()
+        {
+            var subscription = new R3.ReplayFrameSubject<R3.Unit>().Subscribe(new CompletionObserver());
+            Il2CppHost.ClearCalls();
+            subscription.Dispose();
+            subscription.Dispose();
+            Assert.Single(Il2CppHost.CallsTo("Remove"));
+        }
+
+        [Fact]
         public void Observing_replacements_without_a_token_reaches_the_host()
         {
             var list = new ObservableCollections.IObservableCollection<int>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ObservableCollections.IObservableCollection<int>>.NativeClassPtr));
