@@ -113,7 +113,7 @@ namespace GameCore.HotUpdate.Battle.Logic {
 		/// and context are serialized with ToJson on every call, so the cost grows with the size of
 		/// those objects each time the effect fires.
 		/// </summary>
-		protected override void Build() {
+		public override void Build() {
 			// The compile-time null warning is switched off for this file, so a missing btEvent or
 			// context is not flagged by the compiler here. If either is null when the delegate
 			// runs, the ToJson call on it throws and the log line is not written.
