@@ -2,7 +2,7 @@ namespace GameCore.HotUpdate.Battle.Logic;
 
 public class AE_TestNatural : BtNode
 {
-    public virtual bool Run(EffectBtArgs args)
+    public override bool Run(EffectBtArgs args)
     {
         // Result of returning to standing is passed straight back to the tree.
         return ToStand(args);
