@@ -18,7 +18,7 @@ namespace GameCore.HotUpdate.Battle.Logic
         public int IntValue_RandomCount;
         public bool NeedNotifyUI;
 
-        public bool Run(EffectBtArgs args)
+        public override bool Run(EffectBtArgs args)
         {
             //掉落物品
             DropItemManager dropManager = new DropItemManager();
