@@ -2,7 +2,7 @@ namespace GameCore.HotUpdate.Battle.Logic;
 
 public class AE_TestCostItem : BtNode
 {
-    public virtual bool Run(EffectBtArgs args)
+    public override bool Run(EffectBtArgs args)
     {
         var chara = args.Chara;
         // Both tags are checked independently, so a character with both gets both cost changes.
