@@ -6,7 +6,7 @@ namespace GameCore.HotUpdate.Battle.Logic;
 /// </summary>
 public class AE_OpenBuildShop : BtNode
 {
-    public virtual bool Run(EffectBtArgs args)
+    public override bool Run(EffectBtArgs args)
     {
         // The looked-up entity is discarded, so a missing caster entity does not stop the shop
         // from opening.
