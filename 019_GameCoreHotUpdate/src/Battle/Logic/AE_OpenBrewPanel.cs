@@ -8,7 +8,7 @@ namespace GameCore.HotUpdate.Battle.Logic;
 /// </summary>
 public class AE_OpenBrewPanel : BtNode
 {
-    public virtual bool Run(EffectBtArgs args)
+    public override bool Run(EffectBtArgs args)
     {
         // A missing or unparsable role id fails the node; without it there is no player to bind
         // the panel to.
