@@ -5,7 +5,7 @@ namespace GameCore.HotUpdate.Battle.Logic;
 
 public class AE_OpenStrangerTrade : BtNode
 {
-    public virtual bool Run(EffectBtArgs args)
+    public override bool Run(EffectBtArgs args)
     {
         // Always opens the same store with a fixed list of three item-store ids.
         LevelSelectTask.OpenItemStoreTask("Rabbit13Python2", new System.Collections.Generic.List<string>() { "TaskItemStore_57", "TaskItemStore_58", "TaskItemStore_23" });
