@@ -9,7 +9,7 @@ namespace GameCore.HotUpdate.Battle.Logic;
 /// </summary>
 public class AE_OpenShredderPanel : BtNode
 {
-    public virtual bool Run(EffectBtArgs args)
+    public override bool Run(EffectBtArgs args)
     {
         // With no LevelSelectTask instance nothing opens, yet the node still returns true.
         LevelSelectTask.Instance?.OpenExposePanel(
