@@ -5,7 +5,7 @@ namespace GameCore.HotUpdate.Battle.Logic
 {
     public partial class AE_DisableFurniture : BtNode
     {
-        public bool Run(EffectBtArgs args)
+        public override bool Run(EffectBtArgs args)
         {
             var proxy = BattleManager.Instance.ScriptProxy;
             var furnitureConfig = ConfigManager.Instance.GetConfig<Config_Furniture>(args.EffectDef.ParamInt2);
