@@ -27,7 +27,7 @@ namespace GameCore.HotUpdate.Battle.Logic
 
         // ==================== 节点入口 ====================
 
-        public bool Run(EffectBtArgs args)
+        public override bool Run(EffectBtArgs args)
         {
             var context = args.CharacterContext;
 
@@ -65,7 +65,7 @@ namespace GameCore.HotUpdate.Battle.Logic
     {
         public int ItemConfigId;
 
-        public bool Run(EffectBtArgs args)
+        public override bool Run(EffectBtArgs args)
         {
 #if UNITY_EDITOR
             this.Log("播放纸飞机...");
@@ -82,7 +82,7 @@ namespace GameCore.HotUpdate.Battle.Logic
     [MemoryPackable]
     public partial class AE_BreakIfStaminaOrSatietyZero : BtNode
     {
-        public bool Run(EffectBtArgs args)
+        public override bool Run(EffectBtArgs args)
         {
             return true;
         }
@@ -96,7 +96,7 @@ namespace GameCore.HotUpdate.Battle.Logic
     [MemoryPackable]
     public partial class AE_ConsumerTurnOff : BtNode
     {
-        public bool Run(EffectBtArgs args)
+        public override bool Run(EffectBtArgs args)
         {
             args.CharacterContext.CharacterAgent.Conveyor.Consumer.Off();
             return true;
@@ -110,7 +110,7 @@ namespace GameCore.HotUpdate.Battle.Logic
     [MemoryPackable]
     public partial class AE_ConsumerTurnOn : BtNode
     {
-        public bool Run(EffectBtArgs args)
+        public override bool Run(EffectBtArgs args)
         {
             args.CharacterContext.CharacterAgent.Conveyor.Consumer.On();
             return true;
