@@ -21,7 +21,7 @@ namespace GameCore.HotUpdate.Battle.Logic
         /// </summary>
         public List<string> tlClose;
         
-        public bool Run(EffectBtArgs args)
+        public override bool Run(EffectBtArgs args)
         {
             return true;
         }
