@@ -4,7 +4,7 @@ public class AE_TestBuff : BtNode
 {
     public int IntValue { get; set; }
     
-    public virtual bool Run(EffectBtArgs args)
+    public override bool Run(EffectBtArgs args)
     {
         var val = IntValue.ToString();
         NUtils.Log("AE_TestBuff._" + val);
