@@ -10,7 +10,7 @@ namespace GameCore.HotUpdate.Battle.Logic
         public int TypeStrIndex { get; set; }
         public int IdListStrIndex { get; set; }
 
-        public virtual bool Run(EffectBtArgs args)
+        public override bool Run(EffectBtArgs args)
         {
             string typeStr = Core.Table.GetParamStringValue(TypeStrIndex);
             string idListStr = Core.Table.GetParamStringValue(IdListStrIndex);
