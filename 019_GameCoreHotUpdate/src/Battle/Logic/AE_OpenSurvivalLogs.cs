@@ -2,7 +2,7 @@ namespace GameCore.HotUpdate.Battle.Logic;
 
 public class AE_OpenSurvivalLogs : BtNode
 {
-    public virtual bool Run(EffectBtArgs args)
+    public override bool Run(EffectBtArgs args)
     {
         // When there is no instance nothing opens, but the node still succeeds.
         LevelSelectTask.Instance?.OpenIntelDataVault();
