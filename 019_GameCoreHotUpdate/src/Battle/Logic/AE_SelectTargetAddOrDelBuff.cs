@@ -4,7 +4,7 @@ namespace GameCore.HotUpdate.Battle.Logic
 {
     public class AE_SelectTargetAddOrDelBuff : BtNode
     {
-        public bool Run(EffectBtArgs args)
+        public override bool Run(EffectBtArgs args)
         {
             // Invalid args skip the buff change, yet the node still reports success.
             if (args.IsValid())
