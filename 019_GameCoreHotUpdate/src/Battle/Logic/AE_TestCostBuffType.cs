@@ -4,7 +4,7 @@ public class AE_TestCostBuffType : BtNode
 {
     public int IntValue { get; set; }
 
-    public virtual bool Run(EffectBtArgs args)
+    public override bool Run(EffectBtArgs args)
     {
         // The buff is dereferenced without a check, so a character lacking an AmBuff buff fails
         // here.
