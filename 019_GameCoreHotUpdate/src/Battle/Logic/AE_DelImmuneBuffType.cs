@@ -6,7 +6,7 @@ namespace GameCore.HotUpdate.Battle.Logic
     {
         public int IntValue;
 
-        public bool Run(EffectBtArgs args)
+        public override bool Run(EffectBtArgs args)
         {
             if (args.IsValid())
             {
