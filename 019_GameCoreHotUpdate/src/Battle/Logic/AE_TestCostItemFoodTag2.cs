@@ -6,7 +6,7 @@ public class AE_TestCostItemFoodTag2 : BtNode
 {
     public FoodTag2 FoodTag2;
 
-    public bool Run(EffectBtArgs args)
+    public override bool Run(EffectBtArgs args)
     {
         // The second-level food tag sits in bits 8–15; a value of 0x00000500 yields tag 5. Only
         // food items can pass.
