@@ -11,7 +11,7 @@ namespace GameCore.HotUpdate.Battle.Logic
         
         public bool Result;
         
-        public bool Run(EffectBtArgs args)
+        public override bool Run(EffectBtArgs args)
         {
             Result = false;
             var attr = args.FromOwner.Attribute;
@@ -54,7 +54,7 @@ namespace GameCore.HotUpdate.Battle.Logic
         
         public bool Result;
         
-        public bool Run(EffectBtArgs args)
+        public override bool Run(EffectBtArgs args)
         {
             Result = false;
             var attr = args.FromOwner.Attribute;
@@ -83,7 +83,7 @@ namespace GameCore.HotUpdate.Battle.Logic
         public Il2CppSystem.Collections.Generic.List<int> ActionTypes;
         
         public bool Result;
-        public bool Run(EffectBtArgs args)
+        public override bool Run(EffectBtArgs args)
         {
             var agent = args.FromOwner.AgentActionSystem;
             // With no task running the type counts as 0, so listing 0 in ActionTypes matches an
