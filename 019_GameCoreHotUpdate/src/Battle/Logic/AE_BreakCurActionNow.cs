@@ -7,7 +7,7 @@ namespace GameCore.HotUpdate.Battle.Logic
         /// <summary>
         /// Breaks the current action only for valid args; success is returned either way.
         /// </summary>
-        public bool Run(EffectBtArgs args)
+        public override bool Run(EffectBtArgs args)
         {
             if (args.IsValid())
             {
