@@ -11,7 +11,7 @@ public class AE_TestCostItemCategory : BtNode
     public ItemCategory ItemCategory;
     public ItemSubCategory ItemSubCategory;
 
-    public bool Run(EffectBtArgs args)
+    public override bool Run(EffectBtArgs args)
     {
         return args.TriEffect.CurrentEffectTriggerInfo.CurrentCostItemCategory == ItemCategory &&
                (ItemCategory != ItemCategory.ItemType || args.TriEffect.CurrentEffectTriggerInfo.CurrentCostItemSubCategory == ItemSubCategory);
