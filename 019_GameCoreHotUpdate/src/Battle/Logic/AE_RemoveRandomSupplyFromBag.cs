@@ -9,7 +9,7 @@ namespace GameCore.HotUpdate.Battle.Logic
         static readonly HashSet<int> SupplyCategories = new() { 1, 2, 3};
         public int IntValue { get; set; }
 
-        public virtual bool Run(EffectBtArgs args)
+        public override bool Run(EffectBtArgs args)
         {
             var props = Core.StaticData.CurBagData.Props;
             var supplyIds = new List<int>();
