@@ -8,7 +8,7 @@ namespace GameCore.HotUpdate.Battle.Logic
         public int FurnitureConfigId_IntValue;
         public bool Active;
 
-        public bool Run(EffectBtArgs args)
+        public override bool Run(EffectBtArgs args)
         {
             foreach (var mapConfig in ConfigManager.Instance.GetConfig<Config_Map>().Data)
             {
