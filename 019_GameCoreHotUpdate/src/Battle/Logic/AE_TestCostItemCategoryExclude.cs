@@ -11,7 +11,7 @@ public class AE_TestCostItemCategoryExclude : BtNode
     public ItemCategory ItemCategory;
     public ItemSubCategory ItemSubCategory;
 
-    public bool Run(EffectBtArgs args)
+    public override bool Run(EffectBtArgs args)
     {
         if (args.TriEffect.CurrentEffectTriggerInfo.CurrentCostItemCategory == ItemCategory)
         {
