@@ -21,7 +21,7 @@ namespace GameCore.HotUpdate.Battle.Logic
         public int FurnitureConfigId_IntValue;
         public bool NeedNotifyUI;
 
-        public bool Run(EffectBtArgs args)
+        public override bool Run(EffectBtArgs args)
         {
             //掉落物品
             DropItemManager dropManager = new DropItemManager();
