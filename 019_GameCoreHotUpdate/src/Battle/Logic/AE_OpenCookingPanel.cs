@@ -9,7 +9,7 @@ namespace GameCore.HotUpdate.Battle.Logic;
 /// </summary>
 public class AE_OpenCookingPanel : BtNode
 {
-    public virtual bool Run(EffectBtArgs args)
+    public override bool Run(EffectBtArgs args)
     {
         bool flag = !BattleDataProvider.TryParseRoleId(args.BtArgs.TryGetArgString(BtArgKeys.RoleId), out int roleId);
         bool flag2 = flag;
