@@ -4,7 +4,7 @@ public class AE_TestCostActionType : BtNode
 {
     public ActionType ActionType { get; set; }
 
-    public virtual bool Run(EffectBtArgs args)
+    public override bool Run(EffectBtArgs args)
     {
         // Only Move, Shoot and Reload get the fixed cost of 9999; any other action type changes
         // nothing and returns false.
