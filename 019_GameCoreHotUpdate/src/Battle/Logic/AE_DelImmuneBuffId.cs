@@ -9,7 +9,7 @@ namespace GameCore.HotUpdate.Battle.Logic
         /// </summary>
         public int IntValue;
 
-        public bool Run(EffectBtArgs args)
+        public override bool Run(EffectBtArgs args)
         {
             if (args.IsValid())
             {
