@@ -7,7 +7,7 @@ namespace GameCore.HotUpdate.Battle.Logic
 {
     public class AE_InstallBagFurniture : BtNode
     {
-        public bool Run(EffectBtArgs args)
+        public override bool Run(EffectBtArgs args)
         {
             // Always uses the fourth map config entry.
             var mapConfig = ConfigManager.Instance.GetConfig<Config_Map>().Data[3];
