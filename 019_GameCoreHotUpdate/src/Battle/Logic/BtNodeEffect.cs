@@ -6,7 +6,7 @@ namespace GameCore.HotUpdate.Battle.Logic
     /// </summary>
     public class AE_PowerGenInject : BtNode
     {
-        public bool Run(EffectBtArgs args)
+        public override bool Run(EffectBtArgs args)
         {
             PowerGeneratorEffectManager.OnPowerGenInject(args);
             // Always reports success, whatever the handler did, so a sequence containing this step
@@ -16,14 +16,14 @@ namespace GameCore.HotUpdate.Battle.Logic
     }
     public class AE_PowerGenInjectTick : BtNode
     {
-        public bool Run(EffectBtArgs args)
+        public override bool Run(EffectBtArgs args)
         {
             PowerGeneratorEffectManager.OnPowerGenInjectTick(args);
             return true;
         }
     }    public class AE_PowerGenInjectRemainder : BtNode
     {
-        public bool Run(EffectBtArgs args)
+        public override bool Run(EffectBtArgs args)
         {
             PowerGeneratorEffectManager.OnPowerGenInjectRemainder(args);
             return true;
@@ -33,7 +33,7 @@ namespace GameCore.HotUpdate.Battle.Logic
 
     public class AE_PowerGenTurnOn : BtNode
     {
-        public bool Run(EffectBtArgs args)
+        public override bool Run(EffectBtArgs args)
         {
             PowerGeneratorEffectManager.OnPowerGenTurnOn(args);
             return true;
@@ -42,7 +42,7 @@ namespace GameCore.HotUpdate.Battle.Logic
 
     public class AE_PowerGenTurnOff : BtNode
     {
-        public bool Run(EffectBtArgs args)
+        public override bool Run(EffectBtArgs args)
         {
             PowerGeneratorEffectManager.OnPowerGenTurnOff(args);
             return true;
@@ -55,7 +55,7 @@ namespace GameCore.HotUpdate.Battle.Logic
     /// </summary>
     public class AE_MarkManualPowerActive : BtNode
     {
-        public bool Run(EffectBtArgs args)
+        public override bool Run(EffectBtArgs args)
         {
             PowerGeneratorEffectManager.OnMarkManualPowerActive(args);
             return true;
@@ -64,7 +64,7 @@ namespace GameCore.HotUpdate.Battle.Logic
 
     public class AE_UnmarkManualPowerActive : BtNode
     {
-        public bool Run(EffectBtArgs args)
+        public override bool Run(EffectBtArgs args)
         {
             PowerGeneratorEffectManager.OnUnmarkManualPowerActive(args);
             return true;
