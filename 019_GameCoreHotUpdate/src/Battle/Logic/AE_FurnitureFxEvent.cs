@@ -6,7 +6,7 @@ namespace GameCore.HotUpdate.Battle.Logic
     {
         public bool IsStart;
 
-        public bool Run(EffectBtArgs args)
+        public override bool Run(EffectBtArgs args)
         {
             var mgr = BattleMapManager.Instance.GetFurMgr(args.Attack.furnitureConfig);
             if (args.Attack.valueInt1Arry[0] == 1000)
