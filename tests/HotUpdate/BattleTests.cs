@@ -60,6 +60,13 @@ namespace Tests.HotUpdate
             bag.UpdateBagWeight(5);
             Assert.Equal(0, bag.GetBagPercent());
         }
+
+        [Fact]
+        public void An_effect_node_run_through_its_base_type_runs_its_own_step()
+        {
+            BtNode node = new AE_TriggerTimeline();
+            Assert.True(node.Run(new EffectBtArgs()));
+        }
     }
 
     /// <summary>Job 21: the battle show's proxies reach the host with their arguments.</summary>
