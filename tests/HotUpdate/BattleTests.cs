@@ -67,6 +67,14 @@ namespace Tests.HotUpdate
             BtNode node = new AE_TriggerTimeline();
             Assert.True(node.Run(new EffectBtArgs()));
         }
+
+        [Fact]
+        public void Effect_args_drop_the_wait_for_break_flag_when_destroyed()
+        {
+            var args = new EffectBtArgs { WaitForBreak = true };
+            args.OnDestroy();
+            Assert.False(args.WaitForBreak);
+        }
     }
 
     /// <summary>Job 21: the battle show's proxies reach the host with their arguments.</summary>
