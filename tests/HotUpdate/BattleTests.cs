@@ -75,6 +75,14 @@ namespace Tests.HotUpdate
             args.OnDestroy();
             Assert.False(args.WaitForBreak);
         }
+
+        [Fact]
+        public void An_item_converts_to_its_dto_through_the_host()
+        {
+            Il2CppHost.ClearCalls();
+            new ItemData().ToDto();
+            Assert.Single(Il2CppHost.CallsTo("ToDto"));
+        }
     }
 
     /// <summary>Job 21: the battle show's proxies reach the host with their arguments.</summary>
