@@ -12,17 +12,9 @@ namespace GameCore.HotUpdate
         public Dictionary<int, int> PreDisasterPurchaseRecords { get; set; }
 
         public List<PaperAirplaneSaveData> PaperAirplaneSaveList { get; set; }
-        /// <summary>
-        /// Get-only, so only a constructor or initializer of this partial class can assign it;
-        /// outside code cannot set it the way it sets the lists around it.
-        /// </summary>
-        public int ExtraCountDownTime { get; }
+        public int ExtraCountDownTime { get; set; }
         public List<DropItemSaveData> DropItemSaveList { get; set; }
-        /// <summary>
-        /// Also get-only: the weather id can be given only inside this class, never assigned by
-        /// callers.
-        /// </summary>
-        public int WeatherConfigId { get; }
+        public int WeatherConfigId { get; set; }
         public List<PlacedTrapSave> PlacedTrapSaveList { get; set; }
 
         /// <summary>农作物技能点发现状态</summary>
