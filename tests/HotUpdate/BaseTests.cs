@@ -47,6 +47,23 @@ namespace Tests.HotUpdate
         }
 
         [Fact]
+        public void An_owner_keeps_each_registration_when_it_registers_for_a_second_type()
+        {
+            var heard = new System.Collections.Generic.List<int>();
+            System.Action<int> handler = v => heard.Add(v);
+            EventDispatcher.Instance.RegisterNotify_Instance(1601, EnumNotify.Plant, handler);
+            EventDispatcher.Instance.RegisterNotify_Instance(1601, EnumNotify.Power, handler);
+            EventDispatcher.Instance.RegisterNotify_Global<int>(1602, EnumNotify.Power, v => heard.Add(100 + v));
+            EventDispatcher.Instance.RegisterNotify_Global<int>(1602, EnumNotify.Fmod, v => heard.Add(200 + v));
+
+            EventDispatcherTools.NotifyInstance(1601, EnumNotify.Power, 1);
+            EventDispatcherTools.NotifyGlobal(EnumNotify.Power, 2);
+
+            Assert.Contains(1, heard);
+            Assert.Contains(102, heard);
+        }
+
+        [Fact]
         public void Gm_channel_hands_received_messages_to_its_handler()
         {
             string received = null;
