@@ -19,19 +19,15 @@ namespace GameCore.HotUpdate.ReduxUI
 
         public string statusText { get; set; }
 
-        /// <summary>
-        /// This and the following properties have no setter, so only a constructor of this class
-        /// can assign them.
-        /// </summary>
-        public bool isStalled { get; }
+        public bool isStalled { get; set; }
 
-        public float growthProgress { get; }
+        public float growthProgress { get; set; }
 
-        public int remainSeconds { get; }
+        public int remainSeconds { get; set; }
 
-        public float effectiveTimeScale { get; }
+        public float effectiveTimeScale { get; set; }
 
-        public bool showEradicateBtn { get; }
+        public bool showEradicateBtn { get; set; }
 
         /// <summary>
         /// The static MsgKey hides the base class member, so code reading it through a BaseWebUIMsg
