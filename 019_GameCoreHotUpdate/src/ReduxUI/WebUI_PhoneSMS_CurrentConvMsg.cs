@@ -8,7 +8,7 @@ namespace GameCore.HotUpdate.ReduxUI
     {
         public override unsafe void OnReset(){}
         public unsafe static System.String MsgKey { get; set; }
-        public unsafe System.Int64 id { get; }
+        public unsafe System.Int64 id { get; set; }
         public unsafe System.String name { get; set; }
         public unsafe System.String avatarText { get; set; }
         public unsafe System.String avatarType { get; set; }
@@ -16,9 +16,9 @@ namespace GameCore.HotUpdate.ReduxUI
         public unsafe System.String messagesJson { get; set; }
         public unsafe System.String replyOptionsJson { get; set; }
         public unsafe System.String gossipOptionsJson { get; set; }
-        public unsafe System.Int32 groupAnger { get; }
-        public unsafe System.Int32 groupAngerThreshold { get; }
-        public unsafe System.Boolean isMuted { get; }
+        public unsafe System.Int32 groupAnger { get; set; }
+        public unsafe System.Int32 groupAngerThreshold { get; set; }
+        public unsafe System.Boolean isMuted { get; set; }
         /// <summary>
         /// Every instance answers with the shared static MsgKey, so all conversation messages route
         /// under one key.
