@@ -23,10 +23,11 @@ namespace GameCore.HotUpdate.ReduxUI
             return MsgKey;
         }
         /// <summary>
-        /// Resetting leaves optionList as it is, so a reused message keeps its previous options.
+        /// Drops optionList, so a reused message starts without previous options.
         /// </summary>
         public override void OnReset()
         {
+            optionList = null;
         }
     }
 }
