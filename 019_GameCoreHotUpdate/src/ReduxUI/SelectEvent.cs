@@ -28,10 +28,10 @@ public class WebUI_SelectMenu_MenuMsg : BaseWebUIMsg
         return MsgKey;
     }
     /// <summary>
-    /// No per-instance state is cleared on reset; btnList keeps its contents.
+    /// Drops btnList, so a reused message starts without previous buttons.
     /// </summary>
     public override void OnReset()
     {
-        
+        btnList = null;
     }
 }
