@@ -26,9 +26,11 @@ public class WebUI_Codex_TabMsg : BaseWebUIMsg
     public override string GetMsgKey() => MsgKey;
 
     /// <summary>
-    /// Empty override, so a reset leaves currentTab and tabList unchanged.
+    /// A reset leaves currentTab unchanged and gives tabList a new empty list, so a reused message
+    /// starts without previous tabs.
     /// </summary>
     public override void OnReset()
     {
+        tabList = new();
     }
 }
