@@ -48,10 +48,11 @@ namespace GameCore.HotUpdate.ReduxUI
         }
 
         /// <summary>
-        /// Clears nothing, so tiers keeps its list after a reset.
+        /// Drops tiers, so a reused message starts without previous tiers.
         /// </summary>
         public override void OnReset()
         {
+            tiers = null;
         }
     }
 }
