@@ -58,5 +58,43 @@ namespace Tests.HotUpdate
             Assert.Equal(new[] { typeof(int), typeof(int) }, now.DelQueue);
             Assert.Equal(new[] { typeof(string) }, now.AddQueue);
         }
+
+        sealed class CountingView : UIVm
+        {
+            public int released;
+            public override GameCore.Scripts.Layer layer => GameCore.Scripts.Layer.Main;
+
+            public override void OnBindView(BaseReduxState state, ref R3.DisposableBuilder builder)
+            {
+                builder.Add(new Release(this));
+            }
+
+            sealed class Release : System.IDisposable
+            {
+                readonly CountingView view;
+                public Release(CountingView view) { this.view = view; }
+                public void Dispose() => view.released++;
+            }
+        }
+
+        [Fact]
+        public void Binding_a_view_again_releases_the_subscriptions_of_the_binding_before()
+        {
+            var view = new CountingView();
+            view.StartBinding(null);
+            view.StartBinding(null);
+            Assert.Equal(1, view.released);
+        }
+
+        [Fact]
+        public void A_weather_message_reports_its_own_key_and_a_reset_codex_grid_drops_its_entries()
+        {
+            WebUI_CoreUI1_WeatherMsg.MsgKey = "weather";
+            Assert.Equal("weather", new WebUI_CoreUI1_WeatherMsg().GetMsgKey());
+
+            var grid = new WebUI_Codex_GridMsg { entryList = new System.Collections.Generic.List<WebUI_Codex_EntryItem>() };
+            grid.OnReset();
+            Assert.Null(grid.entryList);
+        }
     }
 }
