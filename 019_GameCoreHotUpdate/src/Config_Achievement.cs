@@ -144,6 +144,7 @@ namespace GameCore.HotUpdate
             // it. Moving any lookup above this line would search a zero class pointer. The
             // assembly, namespace and type names must match the loaded native image exactly.
             Il2CppInterop.Runtime.Il2CppClassPointerStore<GameCore.HotUpdate.Config_Achievement>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("HotUpdate.dll", "GameCore.HotUpdate", "Config_Achievement");
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<GameCore.HotUpdate.Config_Achievement>.NativeClassPtr);
             // Fields are found by the names of their auto-property backing fields. Renaming a
             // property on the native side breaks these lookups, even if the property keeps its
             // public name.
