@@ -96,6 +96,7 @@ namespace GameCore.HotUpdate
             // the loaded assembly exactly. If they do not, the class pointer is zero and every
             // later lookup fails.
             Il2CppClassPointerStore<Config_Action>.NativeClassPtr = IL2CPP.GetIl2CppClass("HotUpdate.dll", "GameCore.HotUpdate", "Config_Action");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Config_Action>.NativeClassPtr);
             // Fields are found by the name the C# compiler gives an auto-property's backing field,
             // "<Name>k__BackingField". Renaming the property in the game's source changes that
             // name, and the lookup then misses.
