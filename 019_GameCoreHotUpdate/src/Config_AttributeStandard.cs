@@ -415,6 +415,7 @@ namespace GameCore.HotUpdate
             // takes it as input; if the assembly or type name does not match the native metadata,
             // every later lookup in this constructor depends on a missing class.
             Il2CppClassPointerStore<Config_AttributeStandard>.NativeClassPtr = IL2CPP.GetIl2CppClass("HotUpdate.dll", "GameCore.HotUpdate", "Config_AttributeStandard");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Config_AttributeStandard>.NativeClassPtr);
             // Field lookups use the compiler-generated auto-property backing names, so renaming a
             // native property changes these strings and breaks the direct field accessors.
             NativeFieldInfoPtr__ID_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Config_AttributeStandard>.NativeClassPtr, "<ID>k__BackingField");
