@@ -400,6 +400,7 @@ public class Config_Bag : Il2CppSystem.Object
 		// Every field and method lookup below depends on this class pointer, so it has to be
 		// resolved first.
 		Il2CppClassPointerStore<Config_Bag>.NativeClassPtr = IL2CPP.GetIl2CppClass("HotUpdate.dll", "GameCore.HotUpdate", "Config_Bag");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Config_Bag>.NativeClassPtr);
 		// Fields are found by their compiler-generated backing-field names, which must match the
 		// native assembly's names character for character.
 		NativeFieldInfoPtr__ID_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Config_Bag>.NativeClassPtr, "<ID>k__BackingField");
