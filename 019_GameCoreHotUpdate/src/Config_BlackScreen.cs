@@ -703,6 +703,7 @@ public unsafe partial class Config_BlackScreen : Il2CppSystem.Object
         // Looks the class up by assembly file, namespace and name. This has to match the loaded
         // script assembly exactly.
         Il2CppInterop.Runtime.Il2CppClassPointerStore<Config_BlackScreen>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("HotUpdate.dll", "GameCore.HotUpdate", "Config_BlackScreen");
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<Config_BlackScreen>.NativeClassPtr);
         Config_BlackScreen.NativeFieldInfoPtr__ID_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Config_BlackScreen>.NativeClassPtr, "<ID>k__BackingField");
         Config_BlackScreen.NativeFieldInfoPtr__BlackID_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Config_BlackScreen>.NativeClassPtr, "<BlackID>k__BackingField");
         Config_BlackScreen.NativeFieldInfoPtr__PlayerSelectId_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Config_BlackScreen>.NativeClassPtr, "<PlayerSelectId>k__BackingField");
