@@ -209,6 +209,7 @@ public class Config_Color : Il2CppSystem.Object
 		// Every other pointer in this class is resolved against this class handle, so it must be
 		// set first; the lookups below depend on it.
 		Il2CppClassPointerStore<Config_Color>.NativeClassPtr = IL2CPP.GetIl2CppClass("HotUpdate.dll", "GameCore.HotUpdate", "Config_Color");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Config_Color>.NativeClassPtr);
 		NativeFieldInfoPtr__ID_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Config_Color>.NativeClassPtr, "<ID>k__BackingField");
 		NativeFieldInfoPtr__Size_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Config_Color>.NativeClassPtr, "<Size>k__BackingField");
 		// Tokens follow the same rule as the formatter's: they must match the loaded assembly.
