@@ -29,6 +29,7 @@ public unsafe class Config_ConfirmationSound : global::Il2CppSystem.Object
 	static Config_ConfirmationSound()
 	{
 		Il2CppClassPointerStore<Config_ConfirmationSound>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("HotUpdate.dll", "GameCore.HotUpdate", "Config_ConfirmationSound");
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Config_ConfirmationSound>.NativeClassPtr);
 		var classPtr = Il2CppClassPointerStore<Config_ConfirmationSound>.NativeClassPtr;
 		NativeFieldInfoPtr__ID_k__BackingField = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "<ID>k__BackingField");
 		NativeFieldInfoPtr__DialogType_k__BackingField = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "<DialogType>k__BackingField");
