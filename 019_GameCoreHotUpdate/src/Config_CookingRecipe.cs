@@ -759,6 +759,7 @@ public class Config_CookingRecipe : Il2CppSystem.Object
 		// first. If the assembly, namespace or class name does not match the native metadata, all
 		// the later lookups resolve against a missing class.
 		Il2CppClassPointerStore<Config_CookingRecipe>.NativeClassPtr = IL2CPP.GetIl2CppClass("HotUpdate.dll", "GameCore.HotUpdate", "Config_CookingRecipe");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Config_CookingRecipe>.NativeClassPtr);
 		// Field names use the compiler's auto-property backing-field form, so renaming a property
 		// on the native side breaks this lookup.
 		NativeFieldInfoPtr__ID_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Config_CookingRecipe>.NativeClassPtr, "<ID>k__BackingField");
