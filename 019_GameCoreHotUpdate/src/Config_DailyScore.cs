@@ -341,6 +341,7 @@ namespace GameCore.HotUpdate
         // The class pointer must be resolved before any field or method lookup below, since each
         // of them is looked up on this class. Reordering these lines would pass an unset pointer.
         Il2CppClassPointerStore<Config_DailyScore>.NativeClassPtr = IL2CPP.GetIl2CppClass("HotUpdate.dll", "GameCore.HotUpdate", "Config_DailyScore");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Config_DailyScore>.NativeClassPtr);
         // Fields are found by their compiler-generated auto-property backing names, and these
         // names must match the native class exactly.
         NativeFieldInfoPtr__ID_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Config_DailyScore>.NativeClassPtr, "<ID>k__BackingField");
