@@ -266,6 +266,7 @@ public class Config_DayLight : Il2CppSystem.Object
 		// The static constructor resolves the native class first; every field and method lookup
 		// below depends on this pointer, so it must stay the first statement.
 		Il2CppClassPointerStore<Config_DayLight>.NativeClassPtr = IL2CPP.GetIl2CppClass("HotUpdate.dll", "GameCore.HotUpdate", "Config_DayLight");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Config_DayLight>.NativeClassPtr);
 		NativeFieldInfoPtr__ID_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Config_DayLight>.NativeClassPtr, "<ID>k__BackingField");
 		NativeFieldInfoPtr__Name_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Config_DayLight>.NativeClassPtr, "<Name>k__BackingField");
 		NativeFieldInfoPtr__Name_Local_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Config_DayLight>.NativeClassPtr, "<Name_Local>k__BackingField");
