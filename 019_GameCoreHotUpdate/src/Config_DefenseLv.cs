@@ -526,6 +526,7 @@ public class Config_DefenseLv : Il2CppSystem.Object
         // the class is not found, all later field and method pointers resolve against an invalid
         // class.
         Il2CppClassPointerStore<Config_DefenseLv>.NativeClassPtr = IL2CPP.GetIl2CppClass("HotUpdate.dll", "GameCore.HotUpdate", "Config_DefenseLv");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Config_DefenseLv>.NativeClassPtr);
         // Backing fields are found by their compiler-generated names. Renaming a property on the
         // native side breaks this lookup.
         NativeFieldInfoPtr__Lv_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Config_DefenseLv>.NativeClassPtr, "<Lv>k__BackingField");
