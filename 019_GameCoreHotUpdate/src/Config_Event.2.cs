@@ -437,6 +437,7 @@ public partial class Config_Event : Il2CppSystem.Object
         // and class name must match the compiled record exactly, or none of the lookups below can
         // succeed.
         Il2CppClassPointerStore<Config_Event>.NativeClassPtr = IL2CPP.GetIl2CppClass("HotUpdate.dll", "GameCore.HotUpdate", "Config_Event");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Config_Event>.NativeClassPtr);
         // Cached in a local so the many lookups below read the stored class pointer once instead
         // of going through the generic store each time.
         IntPtr classPtr = Il2CppClassPointerStore<Config_Event>.NativeClassPtr;
