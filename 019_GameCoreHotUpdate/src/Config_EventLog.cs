@@ -232,6 +232,7 @@ public unsafe class Config_EventLog : global::Il2CppSystem.Object
         // The assembly, namespace and type names have to match the native metadata exactly. If
         // they don't, the class pointer stays unresolved and every member on this type fails.
         global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Config_EventLog>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("HotUpdate.dll", "GameCore.HotUpdate", "Config_EventLog");
+        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Config_EventLog>.NativeClassPtr);
         // The field names use the compiler's auto-property backing-field form and have to be
         // spelled exactly that way.
         NativeFieldInfoPtr__EventLog_k__BackingField = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Config_EventLog>.NativeClassPtr, "<EventLog>k__BackingField");
