@@ -192,6 +192,7 @@ public partial class Config_Furniture : Il2CppSystem.Object
         // must match the native metadata exactly, or nothing below resolves against the right
         // class.
         Il2CppClassPointerStore<Config_Furniture>.NativeClassPtr = IL2CPP.GetIl2CppClass("HotUpdate.dll", "GameCore.HotUpdate", "Config_Furniture");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Config_Furniture>.NativeClassPtr);
         // The class pointer is copied into a local once, so every call below uses the same value
         // that was just stored.
         IntPtr classPtr = Il2CppClassPointerStore<Config_Furniture>.NativeClassPtr;
