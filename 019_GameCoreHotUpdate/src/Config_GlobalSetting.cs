@@ -65,6 +65,7 @@ namespace GameCore.HotUpdate
 			// must be set first; if the assembly, namespace or class name does not match, the
 			// later lookups get no valid class.
 			Il2CppInterop.Runtime.Il2CppClassPointerStore<Config_GlobalSetting>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("HotUpdate.dll", "GameCore.HotUpdate", "Config_GlobalSetting");
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<Config_GlobalSetting>.NativeClassPtr);
 			// Backing fields are found by their compiler-generated names, so renaming an
 			// auto-property in the native assembly breaks these lookups.
 			Config_GlobalSetting.NativeFieldInfoPtr__ID_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Config_GlobalSetting>.NativeClassPtr, "<ID>k__BackingField");
