@@ -19,6 +19,7 @@ public unsafe class Config_GuidanceFurniture : Il2CppSystem.Object
         // Every field and method lookup below depends on this class pointer, so it must be
         // resolved first; the remaining lines all pass it in.
         Il2CppClassPointerStore<Config_GuidanceFurniture>.NativeClassPtr = IL2CPP.GetIl2CppClass("HotUpdate.dll", "GameCore.HotUpdate", "Config_GuidanceFurniture");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Config_GuidanceFurniture>.NativeClassPtr);
         // Field handles are resolved by the compiler-generated auto-property backing names, so
         // renaming a property in the runtime assembly breaks these lookups.
         NativeFieldInfoPtr__ID_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Config_GuidanceFurniture>.NativeClassPtr, "<ID>k__BackingField");
