@@ -496,6 +496,7 @@ namespace GameCore.HotUpdate
 			// The assembly, namespace and class name must match the native metadata exactly; every
 			// later lookup in this constructor depends on this pointer.
 			Il2CppClassPointerStore<Config_GuidanceNpc>.NativeClassPtr = IL2CPP.GetIl2CppClass("HotUpdate.dll", "GameCore.HotUpdate", "Config_GuidanceNpc");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Config_GuidanceNpc>.NativeClassPtr);
 			// Backing fields are found by their compiler-generated names, such as
 			// "<ID>k__BackingField", so renaming an auto-property on the native side breaks these
 			// lookups.
