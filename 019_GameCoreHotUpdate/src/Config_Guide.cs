@@ -752,6 +752,7 @@ public class Config_Guide : Il2CppSystem.Object
         // Looks up the class by assembly, namespace and name. It must run first, because every
         // field and method lookup below uses this class pointer.
         Il2CppClassPointerStore<Config_Guide>.NativeClassPtr = IL2CPP.GetIl2CppClass("HotUpdate.dll", "GameCore.HotUpdate", "Config_Guide");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Config_Guide>.NativeClassPtr);
         // Fields are looked up by their compiler-made backing-field names, such as
         // "<ID>k__BackingField". Renaming the auto-property on the native side breaks this lookup.
         NativeFieldInfoPtr__ID_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Config_Guide>.NativeClassPtr, "<ID>k__BackingField");
