@@ -54,6 +54,7 @@ namespace GameCore.HotUpdate {
 				// it has to be set first; if the assembly, namespace or class name stops matching,
 				// every lookup below gets a zero class.
 				Il2CppClassPointerStore<Config_Package>.NativeClassPtr = IL2CPP.GetIl2CppClass("HotUpdate.dll", "GameCore.HotUpdate", "Config_Package");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Config_Package>.NativeClassPtr);
 				// Backing fields are found by their compiler-generated names, so renaming a
 				// property on the native side breaks this lookup.
 				NativeFieldInfoPtr__ID_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Config_Package>.NativeClassPtr, "<ID>k__BackingField");
