@@ -265,6 +265,7 @@ public class Config_Plant : Il2CppSystem.Object
 		// The class pointer must be stored first, because every field and method lookup below
 		// resolves against it; if this name lookup fails, all of them fail too.
 		Il2CppInterop.Runtime.Il2CppClassPointerStore<Config_Plant>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("HotUpdate.dll", "GameCore.HotUpdate", "Config_Plant");
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<Config_Plant>.NativeClassPtr);
 		// Each field handle is found by the native name of the auto-property backing field, so
 		// renaming a property on the native side breaks the matching lookup here.
 		NativeFieldInfoPtr__ID_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Config_Plant>.NativeClassPtr, "<ID>k__BackingField");
