@@ -14,6 +14,7 @@ namespace GameCore.HotUpdate
             // moving a lookup above this line would pass it an unset class pointer. The assembly,
             // namespace and class names must match the runtime type exactly, letter for letter.
             Il2CppInterop.Runtime.Il2CppClassPointerStore<Config_PlayAttribute>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("HotUpdate.dll", "GameCore.HotUpdate", "Config_PlayAttribute");
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<Config_PlayAttribute>.NativeClassPtr);
             // Fields are found by name rather than by token. The angle-bracket form is the name C#
             // gives the hidden field behind an auto-property, so renaming the ID property in
             // HotUpdate.dll changes this string, and the lookup must change with it.
