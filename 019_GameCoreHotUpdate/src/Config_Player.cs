@@ -1011,6 +1011,7 @@ namespace GameCore.HotUpdate
             // be assigned first. If the class is not found in HotUpdate.dll, every later lookup
             // runs against a null class.
             Il2CppClassPointerStore<Config_Player>.NativeClassPtr = IL2CPP.GetIl2CppClass("HotUpdate.dll", "GameCore.HotUpdate", "Config_Player");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Config_Player>.NativeClassPtr);
             // Field names use the compiler's auto-property backing form, "<Name>k__BackingField".
             // Renaming a property on the native side breaks these lookups even when the
             // token-bound accessors still work.
