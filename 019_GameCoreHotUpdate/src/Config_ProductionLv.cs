@@ -264,6 +264,7 @@ public class Config_ProductionLv : Il2CppSystem.Object
 		// lookup is made against it. If the assembly, namespace or class name stops matching the
 		// runtime, every later pointer depends on that failed lookup.
 		Il2CppClassPointerStore<Config_ProductionLv>.NativeClassPtr = IL2CPP.GetIl2CppClass("HotUpdate.dll", "GameCore.HotUpdate", "Config_ProductionLv");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Config_ProductionLv>.NativeClassPtr);
 		NativeFieldInfoPtr__Lv_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Config_ProductionLv>.NativeClassPtr, "<Lv>k__BackingField");
 		NativeFieldInfoPtr__EXP_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Config_ProductionLv>.NativeClassPtr, "<EXP>k__BackingField");
 		NativeFieldInfoPtr__Info_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Config_ProductionLv>.NativeClassPtr, "<Info>k__BackingField");
