@@ -78,6 +78,7 @@ public class Config_ShopFurniture : Il2CppSystem.Object
 		// Every pointer below depends on this lookup in HotUpdate.dll. If the class cannot be
 		// found there, each field and method lookup that follows has no valid class to work from.
 		Il2CppClassPointerStore<Config_ShopFurniture>.NativeClassPtr = IL2CPP.GetIl2CppClass("HotUpdate.dll", "GameCore.HotUpdate", "Config_ShopFurniture");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Config_ShopFurniture>.NativeClassPtr);
 		IntPtr classPtr = Il2CppClassPointerStore<Config_ShopFurniture>.NativeClassPtr;
 		NativeFieldInfoPtr__ID_k__BackingField = IL2CPP.GetIl2CppField(classPtr, "<ID>k__BackingField");
 		NativeFieldInfoPtr__ShopName_k__BackingField = IL2CPP.GetIl2CppField(classPtr, "<ShopName>k__BackingField");
