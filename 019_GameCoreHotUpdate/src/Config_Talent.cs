@@ -988,6 +988,7 @@ namespace GameCore.HotUpdate
             // assembly, namespace and type names must match the loaded hot-update assembly; if
             // they do not, every later field and method lookup fails.
             Il2CppClassPointerStore<Config_Talent>.NativeClassPtr = IL2CPP.GetIl2CppClass("HotUpdate.dll", "GameCore.HotUpdate", "Config_Talent");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Config_Talent>.NativeClassPtr);
             nint classPointer = Il2CppClassPointerStore<Config_Talent>.NativeClassPtr;
             // Field handles are looked up by the compiler-generated backing field names of the
             // auto-properties. Renaming a property on the native side changes these names and
