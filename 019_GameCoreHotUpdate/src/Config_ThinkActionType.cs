@@ -373,6 +373,7 @@ public class Config_ThinkActionType : Il2CppSystem.Object
 		// made against it; if it were moved later, those lookups would run against an unset class
 		// pointer.
 		Il2CppClassPointerStore<Config_ThinkActionType>.NativeClassPtr = IL2CPP.GetIl2CppClass("HotUpdate.dll", "GameCore.HotUpdate", "Config_ThinkActionType");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Config_ThinkActionType>.NativeClassPtr);
 		// The field names are the runtime's hidden auto-property backing fields, so they must
 		// match the native names character for character, angle brackets included.
 		NativeFieldInfoPtr__ID_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Config_ThinkActionType>.NativeClassPtr, "<ID>k__BackingField");
