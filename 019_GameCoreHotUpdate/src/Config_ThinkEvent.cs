@@ -18,6 +18,7 @@ namespace GameCore.HotUpdate
 			// The class pointer must be set first, since every field and method lookup below is
 			// resolved against it.
 			Il2CppClassPointerStore<Config_ThinkEvent>.NativeClassPtr = IL2CPP.GetIl2CppClass("HotUpdate.dll", "GameCore.HotUpdate", "Config_ThinkEvent");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Config_ThinkEvent>.NativeClassPtr);
 			// Field handles are looked up by the compiler-generated backing-field names; a renamed
 			// property in the native assembly leaves the handle unset.
 			NativeFieldInfoPtr__ID_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Config_ThinkEvent>.NativeClassPtr, "<ID>k__BackingField");
