@@ -135,6 +135,7 @@ public partial class Config_TowerDevice : Il2CppSystem.Object
         // The assembly, namespace and class names must match the loaded native image exactly. If
         // any of them differs, the pointer is not found and every later lookup and call fails.
         Il2CppClassPointerStore<Config_TowerDevice>.NativeClassPtr = IL2CPP.GetIl2CppClass("HotUpdate.dll", "GameCore.HotUpdate", "Config_TowerDevice");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Config_TowerDevice>.NativeClassPtr);
         // Field lookups use the compiler-style auto-property names in angle brackets. Renaming a
         // property on the native side changes these names and breaks the lookup.
         NativeFieldInfoPtr__ID_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Config_TowerDevice>.NativeClassPtr, "<ID>k__BackingField");
