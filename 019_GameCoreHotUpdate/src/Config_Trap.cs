@@ -82,6 +82,7 @@ namespace GameCore.HotUpdate
             // read it from Il2CppClassPointerStore. Every lookup below would run against an unset
             // class if this line moved later.
             Il2CppClassPointerStore<Config_Trap>.NativeClassPtr = IL2CPP.GetIl2CppClass("HotUpdate.dll", "GameCore.HotUpdate", "Config_Trap");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Config_Trap>.NativeClassPtr);
             // Backing fields are found by their compiler-generated names, "<Prop>k__BackingField".
             // Renaming a property on the native side means changing the matching string here as
             // well.
