@@ -15,6 +15,7 @@ namespace GameCore.HotUpdate
             // it must be set first; if HotUpdate.dll is not loaded, the lookup yields no class and
             // every later call through these pointers fails.
             Il2CppClassPointerStore<Config_TrapBait>.NativeClassPtr = IL2CPP.GetIl2CppClass("HotUpdate.dll", "GameCore.HotUpdate", "Config_TrapBait");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Config_TrapBait>.NativeClassPtr);
             IntPtr classPtr = Il2CppClassPointerStore<Config_TrapBait>.NativeClassPtr;
             Config_TrapBait.NativeFieldInfoPtr__ID_k__BackingField = IL2CPP.GetIl2CppField(classPtr, "<ID>k__BackingField");
             Config_TrapBait.NativeFieldInfoPtr__Des_name_Local_k__BackingField = IL2CPP.GetIl2CppField(classPtr, "<Des_name_Local>k__BackingField");
