@@ -83,6 +83,7 @@ namespace GameCore.HotUpdate
             // matching the native type, the pointer comes back unusable and every later lookup
             // fails with it.
             Il2CppInterop.Runtime.Il2CppClassPointerStore<Config_TrapLv>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("HotUpdate.dll", "GameCore.HotUpdate", "Config_TrapLv");
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<Config_TrapLv>.NativeClassPtr);
             // Auto-property backing fields are looked up by their compiler-generated names, of the
             // form "<Name>k__BackingField". Renaming a property on the native side breaks these
             // lookups without any compile error here.
