@@ -47,6 +47,7 @@ public class Config_TrapRoomBias : Il2CppSystem.Object {
 	/// </summary>
 	static Config_TrapRoomBias() {
 		Il2CppClassPointerStore<Config_TrapRoomBias>.NativeClassPtr = IL2CPP.GetIl2CppClass("HotUpdate.dll", "GameCore.HotUpdate", "Config_TrapRoomBias");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Config_TrapRoomBias>.NativeClassPtr);
 		Config_TrapRoomBias.NativeFieldInfoPtr__ID_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Config_TrapRoomBias>.NativeClassPtr, "<ID>k__BackingField");
 		Config_TrapRoomBias.NativeFieldInfoPtr__Des1_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Config_TrapRoomBias>.NativeClassPtr, "<Des1>k__BackingField");
 		Config_TrapRoomBias.NativeFieldInfoPtr__Des_name_Local_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Config_TrapRoomBias>.NativeClassPtr, "<Des_name_Local>k__BackingField");
