@@ -23,6 +23,7 @@ namespace GameCore.HotUpdate
             // the assembly, namespace and class names must match the native metadata exactly or
             // every later lookup fails.
             Il2CppClassPointerStore<Config_TrapSlot>.NativeClassPtr = IL2CPP.GetIl2CppClass("HotUpdate.dll", "GameCore.HotUpdate", "Config_TrapSlot");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Config_TrapSlot>.NativeClassPtr);
             NativeFieldInfoPtr__ID_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Config_TrapSlot>.NativeClassPtr, "<ID>k__BackingField");
             NativeFieldInfoPtr__Map_Id_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Config_TrapSlot>.NativeClassPtr, "<Map_Id>k__BackingField");
             NativeFieldInfoPtr__Room_Id_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Config_TrapSlot>.NativeClassPtr, "<Room_Id>k__BackingField");
