@@ -321,6 +321,7 @@ public unsafe class Config_Vehicle : Il2CppSystem.Object
 		// The class pointer must be resolved first, because every field and method lookup below is
 		// made against it. If HotUpdate.dll is not loaded, those lookups cannot succeed.
 		Il2CppClassPointerStore<Config_Vehicle>.NativeClassPtr = IL2CPP.GetIl2CppClass("HotUpdate.dll", "GameCore.HotUpdate", "Config_Vehicle");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Config_Vehicle>.NativeClassPtr);
 		Config_Vehicle.NativeFieldInfoPtr__ID_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Config_Vehicle>.NativeClassPtr, "<ID>k__BackingField");
 		Config_Vehicle.NativeFieldInfoPtr__Name_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Config_Vehicle>.NativeClassPtr, "<Name>k__BackingField");
 		Config_Vehicle.NativeFieldInfoPtr__Name_Local_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Config_Vehicle>.NativeClassPtr, "<Name_Local>k__BackingField");
