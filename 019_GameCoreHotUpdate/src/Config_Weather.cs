@@ -535,6 +535,7 @@ namespace GameCore.HotUpdate
 			// every lookup takes it as its first argument. If the assembly, namespace or class
 			// name stops matching the runtime's metadata, every member of this wrapper fails.
 			Il2CppClassPointerStore<Config_Weather>.NativeClassPtr = IL2CPP.GetIl2CppClass("HotUpdate.dll", "GameCore.HotUpdate", "Config_Weather");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Config_Weather>.NativeClassPtr);
 			IntPtr classPtr = Il2CppClassPointerStore<Config_Weather>.NativeClassPtr;
 
 			// Fields are looked up by their compiler-generated auto-property backing names. Those
