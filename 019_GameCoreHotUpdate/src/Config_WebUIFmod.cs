@@ -50,6 +50,7 @@ public class Config_WebUIFmod : Il2CppSystem.Object
   {
     // This must run first, because every lookup below is made against this class handle.
     Il2CppClassPointerStore<Config_WebUIFmod>.NativeClassPtr = IL2CPP.GetIl2CppClass("HotUpdate.dll", "GameCore.HotUpdate", "Config_WebUIFmod");
+    IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Config_WebUIFmod>.NativeClassPtr);
     Config_WebUIFmod.NativeFieldInfoPtr__ID_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Config_WebUIFmod>.NativeClassPtr, "<ID>k__BackingField");
     Config_WebUIFmod.NativeFieldInfoPtr__UIName_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Config_WebUIFmod>.NativeClassPtr, "<UIName>k__BackingField");
     Config_WebUIFmod.NativeFieldInfoPtr__EventName_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Config_WebUIFmod>.NativeClassPtr, "<EventName>k__BackingField");
