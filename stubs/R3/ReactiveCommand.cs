@@ -1,5 +1,5 @@
 // Stand-in for the members of R3's ReactiveCommand<T> (R3.dll) that part 015's ReactiveCommand.cs calls
-// and no file holds: the pointer constructor that R3.4.cs's ReactiveCommand proxy chains to,
+// and no file holds: the pointer constructor that ReactiveCommandExtensions.cs's ReactiveCommand proxy chains to,
 // Execute (tells every subscriber the parameter) and Dispose(disposing) (completes the
 // subscribers, frees the list and ends the command's own subscription). The subscribers are
 // those in the command's subscription list, as its storage holds them.

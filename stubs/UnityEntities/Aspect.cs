@@ -1,5 +1,5 @@
 // Stand-in for Unity.Entities.Aspect, a class of the Unity.Entities library that TypeManager
-// (TypeManager.2.cs) uses and no file holds: it sizes the type manager's aspect table and gathers
+// (TypeManager.TypeRegistry.cs) uses and no file holds: it sizes the type manager's aspect table and gathers
 // the aspect types when the type manager initializes. Aspect types are those of the loaded
 // assemblies that derive from the IAspect proxy (IAspect.g.cs).
 using System;

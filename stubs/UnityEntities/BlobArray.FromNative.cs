@@ -1,4 +1,4 @@
-// Stand-in completion of the source struct Unity.Entities.BlobArray<T> (BlobAssetReference.2.cs):
+// Stand-in completion of the source struct Unity.Entities.BlobArray<T> (BlobArray.cs):
 // the DOTS serialization proxy (Serialization/DotsSerialization.cs) builds it from a boxed native
 // value. The constructor copies the value out of the box; a zero pointer gives the default value.
 using System;

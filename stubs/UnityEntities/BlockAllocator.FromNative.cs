@@ -1,5 +1,5 @@
-// Stand-in completion of the source struct Unity.Entities.BlockAllocator (BlobAssetReference.2.cs):
-// proxies (EntityComponentStore_cpp.cs, Unity.Entities.5.cs) build it from a boxed native value.
+// Stand-in completion of the source struct Unity.Entities.BlockAllocator (BlobArray.cs):
+// proxies (EntityComponentStore_cpp.cs, EntityQueryManager.cs) build it from a boxed native value.
 // The constructor copies the value out of the box; a zero pointer gives the default value.
 using System;
 using Il2CppInterop.Runtime;

@@ -1,5 +1,5 @@
 // Stand-in completion of Unity.Entities.EntityCommandBuffer.DebugViewProcessor, the proxy of the
-// Unity.Entities library's debug-view command processor: EntityCommandBuffer.6.cs and .7.cs hold its
+// Unity.Entities library's debug-view command processor: EntityCommandBuffer.DebugViewProcessor.ComponentCommands.cs and .7.cs hold its
 // methods, which forward to native method handles, and its `commands` field, but no file declares
 // those handles or resolves the class. This piece does: the class is the nested type
 // "DebugViewProcessor" of EntityCommandBuffer, each method handle is looked up by name and signature,

@@ -1,5 +1,5 @@
 // Stand-in completion of Unity.Entities.EntityCommandBuffer+FixupManagedComponent
-// (EntityCommandBuffer.4.cs and .5.cs): .5.cs closes the visitor's explicit
+// (EntityCommandBuffer.PlaybackProcessor.Lifecycle.cs and .5.cs): .5.cs closes the visitor's explicit
 // IVisitPropertyAdapter<Entity>.Visit method over a container type through a handle that no file
 // declares or resolves. This piece resolves the nested native class and that method by name.
 using System;

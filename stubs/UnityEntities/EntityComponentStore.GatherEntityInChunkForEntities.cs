@@ -1,5 +1,5 @@
 // Stand-in completion of Unity.Entities.EntityComponentStore's nested direct-call class for
-// GatherEntityInChunkForEntities (EntityComponentStore.6.cs): that file resolves the class and sets
+// GatherEntityInChunkForEntities (EntityComponentStore.GatherEntityInChunkBurstDirectCall.cs): that file resolves the class and sets
 // its field and method handles in its static constructor, but no file declares the handle fields.
 // This piece declares them.
 using System;

@@ -1,6 +1,6 @@
 // Stand-in for the fixed-buffer types that the C# compiler generates for the fixed arrays of
 // Unity.Entities.EntityComponentStore.EntityStore and its DataBlock (the `<name>e__FixedBuffer` structs of the Unity.Entities
-// library). EntityComponentStore.5.cs declares the fields of these types at their native offsets and
+// library). EntityComponentStore.EntityStore.cs declares the fields of these types at their native offsets and
 // holds only the `allocated` buffer; each buffer here is one element wide at offset 0 and spans the
 // bytes that the offsets of the fields around it give it, like the compiler's own.
 using System.Runtime.InteropServices;

@@ -1,5 +1,5 @@
 // Stand-in for Unity.Entities.SharedComponentDataFastEqualityUtility, a class of the Unity.Entities
-// library that TypeManager (TypeManager.2.cs) uses and no file holds: equality and hashing of boxed
+// library that TypeManager (TypeManager.TypeRegistry.cs) uses and no file holds: equality and hashing of boxed
 // shared-component values of a given type index. The boxed values are compared and hashed by their
 // own Equals and GetHashCode.
 namespace Unity.Entities;

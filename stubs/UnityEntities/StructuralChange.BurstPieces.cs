@@ -1,8 +1,8 @@
 // Stand-in completion of two burst proxies nested in Unity.Entities.StructuralChange
-// (StructuralChange.3.cs) whose pieces there use handles that nothing resolves:
+// (StructuralChange.SharedAndCreateBurstCalls.cs) whose pieces there use handles that nothing resolves:
 // - the direct-call holder of AddComponentsQuery (its Invoke takes the store, the query and a
 //   ComponentTypeSet; its delegate, AddComponentsQuery_00000FB5$PostfixBurstDelegate, is in
-//   Unity.Entities.8.cs with tokens 100665287/288) declares neither its Pointer field handle nor
+//   StructuralChange.AddComponentBurstCalls.cs with tokens 100665287/288) declares neither its Pointer field handle nor
 //   its Invoke handle;
 // - the DestroyEntity_00000FC5$PostfixBurstDelegate proxy declares its handles but no static
 //   constructor and no constructor from a native pointer.

@@ -1,5 +1,5 @@
 // Stand-in completion of a burst delegate proxy nested in Unity.Entities.StructuralChange:
-// AddComponentsQuery's delegate (Unity.Entities.8.cs) lacks the constructor from a native pointer
+// AddComponentsQuery's delegate (StructuralChange.AddComponentBurstCalls.cs) lacks the constructor from a native pointer
 // that every proxy has. This piece adds it.
 using System;
 

@@ -1,5 +1,5 @@
 // Stand-in completion of the proxy Unity.Entities.TypeManager+BuildComponentCache
-// (Unity.Entities.11.cs): its cache properties read native fields through handles that no file
+// (TypeManager.SharedStatics.cs): its cache properties read native fields through handles that no file
 // declares, and the proxy has no class resolution or constructor from a native pointer. This piece
 // declares the handles and resolves them by field name on the nested native class.
 using System;

@@ -1,7 +1,7 @@
 // Stand-in completion of the proxy Unity.Entities.TypeManager (TypeManager.bindings.cs): its generic
 // GetSystemTypeIndex<T>, GetSystemTypeIndexNoThrow<T> and GetSystemTypeHash<T> invoke through per-T
 // method stores that no file declares. These stores close the open native methods (whose handles
-// TypeManager.cs resolves) over T, as the file's other stores (TypeManager.6.cs) do.
+// TypeManager.cs resolves) over T, as the file's other stores (TypeManager.Lambdas.cs) do.
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;

@@ -1,4 +1,4 @@
-// Completes Unity.Entities.TypeManager+<>c (005's TypeManager.6.cs), the compiler-made holder of the
+// Completes Unity.Entities.TypeManager+<>c (005's TypeManager.Lambdas.cs), the compiler-made holder of the
 // type manager's cached lambdas: that file's properties and methods use field and method handles that
 // no file declares. This piece declares them and resolves them once against the native nested class,
 // by the names the native class gives them.

@@ -1,5 +1,5 @@
 // Part of the stand-in for Unity.Entities.Hybrid: what the BakeDependencies proxy (built from
-// Baking/Unity.Entities.Hybrid.cs and BakeDependencies.2/.5/.bindings.gen.cs) lacks and its callers
+// Baking/Unity.Entities.Hybrid.cs and BakeDependencies.DependencyStructs/.EnumsAndAssetsJob/.bindings.gen.cs) lacks and its callers
 // use: its native class, which every nested proxy looks itself up in; the handles of the static
 // fields that its marker properties read and write (declared by nothing, resolved here by name); and
 // the constructor over a boxed native value (IncrementalBakingContext._Dependencies).

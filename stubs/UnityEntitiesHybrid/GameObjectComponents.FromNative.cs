@@ -1,5 +1,5 @@
 // Stand-in completion of the source struct Unity.Entities.Baking.GameObjectComponents
-// (Baking/GameObjectComponents.cs): the proxies CalculateIsStaticDependenciesJob (BakeDependencies.4)
+// (Baking/GameObjectComponents.cs): the proxies CalculateIsStaticDependenciesJob (BakeDependencies.NonStructuralJobs)
 // and IncrementalBakingContext build it from the runtime's boxed field value. The constructor copies
 // the value out of the box; a zero pointer gives the default value.
 using System;
