@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime;
 namespace GameCore.HotUpdate.Battle.Logic
 {
     /// <summary>
-    /// The native handles that the proxy piece GirlCompanionManager.2.cs uses and no piece declares:
+    /// The native handles that the proxy piece GirlCompanionManager.Fields.cs uses and no piece declares:
     /// its class, and the fields and methods it reaches, resolved once here by their native names
     /// as the other proxies do in their static constructors.
     /// </summary>

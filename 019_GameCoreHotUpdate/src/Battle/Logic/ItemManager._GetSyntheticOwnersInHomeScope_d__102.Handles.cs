@@ -6,7 +6,7 @@ namespace GameCore.HotUpdate.Battle.Logic
 	public partial class ItemManager
 	{
 		/// <summary>
-		/// The native handles that the iterator proxy in ItemManager.4.cs uses and no piece declares:
+		/// The native handles that the iterator proxy in ItemManager.StateMachines.cs uses and no piece declares:
 		/// its nested class, its three fields and its three explicit interface methods, resolved by
 		/// their native names as the sibling <c>&lt;RunDoorBoxEmptyCheck&gt;d__135</c> resolves its own.
 		/// </summary>

@@ -4,7 +4,7 @@ namespace GameCore.HotUpdate.Battle.Logic
 {
     /// <summary>
     /// Declarations of the native field and method handles that NeighborRescueManager's static
-    /// constructor (NeighborRescueManager.2.cs) resolves and its other pieces use; no piece declared them.
+    /// constructor (NeighborRescueManager.StaticConstructor.cs) resolves and its other pieces use; no piece declared them.
     /// </summary>
     public partial class NeighborRescueManager
     {

@@ -3,7 +3,7 @@ using System;
 namespace GameCore.HotUpdate.Battle.Logic
 {
     /// <summary>
-    /// The native handles that the proxy pieces of TowerWaveManager (TowerWaveManager.2.cs,
+    /// The native handles that the proxy pieces of TowerWaveManager (TowerWaveManager.Methods.cs,
     /// TowerWaveManager.Il2Cpp.cs) read: its class, and the fields and methods they reach, resolved
     /// once here as the other proxies do in their static constructors; no piece declared them.
     /// </summary>
