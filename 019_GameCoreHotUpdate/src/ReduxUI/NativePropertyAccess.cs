@@ -6,7 +6,7 @@ namespace GameCore.HotUpdate.ReduxUI
     /// <summary>
     /// Reads and writes a string property of a native object by its name, on the class pointer that
     /// holds it: the getter get_name or the setter set_name is resolved on the class and invoked on
-    /// the object, as WebUI_Cooking_LocalizationMsg.6 calls them (NativeClassPtr.GetProp_String(Pointer,
+    /// the object, as WebUI_Cooking_LocalizationMsg.CookGuideSteps calls them (NativeClassPtr.GetProp_String(Pointer,
     /// "key") / NativeClassPtr.SetProp(Pointer, "key", value)).
     /// </summary>
     public static class NativePropertyAccess

@@ -1,9 +1,9 @@
 namespace GameCore.HotUpdate.ReduxUI
 {
     /// <summary>
-    /// The popup's auto-properties whose only other declaration (WebUI_ItemDetailPopup_UpdateMsg.4.cs)
+    /// The popup's auto-properties whose only other declaration (WebUI_ItemDetailPopup_UpdateMsg.ComputedProps.cs)
     /// computes them from item fields that no file holds. Each reads and writes its native backing
-    /// field (the accessors in WebUI_ItemDetailPopup_UpdateMsg.6.cs), so OnReset can set them and a
+    /// field (the accessors in WebUI_ItemDetailPopup_UpdateMsg.InfoBackingFields.cs), so OnReset can set them and a
     /// value set reads back.
     /// </summary>
     public partial class WebUI_ItemDetailPopup_UpdateMsg

@@ -1,6 +1,6 @@
 // The closure class <>c__DisplayClass43_0 of WebUI_SurvivalLogs (its UpdateSystemList), which no file
 // of the first commit holds; written from its callers: the method's inner closure <>c__DisplayClass43_1
-// (WebUI_SurvivalLogs.4.cs) keeps a reference to it and names it only as a type, so it is the plainest
+// (WebUI_SurvivalLogs.DisplayClasses43To44.cs) keeps a reference to it and names it only as a type, so it is the plainest
 // proxy: its native class, found as a nested type by its runtime name, and the pointer constructor.
 using System;
 using Il2CppInterop.Runtime;
