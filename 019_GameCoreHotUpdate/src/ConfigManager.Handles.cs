@@ -4,8 +4,8 @@ using Il2CppInterop.Runtime;
 namespace GameCore.HotUpdate
 {
     /// <summary>
-    /// The native method handles that the forwarding pieces of ConfigManager (ConfigManager.2, .4 and
-    /// .5) call and no piece declared, resolved once by name and signature, as GameKey's handles are.
+    /// The native method handles that the forwarding pieces of ConfigManager (ConfigManager.TextAndMapQueries, .GetAllQueries and
+    /// .LookupMaps) call and no piece declared, resolved once by name and signature, as GameKey's handles are.
     /// </summary>
     public partial class ConfigManager
     {

@@ -8,7 +8,7 @@ namespace GameCore.HotUpdate
         public sealed partial class _Initialize_d__228
         {
             /// <summary>
-            /// The awaiter slots that the __u__ getters of ConfigManager.15 read, resolved once from the
+            /// The awaiter slots that the __u__ getters of ConfigManager._Initialize_d__228 read, resolved once from the
             /// nested native state machine by their compiler-generated names.
             /// </summary>
             private static readonly IntPtr NativeFieldInfoPtr___u__51;
