@@ -1,5 +1,5 @@
 // Stands in for the members of ProjectDawn.Navigation.GizmosCommandBuffer that GizmosSystem calls and
-// no file holds (AgentGizmosAuthoring.cs declares the struct bare): Allocate, Clear and Dispose.
+// no file holds (GizmosTypes.cs declares the struct bare): Allocate, Clear and Dispose.
 // The buffer keeps its recorded commands as bytes in an unmanaged list that it points at, so the
 // copies that GizmosSystem takes out of its list (`var commandBuffer = list->ElementAt(i);
 // commandBuffer.Clear();`) clear the one buffer that they share.

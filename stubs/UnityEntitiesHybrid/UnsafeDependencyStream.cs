@@ -1,5 +1,5 @@
 // Part of the stand-in for Unity.Entities.Hybrid: the writing side of the UnsafeDependencyStream<T>
-// proxy (Baking/Unity.Entities.Hybrid.Il2CPP.cs), which the baking jobs call from each worker thread:
+// proxy (Baking/UnsafeDependencyStream.cs), which the baking jobs call from each worker thread:
 // Start opens a block for the thread, Write appends a value to it, Finish closes it. The values are
 // kept per thread index, in the order written.
 using System;
