@@ -11,7 +11,7 @@ namespace GameCore.HotUpdate.ReduxUI
     public unsafe partial class State_Web_RatCage : BaseReduxState
     {
         // The native field and method handles of State_Web_RatCage, set by its static constructor
-        // (BaseReduxState.Generated.cs) and used by the proxy pieces; no piece declared them.
+        // (State_Web_RatCage.StaticConstructor.cs) and used by the proxy pieces; no piece declared them.
         private static readonly IntPtr NativeFieldInfoPtr__CurrentFurnitureId_k__BackingField;
         private static readonly IntPtr NativeFieldInfoPtr__ElectricalFurnitureId_k__BackingField;
         private static readonly IntPtr NativeFieldInfoPtr__PlayerBagOwnerId_k__BackingField;
