@@ -14,6 +14,14 @@ namespace GameCore.HotUpdate.Battle.Logic
         private static readonly nint NativeMethodInfoPtr_AddAgentComponent_Public_Static_T_BaseAgent_0;
         private static readonly nint NativeMethodInfoPtr_GetAgentComponent_Public_Static_T_BaseAgent_0;
 
+        static AgentTools()
+        {
+            nint nativeClass = IL2CPP.GetIl2CppClass("HotUpdate.dll", "GameCore.HotUpdate.Battle.Logic", "AgentTools");
+            IL2CPP.il2cpp_runtime_class_init(nativeClass);
+            NativeMethodInfoPtr_AddAgentComponent_Public_Static_T_BaseAgent_0 = IL2CPP.GetIl2CppMethod(nativeClass, true, "AddAgentComponent", "T", "GameCore.HotUpdate.Battle.Logic.BaseAgent");
+            NativeMethodInfoPtr_GetAgentComponent_Public_Static_T_BaseAgent_0 = IL2CPP.GetIl2CppMethod(nativeClass, true, "GetAgentComponent", "T", "GameCore.HotUpdate.Battle.Logic.BaseAgent");
+        }
+
         [CallerCount(60)]
         [CachedScanResults(RefRangeStart = 400764, RefRangeEnd = 400824, XrefRangeStart = 400752, XrefRangeEnd = 400764, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public static unsafe T AddAgentComponent<T>(this BaseAgent iAgent) where T : BaseComponent, new()
@@ -50,12 +58,12 @@ namespace GameCore.HotUpdate.Battle.Logic
         /// </summary>
         private sealed class MethodInfoStoreGeneric_AddAgentComponent_Public_Static_T_BaseAgent_0<T>
         {
-            internal static nint Pointer;
+            internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(AgentTools.NativeMethodInfoPtr_AddAgentComponent_Public_Static_T_BaseAgent_0, 0)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
         }
 
         private sealed class MethodInfoStoreGeneric_GetAgentComponent_Public_Static_T_BaseAgent_0<T>
         {
-            internal static nint Pointer;
+            internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(AgentTools.NativeMethodInfoPtr_GetAgentComponent_Public_Static_T_BaseAgent_0, 0)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
         }
     }
 }
