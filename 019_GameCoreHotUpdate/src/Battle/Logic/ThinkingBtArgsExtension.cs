@@ -23,6 +23,15 @@ namespace GameCore.HotUpdate.Battle.Logic
 
         private static readonly nint NativeMethodInfoPtr_GetComponent_Public_Static_T_ThinkingBtArgs_0;
 
+        static ThinkingBtArgsExtension()
+        {
+            nint nativeClass = IL2CPP.GetIl2CppClass("HotUpdate.dll", "GameCore.HotUpdate.Battle.Logic", "ThinkingBtArgsExtension");
+            IL2CPP.il2cpp_runtime_class_init(nativeClass);
+            NativeMethodInfoPtr_AddComponent_Public_Static_T_ThinkingBtArgs_0 = IL2CPP.GetIl2CppMethod(nativeClass, true, "AddComponent", "T", "GameCore.HotUpdate.Battle.Logic.ThinkingBtArgs");
+            NativeMethodInfoPtr_AddorGetComponent_Public_Static_T_ThinkingBtArgs_0 = IL2CPP.GetIl2CppMethod(nativeClass, true, "AddorGetComponent", "T", "GameCore.HotUpdate.Battle.Logic.ThinkingBtArgs");
+            NativeMethodInfoPtr_GetComponent_Public_Static_T_ThinkingBtArgs_0 = IL2CPP.GetIl2CppMethod(nativeClass, true, "GetComponent", "T", "GameCore.HotUpdate.Battle.Logic.ThinkingBtArgs");
+        }
+
         /// <summary>
         /// Adds a new part of type T. The new() constraint matches the native signature, which
         /// creates the instance itself.
@@ -73,17 +82,17 @@ namespace GameCore.HotUpdate.Battle.Logic
         /// </summary>
         private sealed class MethodInfoStoreGeneric_AddComponent_Public_Static_T_ThinkingBtArgs_0<T>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(ThinkingBtArgsExtension.NativeMethodInfoPtr_AddComponent_Public_Static_T_ThinkingBtArgs_0, IntPtr.Zero)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
         }
 
         private sealed class MethodInfoStoreGeneric_AddorGetComponent_Public_Static_T_ThinkingBtArgs_0<T>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(ThinkingBtArgsExtension.NativeMethodInfoPtr_AddorGetComponent_Public_Static_T_ThinkingBtArgs_0, IntPtr.Zero)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
         }
 
         private sealed class MethodInfoStoreGeneric_GetComponent_Public_Static_T_ThinkingBtArgs_0<T>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(ThinkingBtArgsExtension.NativeMethodInfoPtr_GetComponent_Public_Static_T_ThinkingBtArgs_0, IntPtr.Zero)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
         }
     }
 }
