@@ -18,7 +18,7 @@ namespace GameCore.HotUpdate
             return true;
         }
 
-        public bool Run(EffectBtArgs args)
+        public override bool Run(EffectBtArgs args)
         {
             return true;
         }
