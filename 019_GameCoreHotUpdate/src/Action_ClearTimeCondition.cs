@@ -18,7 +18,7 @@ namespace GameCore.HotUpdate
         /// </summary>
         public int GroupId;
 
-        public bool Run(EffectBtArgs args)
+        public override bool Run(EffectBtArgs args)
         {
             // The args must also be a TimeConditionArgs, or this cast throws InvalidCastException.
             TimeConditionArgs timeConditionArgs = (TimeConditionArgs) args;
