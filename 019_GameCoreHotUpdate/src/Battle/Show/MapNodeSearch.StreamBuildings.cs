@@ -22,6 +22,7 @@ namespace GameCore.HotUpdate.Battle.Show
 				Debug.LogError("[MapNodeSearch] StreamBuildings skipped: no prefabs collected. sceneStatic=" + this._sceneStaticName, null);
 				return;
 			}
+			System.Diagnostics.Stopwatch watch = System.Diagnostics.Stopwatch.StartNew();
 			for (int i = 0; i < this._buildingPrefabs.Count; i++)
 			{
 				if (token.IsCancellationRequested)
@@ -31,7 +32,6 @@ namespace GameCore.HotUpdate.Battle.Show
 				SceneShellBuildingData data = this._buildingPrefabs[i];
 				if (!(data == null))
 				{
-					System.Diagnostics.Stopwatch watch = System.Diagnostics.Stopwatch.StartNew();
 					// Each entry spawns Count copies at the same pose. A Count of zero or less
 					// spawns none.
 					for (int j = 1; j <= data.Count; j++)
