@@ -20,8 +20,8 @@ namespace GameCore.HotUpdate.Battle.Logic
                 .BindCondition(n => n.Test_CurAttr(AttrType2.HpCur, EcvType.LessOrEqualThan, 0))
                 .BindCondition(n => n.ClearTimeCondition(1f))
                 .BindCondition(n => n.Test_TimeCondition(TimeConditionType.InFinal))
-                .BindAction(n => n.ClearAttackerBuff(BuffId.Buff_Passive_Subhealth))
                 .BindAction(n => n.Test_BuffIdExist(BuffId.Buff_Passive_Subhealth, State.Selected))
+                .BindAction(n => n.ClearAttackerBuff(BuffId.Buff_Passive_Subhealth))
                 .BindAction(n => n.Test_CostResult(100, IntValueTag.Hp, State.Selected))
                 .BindAction(n => n.AddAttackerBuff(BuffId.Buff_Passive_SubhealthDefence, State.Selected));
 
