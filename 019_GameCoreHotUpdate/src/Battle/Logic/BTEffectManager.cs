@@ -507,7 +507,7 @@ namespace GameCore.HotUpdate.Battle.Logic
 		public float TriggerEventAttrAddRate(long entityId, int lunhuiA)
 		{
 			CardItemBtArgs cardItemBtArgs = new CardItemBtArgs();
-			cardItemBtArgs.FromId = string.Format("{0}_{1}", 8, lunhuiA);
+			cardItemBtArgs.FromId = string.Format("{0}_{1}", 6, lunhuiA);
 			// The rate is whatever the trees leave in Value.
 			BTEffectManager.GlobalFireEvent(100, entityId, cardItemBtArgs);
 			return cardItemBtArgs.Value;
