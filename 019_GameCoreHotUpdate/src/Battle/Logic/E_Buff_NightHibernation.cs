@@ -30,12 +30,6 @@ namespace GameCore.HotUpdate.Battle.Logic
                 }
             });
 
-            AddHandlerByCaller<AE_AddStrengtheningAttr_Float>(n => {
-                if (!n.self.GetActType().isDay) {
-                    btController.AddAttr(E_AttrT.E_3, 15000);
-                }
-            });
-
             AddHandlerByCaller<AE_DelAttr>(n => {
                 // Removing the movement stat also drops the bonus, whatever the time of day.
                 if (n.attrID.IsTest_Move()) {
@@ -58,12 +52,6 @@ namespace GameCore.HotUpdate.Battle.Logic
                 }
             });
             
-            AddHandlerByTarget<AE_AddStrengtheningAttr_Float>(n => {
-                if (!n.self.GetActType().isDay) {
-                    btController.AddAttr(E_AttrT.E_3, 15000);
-                }
-            });
-
             AddHandlerByTarget<AE_AddStrengtheningAttr_Float>(n => {
                 if (!n.self.GetActType().isDay) {
                     btController.AddAttr(E_AttrT.E_3, 15000);
