@@ -24,13 +24,6 @@ namespace GameCore.HotUpdate.Battle.Logic
                 n._TargetType = Target.E_BattleEntity;
             });
     
-            // Removes the same Unable state added above; dropping this leaves the unit unable to
-            // act.
-            this.DelAgentState(n =>
-            {
-                n._DelAgentState = AgentState.Unable;
-            });
-            
             this.TriggerFsm(n =>
             {
                 n._AddFsmEvent = "AddAgentState";
@@ -42,6 +35,13 @@ namespace GameCore.HotUpdate.Battle.Logic
                 n._AddFsmEvent = "Open";
                 // The director event is aimed at the object named "Root".
                 n._RemoteTargetGameObjectName = "Root";
+            });
+            
+            // Removes the same Unable state added above; dropping this leaves the unit unable to
+            // act.
+            this.DelAgentState(n =>
+            {
+                n._DelAgentState = AgentState.Unable;
             });
             
             this.TriggerActionTargetFsm(n =>
