@@ -96,5 +96,34 @@ namespace Tests.HotUpdate
             grid.OnReset();
             Assert.Null(grid.entryList);
         }
+
+        static class SentActions
+        {
+            public static readonly System.Collections.Generic.List<BaseReduxAction> Seen = new System.Collections.Generic.List<BaseReduxAction>();
+            static State_UI_ViewQueue RA_See(BaseReduxAction ac, State_UI_ViewQueue state) { Seen.Add(ac); return state; }
+        }
+
+        [Fact]
+        public void Syncing_bag_items_and_an_extra_burden_sends_each_action_to_the_store()
+        {
+            var before = ReduxStore.Current;
+            var store = new ReduxStore();
+            store.AddReducers(typeof(SentActions));
+            ReduxStore.Current = store;
+            SentActions.Seen.Clear();
+            try
+            {
+                Ac_Item_SyncBagItems.SendAction(1, 2, null, null);
+                Ac_Item_UpdateExtraBurden.SendAction(3, 40);
+            }
+            finally
+            {
+                ReduxStore.Current = before;
+            }
+            Assert.Equal(2, SentActions.Seen.Count);
+            var sync = Assert.IsType<Ac_Item_SyncBagItems>(SentActions.Seen[0]);
+            Assert.Equal(2, sync.ToOwnerId);
+            Assert.Equal(40, Assert.IsType<Ac_Item_UpdateExtraBurden>(SentActions.Seen[1]).ExtraBurden);
+        }
     }
 }

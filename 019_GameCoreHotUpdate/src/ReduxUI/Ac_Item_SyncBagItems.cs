@@ -28,7 +28,7 @@ namespace GameCore.HotUpdate.ReduxUI
 				ToOwnerId = toOwnerId,
 				FromItems = fromItems,
 				ToItems = toItems,
-			};
+			}.Send();
 		}
 	}
 	/// <summary>
@@ -44,7 +44,7 @@ namespace GameCore.HotUpdate.ReduxUI
 			{
 				OwnerId = ownerId,
 				ExtraBurden = extraBurden,
-			};
+			}.Send();
 		}
 	}
 }
