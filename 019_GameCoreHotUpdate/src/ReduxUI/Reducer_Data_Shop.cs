@@ -133,11 +133,11 @@ namespace GameCore.HotUpdate.ReduxUI
             return state with { Bill = ImmutableList<BillEntry>.Empty, LastBuyResult = 0 };
         }
 
-        public static void Trigger_RA_OnInit(BaseReduxAction baseAction) => TriggerRefresh(baseAction);
-        public static void Trigger_RA_Open(BaseReduxAction baseAction) => TriggerRefresh(baseAction);
-        public static void Trigger_RA_Buy(BaseReduxAction baseAction) => TriggerRefresh(baseAction);
-        public static void Trigger_RA_BuyResult(BaseReduxAction baseAction) => TriggerRefresh(baseAction);
-        public static void Trigger_RA_CancelSell(BaseReduxAction baseAction) => TriggerRefresh(baseAction);
-        public static void Trigger_RA_PayBill(BaseReduxAction baseAction) => TriggerRefresh(baseAction);
+        public static void Trigger_RA_OnInit(BaseReduxAction baseAction) => ReduxStore.Dispatch(baseAction);
+        public static void Trigger_RA_Open(BaseReduxAction baseAction) => ReduxStore.Dispatch(baseAction);
+        public static void Trigger_RA_Buy(BaseReduxAction baseAction) => ReduxStore.Dispatch(baseAction);
+        public static void Trigger_RA_BuyResult(BaseReduxAction baseAction) => ReduxStore.Dispatch(baseAction);
+        public static void Trigger_RA_CancelSell(BaseReduxAction baseAction) => ReduxStore.Dispatch(baseAction);
+        public static void Trigger_RA_PayBill(BaseReduxAction baseAction) => ReduxStore.Dispatch(baseAction);
     }
 }
