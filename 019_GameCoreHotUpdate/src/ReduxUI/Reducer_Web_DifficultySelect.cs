@@ -286,7 +286,7 @@ namespace GameCore.HotUpdate.ReduxUI
             State_Web_DifficultySelect state)
         {
             // An out-of-range index leaves Params unchanged, but the preset is still re-matched
-            // and re-applied below.
+            // below.
             if (ac.ParamIndex >= 0 && ac.ParamIndex < ParamCount)
             {
                 state.Params[ac.ParamIndex] = ac.OptionIndex;
@@ -296,8 +296,6 @@ namespace GameCore.HotUpdate.ReduxUI
             // This assumes Selections.DifficultySelect is non-null. RA_Open is the only method
             // here that checks for a missing saved selection.
             state.Selections.DifficultySelect.PresetId = state.SelectedPresetId;
-            // ApplyPreset replaces every entry in Params with the matched preset's list.
-            ApplyPreset(state, state.SelectedPresetId);
             PushSelection(state);
             return state;
         }
