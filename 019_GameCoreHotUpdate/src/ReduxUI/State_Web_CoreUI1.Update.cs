@@ -2,6 +2,7 @@ using Cysharp.Threading.Tasks;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using System;
+using System.Collections.Generic;
 using System.Linq;
 
 
@@ -10,6 +11,9 @@ namespace GameCore.HotUpdate.ReduxUI
     //下边界 主界面
     public partial class State_Web_CoreUI1 : BaseReduxState
     {
+        // The last payload each CoreUI1 section below sent, keyed by section.
+        private readonly Dictionary<string, string> _LastSectionJson = new Dictionary<string, string>();
+
         /// <summary>
         /// Forwards a raw action and payload straight to the CoreUI1 panel; nothing is sent when no
         /// CoreUI1 instance exists.
@@ -19,9 +23,10 @@ namespace GameCore.HotUpdate.ReduxUI
             CoreUI1._instance?.SendMessage(action, jsonMessage);
         }
         /// <summary>
-        /// Runs every section on each call, and each section dedupes against _LastJsonMessage, so a
-        /// value is pushed to a web panel only when its JSON text differs from the last one stored
-        /// for that state key.
+        /// Runs every section on each call, and each CoreUI1 section dedupes against its own slot in
+        /// _LastSectionJson (the Factor and UIDrag ones against _LastJsonMessage for their state
+        /// key), so a value is pushed to a web panel only when its JSON text differs from the last
+        /// one that section sent.
         /// </summary>
         public override async UniTask Update(Il2CppSystem.Object input)
         {
@@ -37,12 +42,9 @@ namespace GameCore.HotUpdate.ReduxUI
                 // 传递数据到CoreUI1--用户信息
                 var user_info_json = GlobalConfig.Il2CppObjBySocket.TryCast<User_Info_JSON>();
 
-                // Every section writes to the same Web_CoreUI1 slot, so a later section in this
-                // call overwrites what an earlier one stored; a value stays deduped only when
-                // nothing else has written that slot in between.
-                if (user_info_json != null && this._LastJsonMessage[StateType.Web_CoreUI1] != user_info_json.ToJson())
+                if (user_info_json != null && this._LastSectionJson.GetValueOrDefault("User_Info") != user_info_json.ToJson())
                 {
-                    this._LastJsonMessage[StateType.Web_CoreUI1] = user_info_json.ToJson();
+                    this._LastSectionJson["User_Info"] = user_info_json.ToJson();
                     CoreUI1._instance?.SendMessage_User_Info(user_info_json.ToJson());
                 }
             }
@@ -70,9 +72,9 @@ namespace GameCore.HotUpdate.ReduxUI
                 var result= this.ReduxVM.Json_Message["Web_CoreUI-GameStart"];
                 if (result != null)
                 {
-                    if (this._LastJsonMessage[StateType.Web_CoreUI1] != result)
+                    if (this._LastSectionJson.GetValueOrDefault("GameStart") != result)
                     {
-                        this._LastJsonMessage[StateType.Web_CoreUI1] = result;
+                        this._LastSectionJson["GameStart"] = result;
                         CoreUI1._instance?.SendMessage_Web_CoreUI_GameStart(result);
                     }
                 }
@@ -91,9 +93,9 @@ namespace GameCore.HotUpdate.ReduxUI
 
             if (this.ReduxVM.CurrentState.Value == StateType.Web_CoreUI1)
             {
-                if (this._LastJsonMessage[StateType.Web_CoreUI1] != SelectRecommendChip_JSON.CombinationCardsInfo)
+                if (this._LastSectionJson.GetValueOrDefault("RecommendChip") != SelectRecommendChip_JSON.CombinationCardsInfo)
                 {
-                    this._LastJsonMessage[StateType.Web_CoreUI1] = SelectRecommendChip_JSON.CombinationCardsInfo;
+                    this._LastSectionJson["RecommendChip"] = SelectRecommendChip_JSON.CombinationCardsInfo;
                     CoreUI1._instance?.SendMessage_RecommendChipClick(SelectRecommendChip_JSON.CombinationCardsInfo);
                 }
             }
@@ -103,9 +105,9 @@ namespace GameCore.HotUpdate.ReduxUI
                 //倍率-显示和隐藏
                 if (this.ReduxVM.CurrentState.Value == StateType.Web_CoreUI1)
                 {
-                    if (this._LastJsonMessage[StateType.Web_CoreUI1] != this.ReduxVM.Responsibility_Require.Value.ToJson())
+                    if (this._LastSectionJson.GetValueOrDefault("Responsibility_Require") != this.ReduxVM.Responsibility_Require.Value.ToJson())
                     {
-                        this._LastJsonMessage[StateType.Web_CoreUI1] = this.ReduxVM.Responsibility_Require.Value.ToJson();
+                        this._LastSectionJson["Responsibility_Require"] = this.ReduxVM.Responsibility_Require.Value.ToJson();
                         CoreUI1._instance?.SendMessage_Responsibility_Require(this.ReduxVM.Responsibility_Require.Value.ToJson());
                     }
                 }
@@ -113,9 +115,9 @@ namespace GameCore.HotUpdate.ReduxUI
                 if (this.ReduxVM.CurrentPublicComponent.PublicComponent.TryCast<CoreUI1>() == null
                     && this.ReduxVM.CurrentState.Value == StateType.Web_CoreUI1)
                 {
-                    if (this._LastJsonMessage[StateType.Web_CoreUI1] != this.ReduxVM.Responsibility_CardUnselect_FormServer.Value.ToJson())
+                    if (this._LastSectionJson.GetValueOrDefault("CardUnselect") != this.ReduxVM.Responsibility_CardUnselect_FormServer.Value.ToJson())
                     {
-                        this._LastJsonMessage[StateType.Web_CoreUI1] = this.ReduxVM.Responsibility_CardUnselect_FormServer.Value.ToJson();
+                        this._LastSectionJson["CardUnselect"] = this.ReduxVM.Responsibility_CardUnselect_FormServer.Value.ToJson();
                         CoreUI1._instance?.SendMessage_Responsibility_CardUnselect_FormServer(this.ReduxVM.Responsibility_CardUnselect_FormServer.Value.ToJson());
                     }
 
@@ -129,9 +131,9 @@ namespace GameCore.HotUpdate.ReduxUI
                 {
                     if (this.ReduxVM.CurrentState.Value == StateType.Web_CoreUI1)
                     {
-                        if (this._LastJsonMessage[StateType.Web_CoreUI1] != this.ReduxVM.Responsibility_CardSelect_FormServer.Value.ToJson())
+                        if (this._LastSectionJson.GetValueOrDefault("CardSelect") != this.ReduxVM.Responsibility_CardSelect_FormServer.Value.ToJson())
                         {
-                            this._LastJsonMessage[StateType.Web_CoreUI1] = this.ReduxVM.Responsibility_CardSelect_FormServer.Value.ToJson();
+                            this._LastSectionJson["CardSelect"] = this.ReduxVM.Responsibility_CardSelect_FormServer.Value.ToJson();
                             CoreUI1._instance?.SendMessage_Responsibility_CardSelect_FormServer(this.ReduxVM.Responsibility_CardSelect_FormServer.Value.ToJson());
 
                         }
@@ -179,9 +181,9 @@ namespace GameCore.HotUpdate.ReduxUI
                         message = "disable";
                     }
 
-                    if (this._LastJsonMessage[StateType.Web_CoreUI1] != message)
+                    if (this._LastSectionJson.GetValueOrDefault("wait_other_chip") != message)
                     {
-                        this._LastJsonMessage[StateType.Web_CoreUI1] = message;
+                        this._LastSectionJson["wait_other_chip"] = message;
                         CoreUI1._instance?.SendMessage_wait_other_chip(message);
                     }
                 }
@@ -227,9 +229,9 @@ namespace GameCore.HotUpdate.ReduxUI
                         Index = SelectRecommendChip_JSON.CurrentCardNumber.Count
                     }.ToJson();
 
-                    if (this._LastJsonMessage[StateType.Web_CoreUI1] != _value)
+                    if (this._LastSectionJson.GetValueOrDefault("RecommendChipClickRefresh") != _value)
                     {
-                        this._LastJsonMessage[StateType.Web_CoreUI1] = _value;
+                        this._LastSectionJson["RecommendChipClickRefresh"] = _value;
 
                         CoreUI1._instance?.SendMessage_RecommendChipClickRefresh(_value);
                     }
@@ -245,9 +247,9 @@ namespace GameCore.HotUpdate.ReduxUI
                 {
                     var data = "display";
 
-                    if (this._LastJsonMessage[StateType.Web_CoreUI1] != data)
+                    if (this._LastSectionJson.GetValueOrDefault("OvertimeWarning") != data)
                     {
-                        this._LastJsonMessage[StateType.Web_CoreUI1] = data;
+                        this._LastSectionJson["OvertimeWarning"] = data;
                         CoreUI1._instance?.SendMessage_OvertimeWarning(data);
                     }
                 }            
@@ -258,9 +260,9 @@ namespace GameCore.HotUpdate.ReduxUI
                 // Rebuilt on every call; the send happens only when the serialised text differs
                 // from the stored slot.
                 var result = GlobalConfigService.Convert_Message_Json_Socket_Data_StandbyModel().ToJson();
-                if (this._LastJsonMessage[StateType.Web_CoreUI1] != result)
+                if (this._LastSectionJson.GetValueOrDefault("StandbyModel") != result)
                 {
-                    this._LastJsonMessage[StateType.Web_CoreUI1] = result;
+                    this._LastSectionJson["StandbyModel"] = result;
                     CoreUI1._instance?.SendMessage_StandbyModel(result);
                 }
             }
