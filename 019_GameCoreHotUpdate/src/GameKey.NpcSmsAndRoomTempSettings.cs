@@ -1,5 +1,6 @@
 using GameCore.HotUpdate;
 using System;
+using System.Globalization;
 
 namespace GameCore.HotUpdate
 {
@@ -15,9 +16,9 @@ namespace GameCore.HotUpdate
             get
             {
                 var data = TableCsv.GetData<ExcelGlobalSettingEntity>(210);
-                // float.Parse uses the current culture, so a value such as "1.2" can fail or
-                // misparse where the decimal separator is a comma.
-                return data != null ? float.Parse(data.valueF) : 1.2f;
+                // Parsed with the invariant culture, so the table's "1.2" reads the same whatever
+                // the device's decimal separator.
+                return data != null ? float.Parse(data.valueF, CultureInfo.InvariantCulture) : 1.2f;
             }
         }
 
@@ -30,7 +31,7 @@ namespace GameCore.HotUpdate
             get
             {
                 var data = TableCsv.GetData<ExcelGlobalSettingEntity>(211);
-                return data != null ? float.Parse(data.valueF) : 2.0f;
+                return data != null ? float.Parse(data.valueF, CultureInfo.InvariantCulture) : 2.0f;
             }
         }
 
@@ -43,7 +44,7 @@ namespace GameCore.HotUpdate
             get
             {
                 var data = TableCsv.GetData<ExcelGlobalSettingEntity>(212);
-                return data != null ? float.Parse(data.valueF) : 1.3f;
+                return data != null ? float.Parse(data.valueF, CultureInfo.InvariantCulture) : 1.3f;
             }
         }
 
@@ -52,7 +53,7 @@ namespace GameCore.HotUpdate
             get
             {
                 var data = TableCsv.GetData<ExcelGlobalSettingEntity>(213);
-                return data != null ? float.Parse(data.valueF) : 0.8f;
+                return data != null ? float.Parse(data.valueF, CultureInfo.InvariantCulture) : 0.8f;
             }
         }
 
@@ -61,7 +62,7 @@ namespace GameCore.HotUpdate
             get
             {
                 var data = TableCsv.GetData<ExcelGlobalSettingEntity>(214);
-                return data != null ? float.Parse(data.valueF) : 1.0f;
+                return data != null ? float.Parse(data.valueF, CultureInfo.InvariantCulture) : 1.0f;
             }
         }
 
@@ -74,7 +75,7 @@ namespace GameCore.HotUpdate
             get
             {
                 var data = TableCsv.GetData<ExcelGlobalSettingEntity>(10073);
-                return data != null ? float.Parse(data.valueF) : 0f;
+                return data != null ? float.Parse(data.valueF, CultureInfo.InvariantCulture) : 0f;
             }
         }
 
@@ -321,7 +322,7 @@ namespace GameCore.HotUpdate
             get
             {
                 var data = TableCsv.GetData<ExcelGlobalSettingEntity>(10085);
-                return data != null ? float.Parse(data.valueF) : 25;
+                return data != null ? float.Parse(data.valueF, CultureInfo.InvariantCulture) : 25;
             }
         }
 
