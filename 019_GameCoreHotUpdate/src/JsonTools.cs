@@ -23,7 +23,7 @@ namespace GameCore.HotUpdate
             this.InitSetting();
         }
 
-        public override async UniTask<T?> DeserializeObject<T>(string fileName, ConfigType type = ConfigType.Text)
+        public override async UniTask<T?> DeserializeObject<T>(string fileName, ConfigType type = ConfigType.Datum)
         {
             string path = this.GetConfigPath(fileName, type);
             TextAsset asset = await Tools.Instance.LoadFile<TextAsset>(path).Handle<TextAsset>();
@@ -31,14 +31,14 @@ namespace GameCore.HotUpdate
             return result;
         }
 
-        public override string GetConfigPath(string fileName, ConfigType type = ConfigType.Text)
+        public override string GetConfigPath(string fileName, ConfigType type = ConfigType.Datum)
         {
             string path = this.PathMap[type].Replace("[]", fileName);
 
             return path;
         }
 
-        public override T? DeserializeObjectSync<T>(string fileName, ConfigType type = ConfigType.Text)
+        public override T? DeserializeObjectSync<T>(string fileName, ConfigType type = ConfigType.Datum)
         {
             var path = Tools.Instance.LoadFileSync<TextAsset>(this.GetConfigPath(fileName, type)).text;
 
