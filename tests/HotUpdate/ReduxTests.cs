@@ -125,5 +125,11 @@ namespace Tests.HotUpdate
             Assert.Equal(2, sync.ToOwnerId);
             Assert.Equal(40, Assert.IsType<Ac_Item_UpdateExtraBurden>(SentActions.Seen[1]).ExtraBurden);
         }
+
+        [Fact]
+        public void The_battle_bag_panel_finds_its_layer_root()
+        {
+            Assert.NotNull(new UI_BattleBag().GetLayerRoot());
+        }
     }
 }

@@ -33,9 +33,9 @@ namespace GameCore.HotUpdate.ReduxUI
          public RectTransform Rect { get; set; }
 
          /// <summary>
-         /// Places this panel on the bottom layer, beneath panels on higher layers.
+         /// Places this panel on the bottom (basement) layer, beneath panels on higher layers.
          /// </summary>
-         public override Layer layer => Layer.Bottom;
+         public override Layer layer => Layer.Basement;
 
 
          protected override void OnRegisterBinder(UIViewBinder binder)
