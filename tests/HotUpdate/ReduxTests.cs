@@ -131,5 +131,11 @@ namespace Tests.HotUpdate
         {
             Assert.NotNull(new UI_BattleBag().GetLayerRoot());
         }
+
+        [Fact]
+        public void The_tool_table_recipe_message_reports_a_key()
+        {
+            Assert.False(string.IsNullOrEmpty(new WebUI_ToolTable_RecipeMsg().GetMsgKey()));
+        }
     }
 }

@@ -5,7 +5,7 @@ public class WebUI_ToolTable_RecipeMsg : BaseWebUIMsg
     /// <summary>
     /// Shared by every instance; GetMsgKey returns it.
     /// </summary>
-    public static string MsgKey;
+    public static string MsgKey = "ToolTable_RecipeMsg";
 
     public bool show { get; set; }
 
