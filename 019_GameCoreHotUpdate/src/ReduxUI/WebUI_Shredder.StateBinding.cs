@@ -12,8 +12,9 @@ namespace GameCore.HotUpdate.ReduxUI
     {
         protected override void _OnBindView()
         {
-            // Every list observed below belongs to this one state object.
-            State_Web_Shredder state = new State_Web_Shredder();
+            // Every list observed below belongs to the store's shredder state, the one its reducers
+            // update.
+            State_Web_Shredder state = ReduxManager.Instance.GetState<State_Web_Shredder>();
             Action flush_CartItems = () => {
                 // With no subscribers, nothing is sent and the change is dropped. The full list is
                 // passed each time, not just the replaced entry.
