@@ -161,7 +161,7 @@ namespace GameCore.HotUpdate.ReduxUI
             // Day-of-year values are sent as strings, one per entry and in the same order, for the
             // page's JSON.
             this._TabMsg.dayOfYear = _state.DayOfYear.Value.Select(x => x.ToString()).ToList();
-            this._TabMsg.selectdate = _state.SelectDate.Value;
+            this._TabMsg.selectDate = _state.SelectDate.Value;
         }
 
 
@@ -172,7 +172,7 @@ namespace GameCore.HotUpdate.ReduxUI
             this._TabMsg.time = _state.RoundList;
             this._TabMsg.dayOfWeek = _state.DayOfWeek.Value;
             this._TabMsg.dayOfYear = _state.DayOfYear.Value.Select(x => x.ToString()).ToList();
-            this._TabMsg.selectdate = _state.SelectDate.Value;
+            this._TabMsg.selectDate = _state.SelectDate.Value;
         }
 
 
@@ -188,7 +188,7 @@ namespace GameCore.HotUpdate.ReduxUI
             this._TabMsg.time = _state.RoundList;
             this._TabMsg.dayOfWeek = _state.DayOfWeek.Value;
             this._TabMsg.dayOfYear = _state.DayOfYear.Value.Select(x => x.ToString()).ToList();
-            this._TabMsg.selectdate = _state.SelectDate.Value;
+            this._TabMsg.selectDate = _state.SelectDate.Value;
         }
 
 
