@@ -24,9 +24,6 @@ namespace GameCore.HotUpdate.ReduxUI
 
         public override void InitLocalText()
         {
-            // This sets the language on the shared LocalizationManager, so every later lookup in
-            // the game uses English too, not just the lookups below.
-            LocalizationManager.CurrentLanguage = "en";
             _LocalizationMsg = new WebUI_WishFinished_LocalizationMsg()
             {
                 Skip = LocOrEmpty("uifkc-j-skip"),
