@@ -91,8 +91,8 @@ namespace Unity.Entities
 
         internal static EntityOffsetInfo* GetUnityObjectRefOffsets(in TypeInfo typeInfo)
         {
-            Assert.IsFalse(typeInfo.TypeIndex.IsZero, "TypeIndex.Zero passed to GetWeakAssetRefOffsets");
-            return s_WeakAssetRefOffsetList + typeInfo.WeakAssetRefOffsetStartIndex;
+            Assert.IsFalse(typeInfo.TypeIndex.IsZero, "TypeIndex.Zero passed to GetUnityObjectRefOffsets");
+            return s_UnityObjectRefOffsetList + typeInfo.UnityObjectRefOffsetStartIndex;
         }
 
         /// <summary>
