@@ -25,10 +25,11 @@ namespace R3
 
         // 完了処理用
         public bool completed;
+        Result? completedResult;
         public int runningCount;
         public Queue<T> queue = new Queue<T>();
 
-        public override bool AutoDisposeOnCompleted => true;
+        public override bool AutoDisposeOnCompleted => false;
 
         public AwaitOperationSequentialParallelConcurrentLimitObserver(bool configureAwait, bool cancelOnCompleted, int maxConcurrent)
         {
@@ -65,6 +66,7 @@ namespace R3
             lock (gate!)
             {
                 completed = true;
+                completedResult = result;
 
                 // If work is still pending, completion is left to the worker loop, which publishes
                 // it once the last result is delivered.
@@ -129,7 +131,7 @@ namespace R3
                             // every OnNext.
                             if (runningCount == 0 && completed)
                             {
-                                PublishOnCompleted(Result.Success);
+                                PublishOnCompleted(completedResult!);
                             }
                         }
                     }

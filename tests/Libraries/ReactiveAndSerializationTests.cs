@@ -64,6 +64,38 @@ namespace Tests.Libraries
             bag.GetProperties();
             Assert.Equal(bag.Pointer, Il2CppHost.CallsTo("GetProperties").Last().Instance);
         }
+
+        /// <summary>An ordered async step whose result the test hands over.</summary>
+        sealed class HeldStepObserver : R3.AwaitOperationSequentialParallelConcurrentLimitObserver<int, int>
+        {
+            public readonly TaskCompletionSource<int> Step = new();
+            public readonly TaskCompletionSource<int> Published = new();
+            public System.Threading.CancellationToken StepToken;
+
+            public HeldStepObserver() : base(false, false, 1) { }
+
+            protected override ValueTask<int> OnNextTaskAsyncCore(int value, System.Threading.CancellationToken cancellationToken, bool configureAwait)
+            {
+                StepToken = cancellationToken;
+                return new ValueTask<int>(Step.Task);
+            }
+
+            protected override void PublishOnNext(int value, int taskValue) => Published.TrySetResult(taskValue);
+
+            public override void PublishOnCompleted(R3.Result result) { }
+        }
+
+        [Fact]
+        public async Task Completing_the_source_lets_a_running_ordered_step_publish_its_value()
+        {
+            // Built off the test's context: its queue worker waits for values as long as the observer lives.
+            var observer = await Task.Run(() => new HeldStepObserver());
+            observer.OnNext(1);
+            observer.OnCompleted();
+            Assert.False(observer.StepToken.IsCancellationRequested);
+            observer.Step.SetResult(5);
+            Assert.Equal(5, await observer.Published.Task.WaitAsync(TimeSpan.FromSeconds(5)));
+        }
     }
 }
 
