@@ -19,7 +19,7 @@ namespace R3
         Channel<(T Value, ValueTask<TTaskValue> Task)> channel;
         bool completed;
 
-        public override bool AutoDisposeOnCompleted => true;
+        public override bool AutoDisposeOnCompleted => false;
 
         public override void OnCompletedCore(Result result)
         {
@@ -45,7 +45,7 @@ namespace R3
             // which ends the worker loop.
             channel.Writer.Complete();
 
-            RunQueueWorker();
+            RunQueueWorker(result);
         }
 
         public override void DisposeCore()
@@ -67,7 +67,7 @@ namespace R3
 
         public abstract void PublishOnCompleted(Result result);
 
-        async void RunQueueWorker()
+        async void RunQueueWorker(Result result)
         {
             var reader = channel.Reader;
             var token = cancellationTokenSource!.Token;
@@ -107,6 +107,9 @@ namespace R3
                     break;
                 }
             }
+
+            // The source's completion goes out after the last queued result.
+            PublishOnCompleted(result);
         }
     }
 }

@@ -96,6 +96,16 @@ namespace Tests.Libraries
             observer.Step.SetResult(5);
             Assert.Equal(5, await observer.Published.Task.WaitAsync(TimeSpan.FromSeconds(5)));
         }
+
+        [Fact]
+        public void Completing_an_ordered_async_filter_tells_its_subscriber_after_its_values()
+        {
+            var filter = new R3.WhereAwait<int>.WhereAwaitSequentialParallel(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<R3.WhereAwait<int>.WhereAwaitSequentialParallel>.NativeClassPtr));
+            filter.OnNext(1);
+            Il2CppHost.ClearCalls();
+            filter.OnCompleted();
+            Assert.Equal(new[] { "PublishOnNext", "PublishOnCompleted" }, Il2CppHost.CallsTo("NativeMethodInfoPtr_Publish").Select(c => c.MethodName.Split('_')[1]).ToArray());
+        }
     }
 }
 
