@@ -18,6 +18,17 @@ public sealed class ToLookupAsync<T, TKey, TElement>(
     /// </summary>
     Il2CppSystem.Collections.Generic.Dictionary<TKey, Il2CppSystem.Collections.Generic.List<TElement>> dictionary = new(keyComparer);
 
+    public override void OnNextCore(T value)
+    {
+        var key = keySelector.Invoke(value);
+        if (!dictionary.TryGetValue(key, out var list))
+        {
+            list = new Il2CppSystem.Collections.Generic.List<TElement>();
+            dictionary.Add(key, list);
+        }
+        list.Add(elementSelector.Invoke(value));
+    }
+
     public override void OnErrorResumeCore(Il2CppSystem.Exception error)
     {
         // The collected lists are dropped before the error is published.
@@ -27,8 +38,11 @@ public sealed class ToLookupAsync<T, TKey, TElement>(
 
     public override void OnCompletedCore(Result result)
     {
-        // The collected lists are dropped before completion is published.
-        dictionary.Clear();
+        // On success the collected lists are published as the lookup; a failure is published as it is.
+        if (!result.IsFailure)
+        {
+            PublishOnNext(new Il2CppSystem.Linq.ILookup<TKey, TElement>(new Lookup<TKey, TElement>(dictionary).Pointer));
+        }
         PublishCompleted(result);
     }
 }

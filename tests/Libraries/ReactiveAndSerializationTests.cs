@@ -106,6 +106,21 @@ namespace Tests.Libraries
             filter.OnCompleted();
             Assert.Equal(new[] { "PublishOnNext", "PublishOnCompleted" }, Il2CppHost.CallsTo("NativeMethodInfoPtr_Publish").Select(c => c.MethodName.Split('_')[1]).ToArray());
         }
+
+        [Fact]
+        public void Lookup_of_a_completed_stream_holds_its_elements_grouped_by_key()
+        {
+            var toLookup = new R3.ToLookupAsync<int, int, int>((Func<int, int>)(v => v % 2), (Func<int, int>)(v => v * 10), null, null);
+            toLookup.OnNext(1);
+            toLookup.OnNext(2);
+            toLookup.OnNext(3);
+            toLookup.OnCompleted();
+            var lookup = toLookup.Task.Result;
+            Assert.NotNull(lookup);
+            var groups = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<int, Il2CppSystem.Collections.Generic.List<int>>>(Il2CppHost.Calls.Last(c => c.Instance == lookup.Pointer).Args[0]);
+            Assert.Equal(new[] { 10, 30 }, groups[1]);
+            Assert.Equal(new[] { 20 }, groups[0]);
+        }
     }
 }
 
