@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Generic;
+using System.Globalization;
 using Sentry.Extensibility;
 using Sentry.Internal;
 
@@ -127,14 +129,17 @@ public partial class DynamicSamplingContext
     public static DynamicSamplingContext? CreateFromBaggageHeader(BaggageHeader baggage, IReplaySession replaySession)
     {
         // The header's parsed entries are kept as they come, so keys other than the ones named
-        // here pass through unchanged, and no trace id check is made.
+        // here pass through unchanged.
         var items = baggage.AsDictionary();
 
         // If sample rate still does not exist, considerer baggage incomplete.
         items.TryGetValue(SampleRate, out var value);
-        // Without a sample_rate entry the header counts as incomplete and null is returned, so
-        // callers build a fresh context rather than forwarding a partial one.
-        if (value is null)
+        // Without a non-empty trace_id, a public_key and a sample_rate from 0 to 1 the header
+        // counts as incomplete and null is returned, so callers build a fresh context rather than
+        // forwarding a partial one.
+        if (!items.TryGetValue(TraceId, out var traceId) || !Guid.TryParse(traceId, out var id) || id == Guid.Empty
+            || !items.TryGetValue(PublicKey, out var publicKey) || string.IsNullOrWhiteSpace(publicKey)
+            || !double.TryParse(value, NumberStyles.Float, CultureInfo.InvariantCulture, out var rate) || rate is < 0.0 or > 1.0)
         {
             return null;
         }

@@ -51,5 +51,13 @@ namespace Tests.Sentry
             session.ReportError();
             Assert.Equal(2, session.ErrorCount);
         }
+
+        [Fact]
+        public void A_baggage_header_without_a_trace_id_gives_no_sampling_context()
+        {
+            var baggage = BaggageHeader.Create(new System.Collections.Generic.Dictionary<string, string> { ["public_key"] = "key", ["sample_rate"] = "0.5" });
+            var replay = new global::Sentry.Internal.IReplaySession(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Sentry.Internal.IReplaySession>.NativeClassPtr));
+            Assert.Null(DynamicSamplingContext.CreateFromBaggageHeader(baggage, replay));
+        }
     }
 }
