@@ -17,14 +17,6 @@ namespace ObservableCollections
         {
             this.collection = collection;
             this.observer = observer;
-            // Registering before the handler is attached means an already-cancelled token runs
-            // Dispose here, before CollectionChanged is subscribed.
-            this.cancellationTokenRegistration = cancellationToken.UnsafeRegister(state =>
-            {
-                var self = (ObservableCollectionObserverBase<T, TEvent>)state!;
-                self.Dispose();
-            }, this);
-
             // The delegate is stored so Dispose can remove the same instance; a fresh lambda would
             // not unsubscribe.
             this.handlerDelegate = (NotifyCollectionChangedAction<T>)((in NotifyCollectionChangedEventArgs<T> e) =>
@@ -33,6 +25,14 @@ namespace ObservableCollections
             });
 
             collection.add_CollectionChanged(handlerDelegate);
+
+            // Registering after the handler is attached means an already-cancelled token runs
+            // Dispose here, which removes the handler just added.
+            this.cancellationTokenRegistration = cancellationToken.UnsafeRegister(state =>
+            {
+                var self = (ObservableCollectionObserverBase<T, TEvent>)state!;
+                self.Dispose();
+            }, this);
         }
 
         /// <summary>

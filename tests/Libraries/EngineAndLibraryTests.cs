@@ -93,5 +93,21 @@ namespace Tests.Libraries
             countdown.Signal();
             Assert.Equal(countdown.Pointer, Il2CppHost.CallsTo("Signal").Last().Instance);
         }
+
+        /// <summary>The smallest collection observer: it ignores the changes it is told of.</summary>
+        sealed class IgnoringCollectionObserver : ObservableCollections.ObservableCollectionObserverBase<int, int>
+        {
+            public IgnoringCollectionObserver(ObservableCollections.IObservableCollection<int> collection, System.Threading.CancellationToken token) : base(collection, null!, token) { }
+            protected override void Handler(in ObservableCollections.NotifyCollectionChangedEventArgs<int> eventArgs) { }
+        }
+
+        [Fact]
+        public void Observing_a_collection_with_a_cancelled_token_leaves_no_handler_attached()
+        {
+            var list = new ObservableCollections.IObservableCollection<int>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ObservableCollections.IObservableCollection<int>>.NativeClassPtr));
+            Il2CppHost.ClearCalls();
+            new IgnoringCollectionObserver(list, new System.Threading.CancellationToken(true));
+            Assert.Contains("remove_CollectionChanged", Il2CppHost.CallsTo("CollectionChanged").Last().MethodName);
+        }
     }
 }
