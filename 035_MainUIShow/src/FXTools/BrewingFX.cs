@@ -3,6 +3,7 @@ using UnityEngine;
 
 namespace FXTools
 {
+    [ExecuteAlways]
     public class BrewingFX : MonoBehaviour
     {
         // ========================= INSPECTOR =========================
