@@ -118,11 +118,11 @@ namespace GameCore.HotUpdate
                 // The grid keeps the cells of items already placed in this call, so later, smaller
                 // items fill the gaps around them.
                 Vector2Int bestPos = FindBestPosition(grid, bagSize, item.ItemSize);
+                // An item that does not fit gets (-1,-1), the not-placed position, in place of its
+                // old BagPos.
+                item.BagPos = bestPos;
                 if (bestPos.x >= 0 && bestPos.y >= 0)
                 {
-                    // An item that does not fit keeps its old BagPos, which is neither marked nor
-                    // checked.
-                    item.BagPos = bestPos;
                     MarkAreaAsOccupied(grid, bestPos, item.ItemSize);
                 }
             }

@@ -86,5 +86,21 @@ namespace Tests.HotUpdate
             GameCore.HotUpdate.Codex.DishCodexGrouping.EnsureBuilt();
             Assert.NotEmpty(Il2CppHost.CallsTo("EnsureBuilt"));
         }
+
+        public class BagThing : IBagItem
+        {
+            public UnityEngine.Vector2Int ItemSize { get; set; }
+            public UnityEngine.Vector2Int BagPos { get; set; }
+        }
+
+        [Fact]
+        public void Packing_a_bag_marks_an_item_that_no_longer_fits_as_not_placed()
+        {
+            var big = new BagThing { ItemSize = new UnityEngine.Vector2Int(2, 2), BagPos = new UnityEngine.Vector2Int(3, 3) };
+            var small = new BagThing { ItemSize = new UnityEngine.Vector2Int(1, 1), BagPos = new UnityEngine.Vector2Int(1, 1) };
+            BagPacker.PackItems(new UnityEngine.Vector2Int(2, 2), new System.Collections.Generic.List<BagThing> { small, big });
+            Assert.Equal(new UnityEngine.Vector2Int(0, 0), big.BagPos);
+            Assert.Equal(new UnityEngine.Vector2Int(-1, -1), small.BagPos);
+        }
     }
 }
