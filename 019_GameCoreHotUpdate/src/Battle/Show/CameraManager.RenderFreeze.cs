@@ -84,6 +84,8 @@ namespace GameCore.HotUpdate.Battle.Show
         /// 玩家取消摆放 / 点击空白时调用，确保相机不会卡在聚焦位置。</summary>
         private void RestoreBuildingPosState()
         {
+            // Taken before the manual-selection branch below clears _focusTarget.
+            bool wasFocused = _focusTarget != null;
             if (_isManualSelection)
             {
                 _isManualSelection = false;
@@ -110,7 +112,7 @@ namespace GameCore.HotUpdate.Battle.Show
 
             // When nothing is focused and the user moved the camera by hand, the current view is
             // kept. Returning here also skips the blur reset and the showcase view reset below.
-            if (_focusTarget == null && _focusSavedManuallyMoved)
+            if (!wasFocused && _focusSavedManuallyMoved)
             {
                 // 非聚焦状态下，用户手动移动过相机 → 保留当前相机位置不动
                 // 仅清理残留状态即可
@@ -125,9 +127,7 @@ namespace GameCore.HotUpdate.Battle.Show
             }
 
             var controller = RTSCameraController.Instance;
-            // This must be computed after the manual-selection branch, because that branch clears
-            // _focusTarget. Once it has run, no camera restore happens.
-            bool needRestoreCamera = _focusTarget != null && controller != null;
+            bool needRestoreCamera = wasFocused && controller != null;
 
             // 无论是否聚焦，都重置摄像机视角（恢复初始自动全景状态）
             if (CameraShowCaseView != null && ShowcaseCanvasBlurMaterial != null)
