@@ -40,7 +40,7 @@ namespace GameCore.HotUpdate.Battle
         #region 战斗入口 设计思路:【1、加载地图信息 2、生成玩家/npc 3、加载战斗开场timeline 4、开始战斗启动游戏 5、开启循环守卫】
         private async UniTask<OpeningTimelineHandle> PrepareOpeningTimeline(string prefabName)
         {
-            var timelinePath = $"Asset/Prefabs/GamePlay/Timeline/{prefabName}.prefab";
+            var timelinePath = $"Assets/Prefabs/GamePlay/Timeline/{prefabName}.prefab";
             var handle = YooAssets.LoadAssetAsync<GameObject>(timelinePath);
             // Polls each frame until YooAsset finishes loading; a failed load also counts as done,
             // and then the instantiate below gets a null asset.
