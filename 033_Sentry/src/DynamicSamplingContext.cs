@@ -22,6 +22,8 @@ public partial class DynamicSamplingContext
     internal const string Transaction = "transaction";
     internal const string TraceId = "trace_id";
     internal const string SampleRate = "sample_rate";
+    internal const string SampleRand = "sample_rand";
+    internal const string Sampled = "sampled";
     internal const string ReplayId = "replay_id";
 
     private readonly Dictionary<string, string> _items;
@@ -33,8 +35,7 @@ public partial class DynamicSamplingContext
 
     /// <summary>
     /// Only trace_id is always present; every other key is added only when its value is non-null,
-    /// so a null release or environment drops the key instead of writing an empty string. The
-    /// sampled and sampleRand arguments are accepted but never stored.
+    /// so a null release or environment drops the key instead of writing an empty string.
     /// </summary>
     private DynamicSamplingContext(
         SentryId traceId,
@@ -67,11 +68,21 @@ public partial class DynamicSamplingContext
             _items[Environment] = environment;
         }
 
+        if (sampled is not null)
+        {
+            _items[Sampled] = sampled.Value ? "true" : "false";
+        }
+
         if (sampleRate is not null)
         {
             // Invariant formatting keeps the decimal point culture-independent, so 0.25 is written
             // "0.25" and never "0,25".
             _items[SampleRate] = sampleRate.Value.ToInvariantString();
+        }
+
+        if (sampleRand is not null)
+        {
+            _items[SampleRand] = sampleRand.Value.ToString("N4", CultureInfo.InvariantCulture);
         }
 
         if (transaction is not null)

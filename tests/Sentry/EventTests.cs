@@ -59,5 +59,14 @@ namespace Tests.Sentry
             var replay = new global::Sentry.Internal.IReplaySession(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Sentry.Internal.IReplaySession>.NativeClassPtr));
             Assert.Null(DynamicSamplingContext.CreateFromBaggageHeader(baggage, replay));
         }
+
+        [Fact]
+        public void A_sampling_context_from_a_sampled_transaction_carries_its_sampled_flag()
+        {
+            var tracer = new TransactionTracer("Load", "scene.load") { IsSampled = true };
+            var replay = new global::Sentry.Internal.IReplaySession(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Sentry.Internal.IReplaySession>.NativeClassPtr));
+            var context = DynamicSamplingContext.CreateFromTransaction(tracer, new SentryOptions(), replay);
+            Assert.Equal("true", context.Items["sampled"]);
+        }
     }
 }
