@@ -173,13 +173,13 @@ public partial class DynamicSamplingContext
         SentryOptions options,
         IReplaySession replaySession)
     {
-        // The sample rate here comes from the options, not from the transaction's own sampling
-        // decision.
+        // The sample rate is the one the transaction was sampled with (a sampler callback's result
+        // included); the configured rate stands in only when the transaction carries none.
         var context = new DynamicSamplingContext(
             transaction.TraceId,
             options.Dsn?.PublicKey,
             transaction.IsSampled,
-            options.TracesSampleRate,
+            transaction.SampleRate ?? options.TracesSampleRate,
             null,
             options.Release,
             options.Environment,

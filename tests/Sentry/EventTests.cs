@@ -61,12 +61,13 @@ namespace Tests.Sentry
         }
 
         [Fact]
-        public void A_sampling_context_from_a_sampled_transaction_carries_its_sampled_flag()
+        public void A_sampling_context_from_a_sampled_transaction_carries_its_sampled_flag_and_rate()
         {
-            var tracer = new TransactionTracer("Load", "scene.load") { IsSampled = true };
+            var tracer = new TransactionTracer("Load", "scene.load") { IsSampled = true, SampleRate = 0.25 };
             var replay = new global::Sentry.Internal.IReplaySession(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Sentry.Internal.IReplaySession>.NativeClassPtr));
-            var context = DynamicSamplingContext.CreateFromTransaction(tracer, new SentryOptions(), replay);
+            var context = DynamicSamplingContext.CreateFromTransaction(tracer, new SentryOptions { TracesSampleRate = 1.0 }, replay);
             Assert.Equal("true", context.Items["sampled"]);
+            Assert.Equal("0.25", context.Items["sample_rate"]);
         }
     }
 }
