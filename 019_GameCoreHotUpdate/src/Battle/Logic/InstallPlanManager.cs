@@ -426,8 +426,8 @@ namespace GameCore.HotUpdate.Battle.Logic
         /// </summary>
         private void ExecuteMoveFurniture(string targetNodeName)
         {
-            // In RenovatePlan scene mode no move is sent from here.
-            if (GameInstance.CurrentUserModel?.SceneMode == xc.BattlePlayMode.RenovatePlan)
+            // Outside RenovatePlan scene mode no move is sent from here.
+            if (GameInstance.CurrentUserModel?.SceneMode != xc.BattlePlayMode.RenovatePlan)
             {
                 return;
             }
