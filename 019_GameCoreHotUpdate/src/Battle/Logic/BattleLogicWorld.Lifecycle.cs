@@ -896,7 +896,7 @@ namespace GameCore.HotUpdate.Battle.Logic
 
         /// <summary>
         /// Skipped entirely when IsUpdate is false. Otherwise unpaused ticks drive gameplay
-        /// managers, while paused ticks drive the FSM, the managers that must keep running, and
+        /// managers, while every tick drives the FSM, the managers that must keep running, and
         /// pause recovery.
         /// </summary>
         public void OnUpdateAction(float time, float fixedTime)
@@ -955,92 +955,92 @@ namespace GameCore.HotUpdate.Battle.Logic
                     if (tb != null) tb["HandledUnderPause"] = 1;
                     var te = GameEventManager.GameEventDotLogEnd();
                     if (te != null) te["HandledUnderPause"] = 0;
-                    _NpcCommonManager.Update();
-                    _FaithManager.Update();
+                }
+                _NpcCommonManager.Update();
+                _FaithManager.Update();
 
-                    _FsmManager.UpdateAction(time);
-                    _FsmManager.FixedUpdateAction(fixedTime);
+                _FsmManager.UpdateAction(time);
+                _FsmManager.FixedUpdateAction(fixedTime);
 
-                    _ProficiencyManager.Update();
-                    _WarehouseRescueManager.Update(time);
-                    _FoodPollutionManager.Update(time);
-                    _SymbolManager.Update();
-                    TowerWaveManager.Instance.Update(time);
-                    TowerCombatManager.Instance.Update(time);
-                    TowerRingUnlockManager.Instance.Update(time);
+                _ProficiencyManager.Update();
+                _WarehouseRescueManager.Update(time);
+                _FoodPollutionManager.Update(time);
+                _SymbolManager.Update();
+                TowerWaveManager.Instance.Update(time);
+                TowerCombatManager.Instance.Update(time);
+                TowerRingUnlockManager.Instance.Update(time);
 
-                    _NeighborBasketReturnManager.Update(time);
-                    _StrangerTradeActiveManager.Update(time);
+                _NeighborBasketReturnManager.Update(time);
+                _StrangerTradeActiveManager.Update(time);
 
-                    _StrangerSupportManager.Update(time);
-                    _NeighborRescueManager.Update(time);
-                    _ToolTableManager.Update();
-                    _SymbolManager.Update();
+                _StrangerSupportManager.Update(time);
+                _NeighborRescueManager.Update(time);
+                _ToolTableManager.Update();
+                _SymbolManager.Update();
+                {
+                    // IsPause is refreshed here on every tick, from PauseManager.
+                    IsPause = PauseManager.Instance.IsPaused;
+                    // This adds up on every tick. Only OnPause, OnResume and the modal, sleep
+                    // and self-heal branches below set it back to zero.
+                    _pausedElapsed += time;
+
+                    // An open UI or modal dialog is a pause the player meant. Keep the count
+                    // at zero and keep the pause stack for the watchdog log, so self-heal
+                    // never ends a pause a window is holding.
+                    if (IsPause && IsInLegitPauseModal())
                     {
-                        // IsPause is refreshed only in this paused branch, from PauseManager.
+                        _pausedElapsed = 0f;
+                        _lastPauseStack = PauseManager.Instance.Stack;
+                    }
+
+                    // While the lead role sleeps, the FSM is ticked here so it can end the
+                    // sleep. If the pause is then gone, the time event order is queued and
+                    // listeners are told that input is enabled again.
+                    if (IsPause && !IsInLegitPauseModal() && IsLeadingRoleSleeping())
+                    {
+                        _pausedElapsed = 0f;
+                        _FsmManager.UpdateAction(time);
+                        // Read the pause again after the FSM tick, because that tick can
+                        // release the pause.
                         IsPause = PauseManager.Instance.IsPaused;
-                        // This adds up on every paused tick. Only the modal, sleep and self-heal
-                        // branches below set it back to zero.
-                        _pausedElapsed += time;
+                        HandledUnderPause = !IsPause;
+                        if (!IsPause) GameEventManager.Instance.TryAddTimeEventsOrder(21101);
+                        OnDisableResponseChanged(IsPause);
+                    }
 
-                        // An open UI or modal dialog is a pause the player meant. Keep the count
-                        // at zero and keep the pause stack for the watchdog log, so self-heal
-                        // never ends a pause a window is holding.
-                        if (IsPause && IsInLegitPauseModal())
-                        {
-                            _pausedElapsed = 0f;
-                            _lastPauseStack = PauseManager.Instance.Stack;
-                        }
+                    // Self-heal for a pause nobody releases. It fires only once the pause has
+                    // run past the threshold with no UI stack window or dialog modal open, and
+                    // the lead role is not caught by the jump catcher. Example: with the 30 s
+                    // threshold and ticks of 0.5 s, it fires on the 60th paused tick unless a
+                    // modal or sleep resets the count first.
+                    if (IsPause
+                        && _pausedElapsed >= GetPauseSelfHealThresholdSeconds()
+                        && !IsInLegitPauseModal()
+                        && !IsLeadingRoleJumpTrapped()
+                    )
+                    {
+                        // 被「搁置的暂停」：自愈
+                        IsPause = false;
+                        // The pause may have frozen the engine clock as well. Restore 1 only
+                        // if it is still near zero, so a slow-motion or fast-forward scale set
+                        // elsewhere is left alone.
+                        if (Mathf.Approximately(UnityEngine.Time.timeScale, 0f))
+                            UnityEngine.Time.timeScale = 1f;
+                        if (HandledUnderPause)
+                            HandledUnderPause = false;
+                        // Restart the count so a later pause gets its own full threshold.
+                        _pausedElapsed = 0f;
+                        OnDisableResponseChanged(false);
+                    }
 
-                        // While the lead role sleeps, the FSM is ticked here so it can end the
-                        // sleep. If the pause is then gone, the time event order is queued and
-                        // listeners are told that input is enabled again.
-                        if (IsPause && !IsInLegitPauseModal() && IsLeadingRoleSleeping())
-                        {
-                            _pausedElapsed = 0f;
-                            _FsmManager.UpdateAction(time);
-                            // Read the pause again after the FSM tick, because that tick can
-                            // release the pause.
-                            IsPause = PauseManager.Instance.IsPaused;
-                            HandledUnderPause = !IsPause;
-                            if (!IsPause) GameEventManager.Instance.TryAddTimeEventsOrder(21101);
-                            OnDisableResponseChanged(IsPause);
-                        }
-
-                        // Self-heal for a pause nobody releases. It fires only once the pause has
-                        // run past the threshold with no UI stack window or dialog modal open, and
-                        // the lead role is not caught by the jump catcher. Example: with the 30 s
-                        // threshold and ticks of 0.5 s, it fires on the 60th paused tick unless a
-                        // modal or sleep resets the count first.
-                        if (IsPause
-                            && _pausedElapsed >= GetPauseSelfHealThresholdSeconds()
-                            && !IsInLegitPauseModal()
-                            && !IsLeadingRoleJumpTrapped()
-                        )
-                        {
-                            // 被「搁置的暂停」：自愈
-                            IsPause = false;
-                            // The pause may have frozen the engine clock as well. Restore 1 only
-                            // if it is still near zero, so a slow-motion or fast-forward scale set
-                            // elsewhere is left alone.
-                            if (Mathf.Approximately(UnityEngine.Time.timeScale, 0f))
-                                UnityEngine.Time.timeScale = 1f;
-                            if (HandledUnderPause)
-                                HandledUnderPause = false;
-                            // Restart the count so a later pause gets its own full threshold.
-                            _pausedElapsed = 0f;
-                            OnDisableResponseChanged(false);
-                        }
-
-                        // This counter keeps growing whether or not the game is paused. It is
-                        // reset only when it logs, which needs IsPause, so the first paused tick
-                        // after 30 s of play logs at once.
-                        _pauseWatchdogNextLogAt += time;
-                        if (_pauseWatchdogNextLogAt >= 30f && IsPause)
-                        {
-                            _pauseWatchdogNextLogAt = 0f;
-                            Debug.LogWarning("[PauseWatchdog] stale pauseStack(60s+): " + _lastPauseStack);
-                        }
+                    // This counter keeps growing whether or not the game is paused. It is
+                    // reset only when it logs, which needs IsPause, so the first paused tick
+                    // after 30 s of play logs at once.
+                    _pauseWatchdogNextLogAt += time;
+                    if (_pauseWatchdogNextLogAt >= 30f && IsPause)
+                    {
+                        _pauseWatchdogNextLogAt = 0f;
+                        Debug.LogWarning("[PauseWatchdog] stale pauseStack(60s+): " + _lastPauseStack);
                     }
                 }
             }
