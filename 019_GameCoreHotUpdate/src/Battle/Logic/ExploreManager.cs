@@ -591,6 +591,12 @@ namespace GameCore.HotUpdate.Battle.Logic
                 }
             }
 
+            // The summed reward is granted once as the map's cs currency, capped by today's quota.
+            if (totalRewardAmount > 0)
+            {
+                gameSave.AddItem(targetCurrencyId, Math.Min(remainingEarn, totalRewardAmount));
+            }
+
             // 结算最终发放经验
             if (totalExp > 0)
             {
