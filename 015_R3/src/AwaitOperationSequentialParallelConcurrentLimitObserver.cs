@@ -79,6 +79,7 @@ namespace R3
 
         public override void DisposeCore()
         {
+            channel.Writer.TryComplete();
             cancellationTokenSource?.Cancel();
         }
 
@@ -101,8 +102,9 @@ namespace R3
 
             while (true)
             {
-                // Cancellation from DisposeCore ends the loop by throwing, not by returning false.
-                if (!await reader.WaitToReadAsync(token).ConfigureAwait(configureAwait))
+                // DisposeCore completes the writer, so the wait returns false and the loop ends
+                // quietly.
+                if (!await reader.WaitToReadAsync().ConfigureAwait(configureAwait))
                 {
                     break;
                 }

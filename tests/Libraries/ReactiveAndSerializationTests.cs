@@ -121,6 +121,13 @@ namespace Tests.Libraries
             Assert.Equal(new[] { 10, 30 }, groups[1]);
             Assert.Equal(new[] { 20 }, groups[0]);
         }
+
+        [Fact]
+        public void Disposing_an_ordered_async_step_observer_ends_its_queue_worker_quietly()
+        {
+            // Built on the test's context, which fails the test if the worker throws and waits for it to end.
+            new HeldStepObserver().Dispose();
+        }
     }
 }
 
