@@ -113,7 +113,17 @@ namespace R3
                     // Awaiting tasks in channel order makes results go out in arrival order even
                     // when a later task finishes first; a slow value holds back every value behind
                     // it.
-                    PublishOnNext(item.Item1, await item.Item2.ConfigureAwait(configureAwait));
+                    try
+                    {
+                        PublishOnNext(item.Item1, await item.Item2.ConfigureAwait(configureAwait));
+                    }
+                    catch (Exception ex)
+                    {
+                        // A step cancelled by DisposeCore ends the worker quietly; a failed step
+                        // goes to the observer and the values behind it still go out.
+                        if (ex is OperationCanceledException && token.IsCancellationRequested) return;
+                        OnErrorResume(ex);
+                    }
 
                     lock (gate!)
                     {

@@ -128,6 +128,35 @@ namespace Tests.Libraries
             // Built on the test's context, which fails the test if the worker throws and waits for it to end.
             new HeldStepObserver().Dispose();
         }
+
+        /// <summary>An ordered async step, one at a time, that fails for a negative value; it records what it passes on.</summary>
+        sealed class FailingStepObserver : R3.AwaitOperationSequentialParallelConcurrentLimitObserver<int, int>
+        {
+            public readonly System.Collections.Concurrent.BlockingCollection<string> Seen = new();
+
+            public FailingStepObserver() : base(false, false, 1) { }
+
+            protected override ValueTask<int> OnNextTaskAsyncCore(int value, System.Threading.CancellationToken cancellationToken, bool configureAwait)
+                => value < 0 ? ValueTask.FromException<int>(new InvalidOperationException("step failed")) : new ValueTask<int>(value);
+
+            protected override void PublishOnNext(int value, int taskValue) => Seen.Add("value " + taskValue);
+
+            public override void OnErrorResumeCore(Il2CppSystem.Exception error) => Seen.Add("error");
+
+            public override void PublishOnCompleted(R3.Result result) { }
+
+            public string NextSeen() => Seen.TryTake(out var seen, TimeSpan.FromSeconds(3)) ? seen : "nothing";
+        }
+
+        [Fact]
+        public void A_failing_ordered_async_step_tells_its_observer_and_the_values_behind_it_still_go_out()
+        {
+            var observer = new FailingStepObserver();
+            observer.OnNext(-1);
+            observer.OnNext(2);
+            Assert.Equal(new[] { "error", "value 2" }, new[] { observer.NextSeen(), observer.NextSeen() });
+            observer.Dispose();
+        }
     }
 }
 
