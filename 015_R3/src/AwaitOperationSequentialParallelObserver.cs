@@ -18,11 +18,13 @@ namespace R3
         /// </summary>
         Channel<(T Value, ValueTask<TTaskValue> Task)> channel;
         bool completed;
+        Result? completedResult;
 
         public override bool AutoDisposeOnCompleted => false;
 
         public override void OnCompletedCore(Result result)
         {
+            completedResult = result;
             if (result.IsFailure)
             {
                 if (cancelOnCompleted)
@@ -44,12 +46,11 @@ namespace R3
             // Completing the writer makes WaitToReadAsync return false once the queue is drained,
             // which ends the worker loop.
             channel.Writer.Complete();
-
-            RunQueueWorker(result);
         }
 
         public override void DisposeCore()
         {
+            channel.Writer.TryComplete();
             try
             {
                 // Cancel can throw an AggregateException from registered callbacks; each inner
@@ -67,7 +68,7 @@ namespace R3
 
         public abstract void PublishOnCompleted(Result result);
 
-        async void RunQueueWorker(Result result)
+        async void RunQueueWorker()
         {
             var reader = channel.Reader;
             var token = cancellationTokenSource!.Token;
@@ -102,14 +103,17 @@ namespace R3
                     PublishOnNext(item.Value, taskResult!);
                 }
 
-                if (!await reader.WaitToReadAsync(token).ConfigureAwait(configureAwait))
+                // DisposeCore completes the writer too, so the wait returns false rather than
+                // throwing.
+                if (!await reader.WaitToReadAsync().ConfigureAwait(configureAwait))
                 {
                     break;
                 }
             }
 
-            // The source's completion goes out after the last queued result.
-            PublishOnCompleted(result);
+            // The source's completion goes out after the last queued result; a worker ended by
+            // DisposeCore before completion publishes nothing.
+            if (completedResult != null) PublishOnCompleted(completedResult);
         }
     }
 }

@@ -1,8 +1,8 @@
 // Stand-in for the pieces of R3's await operators (R3.dll) that part 015's files use and no file holds:
 // - AwaitOperationSequentialParallelObserver<T, TTaskValue> (R3 source piece in the part): the
-//   pointer constructor its proxies chain to, OnNextCore, which starts each item's task and queues
-//   it in arrival order for the worker, and the two members its subclasses supply
-//   (OnNextTaskAsync, PublishOnNext);
+//   pointer constructor its proxies chain to, which starts the queue worker, OnNextCore, which
+//   starts each item's task and queues it in arrival order for the worker, and the two members
+//   its subclasses supply (OnNextTaskAsync, PublishOnNext);
 // - AwaitOperationSequentialParallelConcurrentLimitObserver<T, TTaskValue>: the pointer constructor;
 // - the handle fields, static constructors and pointer constructors that the proxies
 //   SelectAwait<T, TResult>.SelectAwaitSequential (and its OnNextAsync state machine),
@@ -28,11 +28,12 @@ namespace R3
 
     public abstract partial class AwaitOperationSequentialParallelObserver<T, TTaskValue>
     {
-        /// <summary>Wraps a native observer; the queue and its cancellation are ready for items.</summary>
+        /// <summary>Wraps a native observer; the queue and its cancellation are ready for items, and its worker runs.</summary>
         public AwaitOperationSequentialParallelObserver(IntPtr pointer) : base(pointer)
         {
             cancellationTokenSource = new CancellationTokenSource();
             channel = Channel.CreateUnbounded<(T Value, ValueTask<TTaskValue> Task)>();
+            RunQueueWorker();
         }
 
         /// <summary>Starts the item's task at once and queues it, so results come out in arrival order.</summary>

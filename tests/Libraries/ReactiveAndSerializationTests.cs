@@ -101,9 +101,11 @@ namespace Tests.Libraries
         public void Completing_an_ordered_async_filter_tells_its_subscriber_after_its_values()
         {
             var filter = new R3.WhereAwait<int>.WhereAwaitSequentialParallel(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<R3.WhereAwait<int>.WhereAwaitSequentialParallel>.NativeClassPtr));
-            filter.OnNext(1);
             Il2CppHost.ClearCalls();
+            filter.OnNext(1);
             filter.OnCompleted();
+            // The filter's worker publishes off the test's thread.
+            System.Threading.SpinWait.SpinUntil(() => Il2CppHost.CallsTo("NativeMethodInfoPtr_PublishOnCompleted").Length > 0, TimeSpan.FromSeconds(3));
             Assert.Equal(new[] { "PublishOnNext", "PublishOnCompleted" }, Il2CppHost.CallsTo("NativeMethodInfoPtr_Publish").Select(c => c.MethodName.Split('_')[1]).ToArray());
         }
 
@@ -156,6 +158,16 @@ namespace Tests.Libraries
             observer.OnNext(2);
             Assert.Equal(new[] { "error", "value 2" }, new[] { observer.NextSeen(), observer.NextSeen() });
             observer.Dispose();
+        }
+
+        [Fact]
+        public void An_ordered_async_filter_passes_a_value_on_before_its_source_completes()
+        {
+            var filter = new R3.WhereAwait<int>.WhereAwaitSequentialParallel(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<R3.WhereAwait<int>.WhereAwaitSequentialParallel>.NativeClassPtr));
+            Il2CppHost.ClearCalls();
+            filter.OnNext(1);
+            Assert.True(System.Threading.SpinWait.SpinUntil(() => Il2CppHost.CallsTo("NativeMethodInfoPtr_PublishOnNext").Length > 0, TimeSpan.FromSeconds(3)));
+            filter.Dispose();
         }
     }
 }
