@@ -86,19 +86,21 @@ namespace R3
                     }
                     catch (Exception ex)
                     {
+                        // A task cancelled by the observer's own cancellation leaves the queue
+                        // quietly; the loop then ends on that cancellation.
+                        if (ex is OperationCanceledException && token.IsCancellationRequested) break;
                         try
                         {
                             // Rethrowing through ExceptionDispatchInfo keeps the original stack
-                            // trace for the handler.
+                            // trace for the observer.
                             ExceptionDispatchInfo.Capture(ex).Throw();
                         }
                         catch (Exception exx)
                         {
-                            UnhandledExceptionHandler.Invoke(exx);
+                            OnErrorResume(exx);
                         }
-                        // After one failed task the worker stops, and later queued items are never
-                        // published.
-                        return;
+                        // A failed task goes to the observer, and the items behind it still go out.
+                        continue;
                     }
                     PublishOnNext(item.Value, taskResult!);
                 }

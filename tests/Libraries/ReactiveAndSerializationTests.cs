@@ -169,6 +169,35 @@ namespace Tests.Libraries
             Assert.True(System.Threading.SpinWait.SpinUntil(() => Il2CppHost.CallsTo("NativeMethodInfoPtr_PublishOnNext").Length > 0, TimeSpan.FromSeconds(3)));
             filter.Dispose();
         }
+
+        /// <summary>An ordered async queue over a plain native object whose task fails for a negative value; it records what it passes on.</summary>
+        sealed class FailingQueueObserver : R3.AwaitOperationSequentialParallelObserver<int, int>
+        {
+            public readonly System.Collections.Concurrent.BlockingCollection<string> Seen = new();
+
+            public FailingQueueObserver() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Object>.NativeClassPtr)) { }
+
+            protected override ValueTask<int> OnNextTaskAsync(int value, System.Threading.CancellationToken cancellationToken, bool configureAwait)
+                => value < 0 ? ValueTask.FromException<int>(new InvalidOperationException("task failed")) : new ValueTask<int>(value);
+
+            protected override void PublishOnNext(int value, int taskValue) => Seen.Add("value " + taskValue);
+
+            public override void OnErrorResumeCore(Il2CppSystem.Exception error) => Seen.Add("error");
+
+            public override void PublishOnCompleted(R3.Result result) { }
+
+            public string NextSeen() => Seen.TryTake(out var seen, TimeSpan.FromSeconds(3)) ? seen : "nothing";
+        }
+
+        [Fact]
+        public void A_failing_task_in_an_ordered_async_queue_tells_its_observer_and_the_values_behind_it_still_go_out()
+        {
+            var observer = new FailingQueueObserver();
+            observer.OnNext(-1);
+            observer.OnNext(2);
+            Assert.Equal(new[] { "error", "value 2" }, new[] { observer.NextSeen(), observer.NextSeen() });
+            observer.Dispose();
+        }
     }
 }
 
