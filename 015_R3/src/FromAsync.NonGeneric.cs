@@ -20,11 +20,12 @@ namespace R3
 
         public override Il2CppSystem.IDisposable SubscribeCore(Observer<Unit> observer)
         {
-            var cancellationToken = CancellationToken.None;
+            var cancellationTokenSource = new CancellationTokenSource();
 
-            SubscribeTask(observer, cancellationToken);
+            SubscribeTask(observer, cancellationTokenSource.Token);
 
-            return null;
+            // Disposing the subscription cancels the running operation.
+            return Disposable.Create(cancellationTokenSource, static cts => cts.Cancel());
         }
         /// <summary>
         /// Nothing awaits this async void method, so every exception must be caught inside it

@@ -198,6 +198,15 @@ namespace Tests.Libraries
             Assert.Equal(new[] { "error", "value 2" }, new[] { observer.NextSeen(), observer.NextSeen() });
             observer.Dispose();
         }
+
+        [Fact]
+        public void Disposing_the_subscription_to_an_async_operation_cancels_the_operation()
+        {
+            var token = System.Threading.CancellationToken.None;
+            var subscription = new R3.FromAsync(t => { token = t; return new ValueTask(Task.Delay(System.Threading.Timeout.Infinite, t)); }, false).Subscribe(new CompletionObserver());
+            subscription.Dispose();
+            Assert.True(token.IsCancellationRequested);
+        }
     }
 }
 
