@@ -95,10 +95,8 @@ public abstract unsafe class BinarySerialization : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* val = stackalloc IntPtr[2];
 		val[0] = (IntPtr)stream;
-		// Throws before the native call when parameters is null, even though it defaults to null;
-		// a caller must pass an instance. The unboxed pointer is passed so the native side
-		// receives the struct's data, not the managed wrapper.
-		val[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)parameters));
+		// The struct's address is passed so the native side receives its data, not a box.
+		val[1] = (IntPtr)(&parameters);
 		// The static receiver is IntPtr.Zero because FromBinary is static. The method pointer
 		// comes from a per-T nested class, so the generic instantiation is built once for each T
 		// and then reused.
