@@ -130,6 +130,16 @@ public partial class GeneratorFuelSlotSave : Il2CppSystem.Object
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj);
 		}
+		[CallerCount(0)]
+		set
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr exc;
+			void** args = stackalloc void*[1];
+			args[0] = &value;
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_BurnValue_Public_set_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
 	}
 
 	public unsafe float BurnProgress

@@ -97,6 +97,16 @@ public class GeneratorFuelSlot : Il2CppSystem.Object
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(num);
 		}
+		[CallerCount(0)]
+		set
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint exc = default(nint);
+			nint* ptr = stackalloc nint[1];
+			*ptr = (nint)(&value);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_BurnValue_Public_set_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
 	}
 
 	public unsafe float BurnProgress
